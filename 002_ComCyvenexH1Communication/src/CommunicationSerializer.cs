@@ -1,0 +1,976 @@
+namespace Com.Cyvenex.H1.Communication
+{
+  public sealed partial class CommunicationSerializer : global::ProtoBuf.Meta.TypeModel
+  {
+    /// <summary>
+    /// Writes a PlatformAccount as fields 1 to 11, always in ascending field order, then any
+    /// retained unknown fields. The field numbers and wire types are the contract with every reader
+    /// of these records, so renumbering or retyping a field breaks data already exchanged.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlatformAccount value, global::ProtoBuf.ProtoWriter writer)
+    {
+      // Only the exact PlatformAccount type is accepted. A derived instance throws instead of
+      // being written with its extra state silently dropped.
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlatformAccount))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlatformAccount), ((object) value).GetType());
+      // The value is cast to long before the zero test and the write. A field that holds 0 is
+      // omitted entirely, so a reader cannot tell 0 apart from a field that was never set.
+      long accountId = (long) value.AccountId;
+      if (accountId != 0L)
+      {
+        // A Variant holds a signed value in a variable number of bytes. For example, 300 takes 2
+        // bytes, while any negative value takes 10 bytes, because it is sign-extended to 64 bits.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(accountId, writer);
+      }
+      string userName = value.UserName;
+      // Null and "" both produce no field, so after a round trip an empty UserName comes back as
+      // whatever the property defaults to, not necessarily "".
+      switch (userName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(userName, writer);
+        break;
+      }
+      string password = value.Password;
+      switch (password)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(password, writer);
+        break;
+      }
+      string platformKey = value.PlatformKey;
+      switch (platformKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(platformKey, writer);
+        break;
+      }
+      string platformUserId = value.PlatformUserId;
+      switch (platformUserId)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(platformUserId, writer);
+        break;
+      }
+      int csId = value.CSId;
+      if (csId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(csId, writer);
+      }
+      int platformId = value.PlatformId;
+      if (platformId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
+      }
+      string mail = value.Mail;
+      switch (mail)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(mail, writer);
+        break;
+      }
+      long registerTime = value.RegisterTime;
+      if (registerTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(registerTime, writer);
+      }
+      long lastLoginTime = value.LastLoginTime;
+      if (lastLoginTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(lastLoginTime, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      // Unknown fields captured by Read are written back last. Records therefore pass through this
+      // code without losing fields added by a newer schema, but those fields always follow the
+      // known ones on the wire.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads fields until ReadFieldHeader returns 0, which marks the end of this message. The value
+    /// may be null or an existing instance; with an existing instance, fields absent from the
+    /// stream keep their current values, so this merges into the instance rather than replacing it.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlatformAccount Read (global::Com.Cyvenex.H1.Communication.PlatformAccount value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      // Fields may arrive in any order and may repeat. A repeated scalar field overwrites the
+      // earlier one, so the last occurrence wins.
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          // The object is created lazily on the first field, and NoteObject registers it with the
+          // reader before any of its fields are assigned. This registration must happen
+          // immediately after construction so that reference tracking sees the same instance that
+          // is returned.
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long accountId = reader.ReadInt64();
+          value.AccountId = accountId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string userName = reader.ReadString();
+          // A null result leaves the existing property value untouched instead of clearing it.
+          if (userName != null)
+          {
+            value.UserName = userName;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string password = reader.ReadString();
+          if (password != null)
+          {
+            value.Password = password;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string platformKey = reader.ReadString();
+          if (platformKey != null)
+          {
+            value.PlatformKey = platformKey;
+            continue;
+          }
+          else
+            continue;
+          case 5:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string platformUserId = reader.ReadString();
+          if (platformUserId != null)
+          {
+            value.PlatformUserId = platformUserId;
+            continue;
+          }
+          else
+            continue;
+          case 6:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int csId = reader.ReadInt32();
+          value.CSId = csId;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int platformId = reader.ReadInt32();
+          value.PlatformId = platformId;
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string mail = reader.ReadString();
+          if (mail != null)
+          {
+            value.Mail = mail;
+            continue;
+          }
+          else
+            continue;
+          case 9:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long registerTime = reader.ReadInt64();
+          value.RegisterTime = registerTime;
+          continue;
+          case 10:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long lastLoginTime = reader.ReadInt64();
+          value.LastLoginTime = lastLoginTime;
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          // Field numbers not known here are stored in the instance's extension data rather than
+          // skipped, so Write can emit them again. The value must be created first because the
+          // data is attached to it.
+          default:
+          if (value == null)
+          {
+            value = new PlatformAccount();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      // An empty message, or one ending before any field, still yields a new PlatformAccount and
+      // never null. This step is also registered with NoteObject.
+      if (value == null)
+      {
+        value = new PlatformAccount();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlatformActivateCode as fields 1 to 8. The same rules apply here: exact type only,
+    /// zero and empty values omitted, and unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlatformActivateCode value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlatformActivateCode))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlatformActivateCode), ((object) value).GetType());
+      // ACId and ACTId are widened to long and written as 64-bit varints. The reader reads them
+      // back with ReadInt64 for fields 1 and 2.
+      long acId = (long) value.ACId;
+      if (acId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(acId, writer);
+      }
+      long actId = (long) value.ACTId;
+      if (actId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(actId, writer);
+      }
+      string code = value.Code;
+      switch (code)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(code, writer);
+        break;
+      }
+      int zoneId = value.ZoneId;
+      if (zoneId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
+      }
+      // IsUsed is an int, not a bool, so only 0 is omitted. Any other value, including a negative
+      // one, is written.
+      int isUsed = value.IsUsed;
+      if (isUsed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isUsed, writer);
+      }
+      long usedPId = (long) value.UsedPId;
+      if (usedPId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(usedPId, writer);
+      }
+      long usedTime = value.UsedTime;
+      if (usedTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(usedTime, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// This reader mirrors Write for PlatformActivateCode. It creates the object lazily, lets the
+    /// last occurrence of a field win, keeps unknown fields, and never returns null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlatformActivateCode Read (global::Com.Cyvenex.H1.Communication.PlatformActivateCode value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long acId = reader.ReadInt64();
+          value.ACId = acId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long actId = reader.ReadInt64();
+          value.ACTId = actId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          // A null string keeps the current Code; any other string, including "", replaces it.
+          string code = reader.ReadString();
+          if (code != null)
+          {
+            value.Code = code;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int zoneId = reader.ReadInt32();
+          value.ZoneId = zoneId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isUsed = reader.ReadInt32();
+          value.IsUsed = isUsed;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long usedPId = reader.ReadInt64();
+          value.UsedPId = usedPId;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long usedTime = reader.ReadInt64();
+          value.UsedTime = usedTime;
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          // Unrecognised field numbers are kept as extension data so they survive a read followed
+          // by a write.
+          default:
+          if (value == null)
+          {
+            value = new PlatformActivateCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      // Reached when the stream held no fields for this message. A fresh instance is still
+      // returned and registered.
+      if (value == null)
+      {
+        value = new PlatformActivateCode();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlatformActivateCodeReward as fields 1 to 8. It follows the same omission rules as
+    /// the other records.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeReward value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeReward), ((object) value).GetType());
+      long acrId = (long) value.ACRId;
+      if (acrId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(acrId, writer);
+      }
+      // The ACTId here uses field number 2, while PlatformActivateCodeType puts its ACTId at field
+      // 1. Field numbers are defined per type and must not be aligned across types.
+      long actId = (long) value.ACTId;
+      if (actId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(actId, writer);
+      }
+      int classId = value.ClassId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int objId = value.ObjId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int propId = value.PropId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      // A ValNum of 0 is not written, so a reward amount of zero is indistinguishable from an
+      // absent one.
+      int valNum = value.ValNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      string valType = value.ValType;
+      switch (valType)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(valType, writer);
+        break;
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// This reader mirrors Write for PlatformActivateCodeReward. Each field number maps to the same
+    /// property that Write emits under that number.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlatformActivateCodeReward Read (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeReward value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long acrId = reader.ReadInt64();
+          value.ACRId = acrId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long actId = reader.ReadInt64();
+          value.ACTId = actId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.ClassId = classId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.ObjId = objId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.PropId = propId;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.ValNum = valNum;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string valType = reader.ReadString();
+          if (valType != null)
+          {
+            value.ValType = valType;
+            continue;
+          }
+          else
+            continue;
+          case 8:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          // Unknown fields are kept rather than discarded.
+          default:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      // Always returns an instance, even for an empty message.
+      if (value == null)
+      {
+        value = new PlatformActivateCodeReward();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlatformActivateCodeType as fields 1 to 7. Zero numbers and empty strings are
+    /// omitted.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeType value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeType))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeType), ((object) value).GetType());
+      long actId = (long) value.ACTId;
+      if (actId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(actId, writer);
+      }
+      int platformId = value.PlatformId;
+      if (platformId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
+      }
+      string codeName = value.CodeName;
+      switch (codeName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(codeName, writer);
+        break;
+      }
+      int codeNum = value.CodeNum;
+      if (codeNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(codeNum, writer);
+      }
+      // StartTime and EndTime are written independently. A 0 in either is omitted, so a reader
+      // sees no bound there, not a bound of 0.
+      long startTime = value.StartTime;
+      if (startTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(startTime, writer);
+      }
+      long endTime = value.EndTime;
+      if (endTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(endTime, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// This reader mirrors Write for PlatformActivateCodeType. It creates the object lazily, lets
+    /// the last occurrence win, keeps unknown fields, and never returns null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlatformActivateCodeType Read (global::Com.Cyvenex.H1.Communication.PlatformActivateCodeType value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long actId = reader.ReadInt64();
+          value.ACTId = actId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int platformId = reader.ReadInt32();
+          value.PlatformId = platformId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string codeName = reader.ReadString();
+          if (codeName != null)
+          {
+            value.CodeName = codeName;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int codeNum = reader.ReadInt32();
+          value.CodeNum = codeNum;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long startTime = reader.ReadInt64();
+          value.StartTime = startTime;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long endTime = reader.ReadInt64();
+          value.EndTime = endTime;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          // Unrecognised field numbers go to extension data so that Write can emit them again.
+          default:
+          if (value == null)
+          {
+            value = new PlatformActivateCodeType();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      // Reached for an empty message. A new, registered instance is returned.
+      if (value == null)
+      {
+        value = new PlatformActivateCodeType();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlatformRechargeLog as fields 1 to 15. Field 7 is the only fixed-width field across
+    /// these records; all other numbers are varints.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlatformRechargeLog value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlatformRechargeLog))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlatformRechargeLog), ((object) value).GetType());
+      long lprId = (long) value.LPRId;
+      if (lprId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(lprId, writer);
+      }
+      int zoneId = value.ZoneId;
+      if (zoneId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
+      }
+      int platformId = value.PlatformId;
+      if (platformId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
+      }
+      string orderId = value.OrderId;
+      switch (orderId)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(orderId, writer);
+        break;
+      }
+      long pId = (long) value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int rtId = value.RTId;
+      if (rtId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(rtId, writer);
+      }
+      // The float is widened to double for the zero test. Both 0.0 and -0.0 compare equal to 0.0
+      // and are omitted, while NaN is not equal to 0.0 and is written.
+      float costMoney = value.CostMoney;
+      if ((double) costMoney != 0.0)
+      {
+        // Fixed32 always takes 4 bytes whatever the value, and the reader must read it as a
+        // single-precision float, not as a varint.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(costMoney, writer);
+      }
+      // GetRubyNum and GiveRubyNum are separate fields, 8 and 9. A zero in either is omitted on
+      // its own without affecting the other.
+      int getRubyNum = value.GetRubyNum;
+      if (getRubyNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(getRubyNum, writer);
+      }
+      int giveRubyNum = value.GiveRubyNum;
+      if (giveRubyNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(giveRubyNum, writer);
+      }
+      // RechargeState is carried as a string, so any text is passed through as is; only null and
+      // "" are omitted.
+      string rechargeState = value.RechargeState;
+      switch (rechargeState)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(rechargeState, writer);
+        break;
+      }
+      long rechargeTime = value.RechargeTime;
+      if (rechargeTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(rechargeTime, writer);
+      }
+      // RechargeEndTime is written only when nonzero, so an unset end time is simply absent on the
+      // wire.
+      long rechargeEndTime = value.RechargeEndTime;
+      if (rechargeEndTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(rechargeEndTime, writer);
+      }
+      string platformOrderId = value.PlatformOrderId;
+      switch (platformOrderId)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(platformOrderId, writer);
+        break;
+      }
+      string payWay = value.PayWay;
+      switch (payWay)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(payWay, writer);
+        break;
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      // Retained unknown fields are appended after field 15.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+  }
+}

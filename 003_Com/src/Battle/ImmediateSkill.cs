@@ -1,0 +1,20 @@
+using UnityEngine;
+
+namespace Battle
+{
+    public class ImmediateSkill : BattleSkill
+    {
+        public ImmediateSkill():base()
+        {
+		}
+
+		/// <summary>
+		/// Chooses the targets and applies the effect at once, with no projectile.
+		/// </summary>
+		protected override void Cast0(BattleOnceCast cast)
+		{
+			SelectTarget(cast);
+			Effect(cast, mTargets);
+		}
+	}
+}

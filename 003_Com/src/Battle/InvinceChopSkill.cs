@@ -1,0 +1,49 @@
+using UnityEngine;
+
+namespace Battle
+{
+    /// <summary>
+    /// Moves the caster onto an enemy for the hit, then returns it to its start position after
+    /// delayTime.
+    /// </summary>
+    public class InvinceChopSkill : BattleSkill
+    {
+        private Vector3 posPre;
+        private EventDelayManger.EventDelay delayDetect;
+        private float delayTime = 2.6f;
+
+        public InvinceChopSkill()
+            : base()
+        {
+        }
+
+        protected override void BeginCast0()
+        {
+            // The position is saved before base setup so that BackToBegin restores the pre-cast
+            // spot.
+            posPre = mMaster.pos;
+            base.BeginCast0();
+            delayDetect = theEventer.CreateEvent(BackToBegin, delayTime);
+            basicEvent.Add(delayDetect);
+        }
+
+        protected override void Cast0(BattleOnceCast cast)
+        {
+            SelectTarget(cast);
+            if (mTargets.Count > 0 && mTargets[0] != null)
+            {
+                // The caster moves only when the cast targets rivals.
+                if (cast.cst == CampType.RIVAL)
+                {
+                    mMaster.pos = mTargets[0].pos;
+                }
+                Effect(cast, mTargets);
+            }
+        }
+
+        void BackToBegin()
+        {
+            mMaster.pos = posPre;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Battle
+{
+    /// <summary>
+    /// Never casts on its own. On Load it applies a copy of each once-cast buffer to every selected
+    /// target.
+    /// </summary>
+    public class PassitiveSkill : BattleSkill
+    {
+        private List<BattleBuffer> copyBs;
+        public PassitiveSkill() : base()
+		{
+		}
+
+        public override bool ConditionDetect(out float sumValue)
+        {
+            sumValue = 0;
+            return false;
+        }
+
+        public override bool readyCast
+        {
+            get
+            {
+                return false;
+            }
+        }
+
+        public override void Load()
+        {
+            copyBs = new List<BattleBuffer>();
+            if (mSkillOnceCasts != null)
+            {
+                foreach (var cst in mSkillOnceCasts)
+                {
+                    SelectTarget(cst);
+
+                    foreach (var charactor in mTargets)
+                    {
+                        foreach (var b in cst.buffers)
+                        {
+                            // Each target gets its own clone, so a later unload affects only that
+                            // target's copy.
+                            BattleBuffer cp = b.Clone();
+                            cp.LoadBuffer(mMaster, charactor);
+                            copyBs.Add(cp);
+                        }
+                    }
+                }
+            }
+        }
+
+        public override void ClearObj()
+        {
+            base.ClearObj();
+            // Every buffer applied in Load is unloaded here.
+            foreach (var b in copyBs)
+            {
+                b.UnLoadBuffer();
+            }
+        }
+    }
+}

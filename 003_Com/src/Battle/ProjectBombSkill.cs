@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using UnityEngine;
+namespace Battle
+{
+	public class ProjectBombSkill : SingleProjectSkill
+    {
+		public ProjectBombSkill()
+            : base()
+		{
+		}
+
+        /// <summary>
+        /// Each hit damages every character within range of the struck character, in that
+        /// character's camp.
+        /// </summary>
+        public override void ProjectEffect(BattleCharactor targetCh, SkillProjector proj)
+        {
+            List<BattleCharactor> tmp = bservice.GetCharactorByRange(targetCh.pos.x, proj.cast.range, targetCh.rightCampUsed);
+            Effect(proj.cast, tmp);
+        }
+
+	}
+}

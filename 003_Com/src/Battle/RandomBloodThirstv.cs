@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using System.Linq;
+
+namespace Battle
+{
+    /// <summary>
+    /// Hits a random subset of the selected targets, from one up to four of them.
+    /// </summary>
+    public class RandomBloodThirstv : ImmediateSkill
+    {
+        public RandomBloodThirstv():base()
+        {
+        }
+
+        protected override void Cast0(BattleOnceCast cast)
+        {
+            SelectTarget(cast);
+            if (mTargets.Count == 0)
+            {
+                return;
+            }
+            // Roll odds: 15% four targets, 20% three, 39% two, 26% one.
+            int pCount = 1;
+            float cRand = BattleRandom.value;
+            if (cRand < 0.15f)
+            {
+                pCount = 4;
+            }
+            else if (cRand < 0.35f)
+            {
+                pCount = 3;
+            }
+            else if (cRand < 0.74f)
+            {
+                pCount = 2;
+            }
+            // When the roll is at least the target count, every target is hit.
+            if (pCount < mTargets.Count)
+            {
+                int[] res = BattleTools.MultiRandomFromRange(mTargets.Count, 5);
+                List<BattleCharactor> tmpt = new List<BattleCharactor>();
+
+
+                for (int i = 0; i < pCount; ++i)
+                {
+                    tmpt.Add(mTargets[res[i]]);
+                }
+                mTargets = tmpt;
+            }
+            Effect(cast, mTargets);
+                
+        }
+    }
+}

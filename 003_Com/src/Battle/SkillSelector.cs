@@ -1,0 +1,31 @@
+using UnityEngine;
+using System.Xml.Serialization;
+using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.Communication.Proto;
+using Com.Cyvenex.H1.Communication.Model;
+using Com.Cyvenex.H1.DbModel;
+
+
+namespace Battle
+{
+	/// <summary>
+	/// 技能选择目标方式。
+	/// </summary>
+	public class SkillSelector
+	{
+		public SelectTargetStrategy selectStrategy;
+		public TargetType targetType;
+		public float 落点范围;
+		public bool 影响玩家方;
+
+		public SkillSelector(DictHeroSkillSelectTarget model)
+		{
+			this.targetType = (TargetType)(int)model.目标类型;
+			this.selectStrategy = (SelectTargetStrategy)(int)model.选择策略;
+			this.落点范围 = (float)model.效果范围;
+			// Only the exact value "p" marks the player's side; anything else, including null,
+			// means false.
+			this.影响玩家方 = model.ApplicationUnit == "p";
+		}
+	}
+}

@@ -1,0 +1,269 @@
+using System;
+
+using System.Collections.Generic;
+
+using UnityEngine;
+
+
+
+using ProtoBuf;
+
+using NetWork.Layer;
+
+
+
+using Com.Cyvenex.H1.DbModel;
+
+using Com.Cyvenex.H1.Communication.Model;
+
+using Com.Cyvenex.H1.Communication;
+
+
+
+namespace Com.Cyvenex.H1.Login
+
+{
+
+	public class LoginGetZone : FSMState
+
+	{		
+
+		public LoginLogic.ServerType m_SeverType = LoginLogic.ServerType.SERVER_TYPE_NONE;
+
+		
+
+		private bool m_LogoutToBegin = false;
+
+		
+
+		private LoginMain m_LoginMainUI = null;
+
+		
+
+		public LoginGetZone(StateID id, FSMControl machine)
+
+			:base(id, machine)
+
+		{
+
+		}
+
+		
+
+		public override StateID CheckTransitions()
+
+		{			
+
+			if (m_LogoutToBegin)
+
+			{
+
+				return StateID.LOGIN_ENTER;
+
+			}
+
+			
+
+			if (m_SeverType == LoginLogic.ServerType.SERVER_TYPE_CHANGE_SERVER && LoginManager.getInstance().m_IsGetServerList)
+
+			{
+
+				return StateID.LOGIN_ZONE_UI;
+
+			}
+
+			
+
+			if (m_SeverType == LoginLogic.ServerType.SERVER_TYPE_BEGIN_GAME && LoginManager.getInstance().m_IsGetServerList)
+
+			{
+
+				if(SDKTools.iPlatform != 0 && SDKTools.bSdkInitSuccess || SDKTools.iPlatform == 0)
+
+				{
+
+					return StateID.LOGIN_TO_BEGIN;
+
+				}
+
+				
+
+			}
+
+			return m_StateID;
+
+		}
+
+		
+
+		public override void Enter()
+
+		{
+
+			m_LoginMainUI = ((LoginLogic)m_Parent).m_Host;
+
+			
+
+			m_LogoutToBegin = false;
+
+			
+
+			m_SeverType = LoginLogic.ServerType.SERVER_TYPE_NONE;
+
+			
+
+			if(SDKTools.iPlatform != 0)
+
+			{
+
+				((LoginLogic)m_Parent).m_Host.m_VersionLabel.SetActive(false);
+
+			}
+
+			else
+
+			{
+
+				((LoginLogic)m_Parent).m_Host.m_VersionLabel.SetActive(true);
+
+			}
+
+			
+
+			m_LoginMainUI.ShowMainUI();
+
+
+
+			if(SDKTools.iPlatform == 0 || SDKTools.bSdkInitSuccess || (AppStoreCtrl.m_bIOS && AppStoreCtrl.m_bQuickLogin))	
+
+			{
+
+				GZAskSeverList();
+
+			}
+
+			
+
+			base.Enter();
+
+		}
+
+		
+
+		public override void Update(float deltaTime)
+
+		{
+
+			if(SDKTools.iPlatform != 0 && !SDKTools.bSdkInitSuccess && !SDKTools.bCalledLogin && SDKTools.bFinishInit)
+
+			{
+
+				SDKTools.bCalledLogin = true;
+
+				SDKTools.Call("login");
+
+			}
+
+			if (SDKTools.bSdkInitSuccess && !SDKTools.bAskServer && !LoginManager.getInstance().m_IsGetServerList)
+
+			{
+
+				GZAskSeverList();
+
+				SDKTools.bAskServer = true;
+
+			}
+
+		}
+
+		
+
+		private void GZAskSeverList()
+
+		{
+
+			Debug.Log("Ask Server List");
+
+			
+
+			if (!LoginManager.getInstance().m_IsGetServerList || LoginManager.getInstance().m_ZoneList == null)
+
+			{
+
+				CSAskZoneList askZone = new CSAskZoneList();
+
+				askZone.platformId = SDKTools.iPlatform;
+
+				NetManager.getInstance().SendHttp(10002, askZone, GZAskServerListDone, true);
+
+			}
+
+			else
+
+			{
+
+				m_LoginMainUI.FreshMainUI(LoginManager.getInstance().m_ZoneList);
+
+			}
+
+		}
+
+		
+
+		private void GZAskServerListDone(Packet packet, bool b_Success)
+
+		{
+
+			if (b_Success == true)
+
+			{
+
+				// 此部分用于H1获取数据
+
+				SCAskZoneList msg = (SCAskZoneList)packet.msg;
+
+				
+
+				LoginManager.getInstance().InitConfigZoneList(msg);
+
+				
+
+				m_LoginMainUI.FreshMainUI(LoginManager.getInstance().m_ZoneList);
+
+				
+
+				LoginManager.getInstance().m_IsGetServerList = true;
+
+			}
+
+			else
+
+			{
+
+				BoxManager.CreateOneDelMsgBox(LanguageTools.GetText(2805), GZAskSeverList);
+
+			}
+
+			
+
+			Debug.Log("Get Server List: " + LoginManager.getInstance().m_ServerList.Count);
+
+		}
+
+		
+
+		public void LogoutToBegin()
+
+		{
+
+			m_LogoutToBegin = true;
+
+			
+
+			BoxManager.CleanAllBox();
+
+		}
+
+	}
+
+}

@@ -1,0 +1,102 @@
+using UnityEngine;
+
+using Com.Cyvenex.H1.Communication;
+
+using ProtoBuf;
+
+using NetWork.Layer;
+
+
+
+namespace Com.Cyvenex.H1.Login
+
+{	
+	public class LoginSelectType : FSMState
+
+	{
+
+		public LoginManager.LoginType m_SelectType = LoginManager.LoginType.LOGIN_TYPE_NO;
+
+
+
+		public LoginSelectType(StateID id, FSMControl machine)
+
+			:base(id, machine)
+
+		{
+
+		}
+
+		
+
+		public override StateID CheckTransitions()
+
+		{
+
+			if (m_SelectType == LoginManager.LoginType.LOGIN_TYPE_QUICK)
+
+			{
+
+				AppStoreCtrl.m_bQuickLogin = true;
+
+				return StateID.LOGIN_QUICK;
+
+			}
+
+			else if (m_SelectType == LoginManager.LoginType.LOGIN_TYPE_ACCOUNT)
+
+			{
+
+				AppStoreCtrl.m_bQuickLogin = false;
+
+				if(SDKTools.iPlatform != 0 && AppStoreCtrl.m_bIOS)
+
+					return StateID.LOGIN_GET_ZONE;
+
+				else
+
+					return StateID.LOGIN_ACCOUNT_REGISTER_LOGIN;
+
+			}
+
+			
+
+			return m_StateID;
+
+		}
+
+		
+
+		public override void Enter()
+
+		{
+
+			m_SelectType= LoginManager.LoginType.LOGIN_TYPE_NO;
+
+			
+
+			((LoginLogic)m_Parent).m_Host.ShowLoginTypeUI();
+
+			
+
+			base.Enter();
+
+		}
+
+		
+
+		public override void Exit()
+
+		{			
+
+			((LoginLogic)m_Parent).m_Host.HideLoginTypeUI();
+
+			
+
+			base.Exit();
+
+		}
+
+	}
+
+}

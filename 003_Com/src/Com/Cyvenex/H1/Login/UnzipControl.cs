@@ -1,0 +1,342 @@
+using System.Collections.Generic;
+
+using UnityEngine;
+
+
+
+using ProtoBuf;
+
+using NetWork.Layer;
+
+
+
+using Com.Cyvenex.H1.DbModel;
+
+using Com.Cyvenex.H1.Communication.Model;
+
+using Com.Cyvenex.H1.Communication;
+
+
+
+namespace Com.Cyvenex.H1.Login
+
+{
+	public class UnzipControl : FSMControl
+
+	{
+
+		public enum SLIDER_STATE : int
+
+		{
+
+			// 确认APP版本
+
+			init_app_version = 2821,
+
+			// 获得服务器版本号
+
+			get_server_version = 2822,
+
+			// 核实数据
+
+			check_local_version = 2823,
+
+			// 解压SQLITE
+
+			unzip_sqlite = 2824,
+
+			// 下载sqlite
+
+			download_sqlite = 2825,
+
+			// 下载资源
+
+			download_res = 2826,
+
+		};
+
+		
+
+		// 服务器密码文件
+
+		public const string sDB_PwdPath = "/H1.xx";
+
+		
+
+		public MonoBehaviour m_Login;
+
+		
+
+		// 当前逻辑
+
+		public LoginLogic m_LoginLogic;
+
+
+
+		// 是否检查
+
+		public bool m_bCheckFinish = false;
+
+
+
+		// 数据库更新数据
+
+		public string m_sSqlUrl;
+
+
+
+		// 下载的内容
+
+		public string mServerFile;
+
+		// 下载的密码
+
+		public string mServerPassword;
+
+		// 更新地址
+
+		public string mAppUrl;
+
+		// 下载资源地址
+
+		public List<ConfigGameResourceUpdate> mUpdateList;
+
+		// 版本是否需要提示大版本更新
+
+		public bool mCheckBigVer = false;
+
+		// 版本是否需要提示小版本更新
+
+		public bool mCheckLittleVer = false;
+
+		// 是否需要下载数据
+
+		public bool mCheckData = false;
+
+		// 是否需要下载资源
+
+		public bool mCheckRes = false;
+
+		// 是否是调试模式
+
+		public bool mCheckDebugModle = false;
+
+		
+
+		private	string m_sServerVersion;
+
+		private string m_sLocalVersion;
+
+
+
+		private	string m_sVersion_Path = Application.persistentDataPath + "/version.txt";
+
+		private	string m_sDB_Path = Application.persistentDataPath + "/H1";
+
+		private	string m_sDB_Password_Path = Application.persistentDataPath + "/H1.xx";
+
+		
+
+		public UnzipControl (LoginLogic logic)
+
+			:base()
+
+		{
+
+			this.m_LoginLogic = logic;
+
+			m_Login = m_LoginLogic.m_Host;
+
+			m_bCheckFinish = false;
+
+
+
+			InitState();
+
+		}
+
+		
+
+		public string m_sServerVersionPro
+
+		{
+
+			get
+
+			{
+
+				return m_sServerVersion;
+
+			}
+
+			set
+
+			{
+
+				m_sServerVersion =value;
+
+			}
+
+		}
+
+		
+
+		public string m_sLocalVersionPro
+
+		{
+
+			get
+
+			{
+
+				return m_sLocalVersion;
+
+			}
+
+			set
+
+			{
+
+				m_sLocalVersion =value;
+
+			}
+
+		}
+
+		
+
+		public string m_sDB_PwdPath
+
+		{
+
+			get
+
+			{
+
+				return m_sDB_Path;
+
+			}
+
+		}
+
+		
+
+		public string m_sDB_TempPath
+
+		{
+
+			get
+
+			{
+
+				return m_sDB_Password_Path;
+
+			}
+
+		}
+
+		
+
+		public string m_sVersion
+
+		{
+
+			get
+
+			{
+
+				return m_sVersion_Path;
+
+			}
+
+		}
+
+		
+
+		private void InitState()
+
+		{
+
+			UnzipEnter state_init = new UnzipEnter(StateID.LOGIN_UNZIP_ENTER, this);
+
+			m_Machine.AddState(state_init);
+
+			m_Machine.SetDefaultState(state_init);
+
+
+
+			m_Machine.AddState(new UnzipAskVer(StateID.LOGIN_UNZIP_ASK_VERSION, this));
+
+			m_Machine.AddState(new UnzipCheckApp(StateID.LOGIN_UNZIP_CHECK_APP, this));
+
+			m_Machine.AddState(new UnzipAskPwd(StateID.LOGIN_UNZIP_ASK_PWD, this));
+
+			m_Machine.AddState(new UnzipDownSql(StateID.LOGIN_UNZIP_DOWN_SQLITE, this));
+
+			m_Machine.AddState(new UnzipDownRes(StateID.LOGIN_UNZIP_DOWN_RES, this));
+
+			m_Machine.AddState(new UnzipGetSql(StateID.LOGIN_UNZIP_GET_SQLITE, this));
+
+			m_Machine.AddState(new UnzipGetRes(StateID.LOGIN_UNZIP_GET_RES, this));
+
+			m_Machine.AddState(new UnzipEnd(StateID.LOGIN_UNZIP_END, this));
+
+		}
+
+		
+
+		public void Update(float fTime)
+
+		{
+
+			if (m_Machine != null)
+
+			{
+
+				m_Machine.UpdateMachine(fTime);
+
+			}
+
+		}
+
+		
+
+		public void CreatePwd()
+
+		{
+
+		}
+
+
+
+		public void SetPwd()
+
+		{
+
+		}
+
+
+
+		public void SetPercent(float fPercent)
+
+		{
+
+			float fTemp = 0.25f + 0.75f*fPercent;
+
+			m_LoginLogic.ENSetSliderValue(fTemp);
+
+		}
+
+
+
+		public void SetState(int iSlider)
+
+		{
+
+			m_LoginLogic.m_Host.SetSliderState(iSlider);
+
+		}
+
+	}
+
+}
