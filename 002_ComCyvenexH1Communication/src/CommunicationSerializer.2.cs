@@ -232,7 +232,7 @@ namespace Com.Cyvenex.H1.Communication
 			// Zero is the default and is not written. The reader then leaves addNum at its
 			// constructed value, so 0 still round-trips as 0.
 			if (num != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// A negative value is sign-extended to 64 bits as a varint, so -1 takes 10 bytes
 				// on the wire while 1 takes one.
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -474,7 +474,7 @@ namespace Com.Cyvenex.H1.Communication
 			long num = obj.PMId;
 			// A PMId of 0 is treated as absent and is not written.
 			if (num != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
 			System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstPlayerHero> list = obj.hero;
@@ -755,7 +755,7 @@ namespace Com.Cyvenex.H1.Communication
 			}
 			long num = obj.serverTime;
 			if (num != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -802,7 +802,7 @@ namespace Com.Cyvenex.H1.Communication
 			}
 			int num = obj.remainTimes;
 			if (num != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			System.Collections.Generic.List<Com.Cyvenex.H1.Communication.UnionReward> list = obj.rewards;
@@ -885,7 +885,7 @@ namespace Com.Cyvenex.H1.Communication
 			}
 			int num = obj.flag;
 			if (num != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -931,6 +931,604 @@ namespace Com.Cyvenex.H1.Communication
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.SCInitArena), ((object)obj).GetType());
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerMailbox obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerMailbox)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerMailbox), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerHero obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerHero)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerHero), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.InstHeroSkill obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstHeroSkill)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstHeroSkill), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.PlayerInfoItem obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.PlayerInfoItem)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.PlayerInfoItem), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.UnionReward obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.UnionReward)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.UnionReward), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.ArenaReportItem obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.ArenaReportItem)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.ArenaReportItem), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp), ((object)obj).GetType());
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate), ((object)obj).GetType());
+			}
+			int v0 = obj.DRUId;
+			if (v0 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v0, writer);
+			}
+			int v1 = obj.ChannelId;
+			if (v1 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
+			}
+			int v2 = obj.PlatformId;
+			if (v2 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+			}
+			int v3 = obj.GVId;
+			if (v3 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+			}
+			string v4 = obj.UpdateUrl;
+			if (v4 != null && !(v4 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v4, writer);
+			}
+			string v5 = obj.TargetUrl;
+			if (v5 != null && !(v5 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v5, writer);
+			}
+			string v6 = obj.Version;
+			if (v6 != null && !(v6 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v6, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static void Write(Com.Cyvenex.H1.Communication.SCGameVersion obj, ProtoBuf.ProtoWriter writer) {
+			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.SCGameVersion)) {
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.SCGameVersion), ((object)obj).GetType());
+			}
+			string v0 = obj.currentVer;
+			if (v0 != null && !(v0 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v0, writer);
+			}
+			string v1 = obj.downloadData;
+			if (v1 != null && !(v1 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v1, writer);
+			}
+			string v2 = obj.sqliteUrl;
+			if (v2 != null && !(v2 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v2, writer);
+			}
+			string v3 = obj.unzipPwd;
+			if (v3 != null && !(v3 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v3, writer);
+			}
+			System.Collections.Generic.List<Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate> v4 = obj.resDownloadUrl;
+			if (v4 != null) {
+				foreach (Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate item in v4) {
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+					Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(item, writer);
+					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+				}
+			}
+			string v5 = obj.appUrl;
+			if (v5 != null && !(v5 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v5, writer);
+			}
+			string v6 = obj.resXmlUrl;
+			if (v6 != null && !(v6 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v6, writer);
+			}
+			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		}
+		private static Com.Cyvenex.H1.Communication.InstPlayerMailbox Read(Com.Cyvenex.H1.Communication.InstPlayerMailbox obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.InstPlayerMailAccessory Read(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.InstPlayerHero Read(Com.Cyvenex.H1.Communication.InstPlayerHero obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.InstHeroSkill Read(Com.Cyvenex.H1.Communication.InstHeroSkill obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.PlayerInfoItem Read(Com.Cyvenex.H1.Communication.PlayerInfoItem obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlayerInfoItem created = new Com.Cyvenex.H1.Communication.PlayerInfoItem();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.PlayerInfoItem created = new Com.Cyvenex.H1.Communication.PlayerInfoItem();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.UnionReward Read(Com.Cyvenex.H1.Communication.UnionReward obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.UnionReward created = new Com.Cyvenex.H1.Communication.UnionReward();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.UnionReward created = new Com.Cyvenex.H1.Communication.UnionReward();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.ArenaReportItem Read(Com.Cyvenex.H1.Communication.ArenaReportItem obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ArenaReportItem created = new Com.Cyvenex.H1.Communication.ArenaReportItem();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.ArenaReportItem created = new Com.Cyvenex.H1.Communication.ArenaReportItem();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.InstPlayerExtendsProp Read(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate Read(Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.DRUId = reader.ReadInt32();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.ChannelId = reader.ReadInt32();
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PlatformId = reader.ReadInt32();
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.GVId = reader.ReadInt32();
+						break;
+					}
+					case 5: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.UpdateUrl = text;
+						}
+						break;
+					}
+					case 6: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.TargetUrl = text;
+						}
+						break;
+					}
+					case 7: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.Version = text;
+						}
+						break;
+					}
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate created = new Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.PlatformRechargeLog Read(Com.Cyvenex.H1.Communication.PlatformRechargeLog obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.LPRId = reader.ReadInt64();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.ZoneId = reader.ReadInt32();
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PlatformId = reader.ReadInt32();
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.OrderId = text;
+						}
+						break;
+					}
+					case 5: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PId = reader.ReadInt64();
+						break;
+					}
+					case 6: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.RTId = reader.ReadInt32();
+						break;
+					}
+					case 7: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.CostMoney = reader.ReadSingle();
+						break;
+					}
+					case 8: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.GetRubyNum = reader.ReadInt32();
+						break;
+					}
+					case 9: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.GiveRubyNum = reader.ReadInt32();
+						break;
+					}
+					case 10: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.RechargeState = text;
+						}
+						break;
+					}
+					case 11: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.RechargeTime = reader.ReadInt64();
+						break;
+					}
+					case 12: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.RechargeEndTime = reader.ReadInt64();
+						break;
+					}
+					case 13: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.PlatformOrderId = text;
+						}
+						break;
+					}
+					case 14: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.PayWay = text;
+						}
+						break;
+					}
+					case 15: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.Version = text;
+						}
+						break;
+					}
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.PlatformRechargeLog created = new Com.Cyvenex.H1.Communication.PlatformRechargeLog();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
+		}
+		private static Com.Cyvenex.H1.Communication.SCInitArena Read(Com.Cyvenex.H1.Communication.SCInitArena obj, ProtoBuf.ProtoReader reader) {
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0) {
+				switch (num) {
+					default: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.SCInitArena created = new Com.Cyvenex.H1.Communication.SCInitArena();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						break;
+					}
+				}
+			}
+			if ((object)obj == null) {
+				Com.Cyvenex.H1.Communication.SCInitArena created = new Com.Cyvenex.H1.Communication.SCInitArena();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
+			}
+			return obj;
 		}
 	}
 }

@@ -7,6 +7,165 @@ namespace Com.Cyvenex.H1.Communication
 {
     public sealed partial class CommunicationSerializer : TypeModel
     {
+		private static readonly Dictionary<Type, int> knownTypes;
+
+		/// <summary>
+		/// The key of a type is its index in the table above, or -1 for a type the table does not
+		/// hold, which the TypeModel then refuses.
+		/// </summary>
+		protected override int GetKeyImpl(Type key)
+		{
+			int index;
+			if (knownTypes.TryGetValue(key, out index))
+				return index;
+			return -1;
+		}
+
+		protected override void Serialize(int key, object value, ProtoWriter dest)
+		{
+			switch (key)
+			{
+				case 2:
+					Write((ArenaReportItem)value, dest);
+					return;
+				case 10:
+					Write((ConfigGameResourceUpdate)value, dest);
+					return;
+				case 285:
+					Write((InstHeroSkill)value, dest);
+					return;
+				case 298:
+					Write((InstPlayerExtendsProp)value, dest);
+					return;
+				case 300:
+					Write((InstPlayerHero)value, dest);
+					return;
+				case 304:
+					Write((InstPlayerMailAccessory)value, dest);
+					return;
+				case 305:
+					Write((InstPlayerMailbox)value, dest);
+					return;
+				case 333:
+					Write((PlatformAccount)value, dest);
+					return;
+				case 334:
+					Write((PlatformActivateCode)value, dest);
+					return;
+				case 335:
+					Write((PlatformActivateCodeReward)value, dest);
+					return;
+				case 336:
+					Write((PlatformActivateCodeType)value, dest);
+					return;
+				case 337:
+					Write((PlatformRechargeLog)value, dest);
+					return;
+				case 340:
+					Write((PlayerInfoItem)value, dest);
+					return;
+				case 394:
+					Write((SCGameVersion)value, dest);
+					return;
+				case 395:
+					Write((SCGetArenaReport)value, dest);
+					return;
+				case 396:
+					Write((SCGetDefendPower)value, dest);
+					return;
+				case 397:
+					Write((SCGetLevReward)value, dest);
+					return;
+				case 398:
+					Write((SCGetMail)value, dest);
+					return;
+				case 399:
+					Write((SCGetMailAccessory)value, dest);
+					return;
+				case 400:
+					Write((SCGetPlayerInfo)value, dest);
+					return;
+				case 401:
+					Write((SCGetRankInfo)value, dest);
+					return;
+				case 402:
+					Write((SCGetServerTime)value, dest);
+					return;
+				case 403:
+					Write((SCGetWorshipInfo)value, dest);
+					return;
+				case 404:
+					Write((SCGoodsCompound)value, dest);
+					return;
+				case 405:
+					Write((SCInitArena)value, dest);
+					return;
+				case 449:
+					Write((UnionReward)value, dest);
+					return;
+			}
+		}
+
+		protected override object Deserialize(int key, object value, ProtoReader source)
+		{
+			switch (key)
+			{
+				case 2:
+					return Read((ArenaReportItem)value, source);
+				case 10:
+					return Read((ConfigGameResourceUpdate)value, source);
+				case 285:
+					return Read((InstHeroSkill)value, source);
+				case 298:
+					return Read((InstPlayerExtendsProp)value, source);
+				case 300:
+					return Read((InstPlayerHero)value, source);
+				case 304:
+					return Read((InstPlayerMailAccessory)value, source);
+				case 305:
+					return Read((InstPlayerMailbox)value, source);
+				case 333:
+					return Read((PlatformAccount)value, source);
+				case 334:
+					return Read((PlatformActivateCode)value, source);
+				case 335:
+					return Read((PlatformActivateCodeReward)value, source);
+				case 336:
+					return Read((PlatformActivateCodeType)value, source);
+				case 337:
+					return Read((PlatformRechargeLog)value, source);
+				case 340:
+					return Read((PlayerInfoItem)value, source);
+				case 394:
+					return Read((SCGameVersion)value, source);
+				case 395:
+					return Read((SCGetArenaReport)value, source);
+				case 396:
+					return Read((SCGetDefendPower)value, source);
+				case 397:
+					return Read((SCGetLevReward)value, source);
+				case 398:
+					return Read((SCGetMail)value, source);
+				case 399:
+					return Read((SCGetMailAccessory)value, source);
+				case 400:
+					return Read((SCGetPlayerInfo)value, source);
+				case 401:
+					return Read((SCGetRankInfo)value, source);
+				case 402:
+					return Read((SCGetServerTime)value, source);
+				case 403:
+					return Read((SCGetWorshipInfo)value, source);
+				case 404:
+					return Read((SCGoodsCompound)value, source);
+				case 405:
+					return Read((SCInitArena)value, source);
+				case 449:
+					return Read((UnionReward)value, source);
+			}
+			return null;
+		}
+
 		/// <summary>
 		/// This runs once, before the first use of CommunicationSerializer, so the table is
 		/// complete before any encode or decode call reads it. Nothing here takes a lock. After

@@ -1,0 +1,31 @@
+namespace Com.Cyvenex.H1.Communication
+{
+	[global::ProtoBuf.ProtoContract(Name="SCGetLevReward")]
+  [global::System.Serializable]
+	public class SCGetLevReward : global::ProtoBuf.IExtensible
+	{
+		public SCGetLevReward() {}
+
+		private Com.Cyvenex.H1.Communication.InstPlayerExtendsProp _extProp = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="extProp", DataFormat=global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+    public Com.Cyvenex.H1.Communication.InstPlayerExtendsProp extProp
+    {
+			get { return _extProp; }
+      set { _extProp = value; }
+    }
+
+		private string _LevGiftStr = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="LevGiftStr", DataFormat=global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+    public string LevGiftStr
+    {
+			get { return _LevGiftStr; }
+      set { _LevGiftStr = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
