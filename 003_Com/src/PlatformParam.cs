@@ -1,7 +1,5 @@
 using UnityEngine;
-using Com.Cyvenex.H1.Utils;
 using System.Xml.Serialization;
-using Com.Cyvenex.H1.UI.Internals;
 using System;
 
 public class PlatformParam

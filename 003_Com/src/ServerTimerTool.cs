@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using Network;
-using NetWork.Layer;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 

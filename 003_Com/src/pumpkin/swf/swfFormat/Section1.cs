@@ -51,7 +51,7 @@ namespace pumpkin.swf.swfFormat
 
         public int getDataRead()
         {
-            return (int)(mStreamInitialPosition - mByteReader.getPosition());
+            return (int)(mByteReader.getPosition() - mStreamInitialPosition);
         }
 
         public void initFromReader(SwfBinaryReader p_reader)

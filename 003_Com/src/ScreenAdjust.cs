@@ -1,0 +1,48 @@
+using UnityEngine;
+
+/// <summary>
+/// Screen shapes, as height to width.
+/// </summary>
+public enum RatioType
+{
+	R9_16, R3_5, R10_16, R2_3, R3_4,
+}
+
+/// <summary>
+/// Sorts the screen into the nearest ratio band; each band has the UI height the backgrounds use.
+/// </summary>
+public class ScreenAdjust
+{
+	static readonly float[] ratios = { 9f / 16f, 3f / 5f, 10f / 16f, 2f / 3f, 3f / 4f };
+
+	public static RatioType GetRatio()
+	{
+		float ratio = (float)Screen.height / (float)Screen.width;
+		int best = 0;
+		for (int i = 1; i < ratios.Length; i++)
+		{
+			if (Mathf.Abs(ratios[i] - ratio) < Mathf.Abs(ratios[best] - ratio))
+			{
+				best = i;
+			}
+		}
+		return (RatioType)best;
+	}
+
+	public static int HEIGHT
+	{
+		get
+		{
+			switch (GetRatio())
+			{
+				case RatioType.R10_16:
+				case RatioType.R2_3:
+					return 800;
+				case RatioType.R3_4:
+					return 900;
+				default:
+					return 720;
+			}
+		}
+	}
+}
