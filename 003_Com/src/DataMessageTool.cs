@@ -27,3 +27,9 @@ public static class DataMessageTool {
 		handleDict = new Dictionary<DataMessage, DataMessageHandler>();
 	}
 }
+
+public enum DataMessage {
+	ADD_EQUIPMENT, ASK_MAIL, ASK_MISSION_STATUS, BATTLE_OVER, HERO_ATTRIBUTE_CHANGE, PRELOAD, PVP_END, TAG_CHANGE, VIP_LEVLE_CHANGE,
+}
+
+public delegate void DataMessageHandler(object message);
