@@ -179,7 +179,7 @@ namespace UnityEngine
         }
         static GameObject CopyTree(GameObject src, Dictionary<Object, Object> map)
         {
-            GameObject go = new GameObject(src.name + (src.transform.parent == null && map.Count == 0 ? "(Clone)" : ""));
+            GameObject go = new GameObject(src.name + (map.Count == 0 ? "(Clone)" : ""));
             map[src] = go;
             map[src.transform] = go.transform;
             go.tag = src.tag; go.layer = src.layer; go.activeSelf = src.activeSelf;
