@@ -13,7 +13,7 @@ public class DictGoldFingerBlo
         List<DictGoldFinger> list = (List<DictGoldFinger>)DictGoldFingerDao.GetList(where, string.Empty);
         if (list.Count > 0)
         {
-            return list[0].UseGoldNum.Value;
+            return list[0].costRuby.Value;
         }
         else
         {
@@ -29,7 +29,7 @@ public class DictGoldFingerBlo
         if (list.Count > 0)
         {
             // An unmatched use count gives odds of 0.
-            return list[0].Odd.Value;
+            return list[0].odds.Value;
         }
         else
         {

@@ -22,7 +22,7 @@ public class DictGroupBlo
             if (it.URId == id)
             {
                 
-                return it.URName;
+                return it.RoleName;
             }
         }
         return string.Empty;
@@ -39,7 +39,7 @@ public class DictGroupBlo
         List<int> ret = new List<int>();
         foreach (DictUnionRoleManager it in list)
         {
-            if (it.MItemId == itemID)
+            if (it.UMId == itemID)
             {
 
                 ret.Add(it.URId.Value);

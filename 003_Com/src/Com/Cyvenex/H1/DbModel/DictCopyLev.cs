@@ -1,0 +1,28 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Copy_Lev.
+/// </summary>
+public class DictCopyLev
+{
+    private int cLId__;
+    private int cId__;
+    private int orderId__;
+
+    public int CLId
+    {
+        set { cLId__ = value; }
+        get { return cLId__; }
+    }
+    public int CId
+    {
+        set { cId__ = value; }
+        get { return cId__; }
+    }
+    public int OrderId
+    {
+        set { orderId__ = value; }
+        get { return orderId__; }
+    }
+}
+}

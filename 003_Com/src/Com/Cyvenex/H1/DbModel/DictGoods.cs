@@ -1,0 +1,28 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Goods.
+/// </summary>
+public class DictGoods
+{
+    private int goodsId__;
+    private int type__;
+    private int objId__;
+
+    public int GoodsId
+    {
+        set { goodsId__ = value; }
+        get { return goodsId__; }
+    }
+    public int Type
+    {
+        set { type__ = value; }
+        get { return type__; }
+    }
+    public int ObjId
+    {
+        set { objId__ = value; }
+        get { return objId__; }
+    }
+}
+}

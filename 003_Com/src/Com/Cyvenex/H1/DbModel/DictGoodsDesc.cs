@@ -1,0 +1,28 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Goods_Desc.
+/// </summary>
+public class DictGoodsDesc
+{
+    private int gDId__;
+    private int goodsId__;
+    private int eQLId__;
+
+    public int GDId
+    {
+        set { gDId__ = value; }
+        get { return gDId__; }
+    }
+    public int GoodsId
+    {
+        set { goodsId__ = value; }
+        get { return goodsId__; }
+    }
+    public int EQLId
+    {
+        set { eQLId__ = value; }
+        get { return eQLId__; }
+    }
+}
+}

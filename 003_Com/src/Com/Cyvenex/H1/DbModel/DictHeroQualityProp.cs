@@ -1,0 +1,28 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Hero_Quality_Prop.
+/// </summary>
+public class DictHeroQualityProp
+{
+    private int hQPId__;
+    private int heroId__;
+    private int hQId__;
+
+    public int HQPId
+    {
+        set { hQPId__ = value; }
+        get { return hQPId__; }
+    }
+    public int HeroId
+    {
+        set { heroId__ = value; }
+        get { return heroId__; }
+    }
+    public int HQId
+    {
+        set { hQId__ = value; }
+        get { return hQId__; }
+    }
+}
+}

@@ -1,0 +1,28 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Level.
+/// </summary>
+public class DictLevel
+{
+    private int levelId__;
+    private int levelLimited__;
+    private int heroLevelLimited__;
+
+    public int LevelId
+    {
+        set { levelId__ = value; }
+        get { return levelId__; }
+    }
+    public int LevelLimited
+    {
+        set { levelLimited__ = value; }
+        get { return levelLimited__; }
+    }
+    public int HeroLevelLimited
+    {
+        set { heroLevelLimited__ = value; }
+        get { return heroLevelLimited__; }
+    }
+}
+}

@@ -1,0 +1,28 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Module.
+/// </summary>
+public class DictModule
+{
+    private int mId__;
+    private string moduleName__;
+    private int? levelLimit__;
+
+    public int MId
+    {
+        set { mId__ = value; }
+        get { return mId__; }
+    }
+    public string ModuleName
+    {
+        set { moduleName__ = value; }
+        get { return moduleName__; }
+    }
+    public int? LevelLimit
+    {
+        set { levelLimit__ = value; }
+        get { return levelLimit__; }
+    }
+}
+}

@@ -1,0 +1,22 @@
+namespace Com.Cyvenex.H1.DbModel
+{
+/// <summary>
+/// One row of Dict_Player_Level.
+/// </summary>
+public class DictPlayerLevel
+{
+    private int levNum__;
+    private int? goldFinger__;
+
+    public int LevNum
+    {
+        set { levNum__ = value; }
+        get { return levNum__; }
+    }
+    public int? GoldFinger
+    {
+        set { goldFinger__ = value; }
+        get { return goldFinger__; }
+    }
+}
+}
