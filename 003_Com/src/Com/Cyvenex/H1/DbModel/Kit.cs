@@ -5,6 +5,7 @@ using UI;
 using Battle;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
 
 namespace Com.Cyvenex.H1.DbModel
 {
@@ -232,13 +233,13 @@ public class DropGoodsKit
 		{
 			// The first sighting of a goodsId starts its count at 1; later duplicates add to it
 			// rather than overwrite.
-			if(dropDic.ContainsKey(g.goodsId))
+			if(dropDic.ContainsKey(g.GoodsId))
 			{
-				dropDic[g.goodsId] ++;
+				dropDic[g.GoodsId] ++;
 			}
 			else
 			{
-				dropDic[g.goodsId] = 1;
+				dropDic[g.GoodsId] = 1;
 			}
 		}
 	}
@@ -256,7 +257,7 @@ public class DropGoodsKit
 		List<DictCopyDrop> temp = new List<DictCopyDrop>();
 		foreach(DictCopyDrop drop in dropList)
 		{
-			if( drop.heroId == heroId )
+			if( drop.HeroId == heroId )
 			{
 				temp.Add(drop);
 			}
