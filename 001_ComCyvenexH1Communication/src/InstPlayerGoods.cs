@@ -6,6 +6,15 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		public InstPlayerGoods() {}
 
+		private int _GoodsId = 0;
+    [global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="GoodsId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int GoodsId
+    {
+			get { return _GoodsId; }
+      set { _GoodsId = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -936,11 +936,61 @@ namespace Com.Cyvenex.H1.Communication
 			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerMailbox)) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerMailbox), ((object)obj).GetType());
 			}
+			long v0 = obj.PMId;
+			if (v0 != 0L) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(v0, writer);
+			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
 		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory obj, ProtoBuf.ProtoWriter writer) {
 			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory)) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory), ((object)obj).GetType());
+			}
+			long v0 = obj.PMAId;
+			if (v0 != 0L) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(v0, writer);
+			}
+			long v1 = obj.PMId;
+			if (v1 != 0L) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(v1, writer);
+			}
+			int v2 = obj.ClassId;
+			if (v2 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+			}
+			int v3 = obj.ObjId;
+			if (v3 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+			}
+			int v4 = obj.PropId;
+			if (v4 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
+			}
+			int v5 = obj.ValNum;
+			if (v5 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v5, writer);
+			}
+			string v6 = obj.ValType;
+			if (v6 != null && !(v6 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v6, writer);
+			}
+			int v7 = obj.IsShow;
+			if (v7 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v7, writer);
+			}
+			string v8 = obj.Version;
+			if (v8 != null && !(v8 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v8, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
@@ -948,11 +998,61 @@ namespace Com.Cyvenex.H1.Communication
 			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerHero)) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerHero), ((object)obj).GetType());
 			}
+			int v0 = obj.HeroId;
+			if (v0 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v0, writer);
+			}
+			int v1 = obj.LevelExp;
+			if (v1 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
+			}
+			int v2 = obj.QuailtyId;
+			if (v2 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+			}
+			int v3 = obj.StarId;
+			if (v3 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+			}
+			int v4 = obj.SoulStone;
+			if (v4 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v4, writer);
+			}
+			long v5 = obj.LastUpStarTime;
+			if (v5 != 0L) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(v5, writer);
+			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
 		private static void Write(Com.Cyvenex.H1.Communication.InstHeroSkill obj, ProtoBuf.ProtoWriter writer) {
 			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstHeroSkill)) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstHeroSkill), ((object)obj).GetType());
+			}
+			int v0 = obj.HeroId;
+			if (v0 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v0, writer);
+			}
+			int v1 = obj.SkillId;
+			if (v1 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
+			}
+			int v2 = obj.SkillLevel;
+			if (v2 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v2, writer);
+			}
+			int v3 = obj.SkillState;
+			if (v3 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
@@ -977,6 +1077,26 @@ namespace Com.Cyvenex.H1.Communication
 		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp obj, ProtoBuf.ProtoWriter writer) {
 			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp)) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerExtendsProp), ((object)obj).GetType());
+			}
+			int v0 = obj.PropType;
+			if (v0 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v0, writer);
+			}
+			int v1 = obj.PropNumber;
+			if (v1 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v1, writer);
+			}
+			string v2 = obj.PropValue;
+			if (v2 != null && !(v2 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v2, writer);
+			}
+			int v3 = obj.BcId;
+			if (v3 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
@@ -1070,6 +1190,15 @@ namespace Com.Cyvenex.H1.Communication
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PMId = reader.ReadInt64();
+						break;
+					}
 					default: {
 						if ((object)obj == null) {
 							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
@@ -1092,6 +1221,93 @@ namespace Com.Cyvenex.H1.Communication
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PMAId = reader.ReadInt64();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PMId = reader.ReadInt64();
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.ClassId = reader.ReadInt32();
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.ObjId = reader.ReadInt32();
+						break;
+					}
+					case 5: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PropId = reader.ReadInt32();
+						break;
+					}
+					case 6: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.ValNum = reader.ReadInt32();
+						break;
+					}
+					case 7: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.ValType = text;
+						}
+						break;
+					}
+					case 8: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.IsShow = reader.ReadInt32();
+						break;
+					}
+					case 9: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.Version = text;
+						}
+						break;
+					}
 					default: {
 						if ((object)obj == null) {
 							Com.Cyvenex.H1.Communication.InstPlayerMailAccessory created = new Com.Cyvenex.H1.Communication.InstPlayerMailAccessory();
@@ -1114,6 +1330,60 @@ namespace Com.Cyvenex.H1.Communication
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.HeroId = reader.ReadInt32();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.LevelExp = reader.ReadInt32();
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.QuailtyId = reader.ReadInt32();
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.StarId = reader.ReadInt32();
+						break;
+					}
+					case 5: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.SoulStone = reader.ReadInt32();
+						break;
+					}
+					case 6: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.LastUpStarTime = reader.ReadInt64();
+						break;
+					}
 					default: {
 						if ((object)obj == null) {
 							Com.Cyvenex.H1.Communication.InstPlayerHero created = new Com.Cyvenex.H1.Communication.InstPlayerHero();
@@ -1136,6 +1406,42 @@ namespace Com.Cyvenex.H1.Communication
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.HeroId = reader.ReadInt32();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.SkillId = reader.ReadInt32();
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.SkillLevel = reader.ReadInt32();
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.SkillState = reader.ReadInt32();
+						break;
+					}
 					default: {
 						if ((object)obj == null) {
 							Com.Cyvenex.H1.Communication.InstHeroSkill created = new Com.Cyvenex.H1.Communication.InstHeroSkill();
@@ -1224,6 +1530,45 @@ namespace Com.Cyvenex.H1.Communication
 			int num;
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
+					case 1: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PropType = reader.ReadInt32();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.PropNumber = reader.ReadInt32();
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.PropValue = text;
+						}
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.BcId = reader.ReadInt32();
+						break;
+					}
 					default: {
 						if ((object)obj == null) {
 							Com.Cyvenex.H1.Communication.InstPlayerExtendsProp created = new Com.Cyvenex.H1.Communication.InstPlayerExtendsProp();

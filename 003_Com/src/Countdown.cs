@@ -49,7 +49,7 @@ public class Countdown
             addCount = 0;
             return 0;
         }
-        long deltaTick = (ServerTimerTool.serverDateTime.Ticks - lastUpdateTime.Ticks) / TimeSpan.TicksPerMillisecond;
+        long deltaTick = (ServerTimerTool.mgTimeNow.Ticks - lastUpdateTime.Ticks) / TimeSpan.TicksPerMillisecond;
         double deltaSec = deltaTick * 1.0d / 1000d;
 
         if (deltaSec >= secToUp)
@@ -99,7 +99,7 @@ public class Countdown
                 // count.
                 if (_curCount >= maxCount)
                 {
-                    lastUpdateTime = ServerTimerTool.serverDateTime;
+                    lastUpdateTime = ServerTimerTool.mgTimeNow;
                 }
             }
             _curCount = value;
@@ -113,7 +113,7 @@ public class Countdown
         {
             if (_curCount >= maxCount)
             {
-                lastUpdateTime = ServerTimerTool.serverDateTime;
+                lastUpdateTime = ServerTimerTool.mgTimeNow;
             }
         }
         _curCount = curCount;

@@ -1,8 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using UI;
-using Battle;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 
@@ -12,7 +11,7 @@ namespace Com.Cyvenex.H1.DbModel
 /// Plain record with one backing field per property; the nullable members stay null until they are
 /// set.
 /// </summary>
-public class PlatformAccount
+public class PlatformAccount : Com.Cyvenex.H1.Communication.PlatformAccount
 {
     /** 主键 */
     private System.Int64 id__=0;
@@ -27,7 +26,7 @@ public class PlatformAccount
     /** 角色创建时间 */
     private System.Nullable<System.Int32> accountCreatedTime__=null;
     /** 角色上一次登陆的时间 */
-    private Nullable<System.Int32> lastLoginTime__=null;
+    private Nullable<System.Int64> lastLoginTime__=null;
     /** 游戏角色ID */
     private string gamePlayerId__=null;
     /** 玩家背包唯一ID */
@@ -67,7 +66,7 @@ public class PlatformAccount
         set { accountCreatedTime__ = value; }
         get { return accountCreatedTime__; }
     }
-    public System.Nullable<System.Int32> LastLoginTime
+    public System.Nullable<System.Int64> LastLoginTime
     {
         set { lastLoginTime__ = value; }
         get { return lastLoginTime__; }
@@ -97,7 +96,7 @@ public class PlatformAccount
 /// <summary>
 /// Plain record of one recharge entry; apart from Id, every field stays null until it is set.
 /// </summary>
-public class PlatformRechargeLog
+public class PlatformRechargeLog : Com.Cyvenex.H1.Communication.PlatformRechargeLog
 {
     /** ID */
     private System.Int64 id__=0;
@@ -232,13 +231,13 @@ public class DropGoodsKit
 		{
 			// The first sighting of a goodsId starts its count at 1; later duplicates add to it
 			// rather than overwrite.
-			if(dropDic.ContainsKey(g.goodsId))
+			if(dropDic.ContainsKey(g.GoodsId))
 			{
-				dropDic[g.goodsId] ++;
+				dropDic[g.GoodsId] ++;
 			}
 			else
 			{
-				dropDic[g.goodsId] = 1;
+				dropDic[g.GoodsId] = 1;
 			}
 		}
 	}
@@ -256,7 +255,7 @@ public class DropGoodsKit
 		List<DictCopyDrop> temp = new List<DictCopyDrop>();
 		foreach(DictCopyDrop drop in dropList)
 		{
-			if( drop.heroId == heroId )
+			if( drop.HeroId == heroId )
 			{
 				temp.Add(drop);
 			}

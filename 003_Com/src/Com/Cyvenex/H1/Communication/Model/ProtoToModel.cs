@@ -7,6 +7,334 @@ namespace Com.Cyvenex.H1.Communication.Model
     {
 
         /// <summary>
+        /// Builds a drop row from one battle drop message, field by field.
+        /// </summary>
+        public static DbModel.DictCopyDrop toDictCopyDrop(DictCopyDrop a)
+        {
+            return new DbModel.DictCopyDrop
+            {
+                CId = a.CId,
+                BcId = a.BcId,
+                HeroId = a.HeroId,
+                GoodsId = a.GoodsId,
+                Source = a.Source,
+                CopyDropTypeId = a.CopyDropTypeId,
+            };
+        }
+
+        /// <summary>
+        /// Converts each drop in message order.
+        /// </summary>
+        public static List<DbModel.DictCopyDrop> toDictCopyDrops(List<DictCopyDrop> list)
+        {
+            List<DbModel.DictCopyDrop> result = new List<DbModel.DictCopyDrop>();
+            foreach (DictCopyDrop a in list)
+            {
+                DbModel.DictCopyDrop inst = toDictCopyDrop(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a sign-in reward row from one message, field by field.
+        /// </summary>
+        public static DbModel.DictSignInReward toDictSignInReward(DictSignInReward a)
+        {
+            return new DbModel.DictSignInReward
+            {
+                SRId = a.SRId,
+                Year = a.Year,
+                Month = a.Month,
+                ClassId = a.ClassId,
+                ObjId = a.ObjId,
+                PropId = a.PropId,
+                ValNum = a.ValNum,
+                ValType = a.ValType,
+                VLId = a.VLId,
+                MultipleNum = a.MultipleNum,
+                DayNum = a.DayNum,
+            };
+        }
+
+        /// <summary>
+        /// Converts each reward in message order.
+        /// </summary>
+        public static List<DbModel.DictSignInReward> toDictSignInRewards(List<DictSignInReward> list)
+        {
+            List<DbModel.DictSignInReward> result = new List<DbModel.DictSignInReward>();
+            foreach (DictSignInReward a in list)
+            {
+                DbModel.DictSignInReward inst = toDictSignInReward(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a game-config record; the value string is copied unparsed.
+        /// </summary>
+        public static DbModel.InstGameConfig toInstGameConfig(InstGameConfig a)
+        {
+            return new DbModel.InstGameConfig
+            {
+                GameConfigDesc = a.GameConfigDesc,
+                GameConfigValue = a.GameConfigValue,
+            };
+        }
+
+        /// <summary>
+        /// Converts each config record in message order.
+        /// </summary>
+        public static List<DbModel.InstGameConfig> toInstGameConfigs(List<InstGameConfig> list)
+        {
+            List<DbModel.InstGameConfig> result = new List<DbModel.InstGameConfig>();
+            foreach (InstGameConfig a in list)
+            {
+                DbModel.InstGameConfig inst = toInstGameConfig(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a worn-equipment record of one hero slot.
+        /// </summary>
+        public static DbModel.InstHeroEquip toInstHeroEquip(InstHeroEquip a)
+        {
+            return new DbModel.InstHeroEquip
+            {
+                HeroId = a.HeroId,
+                GoodsId = a.GoodsId,
+                EquipPosition = a.EquipPosition,
+                EquipStone = a.EquipStone,
+                AddLevel = a.AddLevel,
+                EquipQuality = a.EquipQuality,
+            };
+        }
+
+        /// <summary>
+        /// Converts each equipment record in message order.
+        /// </summary>
+        public static List<DbModel.InstHeroEquip> toInstHeroEquips(List<InstHeroEquip> list)
+        {
+            List<DbModel.InstHeroEquip> result = new List<DbModel.InstHeroEquip>();
+            foreach (InstHeroEquip a in list)
+            {
+                DbModel.InstHeroEquip inst = toInstHeroEquip(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a hero-skill record, copying every field as received.
+        /// </summary>
+        public static DbModel.InstHeroSkill toInstHeroSkill(InstHeroSkill a)
+        {
+            return new DbModel.InstHeroSkill
+            {
+                HeroId = a.HeroId,
+                SkillId = a.SkillId,
+                SkillLevel = a.SkillLevel,
+                SkillState = a.SkillState,
+            };
+        }
+
+        /// <summary>
+        /// Converts each hero skill in message order.
+        /// </summary>
+        public static List<DbModel.InstHeroSkill> toInstHeroSkills(List<InstHeroSkill> list)
+        {
+            List<DbModel.InstHeroSkill> result = new List<DbModel.InstHeroSkill>();
+            foreach (InstHeroSkill a in list)
+            {
+                DbModel.InstHeroSkill inst = toInstHeroSkill(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds the player base record, copying every field as received.
+        /// </summary>
+        public static DbModel.InstPlayer toInstPlayer(InstPlayer a)
+        {
+            return new DbModel.InstPlayer
+            {
+                PId = a.PId,
+                NickName = a.NickName,
+                IconHeroId = a.IconHeroId,
+                PlatformKey = a.PlatformKey,
+                PlatformUserId = a.PlatformUserId,
+                AccountId = a.AccountId,
+                PlayerKey = a.PlayerKey,
+                BindState = a.BindState,
+                DeviceKey = a.DeviceKey,
+                RegisterTime = a.RegisterTime,
+                LastLoginTime = a.LastLoginTime,
+                PLId = a.PLId,
+                PCurrentExp = a.PCurrentExp,
+                CurrentPower = a.CurrentPower,
+                SkillPointNum = a.SkillPointNum,
+                CycSkillPointTime = a.CycSkillPointTime,
+                VLId = a.VLId,
+                HPId = a.HPId,
+                MaxArenRankNum = a.MaxArenRankNum,
+                PlatformId = a.PlatformId,
+                PCId = a.PCId,
+                LastRequstTime = a.LastRequstTime,
+                Version = a.Version,
+            };
+        }
+
+        /// <summary>
+        /// Builds a copy-progress record, copying every field as received.
+        /// </summary>
+        public static DbModel.InstPlayerCopy toInstPlayerCopy(InstPlayerCopy a)
+        {
+            return new DbModel.InstPlayerCopy
+            {
+                BcId = a.BcId,
+                MaxScore = a.MaxScore,
+                ExitNum = a.ExitNum,
+                BooksConsume = a.BooksConsume,
+            };
+        }
+
+        /// <summary>
+        /// Converts each copy record in message order.
+        /// </summary>
+        public static List<DbModel.InstPlayerCopy> toInstPlayerCopys(List<InstPlayerCopy> list)
+        {
+            List<DbModel.InstPlayerCopy> result = new List<DbModel.InstPlayerCopy>();
+            foreach (InstPlayerCopy a in list)
+            {
+                DbModel.InstPlayerCopy inst = toInstPlayerCopy(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds the player economy record.
+        /// </summary>
+        public static DbModel.InstPlayerEconomy toInstPlayerEconomy(InstPlayerEconomy a)
+        {
+            return new DbModel.InstPlayerEconomy
+            {
+            };
+        }
+
+        /// <summary>
+        /// Builds an extended-property record; the numbers become nullable on the local side.
+        /// </summary>
+        public static DbModel.InstPlayerExtendsProp toInstPlayerExtendsProp(InstPlayerExtendsProp a)
+        {
+            return new DbModel.InstPlayerExtendsProp
+            {
+                PropType = a.PropType,
+                PropNumber = a.PropNumber,
+                PropValue = a.PropValue,
+                BcId = a.BcId,
+            };
+        }
+
+        /// <summary>
+        /// Converts each extended property in message order.
+        /// </summary>
+        public static List<DbModel.InstPlayerExtendsProp> toInstPlayerExtendsProps(List<InstPlayerExtendsProp> list)
+        {
+            List<DbModel.InstPlayerExtendsProp> result = new List<DbModel.InstPlayerExtendsProp>();
+            foreach (InstPlayerExtendsProp a in list)
+            {
+                DbModel.InstPlayerExtendsProp inst = toInstPlayerExtendsProp(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a goods record, copying every field as received.
+        /// </summary>
+        public static DbModel.InstPlayerGoods toInstPlayerGoods(InstPlayerGoods a)
+        {
+            return new DbModel.InstPlayerGoods
+            {
+                GoodsId = a.GoodsId,
+            };
+        }
+
+        /// <summary>
+        /// Converts each goods record in message order.
+        /// </summary>
+        public static List<DbModel.InstPlayerGoods> toInstPlayerGoodss(List<InstPlayerGoods> list)
+        {
+            List<DbModel.InstPlayerGoods> result = new List<DbModel.InstPlayerGoods>();
+            foreach (InstPlayerGoods a in list)
+            {
+                DbModel.InstPlayerGoods inst = toInstPlayerGoods(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a player-hero record, copying every field as received.
+        /// </summary>
+        public static DbModel.InstPlayerHero toInstPlayerHero(InstPlayerHero a)
+        {
+            return new DbModel.InstPlayerHero
+            {
+                HeroId = a.HeroId,
+                LevelExp = a.LevelExp,
+                QuailtyId = a.QuailtyId,
+                StarId = a.StarId,
+                SoulStone = a.SoulStone,
+                LastUpStarTime = a.LastUpStarTime,
+            };
+        }
+
+        /// <summary>
+        /// Converts each hero in message order.
+        /// </summary>
+        public static List<DbModel.InstPlayerHero> toInstPlayerHeros(List<InstPlayerHero> list)
+        {
+            List<DbModel.InstPlayerHero> result = new List<DbModel.InstPlayerHero>();
+            foreach (InstPlayerHero a in list)
+            {
+                DbModel.InstPlayerHero inst = toInstPlayerHero(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Builds a mailbox record, copying every field as received.
+        /// </summary>
+        public static DbModel.InstPlayerMailbox toInstPlayerMailbox(InstPlayerMailbox a)
+        {
+            return new DbModel.InstPlayerMailbox
+            {
+                PMId = a.PMId,
+            };
+        }
+
+        /// <summary>
+        /// Converts each mail in message order.
+        /// </summary>
+        public static List<DbModel.InstPlayerMailbox> toInstPlayerMailboxs(List<InstPlayerMailbox> list)
+        {
+            List<DbModel.InstPlayerMailbox> result = new List<DbModel.InstPlayerMailbox>();
+            foreach (InstPlayerMailbox a in list)
+            {
+                DbModel.InstPlayerMailbox inst = toInstPlayerMailbox(a);
+                result.Add(inst);
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Builds a new local record from one attachment message, field by field. A null message
         /// throws NullReferenceException on the first property read; no field is validated or
         /// defaulted here.
@@ -721,7 +1049,7 @@ namespace Com.Cyvenex.H1.Communication.Model
                 OrderId = a.OrderId,
                 PId = a.PId,
                 RTId = a.RTId,
-                CostMoney =(double) a.CostMoney,
+                AmountOfMoney =(double) a.CostMoney,
                 GetRubyNum = a.GetRubyNum,
                 GiveRubyNum = a.GiveRubyNum,
                 RechargeState = a.RechargeState,
