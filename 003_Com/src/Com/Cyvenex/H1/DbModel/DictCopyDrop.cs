@@ -8,6 +8,7 @@ public class DictCopyDrop
     private int cDId__;
     private int cId__;
     private int cEId__;
+    private int bcId__;
     private int goodsId__;
     private int heroId__;
     private int source__;
@@ -28,6 +29,11 @@ public class DictCopyDrop
     {
         set { cEId__ = value; }
         get { return cEId__; }
+    }
+    public int BcId
+    {
+        set { bcId__ = value; }
+        get { return bcId__; }
     }
     public int GoodsId
     {

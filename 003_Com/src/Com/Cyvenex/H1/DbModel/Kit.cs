@@ -13,7 +13,7 @@ namespace Com.Cyvenex.H1.DbModel
 /// Plain record with one backing field per property; the nullable members stay null until they are
 /// set.
 /// </summary>
-public class PlatformAccount
+public class PlatformAccount : Com.Cyvenex.H1.Communication.PlatformAccount
 {
     /** 主键 */
     private System.Int64 id__=0;
@@ -28,7 +28,7 @@ public class PlatformAccount
     /** 角色创建时间 */
     private System.Nullable<System.Int32> accountCreatedTime__=null;
     /** 角色上一次登陆的时间 */
-    private Nullable<System.Int32> lastLoginTime__=null;
+    private Nullable<System.Int64> lastLoginTime__=null;
     /** 游戏角色ID */
     private string gamePlayerId__=null;
     /** 玩家背包唯一ID */
@@ -68,7 +68,7 @@ public class PlatformAccount
         set { accountCreatedTime__ = value; }
         get { return accountCreatedTime__; }
     }
-    public System.Nullable<System.Int32> LastLoginTime
+    public System.Nullable<System.Int64> LastLoginTime
     {
         set { lastLoginTime__ = value; }
         get { return lastLoginTime__; }
@@ -98,7 +98,7 @@ public class PlatformAccount
 /// <summary>
 /// Plain record of one recharge entry; apart from Id, every field stays null until it is set.
 /// </summary>
-public class PlatformRechargeLog
+public class PlatformRechargeLog : Com.Cyvenex.H1.Communication.PlatformRechargeLog
 {
     /** ID */
     private System.Int64 id__=0;
