@@ -99,6 +99,19 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void AClickOnTheSureButtonClosesTheTreasureWindow()
+        {
+            GameObject window = new GameObject("PreTreasureWindow");
+            GameObject sure = new GameObject("sure");
+            sure.transform.parent = window.transform;
+            PreTreasureWindow pre = window.AddComponent<PreTreasureWindow>();
+            pre.sureButton = sure;
+            Engine.Frames(1);
+            sure.SendMessage("OnClick");
+            Assert.False(window.activeInHierarchy);
+        }
+
+        [Fact]
         public void Section1ReadsItsBlockAndRefusesToReadPastTheEnd()
         {
             MemoryStream block = new MemoryStream();

@@ -96,3 +96,17 @@ public static class NGUITools
         return null;
     }
 }
+
+/// <summary>Hands the OnClick message that a click sends to its object on to onClick.</summary>
+public class UIEventListener : MonoBehaviour
+{
+    public delegate void VoidDelegate(GameObject go);
+    public VoidDelegate onClick;
+
+    void OnClick() { if (onClick != null) onClick(gameObject); }
+
+    public static UIEventListener Get(GameObject go)
+    {
+        return go.GetComponent<UIEventListener>() ?? go.AddComponent<UIEventListener>();
+    }
+}
