@@ -144,12 +144,6 @@ namespace UnityEngine
             foreach (GameObject go in Engine.AllObjects()) if (go.activeInHierarchy && go.tag == tag) return go;
             return null;
         }
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            List<GameObject> list = new List<GameObject>();
-            foreach (GameObject go in Engine.AllObjects()) if (go.activeInHierarchy && go.tag == tag) list.Add(go);
-            return list.ToArray();
-        }
 
         internal override void DestroyNow()
         {
@@ -267,7 +261,6 @@ namespace UnityEngine
         public Transform parent { get { return _parent; } set { SetParent(value); } }
         public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
-        public Transform root { get { return _parent == null ? this : _parent.root; } }
 
         public void SetParent(Transform p) { SetParent(p, true); }
         public void SetParent(Transform p, bool worldPositionStays)
@@ -307,8 +300,6 @@ namespace UnityEngine
             return t;
         }
         public Transform FindChild(string path) { return Find(path); }
-        public bool IsChildOf(Transform p) { for (Transform t = this; t != null; t = t._parent) if (t == p) return true; return false; }
-        public void DetachChildren() { foreach (Transform c in new List<Transform>(children)) c.SetParent(null); }
         public System.Collections.IEnumerator GetEnumerator() { return new List<Transform>(children).GetEnumerator(); }
 
         internal string Path() { return _parent == null ? go.name : _parent.Path() + "/" + go.name; }
