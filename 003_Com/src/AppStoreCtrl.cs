@@ -1,4 +1,5 @@
 using UnityEngine;
+using NetWork.Layer;
 using Cyvenex_Message;
 
 public class AppStoreCtrl

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using NetWork.Layer;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 using System.Collections.Generic;
@@ -79,7 +80,7 @@ public class SDKTools{
 		csCheckSDK.platformLoginStr=msg;
 		// Passes the raw SDK login string to the server in message 10012 for verification. The
 		// user id, password hash and token are set only when the server accepts it.
-		NetManager.Instance().SendHttp(10012,csCheckSDK,checkSDKCallBack,true);
+		NetManager.instance.SendHttp(10012,csCheckSDK,checkSDKCallBack,true);
 
 
 

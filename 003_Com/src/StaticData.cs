@@ -1,4 +1,5 @@
 using UnityEngine;
+using NetWork.Layer;
 using System.Collections;
 using System.Collections.Generic;
 using UI;
@@ -919,7 +920,7 @@ public static class StaticData
     {
         if (isOK)
         {
-            Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo ask = (Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo)backPacket.ProtocolParma;
+            Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo ask = (Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo)backPacket.Body;
             // State arrives as text and is parsed to an int, which throws on a non-number. Nothing
             // changes when the request fails.
             signState = int.Parse(ask.info.State);

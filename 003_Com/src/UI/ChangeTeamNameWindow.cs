@@ -64,7 +64,7 @@ namespace UI
             // An empty name is never sent; the click then does nothing.
             if (msg.randomName != string.Empty)
             {
-                NetManager.Instance.SendHttp(10054, msg, OnChangePlayerNameDone, true);
+                NetManager.instance.SendHttp(10054, msg, OnChangePlayerNameDone, true);
             }
 
         }

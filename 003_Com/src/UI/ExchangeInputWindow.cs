@@ -44,7 +44,7 @@ namespace UI
             CSUseActiveCode msg = new CSUseActiveCode();
             msg.codeNum = code;
             // The code is sent as typed, even when empty; the server decides whether it is valid.
-            NetManager.Instance.SendHttp(10156, msg, OnUseActiveCodeCallBack, true);
+            NetManager.instance.SendHttp(10156, msg, OnUseActiveCodeCallBack, true);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace UI
         {
             if(success)
             {
-                SCUseActiveCode msg = (SCUseActiveCode)pkt.BaseObject;
+                SCUseActiveCode msg = (SCUseActiveCode)pkt.Body;
 
                 //monster_soul月光灵晶（coin）uranium核能铀(gold) 
                 int totalMonster_soul = 0;

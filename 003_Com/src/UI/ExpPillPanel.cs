@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using NetWork.Layer;
 using Com.Cyvenex.H1.Bag;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.MessageBox;

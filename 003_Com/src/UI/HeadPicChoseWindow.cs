@@ -176,7 +176,7 @@ namespace UI
             msg.HPId = id;
             // Kept until the reply arrives because the reply packet is not read for the id.
             CurrentHeadPhotoId = id;
-            NetManager.Instance.SendHttp(10055, msg, OnIconClickDone, true);
+            NetManager.instance.SendHttp(10055, msg, OnIconClickDone, true);
         }
 
         public void OnIconClickDone(Packet pkt, bool success)

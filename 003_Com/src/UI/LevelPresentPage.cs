@@ -215,7 +215,7 @@ public class LevelPresentPage : Page
 		CSAskLevGiftReward ask = new CSAskLevGiftReward();
 		// Request 10198. The reply rebuilds data_list from scratch, so opening the page always
 		// shows fresh server state.
-		NetManager.Instance().SendHttp(10198,ask,new HttpHandler(AskLevelPresentInfoCallBack),true);
+		NetManager.instance.SendHttp(10198,ask,new HttpHandler(AskLevelPresentInfoCallBack),true);
 	}
 	
 	/// <summary>
@@ -225,7 +225,7 @@ public class LevelPresentPage : Page
 	{
 		if(success)
 		{
-			SCAskLevGiftReward sc = (SCAskLevGiftReward)packet.Data;
+			SCAskLevGiftReward sc = (SCAskLevGiftReward)packet.Body;
 			data_list.Clear();
 			InstPlayerExtendsProp prop = ProtoToModel.toInstPlayerExtendsProp(sc.extProp);
 			// This is the same bit mapping as UpdateState, applied to each reward the server
@@ -329,7 +329,7 @@ public class LevelPresentPage : Page
         // the reply belongs to.
         if (pageManager.currentPage.GetComponent<LevelPresentPage>() != null)
         {
-            NetManager.Instance().SendHttp(10200, getLv, new HttpHandler(GetLevelPresentCallBack),true);
+            NetManager.instance.SendHttp(10200, getLv, new HttpHandler(GetLevelPresentCallBack),true);
             clickLev = levId;
         }
     }
@@ -347,7 +347,7 @@ public class LevelPresentPage : Page
 	{
 		if(success)
 		{
-			SCGetLevReward sc = (SCGetLevReward)packet.Data;
+			SCGetLevReward sc = (SCGetLevReward)packet.Body;
 			InstPlayerExtendsProp prop = ProtoToModel.toInstPlayerExtendsProp(sc.extProp);
 			
             List<ObjCondition> condition_list = new List<ObjCondition>();

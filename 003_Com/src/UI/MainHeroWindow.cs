@@ -598,7 +598,7 @@ namespace UI
         {
             Com.Cyvenex.H1.Communication.CSAdvanceHero csAdvanceHero = new Com.Cyvenex.H1.Communication.CSAdvanceHero();
             csAdvanceHero.heroId = m_nHeroId;
-            NetManager.kNetManager.SendHttp(10020, csAdvanceHero, new HttpHandler(AdvanceHeroDone), true);
+            NetManager.instance.SendHttp(10020, csAdvanceHero, new HttpHandler(AdvanceHeroDone), true);
             m_goSoulStone.GetComponent<BoxCollider>().enabled = false;
 
             PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().HideArrow();
@@ -612,7 +612,7 @@ namespace UI
                 m_fPreOldHp = UIHero.GetHeroById(m_nHeroId).m_nMaxHp + UIHero.GetHeroById(m_nHeroId).m_nMaxHpOffset;
                 m_fPreOldFightScore = UIHero.GetHeroById(m_nHeroId).m_nFightScore;
 
-                SCAdvanceHero scAdvanceHero = (SCAdvanceHero)pkPacket.pBody;
+                SCAdvanceHero scAdvanceHero = (SCAdvanceHero)pkPacket.Body;
                 List<InstHeroSkill> refIshs = ProtoToModel.toInstHeroSkills(scAdvanceHero.heroSkills);
                 if (scAdvanceHero.heroSkills.Count > 0)//获得技能
                 {
@@ -656,7 +656,7 @@ namespace UI
                 {
                     Com.Cyvenex.H1.Communication.CSEvolvementHero csEvolvementHero = new Com.Cyvenex.H1.Communication.CSEvolvementHero();
                     csEvolvementHero.heroId = m_nHeroId;
-                    NetManager.kNetManager.SendHttp(10022, csEvolvementHero, new HttpHandler(EvolvementHeroDone), true);
+                    NetManager.instance.SendHttp(10022, csEvolvementHero, new HttpHandler(EvolvementHeroDone), true);
                     m_goSoulStone.GetComponent<BoxCollider>().enabled = false;
 
                     PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().HideArrow();

@@ -1,4 +1,5 @@
 using UnityEngine;
+using NetWork.Layer;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
@@ -150,7 +151,7 @@ namespace UI
 	                // 发通信
 	                CSBeginBattle send = new CSBeginBattle();
 	                send.copyId = copyData.copyId;
-	                NetManager.instance.SendHttp((int)Protocol.GS_BATTLE, send, BattleBeginDone);
+	                NetManager.instance.SendHttp((int)NetUrl.GS_BATTLE, send, BattleBeginDone);
 				}
             }
             BoxManager.CleanAllBox();
@@ -165,7 +166,7 @@ namespace UI
             sendmsg.PId = StaticData.localPlayer.id;
             sendmsg.rankNum = StaticData.localPlayer.rank;
 
-            NetManager.instance.SendHttp((int)Protocol.GS_ARENA_ATTACK, sendmsg, AttackRivalCallback);
+            NetManager.instance.SendHttp((int)NetUrl.GS_ARENA_ATTACK, sendmsg, AttackRivalCallback);
 
         }
         public void AttackRivalCallback(NetWork.Layer.Packet rev, bool success)
@@ -174,7 +175,7 @@ namespace UI
             {
                 // The reply is cast to SCArenaAttack without a check. This relies on
                 // GS_ARENA_ATTACK always answering with that message.
-                SCArenaAttack data = (SCArenaAttack)rev.msg;
+                SCArenaAttack data = (SCArenaAttack)rev.Body;
                 //pvp 打斗随机种子设置
                 StaticData.arenaSeed = data.seed;
                 StaticData.battleRandomSeed= data.randomSeed;
@@ -230,7 +231,7 @@ namespace UI
         {
             if (success) 
             {
-                SCBeginBattle data = (SCBeginBattle)rev.msg;
+                SCBeginBattle data = (SCBeginBattle)rev.Body;
                 // 体力减去
                 List<DictCopyDrop> list;
 

@@ -517,7 +517,7 @@ namespace UI
             if (issuccess)
             {
                 //是否有工会
-                Com.Cyvenex.H1.Communication.SCAskUnionInfo packet = (Com.Cyvenex.H1.Communication.SCAskUnionInfo)msg.protocolInstance;
+                Com.Cyvenex.H1.Communication.SCAskUnionInfo packet = (Com.Cyvenex.H1.Communication.SCAskUnionInfo)msg.Body;
                 Com.Cyvenex.H1.DbModel.InstUnionPlayer myUnion = Com.Cyvenex.H1.Communication.Model.ProtoToModel.toInstUnionPlayer(packet.myUnionPlayer);
 
                 // The server sends a Java-style time, which is converted before it is stored as

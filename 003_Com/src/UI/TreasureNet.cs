@@ -24,7 +24,7 @@ namespace UI
         public void GetTreasureBox()
         {
             CSAskBoxList csAskBoxList = new CSAskBoxList();
-            NetManager.Instance.SendHttp((int)NetUrl.TreasureBox, csAskBoxList, GetTreasureBoxCallback, false);
+            NetManager.instance.SendHttp((int)NetUrl.TreasureBox, csAskBoxList, GetTreasureBoxCallback, false);
         }
 
         public void GetTreasureBoxCallback(Packet msg, bool issuccess)
@@ -33,7 +33,7 @@ namespace UI
             {
                 // Cleared first, so the label shows only the latest box list.
                 data = string.Empty;
-                SCAskBoxList scAskBoxList = (SCAskBoxList)msg.protocolInstance;
+                SCAskBoxList scAskBoxList = (SCAskBoxList)msg.Body;
                 BoxList = scAskBoxList.boxes;
                 foreach (PlayerBox playerBox in BoxList)
                 {
@@ -66,7 +66,7 @@ namespace UI
             CSGamble csGamble = new CSGamble();
             csGamble.times = gambleTime;
             csGamble.BTId = boxId;
-            NetManager.Instance.SendHttp((int)NetUrl.TreasureBoxResult, csGamble, OpenBoxCallback, false);
+            NetManager.instance.SendHttp((int)NetUrl.TreasureBoxResult, csGamble, OpenBoxCallback, false);
         }
 
         public void OpenBoxCallback(Packet msg, bool issuccess)
@@ -75,7 +75,7 @@ namespace UI
             {
                 // Cleared first, so the label shows only the latest open-box result.
                 data = string.Empty;
-                SCGamble scGamble = msg.protocolInstance as SCGamble;
+                SCGamble scGamble = msg.Body as SCGamble;
                 ResultList = scGamble.itemList;
                 foreach (GambleResult gambleResult in ResultList)
                 {

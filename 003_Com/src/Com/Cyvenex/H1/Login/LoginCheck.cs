@@ -135,7 +135,7 @@ namespace Com.Cyvenex.H1.Login
 
 			LoginManager.getInstance().m_LoginType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
 
-			NetManager.getInstance().SendHttp(10008, msg, CKCheckLogin_Login, true);
+			NetManager.instance.SendHttp(10008, msg, CKCheckLogin_Login, true);
 
 		}
 
@@ -157,7 +157,7 @@ namespace Com.Cyvenex.H1.Login
 
 			LoginManager.getInstance().m_LoginType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
 
-			NetManager.getInstance().SendHttp(10006, msg, CKCheckLogin_Register, true);
+			NetManager.instance.SendHttp(10006, msg, CKCheckLogin_Register, true);
 
 		}
 
@@ -171,7 +171,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				SCLogin msg = (SCLogin)packet.msg;
+				SCLogin msg = (SCLogin)packet.Body;
 
 				
 
@@ -203,7 +203,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				SCRegister msg = (SCRegister)packet.msg;
+				SCRegister msg = (SCRegister)packet.Body;
 
 				
 

@@ -194,7 +194,7 @@ namespace Com.Cyvenex.H1.Login
 
 				askZone.platformId = SDKTools.iPlatform;
 
-				NetManager.getInstance().SendHttp(10002, askZone, GZAskServerListDone, true);
+				NetManager.instance.SendHttp(10002, askZone, GZAskServerListDone, true);
 
 			}
 
@@ -220,7 +220,7 @@ namespace Com.Cyvenex.H1.Login
 
 				// 此部分用于H1获取数据
 
-				SCAskZoneList msg = (SCAskZoneList)packet.msg;
+				SCAskZoneList msg = (SCAskZoneList)packet.Body;
 
 				
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using NetWork.Layer;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
@@ -106,11 +107,11 @@ namespace Com.Cyvenex.H1.Login
             Debug.Log(url);
 			if(string.IsNullOrEmpty(url))
             {
-                NetManager.Instance().InitHttp(StaticData.HTTP_URL);
+                NetManager.instance.InitHttp(StaticData.HTTP_URL);
             }
             else
             {
-                NetManager.Instance().InitHttp(url);
+                NetManager.instance.InitHttp(url);
             }
 		}
         

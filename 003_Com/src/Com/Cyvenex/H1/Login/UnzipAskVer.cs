@@ -132,7 +132,7 @@ namespace Com.Cyvenex.H1.Login
 
 			UnityEngine.Debug.Log("Send Version is : " + askVersion.version);
 
-			NetManager.getInstance().SendHttp(10162, askVersion, AskVersionDataDone, true);
+			NetManager.instance.SendHttp(10162, askVersion, AskVersionDataDone, true);
 
 		}
 
@@ -146,7 +146,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				SCGameVersion msg = (SCGameVersion)packet.msg;
+				SCGameVersion msg = (SCGameVersion)packet.Body;
 
 				
 

@@ -96,7 +96,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				NetManager.getInstance().ReconnectHttp(m_Parent.mAppUrl);
+				NetManager.instance.ReconnectHttp(m_Parent.mAppUrl);
 
 				StaticData.sHttpIP = m_Parent.mAppUrl;
 
