@@ -452,6 +452,17 @@ public partial class ConfigZone : ProtoBuf.IExtensible
     get { return _Version; }
     set { _Version = value; }
   }
+  /// <summary>
+  /// The address the client posts to once it has chosen this zone.
+  /// </summary>
+  private string _path = "";
+  [ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"path", DataFormat = ProtoBuf.DataFormat.Default)]
+  [System.ComponentModel.DefaultValue("")]
+  public string path
+  {
+    get { return _path; }
+    set { _path = value; }
+  }
   ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }

@@ -31,6 +31,33 @@ namespace Com.Cyvenex.H1.Communication
 				case 10:
 					Write((ConfigGameResourceUpdate)value, dest);
 					return;
+				case 30:
+					Write((ConfigZone)value, dest);
+					return;
+				case 35:
+					Write((CSAddObject)value, dest);
+					return;
+				case 53:
+					Write((CSAskZoneList)value, dest);
+					return;
+				case 57:
+					Write((CSBeginGame)value, dest);
+					return;
+				case 68:
+					Write((CSCheckOrder)value, dest);
+					return;
+				case 70:
+					Write((CSCheckSDK)value, dest);
+					return;
+				case 85:
+					Write((CSGameVersion)value, dest);
+					return;
+				case 104:
+					Write((CSLogin)value, dest);
+					return;
+				case 115:
+					Write((CSRegister)value, dest);
+					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
 					return;
@@ -63,6 +90,15 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 340:
 					Write((PlayerInfoItem)value, dest);
+					return;
+				case 344:
+					Write((SCAddObject)value, dest);
+					return;
+				case 362:
+					Write((SCAskZoneList)value, dest);
+					return;
+				case 379:
+					Write((SCCheckSDK)value, dest);
 					return;
 				case 394:
 					Write((SCGameVersion)value, dest);
@@ -100,6 +136,12 @@ namespace Com.Cyvenex.H1.Communication
 				case 405:
 					Write((SCInitArena)value, dest);
 					return;
+				case 413:
+					Write((SCLogin)value, dest);
+					return;
+				case 424:
+					Write((SCRegister)value, dest);
+					return;
 				case 449:
 					Write((UnionReward)value, dest);
 					return;
@@ -114,6 +156,24 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ArenaReportItem)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
+				case 30:
+					return Read((ConfigZone)value, source);
+				case 35:
+					return Read((CSAddObject)value, source);
+				case 53:
+					return Read((CSAskZoneList)value, source);
+				case 57:
+					return Read((CSBeginGame)value, source);
+				case 68:
+					return Read((CSCheckOrder)value, source);
+				case 70:
+					return Read((CSCheckSDK)value, source);
+				case 85:
+					return Read((CSGameVersion)value, source);
+				case 104:
+					return Read((CSLogin)value, source);
+				case 115:
+					return Read((CSRegister)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
 				case 298:
@@ -136,6 +196,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformRechargeLog)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
+				case 344:
+					return Read((SCAddObject)value, source);
+				case 362:
+					return Read((SCAskZoneList)value, source);
+				case 379:
+					return Read((SCCheckSDK)value, source);
 				case 394:
 					return Read((SCGameVersion)value, source);
 				case 395:
@@ -160,6 +226,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCGoodsCompound)value, source);
 				case 405:
 					return Read((SCInitArena)value, source);
+				case 413:
+					return Read((SCLogin)value, source);
+				case 424:
+					return Read((SCRegister)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
 			}

@@ -972,5 +972,1305 @@ namespace Com.Cyvenex.H1.Communication
       // Retained unknown fields are appended after field 15.
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
+
+    /// <summary>
+    /// Writes a CSGameVersion as fields 1: 1 version (string). Zero numbers, false, null and
+    /// default values are omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGameVersion value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGameVersion))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGameVersion), ((object) value).GetType());
+      string version = value.version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGameVersion, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGameVersion Read (global::Com.Cyvenex.H1.Communication.CSGameVersion value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSGameVersion();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.version = version;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSGameVersion();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGameVersion();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSLogin as fields 1 to 3: 1 username (string), 2 password (string), 3 deviceKey
+    /// (string). Zero numbers, false, null and default values are omitted; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSLogin value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSLogin))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSLogin), ((object) value).GetType());
+      string username = value.username;
+      switch (username)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(username, writer);
+        break;
+      }
+      string password = value.password;
+      switch (password)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(password, writer);
+        break;
+      }
+      string deviceKey = value.deviceKey;
+      switch (deviceKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(deviceKey, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSLogin, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSLogin Read (global::Com.Cyvenex.H1.Communication.CSLogin value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string username = reader.ReadString();
+          if (username != null)
+          {
+            value.username = username;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string password = reader.ReadString();
+          if (password != null)
+          {
+            value.password = password;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string deviceKey = reader.ReadString();
+          if (deviceKey != null)
+          {
+            value.deviceKey = deviceKey;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSLogin();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCLogin as fields 1 to 2: 1 accountInfo (a nested PlatformAccount), 2 accountKey
+    /// (string). Zero numbers, false, null and default values are omitted; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCLogin value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCLogin))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCLogin), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.PlatformAccount accountInfo = value.accountInfo;
+      if (accountInfo != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken accountInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) accountInfo, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(accountInfo, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(accountInfoToken, writer);
+      }
+      string accountKey = value.accountKey;
+      switch (accountKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(accountKey, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCLogin, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCLogin Read (global::Com.Cyvenex.H1.Communication.SCLogin value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken accountInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.PlatformAccount accountInfo = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.accountInfo, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(accountInfoToken, reader);
+          if (accountInfo != null)
+          {
+            value.accountInfo = accountInfo;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string accountKey = reader.ReadString();
+          if (accountKey != null)
+          {
+            value.accountKey = accountKey;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCLogin();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCLogin();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSRegister as fields 1 to 3: 1 username (string), 2 password (string), 3 deviceKey
+    /// (string). Zero numbers, false, null and default values are omitted; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSRegister value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSRegister))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSRegister), ((object) value).GetType());
+      string username = value.username;
+      switch (username)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(username, writer);
+        break;
+      }
+      string password = value.password;
+      switch (password)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(password, writer);
+        break;
+      }
+      string deviceKey = value.deviceKey;
+      switch (deviceKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(deviceKey, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSRegister, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSRegister Read (global::Com.Cyvenex.H1.Communication.CSRegister value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string username = reader.ReadString();
+          if (username != null)
+          {
+            value.username = username;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string password = reader.ReadString();
+          if (password != null)
+          {
+            value.password = password;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string deviceKey = reader.ReadString();
+          if (deviceKey != null)
+          {
+            value.deviceKey = deviceKey;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSRegister();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCRegister as fields 1 to 2: 1 accountInfo (a nested PlatformAccount), 2
+    /// accountKey (string). Zero numbers, false, null and default values are omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCRegister value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCRegister))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCRegister), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.PlatformAccount accountInfo = value.accountInfo;
+      if (accountInfo != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken accountInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) accountInfo, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(accountInfo, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(accountInfoToken, writer);
+      }
+      string accountKey = value.accountKey;
+      switch (accountKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(accountKey, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCRegister, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCRegister Read (global::Com.Cyvenex.H1.Communication.SCRegister value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken accountInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.PlatformAccount accountInfo = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.accountInfo, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(accountInfoToken, reader);
+          if (accountInfo != null)
+          {
+            value.accountInfo = accountInfo;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string accountKey = reader.ReadString();
+          if (accountKey != null)
+          {
+            value.accountKey = accountKey;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCRegister();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCRegister();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskZoneList as fields 1: 1 platformId (int). Zero numbers, false, null and
+    /// default values are omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskZoneList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskZoneList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskZoneList), ((object) value).GetType());
+      int platformId = value.platformId;
+      if (platformId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskZoneList, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskZoneList Read (global::Com.Cyvenex.H1.Communication.CSAskZoneList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSAskZoneList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int platformId = reader.ReadInt32();
+          value.platformId = platformId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSAskZoneList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskZoneList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskZoneList as fields 1: 1 zoneList (repeated ConfigZone). Zero numbers, false,
+    /// null and default values are omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskZoneList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskZoneList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskZoneList), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ConfigZone> zoneList = value.zoneList;
+      if (zoneList != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.ConfigZone zoneListItem in zoneList)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken zoneListToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) zoneListItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(zoneListItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(zoneListToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskZoneList, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskZoneList Read (global::Com.Cyvenex.H1.Communication.SCAskZoneList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskZoneList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ConfigZone> zoneList = value.zoneList;
+          if (zoneList == null)
+          {
+            zoneList = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ConfigZone>();
+          }
+          int zoneListField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken zoneListToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            zoneList.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.ConfigZone) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(zoneListToken, reader);
+          }
+          while (reader.TryReadFieldHeader(zoneListField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskZoneList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskZoneList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSCheckSDK as fields 1 to 2: 1 platformId (int), 2 platformLoginStr (string). Zero
+    /// numbers, false, null and default values are omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSCheckSDK value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSCheckSDK))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSCheckSDK), ((object) value).GetType());
+      int platformId = value.platformId;
+      if (platformId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
+      }
+      string platformLoginStr = value.platformLoginStr;
+      switch (platformLoginStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(platformLoginStr, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSCheckSDK, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSCheckSDK Read (global::Com.Cyvenex.H1.Communication.CSCheckSDK value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int platformId = reader.ReadInt32();
+          value.platformId = platformId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string platformLoginStr = reader.ReadString();
+          if (platformLoginStr != null)
+          {
+            value.platformLoginStr = platformLoginStr;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSCheckSDK();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCCheckSDK as fields 1 to 3: 1 platformUserId (long), 2 token (string), 3 loginmd5
+    /// (string). Zero numbers, false, null and default values are omitted; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCCheckSDK value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCCheckSDK))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCCheckSDK), ((object) value).GetType());
+      long platformUserId = value.platformUserId;
+      if (platformUserId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(platformUserId, writer);
+      }
+      string token = value.token;
+      switch (token)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(token, writer);
+        break;
+      }
+      string loginmd5 = value.loginmd5;
+      switch (loginmd5)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(loginmd5, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCCheckSDK, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCCheckSDK Read (global::Com.Cyvenex.H1.Communication.SCCheckSDK value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long platformUserId = reader.ReadInt64();
+          value.platformUserId = platformUserId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string token = reader.ReadString();
+          if (token != null)
+          {
+            value.token = token;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string loginmd5 = reader.ReadString();
+          if (loginmd5 != null)
+          {
+            value.loginmd5 = loginmd5;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCCheckSDK();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCCheckSDK();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSCheckOrder, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSCheckOrder, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSCheckOrder Read (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSCheckOrder();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAddObject as fields 1 to 4: 1 classId (int), 2 objecId (int), 3 propId (int), 4
+    /// valNum (int). Zero numbers, false, null and default values are omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAddObject value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAddObject))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAddObject), ((object) value).GetType());
+      int classId = value.classId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int objecId = value.objecId;
+      if (objecId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objecId, writer);
+      }
+      int propId = value.propId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      int valNum = value.valNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAddObject, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAddObject Read (global::Com.Cyvenex.H1.Communication.CSAddObject value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSAddObject();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.classId = classId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSAddObject();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objecId = reader.ReadInt32();
+          value.objecId = objecId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSAddObject();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.propId = propId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new CSAddObject();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.valNum = valNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSAddObject();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAddObject();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAddObject, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAddObject value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAddObject))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAddObject), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAddObject, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAddObject Read (global::Com.Cyvenex.H1.Communication.SCAddObject value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCAddObject();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAddObject();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSBeginGame as fields 1 to 3: 1 accountId (long), 2 accountKey (string), 3 zoneId
+    /// (int). Zero numbers, false, null and default values are omitted; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame), ((object) value).GetType());
+      long accountId = value.accountId;
+      if (accountId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(accountId, writer);
+      }
+      string accountKey = value.accountKey;
+      switch (accountKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(accountKey, writer);
+        break;
+      }
+      int zoneId = value.zoneId;
+      if (zoneId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSBeginGame, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSBeginGame Read (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long accountId = reader.ReadInt64();
+          value.accountId = accountId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string accountKey = reader.ReadString();
+          if (accountKey != null)
+          {
+            value.accountKey = accountKey;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int zoneId = reader.ReadInt32();
+          value.zoneId = zoneId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSBeginGame();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a ConfigZone as fields 1 to 10: 1 ZoneId (int), 2 ZoneName (string), 3 ZoneKey
+    /// (string), 4 IsNew (bool), 5 IsHot (bool), 6 OpenTime (long), 7 IsRunning (bool), 8 ChannelId
+    /// (int), 9 Version (string), 10 path (string). Zero numbers, false, null and default values
+    /// are omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.ConfigZone value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.ConfigZone))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.ConfigZone), ((object) value).GetType());
+      int zoneId = value.ZoneId;
+      if (zoneId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
+      }
+      string zoneName = value.ZoneName;
+      switch (zoneName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(zoneName, writer);
+        break;
+      }
+      string zoneKey = value.ZoneKey;
+      switch (zoneKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(zoneKey, writer);
+        break;
+      }
+      bool isNew = value.IsNew;
+      if (isNew)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isNew, writer);
+      }
+      bool isHot = value.IsHot;
+      if (isHot)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isHot, writer);
+      }
+      long openTime = value.OpenTime;
+      if (openTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(openTime, writer);
+      }
+      bool isRunning = value.IsRunning;
+      if (isRunning)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isRunning, writer);
+      }
+      int channelId = value.ChannelId;
+      if (channelId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(channelId, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      string path = value.path;
+      switch (path)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(path, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a ConfigZone, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.ConfigZone Read (global::Com.Cyvenex.H1.Communication.ConfigZone value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int zoneId = reader.ReadInt32();
+          value.ZoneId = zoneId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string zoneName = reader.ReadString();
+          if (zoneName != null)
+          {
+            value.ZoneName = zoneName;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string zoneKey = reader.ReadString();
+          if (zoneKey != null)
+          {
+            value.ZoneKey = zoneKey;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          bool isNew = reader.ReadBoolean();
+          value.IsNew = isNew;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          bool isHot = reader.ReadBoolean();
+          value.IsHot = isHot;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long openTime = reader.ReadInt64();
+          value.OpenTime = openTime;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          bool isRunning = reader.ReadBoolean();
+          value.IsRunning = isRunning;
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int channelId = reader.ReadInt32();
+          value.ChannelId = channelId;
+          continue;
+          case 9:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          case 10:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string path = reader.ReadString();
+          if (path != null)
+          {
+            value.path = path;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new ConfigZone();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new ConfigZone();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

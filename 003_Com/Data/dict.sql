@@ -86,7 +86,7 @@ INSERT INTO Dict_Hero_Skill_Projectile VALUES (1,2011);
 INSERT INTO Dict_Hero_Star VALUES (1,1,1,2.5,1.5,1.0),(2,2,1,1.5,2.5,1.0),(3,3,1,1.0,1.5,2.5);
 INSERT INTO Dict_Star VALUES (1,10,100,1000,5),(2,30,300,3000,15),(3,80,800,8000,40);
 INSERT INTO Dict_Hero_Quality VALUES (1,0),(2,100),(3,300);
-INSERT INTO Dict_Hero_Quality_Equip VALUES (1,1,1,1001),(2,2,1,1002);
+INSERT INTO Dict_Hero_Quality_Equip VALUES (1,1,1,1001),(2,2,1,1002),(3,3,1,1001);
 INSERT INTO Dict_Level VALUES (1,10,10),(2,20,20),(3,30,30);
 INSERT INTO Dict_Player_Level VALUES (1,3),(2,4),(3,5);
 INSERT INTO Dict_Gold_Finger VALUES (1,1,10,1.0),(2,2,20,0.8);
