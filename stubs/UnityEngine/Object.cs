@@ -48,7 +48,9 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool activeSelf = true;
+        public bool activeSelf { get; internal set; } = true;
+        /// <summary>A prefab's template (Resources.Load): outside the scene, never live itself.</summary>
+        internal bool asset;
         public string tag = "Untagged";
         public int layer;
 
@@ -62,7 +64,7 @@ namespace UnityEngine
 
         public Transform transform { get { return (Transform)components[0]; } }
         public GameObject gameObject { get { return this; } }
-        public bool activeInHierarchy { get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
+        public bool activeInHierarchy { get { return activeSelf && !asset && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
 
         public void SetActive(bool value)
@@ -155,18 +157,14 @@ namespace UnityEngine
             destroyed = true;
         }
 
-        /// <summary>Copies the tree; component fields that point inside it are pointed at the copy.</summary>
+        /// <summary>Copies the tree as Instantiate does: new components with the serialized fields copied,
+        /// references inside the tree pointed at the copy.</summary>
         internal GameObject Clone(Transform parent)
         {
             Dictionary<Object, Object> map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             GameObject copy = CopyTree(this, map);
-            foreach (Object o in map.Values)
-            {
-                if (!(o is Component c) || c is Transform) continue;
-                for (Type t = c.GetType(); t != typeof(Component) && t != null; t = t.BaseType)
-                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (f.GetValue(c) is Object target && map.TryGetValue(target, out Object mapped)) f.SetValue(c, mapped);
-            }
+            foreach (KeyValuePair<Object, Object> kv in map)
+                if (kv.Key is Component c && !(c is Transform)) Layout.CopyFields(c, (Component)kv.Value, map);
             if (parent != null) copy.transform.SetParent(parent);
             foreach (Object o in map.Values) if (o is Component c && !(c is Transform)) Engine.Attached(c);
             return copy;
@@ -213,16 +211,16 @@ namespace UnityEngine
 
         internal Component Copy(GameObject owner)
         {
-            Component c = (Component)MemberwiseClone();
+            Component c = (Component)Activator.CreateInstance(GetType(), true);
             c.go = owner;
-            c.destroyed = false;
+            if (this is Behaviour b) ((Behaviour)c)._enabled = b._enabled;
             return c;
         }
     }
 
     public class Behaviour : Component
     {
-        bool _enabled = true;
+        internal bool _enabled = true;
         public bool enabled
         {
             get { return _enabled; }
@@ -243,6 +241,18 @@ namespace UnityEngine
     {
         public Material[] sharedMaterials = new Material[0];
         public bool enabled = true;
+    }
+
+    /// <summary>Takes the touches on its object; a disabled one lets them through.</summary>
+    public class Collider : Component
+    {
+        public bool enabled = true;
+    }
+
+    public class BoxCollider : Collider
+    {
+        public Vector3 center;
+        public Vector3 size = Vector3.one;
     }
 
     public class Material : Object

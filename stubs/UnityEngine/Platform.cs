@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine): Resources from a folder on disk, TextAsset, PlayerPrefs in a
+// Stand-in for the Unity engine (UnityEngine): Resources (prefabs from text layouts, assets) from a folder on disk, TextAsset, PlayerPrefs in a
 // file, Application, Screen and Debug to the console.
 using System;
 using System.Collections.Generic;
@@ -15,6 +15,14 @@ namespace UnityEngine
         public string text { get { return Encoding.UTF8.GetString(data); } }
     }
 
+    /// <summary>Art: none is here, so no texture loads; the type stands for what the scripts hold.</summary>
+    public class Texture : Object
+    {
+        public int width, height;
+    }
+
+    public class Texture2D : Texture { }
+
     public static class Resources
     {
         /// <summary>The folder assets load from: 003_Com/Resources, found above the running program unless set.</summary>
@@ -30,11 +38,14 @@ namespace UnityEngine
             return Path.Combine(AppContext.BaseDirectory, "Resources");
         }
 
-        /// <summary>A text or binary asset by path without extension; null when there is none (art is not here).</summary>
+        /// <summary>A prefab's template (from its text layout, see Layout.cs), or a text or binary asset, by path
+        /// without extension; null when there is none (art is not here).</summary>
         public static Object Load(string path)
         {
             string dir = Path.GetDirectoryName(Path.Combine(root, path));
             if (!Directory.Exists(dir)) return null;
+            string prefab = Path.Combine(root, path + ".prefab");
+            if (File.Exists(prefab)) return Layout.Load(prefab, path);
             foreach (string f in Directory.GetFiles(dir, Path.GetFileName(path) + ".*"))
             {
                 string ext = Path.GetExtension(f);

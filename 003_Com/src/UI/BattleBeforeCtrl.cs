@@ -38,16 +38,16 @@ namespace UI
 			//新手引导
 			if (!StaticData.playerData.guideData.guides [0]) 
 			{
-				GuideManager.instance.ShowGuide (new Vector3 (410, -240, 0), string.Empty, new Vector3 (-160f, -320f), false, true);
+				GuideManager.Instance.ShowGuide (new Vector3 (410, -240, 0), string.Empty, new Vector3 (-160f, -320f), false, true);
 			}
 			else
 			{
-				GuideManager.instance.HideGuide();
+				GuideManager.Instance.HideGuide();
 			}
 
 			if (StaticData.playerData.guideData.needUpdate) 
 			{
-				GuideManager.instance.UpdateLevelIdToServer();	
+				GuideManager.Instance.UpdateLevelIdToServer();	
 			}
 
 

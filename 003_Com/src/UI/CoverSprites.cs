@@ -54,18 +54,18 @@ namespace UI {
 			// An empty word hides the arrow. A null word is not equal to string.Empty, so it takes
 			// the else branch.
 			if (word == string.Empty) {
-				GuideManager.instance.mobjTalkArrow.SetActive(false);
+				GuideManager.Instance.mobjTalkArrow.SetActive(false);
 			}else{
-				GuideManager.instance.mobjTalkArrow.SetActive(true);
+				GuideManager.Instance.mobjTalkArrow.SetActive(true);
 
-				GuideManager.instance.mobjTalkArrow.GetComponent<GuideWord>().Show(word,dir,labelPosition);
-				GuideManager.instance.mobjTalkArrow.transform.localPosition = labelPosition;
+				GuideManager.Instance.mobjTalkArrow.GetComponent<GuideWord>().Show(word,dir,labelPosition);
+				GuideManager.Instance.mobjTalkArrow.transform.localPosition = labelPosition;
 
 				// Restarts the arrow's fade from its first frame, so a repeated hint animates
 				// again.
 				if (isRepeat == true) {
-					GuideManager.instance.mobjTalkArrow.GetComponent<TweenAlpha>().ResetToBeginning();
-					GuideManager.instance.mobjTalkArrow.GetComponent<TweenAlpha>().PlayForward();
+					GuideManager.Instance.mobjTalkArrow.GetComponent<TweenAlpha>().ResetToBeginning();
+					GuideManager.Instance.mobjTalkArrow.GetComponent<TweenAlpha>().PlayForward();
 				}
 			}
 		}
@@ -92,7 +92,7 @@ namespace UI {
 			// This mode shows only the corners, with no target, arrow or focus sprite.
 			HideTarget();
 
-			GuideManager.instance.mobjTalkArrow.SetActive(false);
+			GuideManager.Instance.mobjTalkArrow.SetActive(false);
 			topRight.SetActive(false);
 			bottomRight.SetActive(false);
 			topLeft.SetActive(false);
@@ -152,16 +152,16 @@ namespace UI {
 			ShowTarget(top);
 
 			if (word == string.Empty) {
-				GuideManager.instance.mobjTalkArrow.SetActive(false);
+				GuideManager.Instance.mobjTalkArrow.SetActive(false);
 			}else{
-				GuideManager.instance.mobjTalkArrow.SetActive(true);
+				GuideManager.Instance.mobjTalkArrow.SetActive(true);
 
-				GuideManager.instance.mobjTalkArrow.GetComponent<GuideWord>().Show(word,dir,labelPosition);
-				GuideManager.instance.mobjTalkArrow.transform.localPosition = labelPosition;
+				GuideManager.Instance.mobjTalkArrow.GetComponent<GuideWord>().Show(word,dir,labelPosition);
+				GuideManager.Instance.mobjTalkArrow.transform.localPosition = labelPosition;
 				
 				// Unlike ShowWithWord, this mode always restarts the arrow fade.
-				GuideManager.instance.mobjTalkArrow.GetComponent<TweenAlpha>().ResetToBeginning();
-				GuideManager.instance.mobjTalkArrow.GetComponent<TweenAlpha>().PlayForward();
+				GuideManager.Instance.mobjTalkArrow.GetComponent<TweenAlpha>().ResetToBeginning();
+				GuideManager.Instance.mobjTalkArrow.GetComponent<TweenAlpha>().PlayForward();
 			}
 
 			topRight.SetActive(false);

@@ -449,8 +449,8 @@ namespace UI
             _show.PlayForward();
             _fade.PlayForward();
 
-            // args must contain the id, quality and icon keys.
-            Init(args["id"], args["quality"], args["icon"]);
+            // options must contain the id, quality and icon keys.
+            Init(options["id"], options["quality"], options["icon"]);
         }
 
         /// <summary>

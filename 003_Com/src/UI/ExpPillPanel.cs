@@ -147,7 +147,7 @@ namespace UI
 		{
 			mIsClickClose = false;
             // 暗药数据
-            mEquipment = StaticData.mConfigGoods[int.Parse(args["id"])];
+            mEquipment = StaticData.mConfigGoods[int.Parse(options["id"])];
             // The list builds after the open tween so it does not stutter the animation.
             Invoke("DelayInitData", _show.duration);
 			

@@ -86,12 +86,12 @@ namespace UI
 
 		protected override void DoClose()
 		{
-			if (GuideManager.GetInstance().waitingTargetClickCompleted)
+			if (GuideManager.Instance.waitingTargetClickCompleted)
 			{
-				GuideManager.GetInstance().waitingTargetClickCompleted = false;
+				GuideManager.Instance.waitingTargetClickCompleted = false;
 			}
 
-			GuideManager.GetInstance().HideGuide();
+			GuideManager.Instance.HideGuide();
 		}
 
 		protected override void DoOpen()
@@ -103,9 +103,9 @@ namespace UI
 
 			// subPage and offset come back from SaveOptString as strings, so they are parsed here.
 			// A missing key falls back to the "all" tab and to the top of the list.
-			if (receiveOptParam.ContainsKey("subPage"))
+			if (options.ContainsKey("subPage"))
 			{
-				subPage = Convert.ToInt32(receiveOptParam["subPage"]);
+				subPage = Convert.ToInt32(options["subPage"]);
 			}
 			else
 			{
@@ -116,9 +116,9 @@ namespace UI
 			// CurrentSelectButton is 0, so tab 0's sprites are not set here.
 			SelectSubPage(subPage);
 
-			if (receiveOptParam.ContainsKey("offset"))
+			if (options.ContainsKey("offset"))
 			{
-				savedOffset = Convert.ToSingle(receiveOptParam["offset"]);
+				savedOffset = Convert.ToSingle(options["offset"]);
 			}
 			else
 			{
@@ -139,8 +139,8 @@ namespace UI
 		{
 			// Stores the scroll offset and tab as strings, so DoOpen can restore them when the
 			// page is reopened.
-			receiveOptParam["offset"] = GridScrollView.panel.clipOffset.ToString();
-			receiveOptParam["subPage"] = CurrentSelectButton.ToString();
+			options["offset"] = GridScrollView.panel.clipOffset.ToString();
+			options["subPage"] = CurrentSelectButton.ToString();
 		}
 
 		#endregion

@@ -327,7 +327,7 @@ public class LevelPresentPage : Page
         PageManager pageManager = PageManager.GetInstance();
         // The claim is sent only while this page is the current page. clickLev records which level
         // the reply belongs to.
-        if (pageManager.currentPage.GetComponent<LevelPresentPage>() != null)
+        if (pageManager.CurrentPage.GetComponent<LevelPresentPage>() != null)
         {
             NetManager.Instance().SendHttp(10200, getLv, new HttpHandler(GetLevelPresentCallBack),true);
             clickLev = levId;

@@ -28,14 +28,14 @@ public class MailHeroIcon : MonoBehaviour {
             this.isPress = true;
             // The tooltip sits 20 units below the icon and uses the equipment looked up by the id
             // stored in Init.
-            DescManager.instan.CallItemDesc(gameObject.transform, new Vector3(0, -20, 0), UIEquipment.GetEquipById(eqID));
+            DescManager.Instance.CallItemDesc(gameObject.transform, new Vector3(0, -20, 0), UIEquipment.GetEquipById(eqID));
         }
         else
         {
             // Releasing the press hides the shared description, so press and release must come in
             // pairs.
             this.isPress = false;
-            DescManager.instan.HideDesc();
+            DescManager.Instance.HideDesc();
         }
     }
 }

@@ -314,12 +314,12 @@ namespace UI
             if (!StaticData.m_userInfo.m_activeGuide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.m_userInfo.m_nGuideIndex >= 7)//引导换肤
             {
                 GameObject kGuideTarget = null;
-                if (PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
+                if (PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
                 {
                     kGuideTarget = m_goPicButton;
                 }
 
-                Debug.Log(PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().m_eStatus);
+                Debug.Log(PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus);
 
                 if (kGuideTarget != null && !bIsShowArrow)
                 {
@@ -481,12 +481,12 @@ namespace UI
             if (!StaticData.m_userInfo.m_activeGuide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.m_userInfo.m_nGuideIndex >= 7)//引导换肤
             {
                 GameObject kGuideTarget = null;
-                if (PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
+                if (PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
                 {
                     kGuideTarget = m_goPicButton;
                 }
 
-                Debug.Log(PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().m_eStatus);
+                Debug.Log(PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus);
 
                 if (kGuideTarget != null && !bIsShowArrow)
                 {
@@ -601,7 +601,7 @@ namespace UI
             NetManager.kNetManager.SendHttp(10020, csAdvanceHero, new HttpHandler(AdvanceHeroDone), true);
             m_goSoulStone.GetComponent<BoxCollider>().enabled = false;
 
-            PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().HideArrow();
+            PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().HideArrow();
         }
 
         private void AdvanceHeroDone(Packet pkPacket, bool ret)
@@ -639,7 +639,7 @@ namespace UI
             {
                 m_goSoulStone.GetComponent<BoxCollider>().enabled = true;
 
-                PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().ShowArrow();
+                PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().ShowArrow();
             }
         }
 
@@ -659,7 +659,7 @@ namespace UI
                     NetManager.kNetManager.SendHttp(10022, csEvolvementHero, new HttpHandler(EvolvementHeroDone), true);
                     m_goSoulStone.GetComponent<BoxCollider>().enabled = false;
 
-                    PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().HideArrow();
+                    PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().HideArrow();
                 }
                 else
                 {
@@ -683,7 +683,7 @@ namespace UI
         {
             if (comfirm)
             {
-                PageManager.GetInstance().OpenPage("GoldHand", "istopbarshow=0&issidershow=0");
+                PageManager.GetInstance().OpenPage("GoldHand", "istopbarshow=0&issildershow=0");
             }
 
             BoxManager.CleanAllBox();
@@ -724,7 +724,7 @@ namespace UI
             {
                 m_goSoulStone.GetComponent<BoxCollider>().enabled = true;
 
-                PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().ShowArrow();
+                PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().ShowArrow();
             }
         }
 
@@ -732,7 +732,7 @@ namespace UI
         {
             string kParams = "heroid=" + m_nHeroId.ToString();
 
-            PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().ShowArrow();
+            PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().ShowArrow();
 
             PageManager.GetInstance().OpenPage("EvolveSuccessPage", kParams);
             m_goSoulStone.GetComponent<BoxCollider>().enabled = true;
@@ -824,7 +824,7 @@ namespace UI
 
             m_goSoulStone.GetComponent<BoxCollider>().enabled = true;
 
-            PageManager.GetInstance().CurPageObj.GetComponent<HeroInfoWindow>().ShowArrow();
+            PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().ShowArrow();
 
             PageManager.GetInstance().OpenPage("AdvanceSuccessPage", kParams);
         }

@@ -272,8 +272,8 @@ namespace UI
             CleanHeroItem();
             // This local shadows the field. The field is only assigned later, in SetBattleType,
             // which GetCurList depends on.
-            int type = int.Parse(dicParams["Class"]);
- 			int copyId = int.Parse(dicParams["CopyId"]);
+            int type = int.Parse(options["Class"]);
+ 			int copyId = int.Parse(options["CopyId"]);
 			// Only non-PvP, non-Race entries read copy data. Race goes on with copyData and
 			// copyType left as before.
 			if(type != (int)DictClassEnum.PVP && type != (int)DictClassEnum.Race && StaticData.localPlayer.GetAllCopyDic().ContainsKey(copyId))
@@ -324,7 +324,7 @@ namespace UI
                             // The item is parented to the guide root for a moment, so its
                             // localPosition is read in guide-root space. The original parent is
                             // then restored.
-                            t.transform.parent = GuideManager.instance.guideRoot.transform;
+                            t.transform.parent = GuideManager.Instance.guideRoot.transform;
                             position = t.transform.localPosition;
                             t.transform.parent = parent;
                             name = t.GetComponent<SelectHeroItem>().heroNameLabel.text;
@@ -334,15 +334,15 @@ namespace UI
                     }
                     if (f)
                     {
-                        GuideManager.instance.ShowGuide(position, LanguageTools.GetText(1210), new Vector3(-380f, -130f, 0), false, false);
+                        GuideManager.Instance.ShowGuide(position, LanguageTools.GetText(1210), new Vector3(-380f, -130f, 0), false, false);
                     }
                     else
                     {
-                        GuideManager.instance.HideGuide();
+                        GuideManager.Instance.HideGuide();
                     }
                 }else
                 {
-                    GuideManager.instance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-380f, -130f, 0), false, false);
+                    GuideManager.Instance.ShowGuide(new Vector3(460f, -260f, 0f), LanguageTools.GetText(1211), new Vector3(-380f, -130f, 0), false, false);
                 }
 
             }
@@ -358,7 +358,7 @@ namespace UI
                         if (!t.GetComponent<SelectHeroItem>().isSelected)
                         {
                             Transform parent = t.transform.parent;
-                            t.transform.parent = GuideManager.instance.guideRoot.transform;
+                            t.transform.parent = GuideManager.Instance.guideRoot.transform;
                             position = t.transform.localPosition;
                             t.transform.parent = parent;
                             name = t.GetComponent<SelectHeroItem>().heroNameLabel.text;
@@ -368,23 +368,23 @@ namespace UI
                     }
                     if (f)
                     {
-                        GuideManager.instance.ShowGuide(position, LanguageTools.GetText(1218), new Vector3(-380, -130f, 0), false, false);
-                        GuideManager.instance.isFirstBattle = true;
+                        GuideManager.Instance.ShowGuide(position, LanguageTools.GetText(1218), new Vector3(-380, -130f, 0), false, false);
+                        GuideManager.Instance.isFirstBattle = true;
                     }
                     else
                     {
-                        GuideManager.instance.HideGuide();
+                        GuideManager.Instance.HideGuide();
                     }
                 }
                 else
                 {
-                    GuideManager.instance.HideGuide();
+                    GuideManager.Instance.HideGuide();
                 }
 
             }
             else
             {
-                GuideManager.instance.HideGuide();
+                GuideManager.Instance.HideGuide();
             }
 
         }

@@ -23,8 +23,8 @@ namespace UI
         protected override void DoOpen()
         {
             // Both "prop" and "sub" arguments are required; GetOption builds them in this format.
-            mCallProp = int.Parse(_args["prop"]);
-            if (_args["sub"].Equals("1"))
+            mCallProp = int.Parse(options["prop"]);
+            if (options["sub"].Equals("1"))
             {
                 mIsSub = true;
             }
@@ -91,7 +91,7 @@ namespace UI
 
             int _showNum = GetChapterData(_pts).showNum;
 
-            pageManager.OpenPage("SpeBattleDesc", SpeBattleDesc.GetOption(_showNum));
+            mPageManager.OpenPage("SpeBattleDesc", SpeBattleDesc.GetOption(_showNum));
         }
 
         //取章节数据
@@ -122,8 +122,8 @@ namespace UI
         //组织上一个界面参数
         private void SetUIOptions(int pts, bool isSub)
         {
-            _args["prop"] = pts.ToString();
-            _args["sub"] = isSub ? "1" : "0";
+            options["prop"] = pts.ToString();
+            options["sub"] = isSub ? "1" : "0";
         }
 
         //初始化动画
@@ -199,7 +199,7 @@ namespace UI
 
                     // Saved so coming back reopens this chapter's sub view.
                     SetUIOptions(_copyData.parentData.dictPropId, true);
-                    pageManager.OpenPage("BattleBefore", option);
+                    mPageManager.OpenPage("BattleBefore", option);
 
                     // The chapter figures are destroyed once the next page has been opened.
                     DestroyFlash();

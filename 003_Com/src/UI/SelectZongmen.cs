@@ -170,7 +170,7 @@ namespace UI
             // Level progress is sent to the server only while the guide is active.
             if (StaticData.m_PlayerSceneData.bInfo.m_Guide)
             {
-                GuideManager.InstanceGuideManager.UpdateLevelIdToServer();
+                GuideManager.Instance.UpdateLevelIdToServer();
             }
         }
 

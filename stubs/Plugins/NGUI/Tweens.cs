@@ -2,12 +2,17 @@
 using System.Collections.Generic;
 using UnityEngine;
 
+/// <summary>A handler: a callback, or a method (no parameters) by name on a target script, as the editor wires it.</summary>
+[System.Serializable]
 public class EventDelegate
 {
     public delegate void Callback();
     Callback callback;
+    MonoBehaviour target;
+    string methodName;
 
     public EventDelegate(Callback call) { callback = call; }
+    public EventDelegate(MonoBehaviour target, string methodName) { this.target = target; this.methodName = methodName; }
 
     public static EventDelegate Add(List<EventDelegate> list, Callback callback)
     {
@@ -16,35 +21,58 @@ public class EventDelegate
         return del;
     }
 
+    public void Execute()
+    {
+        if (callback != null) { callback(); return; }
+        if (target == null) return;
+        System.Reflection.MethodInfo m = target.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+        if (m == null) { Debug.LogError("EventDelegate: no " + target.GetType().Name + "." + methodName + "()"); return; }
+        m.Invoke(target, null);
+    }
+
     public static void Execute(List<EventDelegate> list)
     {
         if (list == null) return;
-        foreach (EventDelegate del in list.ToArray()) if (del.callback != null) del.callback();
+        foreach (EventDelegate del in list.ToArray()) del.Execute();
     }
 }
 
-/// <summary>Runs from 0 to 1 over duration seconds, after delay, once enabled; then calls onFinished and disables itself.</summary>
+/// <summary>Runs from 0 to 1 (PlayForward) or back to 0 (PlayReverse) over duration seconds, after delay,
+/// once enabled; then calls onFinished and disables itself.</summary>
 public abstract class UITweener : MonoBehaviour
 {
     public float delay;
     public float duration = 1f;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
+    public float tweenFactor;
+    int direction = 1;
     bool started;
     float startTime;
 
     public void ResetToBeginning()
     {
         started = false;
-        Sample(0f);
+        tweenFactor = direction > 0 ? 0f : 1f;
+        Sample(tweenFactor);
+    }
+
+    public void PlayForward() { Play(true); }
+    public void PlayReverse() { Play(false); }
+    public void Play(bool forward)
+    {
+        direction = forward ? 1 : -1;
+        started = false;
+        enabled = true;
     }
 
     void Update()
     {
-        if (!started) { started = true; startTime = Time.time + delay; }
+        if (!started) { started = true; startTime = Time.time + delay - (direction > 0 ? tweenFactor : 1f - tweenFactor) * duration; }
         if (Time.time < startTime) return;
-        float factor = duration > 0f ? Mathf.Clamp01((Time.time - startTime) / duration) : 1f;
-        Sample(factor);
-        if (factor >= 1f)
+        float run = duration > 0f ? Mathf.Clamp01((Time.time - startTime) / duration) : 1f;
+        tweenFactor = direction > 0 ? run : 1f - run;
+        Sample(tweenFactor);
+        if (run >= 1f)
         {
             enabled = false;
             EventDelegate.Execute(onFinished);
