@@ -73,11 +73,11 @@ namespace UI
                 // would add duplicates.
                 SimpleGrid grid = listGrid[index];
                 //清空保存的itemObject列表
-                foreach (GameObject go in grid.ObjectList)
+                foreach (GameObject go in grid.dataList)
                 {
                     GameObject.Destroy(go);
                 }
-                grid.ObjectList.Clear();
+                grid.dataList.Clear();
 
                 string getWayString = headType.GetWay + " : " + headType.Requirement;
                 listLabelObj[index].GetComponent<UILabel>().text = getWayString;
@@ -144,7 +144,7 @@ namespace UI
                 }
 
                 //根据grid的行数计算下一个表头的位置。
-                int itemRowCount = (grid.ObjectList.Count / grid.CountPerRow) + (grid.ObjectList.Count % grid.CountPerRow > 0 ? 1 : 0);
+                int itemRowCount = (grid.dataList.Count / grid.CountPerRow) + (grid.dataList.Count % grid.CountPerRow > 0 ? 1 : 0);
 
 
                 // Moves past the remaining rows and the gap. With height 80 and 2 rows: 160 - 40 +

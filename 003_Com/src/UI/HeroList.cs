@@ -346,8 +346,8 @@ namespace UI
 
 			// The grids' child lists are cleared first, so AddChild rebuilds them from scratch
 			// instead of appending duplicates.
-			lockObj.GetComponent<SimpleGrid>().allChildNodeList.Clear();
-			lockObjTest.GetComponent<SimpleGrid>().allChildNodeList.Clear();
+			lockObj.GetComponent<SimpleGrid>().dataList.Clear();
+			lockObjTest.GetComponent<SimpleGrid>().dataList.Clear();
 
 			// 先确定英雄数量
 			int heroNumber = 0;
@@ -368,10 +368,10 @@ namespace UI
 				heroNumber = heroNumber/2 + 1;
 			Debug.Log("LINE:"+ heroNumber);
 
-			// The row height comes from gridMaxWidth. With 3 rows and a gridMaxWidth of 100,
+			// The row height comes from the grid's Height. With 3 rows and a Height of 100,
 			// MaxHeight is 300, and the marker sits at lockObj.y - 300 + 50 - 20.
-			float MaxHeight = heroNumber*lockObj.GetComponent<SimpleGrid>().gridMaxWidth;
-			tLockObjLocalY = lockObj.transform.localPosition.y - MaxHeight + lockObj.GetComponent<SimpleGrid>().gridMaxWidth/2 - 20;
+			float MaxHeight = heroNumber*lockObj.GetComponent<SimpleGrid>().Height;
+			tLockObjLocalY = lockObj.transform.localPosition.y - MaxHeight + lockObj.GetComponent<SimpleGrid>().Height/2 - 20;
 			
 			// The locked grid starts 40 units below the bottom of the owned rows.
 			lockObjTest.transform.localPosition = new Vector3(lockObj.transform.localPosition.x, lockObj.transform.localPosition.y - MaxHeight-40, 0);
@@ -464,7 +464,7 @@ namespace UI
 
 			// Assumes four per row and always adds one row: 8 owned heroes give (8/4 + 1) = 3
 			// rows.
-			float MaxHeight = (count / 4 + 1) * lockObj.GetComponent<SimpleGrid>().gridMaxWidth;
+			float MaxHeight = (count / 4 + 1) * lockObj.GetComponent<SimpleGrid>().Height;
 			tLockObjLocalY = lockObj.transform.localPosition.y - MaxHeight;
 
 			foreach (GameObject currentObj in heroItems)

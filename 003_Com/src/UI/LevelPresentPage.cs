@@ -287,11 +287,11 @@ public class LevelPresentPage : Page
 	{
 		// All existing rows are destroyed and recreated, so each Refresh rebuilds the grid in the
 		// current sort order.
-		foreach (GameObject g in this.m_Grid.m_lstChilds)
+		foreach (GameObject g in this.m_Grid.dataList)
 		{
 			GameObject.Destroy(g.gameObject);
 		}
-		this.m_Grid.m_lstChilds.Clear();
+		this.m_Grid.dataList.Clear();
 
 		foreach (LevelPresentItemData data in data_list)
 		{

@@ -50,6 +50,8 @@ public class UIPanel : MonoBehaviour
     public float clipOffset;
     public float alpha = 1f;
     public int depth;
+    public float width { get { return baseClipRegion.z; } }
+    public float height { get { return baseClipRegion.w; } }
     public void SetRect(float x, float y, float width, float height) { baseClipRegion = new Vector4(x, y, width, height); }
     /// <summary>Whether a point in the panel's space lies inside its clip region (always, without clipping).</summary>
     public bool IsVisible(Vector3 localPoint)
