@@ -5,7 +5,7 @@
 //   a serialized field is bound to the object below whose name is the field's name (its component of the
 //   field's type, or the GameObject); an array or list field to field0, field1, …;
 //   field=@path       a prefab field (the template that Resources.Load(path) gives);
-//   field=a,b         an object field or list bound to the objects below with those names, in that order;
+//   field=a,b         an object field or list bound to the objects below with those names (or paths a/b), in order;
 //   field=value       a plain value the editor would have set (number, bool, text, enum, x,y[,z]);
 //   onClick=S.Method  a handler wired in the editor: calls Method on the nearest S at or above the line.
 // A line whose name starts with '-' makes an object that starts inactive; '#' starts a comment line.
@@ -30,7 +30,7 @@ namespace UnityEngine
 
         internal static GameObject Load(string file, string path)
         {
-            if (loaded.TryGetValue(path, out GameObject cached)) return cached;
+            if (loaded.TryGetValue(file, out GameObject cached)) return cached;
             List<KeyValuePair<Component[], string[]>> assigns = new List<KeyValuePair<Component[], string[]>>();
             List<GameObject> stack = new List<GameObject>();
             GameObject root = null;
@@ -62,7 +62,7 @@ namespace UnityEngine
                 if (sets.Count > 0) assigns.Add(new KeyValuePair<Component[], string[]>(own.ToArray(), sets.ToArray()));
             }
             if (root == null) return null;
-            loaded[path] = root;
+            loaded[file] = root;
             foreach (KeyValuePair<Component[], string[]> a in assigns)
                 foreach (string set in a.Value) Assign(a.Key, set, file);
             foreach (Component c in root.GetComponentsInChildren<Component>(true)) if (!(c is Transform)) BindByName(c);
@@ -166,9 +166,10 @@ namespace UnityEngine
             return go.GetComponent(type);
         }
 
-        /// <summary>The nearest object below go (breadth first) with that name.</summary>
+        /// <summary>The nearest object below go (breadth first) with that name, or at that path ("a/b") below go.</summary>
         static GameObject Below(GameObject go, string name)
         {
+            if (name.Contains("/")) { Transform at = go.transform.Find(name); return at == null ? null : at.gameObject; }
             Queue<Transform> queue = new Queue<Transform>(go.transform.children);
             while (queue.Count > 0)
             {

@@ -59,6 +59,64 @@ namespace H1.Tests
             Assert.Empty(Live<MsgBox>());
         }
 
+        public class LogPage : Page
+        {
+            public static List<string> log = new List<string>();
+            protected override void DoOpen() { log.Add(pageName + " open " + creatParam); }
+            protected override void DoClose() { log.Add(pageName + " close"); }
+            public override void DoReopen() { log.Add(pageName + " reopen " + options["x"]); }
+            protected override void SaveOptString() { options["seen"] = "1"; }
+            public override void OnCoverPageRemove() { log.Add(pageName + " uncovered"); }
+        }
+
+        [Fact]
+        public void PagesStackByTheirRepeatRuleAndComeBackAsTheyWere()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "h1-pages-" + System.Guid.NewGuid());
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "UI"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "pageinfo.txt"), "id\tname\trepeat\n1\tHub\t0\n2\tList\t1\n");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "UI", "Hub.prefab"), "Hub LogPage\n");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "UI", "List.prefab"), "List LogPage\n");
+            string root = Resources.root;
+            Resources.root = dir;
+            PageInfoTools.dicDict = null;
+            LogPage.log.Clear();
+            try
+            {
+                Page hub = pages.OpenPage("Hub", "");
+                Page list1 = pages.OpenPage("List", "tab=1");
+                pages.OpenPage("List", "tab=2");
+                Assert.Equal(new[] { "Hub", "List", "List" }, pages.PageNames.ToArray());
+                Assert.False(hub.gameObject.activeInHierarchy);
+                Assert.False(list1.gameObject.activeInHierarchy);
+                Assert.Equal("1", list1.options["seen"]);
+                Assert.Equal("UI Root", pages.CurrentPage.transform.parent.name);
+
+                pages.CurrentPage.Close();
+                Assert.Same(list1, pages.CurrentPage);
+                Assert.True(list1.gameObject.activeInHierarchy);
+
+                Assert.Same(hub, pages.OpenPage("Hub", "x=9"));
+                Assert.Equal(new[] { "Hub" }, pages.PageNames.ToArray());
+                Assert.True(hub.gameObject.activeInHierarchy);
+                Assert.Equal(new[] { "Hub open ", "List open tab=1", "List open tab=2", "List close", "List uncovered", "List close", "Hub reopen 9" }, LogPage.log.ToArray());
+
+                pages.OpenPage("List", "tab=3");
+                pages.ChangeToBattle();
+                Engine.Frames(1);
+                Assert.Null(pages.CurrentPage);
+                pages.ChangeUIBack(false);
+                Assert.Equal("List open tab=3&seen=1", LogPage.log[LogPage.log.Count - 1]);
+                pages.ChangeUIBack(true);
+                Assert.Equal(new[] { "Hub" }, pages.PageNames.ToArray());
+            }
+            finally
+            {
+                Resources.root = root;
+                PageInfoTools.dicDict = null;
+            }
+        }
+
         [Fact]
         public void APageWithoutLayoutIsNotOpened()
         {

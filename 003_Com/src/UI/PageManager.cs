@@ -167,7 +167,7 @@ namespace UI
 		/// goes back to the first page (the town) instead.</summary>
 		public void ChangeUIBack(bool backToForce)
 		{
-			if (backToForce) while (stack.Count > 1) stack.RemoveAt(stack.Count - 1);
+			if (backToForce) while (stack.Count > 1) Pop();
 			if (stack.Count == 0) OpenPage("Town", string.Empty);
 			else Remake(stack[stack.Count - 1]);
 		}
