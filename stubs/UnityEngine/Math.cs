@@ -89,6 +89,8 @@ namespace UnityEngine
     {
         public const float PI = (float)Math.PI;
         public const float Infinity = float.PositiveInfinity;
+        public const float Deg2Rad = PI / 180f;
+        public const float Rad2Deg = 180f / PI;
         public static float Abs(float f) { return Math.Abs(f); }
         public static int Abs(int i) { return Math.Abs(i); }
         public static float Max(float a, float b) { return Math.Max(a, b); }
@@ -133,11 +135,15 @@ namespace UnityEngine
                     return Mathf.Lerp(keys[i - 1].value, keys[i].value, (t - keys[i - 1].time) / (keys[i].time - keys[i - 1].time));
             return keys[keys.Length - 1].value;
         }
+        /// <summary>Evaluation is linear here, so tangents are only recorded.</summary>
+        public void SmoothTangents(int index, float weight) { keys[index].inTangent = keys[index].outTangent = 0; }
     }
 
     public struct Keyframe
     {
         public float time, value;
-        public Keyframe(float time, float value) { this.time = time; this.value = value; }
+        public float inTangent, outTangent;
+        public Keyframe(float time, float value) { this.time = time; this.value = value; inTangent = outTangent = 0; }
+        public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
     }
 }

@@ -10,6 +10,10 @@ namespace UnityEngine
     {
         internal bool destroyed;
         public string name;
+        static int lastId;
+        readonly int instanceId = ++lastId;
+
+        public int GetInstanceID() { return instanceId; }
 
         /// <summary>A destroyed object compares equal to null, as in Unity.</summary>
         public static bool operator ==(Object a, Object b)
@@ -257,6 +261,15 @@ namespace UnityEngine
         public Vector3 localPosition;
         public Vector3 localScale = Vector3.one;
         public Quaternion localRotation = Quaternion.identity;
+        /// <summary>Rotation in degrees; the 2D battle only turns about z.</summary>
+        public Vector3 eulerAngles;
+
+        public Vector3 right
+        {
+            get { float a = eulerAngles.z * Mathf.Deg2Rad; return new Vector3(Mathf.Cos(a), Mathf.Sin(a), 0); }
+            set { eulerAngles = new Vector3(0, 0, Mathf.Atan2(value.y, value.x) * Mathf.Rad2Deg); }
+        }
+        public Vector3 up { get { float a = eulerAngles.z * Mathf.Deg2Rad; return new Vector3(-Mathf.Sin(a), Mathf.Cos(a), 0); } }
 
         public Transform parent { get { return _parent; } set { SetParent(value); } }
         public int childCount { get { return children.Count; } }

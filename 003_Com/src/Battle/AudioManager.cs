@@ -138,7 +138,7 @@ namespace Battle
             }
         }
 
-        public static AudioManager ins
+        public static AudioManager Instance
         {
             get
             {

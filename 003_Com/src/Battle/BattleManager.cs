@@ -2,6 +2,8 @@ using UnityEngine;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
+using DictCopyLevelStory = Com.Cyvenex.H1.DbModel.DictCopyLevelStory;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
 
 namespace Battle
 {
@@ -180,9 +182,9 @@ namespace Battle
             }
             mFrameNum = 0;
             mEventDelay.Close();
-            mCopyType = StaticData.battle.CopyType;
-            mSpeedFactor = StaticData.battle.SpeedFactor;
-            mApFactor = StaticData.battle.ApAndReleaseFactor;
+            mCopyType = StaticData.battleLevelData.副本类型;
+            mSpeedFactor = StaticData.battleLevelData.全局攻击加速;
+            mApFactor = StaticData.battleLevelData.全局技能加速;
             foreach (GameObject mcoinparticle in mCoinParticle)
             {
                 mcoinparticle.SetActive(true);
@@ -727,7 +729,7 @@ namespace Battle
         }
         public void DropMoney(BattleCharactor deadCharactor)
         {
-            int money = StaticData.battle.GetEnemyDropMoney((int)deadCharactor.mHeroTypeId);
+            int money = StaticData.battleLevelData.GetEnemyDropMoney((int)deadCharactor.mHeroTypeId);
             if (money > 0)
             {
                 mUIMgr.AddDropMoney(money);
@@ -736,7 +738,7 @@ namespace Battle
 
         public void DropBoxById(BattleCharactor deadCharactor)
         {
-            List<DictCopyDrop> drops = StaticData.BattleTypeDropDb.GetHeroDrops((int)deadCharactor.mHeroTypeId);
+            List<DictCopyDrop> drops = Com.Cyvenex.H1.Blo.DictCopyDropBlo.GetCopyDropByCEId((int)deadCharactor.mHeroTypeId);
             if (drops == null || drops.Count <= 0)
                 return;
             // Boxes are spread in a row from a random start, one step of 80 to 115 apart.
@@ -894,7 +896,7 @@ namespace Battle
                 if (mBgEffBuffer != null)
                 {
                     // The background effect is unloaded only from the cascade's top level onward.
-                    if (mCopyLv >= StaticData.battle.CacadeMaxLv)
+                    if (mCopyLv >= StaticData.battleLevelData.总回合数)
                     {
                         mBgEffBuffer.UnloadResource();
                     }
@@ -996,7 +998,7 @@ namespace Battle
             {
                 mEventDelay.Delete(eventTimeOut);
             }
-            eventTimeOut = mEventDelay.CreateEvent(Continue,except.mHeroDB.CastTime);
+            eventTimeOut = mEventDelay.CreateEvent(Continue,except.mCurrentSkill.castTime);
             mUIMgr.mMaskColor = new Color(0.3f, 0.3f, 0.3f);
         }
 
@@ -1043,7 +1045,7 @@ namespace Battle
         public void ShowDialog()
         {
             // Story lists are indexed from zero while mCopyLv starts at 1.
-            List< DictCopyLevelStory> list = StaticData.battle.mStoryToShow[mCopyLv - 1];
+            List< DictCopyLevelStory> list = StaticData.battleLevelData.剧情ID[mCopyLv - 1];
             ShowBattleDialog(list);
         }
         public void ShowBattleDialog(List<DictCopyLevelStory> dialogArray)

@@ -76,6 +76,35 @@ namespace Battle
 		public AudioManager AudioManager;
 
 		/// <summary>
+		/// Indexes into the skill's effect lists, set when the skill loads its resources; -1 when
+		/// the cast has no such effect.
+		/// </summary>
+		public int behitEffectIndex = -1;
+
+		public int groundEffectIndex = -1;
+
+		public int projectileIndex = -1;
+
+		public EffectData groundEff;
+
+		public float extraDamage;
+
+		public int transType;
+
+		public bool useTransForce;
+
+		public float timesGrowth;
+
+		/// <summary>
+		/// Which hit of a chain or multi-hit this is, from 0; later hits grow by timesGrowth.
+		/// </summary>
+		public int curTimes;
+
+		public float buffHitPercent;
+
+		public int buffHitPercentCorrect;
+
+		/// <summary>
 		/// Copies one cast's settings from the skill data; castIndex is the position of this cast
 		/// in the sequence.
 		/// </summary>
@@ -115,6 +144,13 @@ namespace Battle
 				onceBuffs.Add(battleBuffer);
 			}
 			projectData = once.projectData;
+			groundEff = once.groundEff;
+			extraDamage = once.extraDamage;
+			transType = once.transType;
+			useTransForce = once.useTransForce;
+			timesGrowth = once.timesGrowth;
+			buffHitPercent = once.buffHitPercent;
+			buffHitPercentCorrect = once.buffHitPercentCorrect;
 			isShowRogueUI = once.isShowRogueUI;
 			// Voice ids start at -1 on every Init.
 			CastVoice = -1;

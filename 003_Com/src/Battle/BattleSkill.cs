@@ -218,10 +218,10 @@ namespace Battle {
         /// both. A skillType outside 0 to 4 leaves hitLevel unchanged.
         /// </summary>
         public virtual void ReadConfigure(SkillData data) {
-            skillId = data.bqy;
-            skillName = data.bra;
-            actionName = data.ࢠ;
-            castTime = data.bre;
+            skillId = data.id;
+            skillName = data.skillName;
+            actionName = data.animation;
+            castTime = data.actionTime;
             switch (skillType) {
                 case 0:
                 case 1:
@@ -235,36 +235,36 @@ namespace Battle {
                     hitLevel = level + 40;
                     break;
             }
-            curFrontTime = data.ࡀ;
-            curAfterTime = data.ࢷ;
-            divideTime = data.brb;
-            frontTime = data.ࡀ;
-            afterTime = data.ࢷ;
+            curFrontTime = data.frontTime;
+            curAfterTime = data.afterTime;
+            divideTime = data.attackTime;
+            frontTime = data.frontTime;
+            afterTime = data.afterTime;
             // totalTime is the full length of one cast and is the threshold SpeedRate compares the
             // cooldown against.
             totalTime = castTime + frontTime + afterTime;
-            castRange = data.ࢀ;
-            cooldown = data.brc;
+            castRange = data.castRange;
+            cooldown = data.cooldown;
             // baseCooldown keeps the configured value so later SpeedRate changes always divide
             // from it, not from an already scaled cooldown.
             baseCooldown = cooldown;
-            firstCooldown = data.brd;
-            extraValue = data.ࠚ;
-            priority = data.ࢫ;
-            dodgeable = data.brg;
-            specialFlag = data.brj;
-            castRange = data.ࢀ;
+            firstCooldown = data.firstCooldown;
+            extraValue = data.precent;
+            priority = (int)data.key;
+            dodgeable = data.dodgeable;
+            specialFlag = data.是否会中断;
+            castRange = data.castRange;
             speedRate = 1f;
-            extraTrigger = data.ࠂ;
+            extraTrigger = data.trigger;
             onceCastEvents = new List<EventDelayManger.EventDelay>();
             onceCasts = new List<BattleOnceCast>();
-            foreach (OnceCast onceCast in data.bri) {
+            foreach (OnceCast onceCast in data.oneList) {
                 BattleOnceCast battleOnceCast = new BattleOnceCast();
-                battleOnceCast.Init(onceCast, this, owner, level);
+                battleOnceCast.Init(onceCast, this, owner, onceCasts.Count);
                 onceCasts.Add(battleOnceCast);
             }
-            castSound = data.ࡽ;
-            wordTextureName = data.ࢃ;
+            castSound = data.sound;
+            wordTextureName = data.effect_Stay;
             // Reading config drops any loaded state; LoadComplete stays false until LoadResource
             // runs again.
             loaded = false;
@@ -283,7 +283,7 @@ namespace Battle {
             resourceManager = ResourceManager.GetInstance();
             battleManager = BattleManager.GetInstance();
             eventManager = EventDelayManger.GetInstance();
-            audioManager = AudioManager.ies;
+            audioManager = AudioManager.Instance;
             this.level = level;
             ReadConfigure(data);
             return true;
@@ -296,11 +296,11 @@ namespace Battle {
             }
             // The word texture is only fetched for type 0 skills of the player camp; others keep
             // wordTexture null and so show no word when cast.
-            if (skillType == 0 && wordTextureName != null && wordTextureName != string.Empty && owner.ࣉ == CampType.PLAYER) {
+            if (skillType == 0 && wordTextureName != null && wordTextureName != string.Empty && owner.mCamp == CampType.PLAYER) {
                 wordTexture = resourceManager.GetSkillWordTexture(wordTextureName);
             }
             foreach (BattleOnceCast battleOnceCast in onceCasts) {
-                foreach (BattleBuffer battleBuffer in battleOnceCast.ࢾ) {
+                foreach (BattleBuffer battleBuffer in battleOnceCast.onceBuffs) {
                     battleBuffer.LoadResource();
                 }
             }
@@ -324,75 +324,75 @@ namespace Battle {
             List<string> list2 = new List<string>();
             List<string> list3 = new List<string>();
             foreach (BattleOnceCast battleOnceCast in onceCasts) {
-                if (battleOnceCast.ࡉ != null && battleOnceCast.ࡉ != string.Empty) {
-                    audioManager.LoadAudioResource(battleOnceCast.ࡉ);
+                if (battleOnceCast.SkillVoiceCue != null && battleOnceCast.SkillVoiceCue != string.Empty) {
+                    audioManager.LoadAudioResource(battleOnceCast.SkillVoiceCue);
                 }
-                if (battleOnceCast.ajd != null && battleOnceCast.ajd != string.Empty) {
-                    audioManager.LoadAudioResource(battleOnceCast.ajd);
+                if (battleOnceCast.SkillAudioCue != null && battleOnceCast.SkillAudioCue != string.Empty) {
+                    audioManager.LoadAudioResource(battleOnceCast.SkillAudioCue);
                 }
-                if (battleOnceCast.ࠒ != null) {
-                    string path = battleOnceCast.ࠒ.ࡎ;
+                if (battleOnceCast.casterEff != null) {
+                    string path = battleOnceCast.casterEff.fileName;
                     // A path already seen reuses the earlier index instead of loading and creating
                     // a second object.
                     int num = list.IndexOf(path);
                     if (num != -1) {
-                        battleOnceCast.aiu = num;
+                        battleOnceCast.effectIndex = num;
                     }
                     else {
                         num = list.Count;
                         list.Add(path);
-                        battleOnceCast.aiu = num;
+                        battleOnceCast.effectIndex = num;
                         // A null slot is added first so the new object lands at the same index as
                         // its data and its path.
                         castEffects.Add(null);
-                        castEffectDatas.Add(battleOnceCast.ࠒ);
+                        castEffectDatas.Add(battleOnceCast.casterEff);
                         string text = path;
                         // The path must contain ".swf:"; IndexOf returns -1 otherwise and
                         // Substring then throws.
                         text = text.Substring(0, text.IndexOf(".swf:"));
                         resourceManager.LoadSwf(text);
                         GameObject gameObject;
-                        battleManager.CreateParticlePref(owner.transform, out gameObject, castEffectDatas[num].ࡎ, castEffectDatas[num].ࠀ);
+                        battleManager.CreateParticlePref(owner.transform, out gameObject, castEffectDatas[num].fileName, castEffectDatas[num].onMap);
                         castEffects[num] = gameObject;
                     }
                 }
-                if (battleOnceCast.ࢌ != null) {
-                    string path = battleOnceCast.ࢌ.ࡎ;
+                if (battleOnceCast.hitEff != null) {
+                    string path = battleOnceCast.hitEff.fileName;
                     int num = list2.IndexOf(path);
                     if (num != -1) {
-                        battleOnceCast.ais = num;
+                        battleOnceCast.behitEffectIndex = num;
                     }
                     else {
                         num = list2.Count;
                         list2.Add(path);
-                        battleOnceCast.ais = num;
+                        battleOnceCast.behitEffectIndex = num;
                         behitEffects.Add(null);
-                        behitEffectDatas.Add(battleOnceCast.ࢌ);
+                        behitEffectDatas.Add(battleOnceCast.hitEff);
                         string str = path;
                         str = str.Substring(0, str.IndexOf(".swf:"));
                         resourceManager.LoadSwf(str);
                         GameObject gameObject2;
-                        battleManager.CreateParticlePref(owner.transform, out gameObject2, behitEffectDatas[num].ࡎ, behitEffectDatas[num].ࠀ);
+                        battleManager.CreateParticlePref(owner.transform, out gameObject2, behitEffectDatas[num].fileName, behitEffectDatas[num].onMap);
                         behitEffects[num] = gameObject2;
                     }
                 }
-                if (battleOnceCast.air != null) {
-                    string path = battleOnceCast.air.ࡎ;
+                if (battleOnceCast.groundEff != null) {
+                    string path = battleOnceCast.groundEff.fileName;
                     int num = list3.IndexOf(path);
                     if (num != -1) {
-                        battleOnceCast.ait = num;
+                        battleOnceCast.groundEffectIndex = num;
                     }
                     else {
                         num = list3.Count;
                         list3.Add(path);
-                        battleOnceCast.ait = num;
+                        battleOnceCast.groundEffectIndex = num;
                         groundEffects.Add(null);
-                        groundEffectDatas.Add(battleOnceCast.air);
+                        groundEffectDatas.Add(battleOnceCast.groundEff);
                         string str2 = path;
                         str2 = str2.Substring(0, str2.IndexOf(".swf:"));
                         resourceManager.LoadSwf(str2);
                         GameObject gameObject3;
-                        battleManager.CreateParticlePref(owner.transform, out gameObject3, groundEffectDatas[num].ࡎ, groundEffectDatas[num].ࠀ);
+                        battleManager.CreateParticlePref(owner.transform, out gameObject3, groundEffectDatas[num].fileName, groundEffectDatas[num].onMap);
                         groundEffects[num] = gameObject3;
                     }
                 }
@@ -409,7 +409,7 @@ namespace Battle {
                 return false;
             }
             foreach (BattleOnceCast battleOnceCast in onceCasts) {
-                foreach (BattleBuffer battleBuffer in battleOnceCast.ࢾ) {
+                foreach (BattleBuffer battleBuffer in battleOnceCast.onceBuffs) {
                     if (!battleBuffer.LoadComplete()) {
                         return false;
                     }
@@ -428,7 +428,7 @@ namespace Battle {
         /// </summary>
         public virtual void Load() {
             if (dodgeable) {
-                owner.abv = true;
+                owner.mHasDodgeSkill = true;
             }
             if (firstCooldown <= 0f) {
                 SetReady();
@@ -437,8 +437,8 @@ namespace Battle {
                 cooldownEvent = eventManager.CreateEvent(new EventCallback(SetReady), firstCooldown);
             }
             foreach (BattleOnceCast battleOnceCast in onceCasts) {
-                SkillSelector selector = battleOnceCast.aiq;
-                TargetType targetType = selector.brl;
+                SkillSelector selector = battleOnceCast.onceTargetCamp;
+                TargetType targetType = selector.targetType;
                 CampType camp = CampType.NONE;
                 // Stores each once cast's camp as an absolute side seen from the owner's camp, so
                 // ENERMY from a rival owner means PLAYER.
@@ -449,7 +449,7 @@ namespace Battle {
                         camp = CampType.BOTH;
                         break;
                     case TargetType.ENERMY:
-                        if (owner.ࣉ == CampType.PLAYER) {
+                        if (owner.mCamp == CampType.PLAYER) {
                             camp = CampType.RIVAL;
                         }
                         else {
@@ -458,7 +458,7 @@ namespace Battle {
                         break;
                     case TargetType.FRIEND:
                     case TargetType.SELF:
-                        if (owner.ࣉ == CampType.PLAYER) {
+                        if (owner.mCamp == CampType.PLAYER) {
                             camp = CampType.PLAYER;
                         }
                         else {
@@ -466,7 +466,7 @@ namespace Battle {
                         }
                         break;
                 }
-                battleOnceCast.aip = camp;
+                battleOnceCast.onceCamp = camp;
             }
         }
 
@@ -474,7 +474,7 @@ namespace Battle {
         /// When the owner flag is set, player and rival swap; BOTH and NONE pass through unchanged.
         /// </summary>
         public CampType GetCorrectCamp(CampType camp) {
-            if (owner.ࡐ) {
+            if (owner.mIsChaos) {
                 if (camp == CampType.PLAYER || camp
               == CampType.RIVAL) {
                     return CampTool.Reverse(camp);
@@ -524,7 +524,7 @@ namespace Battle {
             }
             paused = true;
             for (int i = 0; i < delayEvents.Count; i++) {
-                if (delayEvents[i] == null || delayEvents[i].ࢸ == EventDelayManger.EventLifeCircle.DEATH) {
+                if (delayEvents[i] == null || delayEvents[i].mLife == EventDelayManger.EventLifeCircle.DEATH) {
                     delayEvents.RemoveAt(i);
                     i--;
                 }
@@ -543,7 +543,7 @@ namespace Battle {
             }
             paused = false;
             for (int i = 0; i < delayEvents.Count; i++) {
-                if (delayEvents[i] == null || delayEvents[i].ࢸ == EventDelayManger.EventLifeCircle.DEATH) {
+                if (delayEvents[i] == null || delayEvents[i].mLife == EventDelayManger.EventLifeCircle.DEATH) {
                     delayEvents.RemoveAt(i);
                     i--;
                 }
@@ -645,27 +645,27 @@ namespace Battle {
         /// the target lies on the right.
         /// </summary>
         public virtual bool ConditionDetect(out float offset) {
-            if (battleManager.ࡱ != BattleStateType.BATTLING || !ready) {
+            if (battleManager.mActiveStateMask != BattleStateType.BATTLING || !ready) {
                 offset = 0f;
                 return false;
             }
             // A type 0 skill waits until the two owner values match; other types skip this check.
-            if (skillType == 0 && owner.aau != owner.ࡅ) {
+            if (skillType == 0 && owner.mCurMaxABAngerBall != owner.mMaxAngerBallNum) {
                 offset = 0f;
                 return false;
             }
             float num;
-            BattleCharactor neareast = battleManager.GetNeareast(owner, owner.ࠤ, out num);
+            BattleCharactor neareast = battleManager.GetNeareast(owner, owner.mRivalCamp, out num);
             if (neareast == null) {
                 offset = 0f;
                 return false;
             }
             if (num <= castRange) {
-                owner.CorrectDirection(owner.ࡳ.x < neareast.ࡳ.x);
+                owner.CorrectDirection(owner.mCurrentPosition.x < neareast.mCurrentPosition.x);
                 offset = 0f;
                 return true;
             }
-            if (owner.ࡳ.x < neareast.ࡳ.x) {
+            if (owner.mCurrentPosition.x < neareast.mCurrentPosition.x) {
                 offset = num;
             }
             else {
@@ -715,7 +715,7 @@ namespace Battle {
             if (wordTexture != null) {
                 battleManager.ShowBattleWord(wordTexture);
             }
-            owner.ࢣ.Play(actionName, false);
+            owner.mAnimation.Play(actionName, false);
             state = SkillState.CASTING;
             // At castTime the recovery stage begins. Each once cast fires at its own delay from
             // this point, and divideEvent fires at divideTime.
@@ -731,7 +731,7 @@ namespace Battle {
             onceCastEvents.Clear();
             divideEvent = eventManager.CreateEvent(new EventCallback(CastDivide), divideTime);
             for (int i = 0; i < onceCasts.Count; i++) {
-                EventDelayManger.EventDelay item = eventManager.CreateEvent(new EventCallback(onceCasts[i].CastOnce), onceCasts[i].ࡇ);
+                EventDelayManger.EventDelay item = eventManager.CreateEvent(new EventCallback(onceCasts[i].CastOnce), onceCasts[i].inPauseTime);
                 onceCastEvents.Add(item);
                 delayEvents.Add(item);
             }
@@ -761,13 +761,13 @@ namespace Battle {
 
         public virtual void Effect(BattleOnceCast onceCast, List<BattleCharactor> charactors) {
             Effect0(onceCast, charactors);
-            if (onceCast.ࡉ != null && onceCast.ࡉ != string.Empty) {
-                audioManager.Play(onceCast.ࡉ);
+            if (onceCast.SkillVoiceCue != null && onceCast.SkillVoiceCue != string.Empty) {
+                audioManager.Play(onceCast.SkillVoiceCue);
             }
-            if (onceCast.ࡐ) {
+            if (onceCast.CancelMotion) {
                 CauseInterrupt();
             }
-            bool flag = onceCast.ࢾ != null && onceCast.ࢾ.Count > 0;
+            bool flag = onceCast.onceBuffs != null && onceCast.onceBuffs.Count > 0;
             // One flag per target, in the same order as charactors; it stays empty when the once
             // cast has no buffs.
             List<bool> list = new List<bool>();
@@ -776,8 +776,8 @@ namespace Battle {
                     // Chance that buffs land: base plus the rest scaled by hit level over the
                     // target's value. Example: base 0.5, bonus 10, hitLevel 30, target 30 gives
                     // 0.5 + 0.5*40/40 = 1.
-                    float num = onceCast.aiw + (1f - onceCast.aiw) * (float)(hitLevel + onceCast.aix) / (float)(battleCharactor.ࣄ + onceCast.aix);
-                    if (BattleRandom.ࡇ <= num) {
+                    float num = onceCast.buffHitPercent + (1f - onceCast.buffHitPercent) * (float)(hitLevel + onceCast.buffHitPercentCorrect) / (float)(battleCharactor.mLevel + onceCast.buffHitPercentCorrect);
+                    if (BattleRandom.value <= num) {
                         list.Add(true);
                     }
                     else {
@@ -785,26 +785,26 @@ namespace Battle {
                     }
                 }
             }
-            if (onceCast.aio != SectionType.NONE) {
+            if (onceCast.PMotion != PassitiveMotionType.NONE) {
                 for (int i = 0; i < charactors.Count; i++) {
                     BattleCharactor battleCharactor2 = charactors[i];
-                    if (!(battleCharactor2 == null) && !battleCharactor2.abr && !battleCharactor2.hde) {
-                        if ((battleCharactor2.hdg && onceCast.aiv == AttackType.MAGIC) || (battleCharactor2.ࢮ && onceCast.aiv == AttackType.PHYSICS)) {
+                    if (!(battleCharactor2 == null) && !battleCharactor2.mIsHide && !battleCharactor2.mIsInvincible) {
+                        if ((battleCharactor2.mIsMagicImmune && onceCast.hitType == AttackType.MAGIC) || (battleCharactor2.mIsPhysicsImmune && onceCast.hitType == AttackType.PHYSICS)) {
                             continue;
                         }
                         // When there are buffs, the hit motion only plays on targets whose roll
                         // succeeded.
                         if (!flag || list[i]) {
-                            battleCharactor2.ࢺ.PlayMotion(onceCast.aio, owner.ࡢ);
+                            battleCharactor2.mMotion.PlayMotion(onceCast.PMotion, owner.mIsRight);
                         }
                     }
                 }
             }
-            owner.ࢺ.PlayMotion(onceCast.ࣀ, owner.ࡢ);
-            if (onceCast.ait != -1) {
+            owner.mMotion.PlayMotion(onceCast.castMotion, owner.mIsRight);
+            if (onceCast.groundEffectIndex != -1) {
                 CreateGroundEffect(onceCast);
             }
-            if (onceCast.ࢾ != null && onceCast.ࢾ.Count > 0) {
+            if (onceCast.onceBuffs != null && onceCast.onceBuffs.Count > 0) {
                 LoadBuffer(onceCast, charactors, list);
             }
             ExportHandle(onceCast, charactors);
@@ -840,22 +840,22 @@ namespace Battle {
                 resourceManager.DeleteBattleWordTexture(wordTextureName);
             }
             foreach (EffectData effectData in castEffectDatas) {
-                string path = effectData.ࡎ;
+                string path = effectData.fileName;
                 path = path.Substring(0, path.IndexOf(".swf:"));
                 resourceManager.UnloadSwf(path);
             }
             foreach (EffectData effectData2 in groundEffectDatas) {
-                string path2 = effectData2.ࡎ;
+                string path2 = effectData2.fileName;
                 path2 = path2.Substring(0, path2.IndexOf(".swf:"));
                 resourceManager.UnloadSwf(path2);
             }
             foreach (EffectData effectData3 in behitEffectDatas) {
-                string path3 = effectData3.ࡎ;
+                string path3 = effectData3.fileName;
                 path3 = path3.Substring(0, path3.IndexOf(".swf:"));
                 resourceManager.UnloadSwf(path3);
             }
             foreach (BattleOnceCast battleOnceCast in onceCasts) {
-                foreach (BattleBuffer battleBuffer in battleOnceCast.ࢾ) {
+                foreach (BattleBuffer battleBuffer in battleOnceCast.onceBuffs) {
                     battleBuffer.UnloadResource();
                 }
             }
@@ -909,7 +909,7 @@ namespace Battle {
         /// </summary>
         protected void ClearUpDelayList() {
             for (int i = 0; i < delayEvents.Count; i++) {
-                if (delayEvents[i].hdm == EventDelayManger.EventLifeCircle.DEATH) {
+                if (delayEvents[i].mLife == EventDelayManger.EventLifeCircle.DEATH) {
                     delayEvents.RemoveAt(i--);
                 }
             }
@@ -924,12 +924,12 @@ namespace Battle {
         /// </summary>
         public void ShowBehitEffect(BattleCharactor target, GameObject effect, BufferPositionType positionType, float duration) {
             if (effect == null) {
-                Debug.LogError(owner.ࢱ + ": " + actionName + " behit particle is null");
+                Debug.LogError(owner.mName + ": " + actionName + " behit particle is null");
                 return;
             }
             GameObject gameObject = battleManager.SpawnParticleWorld(effect);
             Vector3 localScale = target.transform.localScale;
-            if (owner.ࡢ) {
+            if (owner.mIsRight) {
                 localScale.x = Mathf.Abs(localScale.x);
             }
             else {
@@ -952,8 +952,8 @@ namespace Battle {
             int num = -1;
             foreach (BattleCharactor battleCharactor in charactors) {
                 num++;
-                if (!(battleCharactor == null) && !battleCharactor.abj && !battleCharactor.abr && !battleCharactor.hde) {
-                    foreach (BattleBuffer battleBuffer in onceCast.ࢾ) {
+                if (!(battleCharactor == null) && !battleCharactor.mIsDead && !battleCharactor.mIsHide && !battleCharactor.mIsInvincible) {
+                    foreach (BattleBuffer battleBuffer in onceCast.onceBuffs) {
                         if (fail[num]) {
                             BattleBuffer battleBuffer2 = battleBuffer.Clone();
                             battleBuffer2.LoadBuffer(owner, battleCharactor);
@@ -969,27 +969,27 @@ namespace Battle {
 
         public void CauseInterrupt() {
             foreach (BattleCharactor battleCharactor in targets) {
-                if (!battleCharactor.abr && !battleCharactor.abj && !battleCharactor.hde) {
+                if (!battleCharactor.mIsHide && !battleCharactor.mIsDead && !battleCharactor.mIsInvincible) {
                     battleCharactor.Interrupt();
                 }
             }
         }
 
         public virtual void ExportHandle(BattleOnceCast onceCast, List<BattleCharactor> charactors) {
-            AttackType attackType = onceCast.aiv;
+            AttackType attackType = onceCast.hitType;
             if (attackType == AttackType.NONE) {
                 return;
             }
             // Damage is the flat amount plus the owner-scaled part for this level; a total of
             // exactly zero skips all targets.
-            float num = onceCast.ail + owner.GetTransValue(onceCast.aim, level);
+            float num = onceCast.extraDamage + owner.GetTransValue(onceCast.transType, level);
             if (num == 0f) {
                 return;
             }
             foreach (BattleCharactor battleCharactor in charactors) {
-                if (!(battleCharactor == null) && !battleCharactor.abj && !battleCharactor.abr && !battleCharactor.hde) {
-                    if (onceCast.ais != -1) {
-                        ShowBehitEffect(battleCharactor, behitEffects[onceCast.ais], onceCast.aiy, onceCast.ࢌ.boe);
+                if (!(battleCharactor == null) && !battleCharactor.mIsDead && !battleCharactor.mIsHide && !battleCharactor.mIsInvincible) {
+                    if (onceCast.behitEffectIndex != -1) {
+                        ShowBehitEffect(battleCharactor, behitEffects[onceCast.behitEffectIndex], onceCast.posToType, onceCast.hitEff.timeDT);
                     }
                     switch (attackType) {
                         case AttackType.PHYSICS:
@@ -997,16 +997,16 @@ namespace Battle {
                         case AttackType.ADDITION:
                         case AttackType.HOLY: {
                                 AttackPackage package = new AttackPackage();
-                                package.ࢦ = owner;
-                                package.akv = battleCharactor;
-                                package.aku = onceCast.aiv;
-                                package.akt = num;
-                                package.ࢡ = this;
+                                package.attacker = owner;
+                                package.defener = battleCharactor;
+                                package.attadckType = onceCast.hitType;
+                                package.damageNumber = num;
+                                package.inducer = this;
                                 // Friendly and self casts always land, as do skills other than
                                 // type 1 that are not dodgeable. Otherwise the hit lands when the
                                 // random roll is at or under the owner's rate times one minus the
                                 // target's value.
-                                if (onceCast.aiq.brl == TargetType.FRIEND || onceCast.aiq.brl == TargetType.SELF || (skillType != 1 && !dodgeable) || BattleRandom.ࡇ <= owner.abd * (1f - battleCharactor.ࢦ)) {
+                                if (onceCast.onceTargetCamp.targetType == TargetType.FRIEND || onceCast.onceTargetCamp.targetType == TargetType.SELF || (skillType != 1 && !dodgeable) || BattleRandom.value <= owner.mAccuracy * (1f - battleCharactor.mDodge)) {
                                     battleCharactor.DoHpChange(package, true);
                                 }
                                 else {
@@ -1031,10 +1031,10 @@ namespace Battle {
         public float DistanceToPoint(float offset) {
             float num;
             if (owner.transform.localScale.x > 0f) {
-                num = owner.transform.localPosition.x + owner.ࡆ + offset;
+                num = owner.transform.localPosition.x + owner.mCharactorWidth + offset;
             }
             else {
-                num = owner.transform.localPosition.x - owner.ࡆ - offset;
+                num = owner.transform.localPosition.x - owner.mCharactorWidth - offset;
             }
             return num;
         }
@@ -1044,12 +1044,12 @@ namespace Battle {
         /// the owner at the end.
         /// </summary>
         protected void SelectTarget(BattleOnceCast onceCast) {
-            SkillSelector selector = onceCast.aiq;
+            SkillSelector selector = onceCast.onceTargetCamp;
             targets.Clear();
             BattleCharactor battleCharactor = null;
-            effectCenterX = DistanceToPoint(onceCast.ࡖ);
-            SelectTargetStrategy strategy = selector.brm;
-            TargetType targetType = selector.brl;
+            effectCenterX = DistanceToPoint(onceCast.posOffset);
+            SelectTargetStrategy strategy = selector.selectStrategy;
+            TargetType targetType = selector.targetType;
             CampType camp;
             switch (targetType) {
                 case TargetType.NONE:
@@ -1058,10 +1058,10 @@ namespace Battle {
                     camp = CampType.BOTH;
                     break;
                 case TargetType.ENERMY:
-                    camp = owner.ࠤ;
+                    camp = owner.mRivalCamp;
                     break;
                 case TargetType.FRIEND:
-                    camp = owner.ࣉ;
+                    camp = owner.mCamp;
                     break;
                 case TargetType.SELF:
                     targets.Add(owner);
@@ -1103,8 +1103,8 @@ namespace Battle {
                     }
                     break;
                 case SelectTargetStrategy.RANGE_HP_RATIO_LEAST: {
-                        float centerX = DistanceToPoint(onceCast.ࡖ);
-                        battleCharactor = battleManager.GetRangeHpRadioLeast(owner, camp, centerX, onceCast.ࡓ);
+                        float centerX = DistanceToPoint(onceCast.posOffset);
+                        battleCharactor = battleManager.GetRangeHpRadioLeast(owner, camp, centerX, onceCast.range);
                         if (battleCharactor != null) {
                             targets.Add(battleCharactor);
                         }
@@ -1114,10 +1114,10 @@ namespace Battle {
                         float num;
                         battleCharactor = battleManager.GetNeareast(owner, camp, out num);
                         if (!(battleCharactor == null)) {
-                            effectCenterX = battleCharactor.ࡳ.x;
-                            List<BattleCharactor> charactorByRange = battleManager.GetCharactorByRange(effectCenterX, onceCast.ࡓ, camp);
+                            effectCenterX = battleCharactor.mCurrentPosition.x;
+                            List<BattleCharactor> charactorByRange = battleManager.GetCharactorByRange(effectCenterX, onceCast.range, camp);
                             foreach (BattleCharactor battleCharactor2 in charactorByRange) {
-                                if (battleCharactor2.ࣇ != AttributeType.INTELLIGENCE) {
+                                if (battleCharactor2.mAttribute != AttributeType.INTELLIGENCE) {
                                     targets.Add(battleCharactor2);
                                 }
                             }
@@ -1130,15 +1130,15 @@ namespace Battle {
                     targets = battleManager.GetCharactorsByCamp(camp);
                     break;
                 case SelectTargetStrategy.RANGE_HP_LEAST:
-                    targets = battleManager.GetCharactorByRange(DistanceToPoint(onceCast.ࡖ), onceCast.ࡓ, camp);
+                    targets = battleManager.GetCharactorByRange(DistanceToPoint(onceCast.posOffset), onceCast.range, camp);
                     battleCharactor = null;
                     {
                         // Starts at float max so the first target in range always becomes the best
                         // so far.
                         float num2 = 3.40282347E+38f;
                         foreach (BattleCharactor battleCharactor3 in targets) {
-                            if (battleCharactor3.ࢬ < num2) {
-                                num2 = battleCharactor3.ࢬ;
+                            if (battleCharactor3.mHp < num2) {
+                                num2 = battleCharactor3.mHp;
                                 battleCharactor = battleCharactor3;
                             }
                         }
@@ -1149,7 +1149,7 @@ namespace Battle {
                         break;
                     }
                 case SelectTargetStrategy.RANGE:
-                    targets = battleManager.GetCharactorByRange(DistanceToPoint(onceCast.ࡖ), onceCast.ࡓ, camp);
+                    targets = battleManager.GetCharactorByRange(DistanceToPoint(onceCast.posOffset), onceCast.range, camp);
                     break;
                 case SelectTargetStrategy.HIGHEST_INTELLIGENCE:
                     battleCharactor = battleManager.GetHighestIntel(owner, camp);
@@ -1161,16 +1161,16 @@ namespace Battle {
                         float num;
                         battleCharactor = battleManager.GetNeareast(owner, camp, out num);
                         if (battleCharactor != null) {
-                            effectCenterX = battleCharactor.ࡳ.x;
-                            targets = battleManager.GetCharactorByRange(effectCenterX, onceCast.ࡓ, camp);
+                            effectCenterX = battleCharactor.mCurrentPosition.x;
+                            targets = battleManager.GetCharactorByRange(effectCenterX, onceCast.range, camp);
                         }
                         break;
                     }
                 case SelectTargetStrategy.RANGE_RANDOM_CENTER:
                     battleCharactor = battleManager.GetRandom(camp);
                     if (battleCharactor != null) {
-                        effectCenterX = battleCharactor.ࡳ.x;
-                        targets = battleManager.GetCharactorByRange(effectCenterX, onceCast.ࡓ, camp);
+                        effectCenterX = battleCharactor.mCurrentPosition.x;
+                        targets = battleManager.GetCharactorByRange(effectCenterX, onceCast.range, camp);
                     }
                     break;
                 case SelectTargetStrategy.FAST:
@@ -1182,16 +1182,16 @@ namespace Battle {
                 case SelectTargetStrategy.RANGE_FAST_CENTER:
                     battleCharactor = battleManager.GetFast(owner, camp);
                     if (battleCharactor != null) {
-                        effectCenterX = battleCharactor.ࡳ.x;
-                        targets = battleManager.GetCharactorByRange(effectCenterX, onceCast.ࡓ, camp);
+                        effectCenterX = battleCharactor.mCurrentPosition.x;
+                        targets = battleManager.GetCharactorByRange(effectCenterX, onceCast.range, camp);
                     }
                     break;
                 case SelectTargetStrategy.RANGE_SINGE_NEAREST: {
-                        targets = battleManager.GetCharactorByRange(DistanceToPoint(onceCast.ࡖ), onceCast.ࡓ, camp);
+                        targets = battleManager.GetCharactorByRange(DistanceToPoint(onceCast.posOffset), onceCast.range, camp);
                         float num3 = 3.40282347E+38f;
                         BattleCharactor battleCharactor4 = null;
                         for (int i = 0; i < targets.Count; i++) {
-                            float distance = Mathf.Abs(owner.ࡳ.x - targets[i].ࡳ.x);
+                            float distance = Mathf.Abs(owner.mCurrentPosition.x - targets[i].mCurrentPosition.x);
                             if (distance < num3) {
                                 num3 = distance;
                                 battleCharactor4 = targets[i];
@@ -1206,7 +1206,7 @@ namespace Battle {
             }
             // Keeps the owner out of enemy targets, for instance when a range search with camp
             // BOTH finds it.
-            if (selector.brl == TargetType.ENERMY) {
+            if (selector.targetType == TargetType.ENERMY) {
                 targets.Remove(owner);
             }
         }
@@ -1216,15 +1216,15 @@ namespace Battle {
         /// returns to the pool after the effect's duration.
         /// </summary>
         protected void CreateGroundEffect(BattleOnceCast onceCast) {
-            GameObject gameObject = battleManager.SpawnParticleWorld(groundEffects[onceCast.ait]);
+            GameObject gameObject = battleManager.SpawnParticleWorld(groundEffects[onceCast.groundEffectIndex]);
             gameObject.transform.localScale = Vector3.one;
-            Vector3 position = owner.ࡳ;
+            Vector3 position = owner.mCurrentPosition;
             position.x = effectCenterX;
             position.y = 0f;
             gameObject.transform.localPosition = position;
             gameObject.transform.localScale = owner.transform.localScale;
             gameObject.SetActive(true);
-            ObjectPoolManager.Unspawn(gameObject, groundEffectDatas[onceCast.ait].boe);
+            ObjectPoolManager.Unspawn(gameObject, groundEffectDatas[onceCast.groundEffectIndex].timeDT);
         }
 
         #endregion

@@ -16,9 +16,9 @@ namespace Battle
 
         protected override void Cast0(BattleOnceCast cast)
         {
-            cast.skillTarget.Target1 = SelectTargetStrategy.ALL;
+            cast.onceTargetCamp.selectStrategy = SelectTargetStrategy.ALL;
             SelectTarget(cast);
-            if (mTargets.Count == 0)
+            if (targets.Count == 0)
             {
                 return;
             }
@@ -39,19 +39,19 @@ namespace Battle
                 pCount = 2;
             }
             // When the roll is at least the target count, every selected target is hit.
-            if (pCount < mTargets.Count)
+            if (pCount < targets.Count)
             {
-                int[] res = BattleTools.MultiRandomFromRange(mTargets.Count, 5);
+                int[] res = BattleTools.MultiRandomFromRange(targets.Count, 5);
                 List<BattleCharactor> tmpt = new List<BattleCharactor>();
 
 
                 for (int i = 0; i < pCount; ++i)
                 {
-                    tmpt.Add(mTargets[res[i]]);
+                    tmpt.Add(targets[res[i]]);
                 }
-                mTargets = tmpt;
+                targets = tmpt;
             }
-            Effect(cast, mTargets);
+            Effect(cast, targets);
                 
         }
     }

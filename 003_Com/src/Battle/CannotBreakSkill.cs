@@ -17,12 +17,12 @@ namespace Battle
         protected override void BeginCast0()
         {
             base.BeginCast0();
-            mMaster.isBreak = false;
+            owner.mIsBreak = false;
         }
 
         protected override void CastOver()
         {
-            mMaster.isBreak = true;
+            owner.mIsBreak = true;
             base.CastOver();
         }
 

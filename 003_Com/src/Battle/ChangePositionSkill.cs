@@ -19,15 +19,15 @@ namespace Battle
             {
                 return;
             }
-            Vector3 oldPos = mMaster.pos;
-            mMaster.pos = targets[0].pos;
-            targets[0].pos = oldPos;
+            Vector3 oldPos = owner.mCurrentPosition;
+            owner.mCurrentPosition = targets[0].mCurrentPosition;
+            targets[0].mCurrentPosition = oldPos;
             // A third skill, if present, is fired right after the swap using its first once-cast.
-            if (mMaster.skills.Count >= 3)
+            if (owner.mSkills.Count >= 3)
             {
-                mMaster.skills[2].Cast(mMaster.skills[2].mSkillOnceCasts[0]);
+                owner.mSkills[2].Cast(owner.mSkills[2].onceCasts[0]);
             }
-            mMaster.CorrectDirection(oldPos.x > mMaster.pos.x);
+            owner.CorrectDirection(oldPos.x > owner.mCurrentPosition.x);
         }
     }
 }

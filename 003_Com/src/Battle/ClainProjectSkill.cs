@@ -36,7 +36,7 @@ namespace Battle
                 Clear();
                 return null;
             }
-            List<BattleCharactor> usefulOnes = sourceSkill.bservice.GetCharactorsByCamp(sourceSkill.mSkillOnceCasts[0].cst);
+            List<BattleCharactor> usefulOnes = sourceSkill.battleManager.GetCharactorsByCamp(sourceSkill.onceCasts[0].onceCamp);
             int rightMin = -1;
             int leftMax = -1;
             float leftTmp = -10000;
@@ -51,7 +51,7 @@ namespace Battle
                 }
                 if (isRight)
                 {
-                    float tmp = usefulOnes[i].pos.x;
+                    float tmp = usefulOnes[i].mCurrentPosition.x;
                     // The -10000 and 10000 values mark "nothing chosen yet", so the first
                     // candidate is always taken.
                     if (tmp < leftTmp || leftTmp == -10000)
@@ -61,7 +61,7 @@ namespace Battle
                     }
                     // Only characters strictly past the last hit count as ahead. A tie at the same
                     // x is never ahead.
-                    float delta = tmp - preMarked.pos.x;
+                    float delta = tmp - preMarked.mCurrentPosition.x;
                     if (delta > 0)
                     {
                         if (delta < rightTmp || rightTmp == 10000)
@@ -73,13 +73,13 @@ namespace Battle
                 }
                 else
                 {
-                    float tmp = usefulOnes[i].pos.x;
+                    float tmp = usefulOnes[i].mCurrentPosition.x;
                     if (tmp > leftTmp || leftTmp == -10000)
                     {
                         leftTmp = tmp;
                         leftMax = i;
                     }
-                    float delta = preMarked.pos.x - tmp;
+                    float delta = preMarked.mCurrentPosition.x - tmp;
                     if (delta > 0)
                     {
                         if (delta < rightTmp || rightTmp == 10000)
@@ -136,7 +136,7 @@ namespace Battle
                 Clear();
                 return;
             }
-            obj.mMareked = nextOne;
+            obj.targetCh = nextOne;
             obj.ResetOriginCh(target);
             
         }
@@ -164,27 +164,27 @@ namespace Battle
         protected override void Cast0(BattleOnceCast cast)
         {
             SelectTarget(cast);
-            if (mTargets.Count == 0)
+            if (targets.Count == 0)
             {
                 return;
             }
-            GameObject projectObj = bservice.SpawnParticleWorld(projectResPaths[cast.skilURLIndex]);
-            Vector3 scale = mMaster.transform.localScale;
+            GameObject projectObj = battleManager.SpawnParticleWorld(projectEffects[cast.projectileIndex]);
+            Vector3 scale = owner.transform.localScale;
             scale.x = Mathf.Abs(scale.x);
             projectObj.transform.localScale = scale;
-            SkillProjector script = AddProjectByType(projectObj, cast.skillBasic.projectType);
+            SkillProjector script = AddProjectByType(projectObj, cast.projectData.curveType);
             BattleCharactor marked = null;
-            if (mTargets.Count > 0)
+            if (targets.Count > 0)
             {
-                marked = mTargets[0];
+                marked = targets[0];
             }
-            script.Init(mMaster, marked, cast);
-            script.OnCollide1 = this.ProjectEffect;
-            script.OnObjDisappear = this.OnDisappearProject;
+            script.Init(owner, marked, cast);
+            script.OnCollider_OnceObjectEvent = this.ProjectEffect;
+            script.OnDisappearEvent = this.OnDisappearProject;
             projectObj.SetActive(true);
-            projectList.Add(script);
+            projectors.Add(script);
 
-            ClainUnit clainData = new ClainUnit(script, marked, mMaster.isRightCast);
+            ClainUnit clainData = new ClainUnit(script, marked, owner.mIsRight);
             // The key is the projectile's instance id. It is removed again once the projectile
             // becomes inactive.
             dictActData.Add(script.GetInstanceID(), clainData);
@@ -195,21 +195,21 @@ namespace Battle
             List<BattleCharactor> tmp = new List<BattleCharactor>();
             // A positive rangeParam turns each hit into an area hit around the projectile.
             // Otherwise only the collided character is hit.
-            if (proj.cast.rangeParam > 0)
+            if (proj.onceCast.range > 0)
             {
-                tmp = bservice.GetCharactorByRange(proj.transform.localPosition.x, proj.cast.rangeParam, GetCorrectCamp(proj.cast.cst));
+                tmp = battleManager.GetCharactorByRange(proj.transform.localPosition.x, proj.onceCast.range, GetCorrectCamp(proj.onceCast.onceCamp));
             }
             else
             {
                 tmp.Add(targetCh);
             }
             // The hit index goes into the cast before Effect so that damage growth uses it.
-            proj.cast.curTimes = proj.castedTimes;
-            Effect(proj.cast, tmp);
+            proj.onceCast.curTimes = proj._clainCount;
+            Effect(proj.onceCast, tmp);
 
             // The projectile jumps only while hits remain. For example, with 3 hits per execution,
             // castedTimes 0 and 1 jump and castedTimes 2 stops.
-            if (proj.projectTimesPerExe > proj.castedTimes + 1)
+            if (proj._jumpMax > proj._clainCount + 1)
             {
                 BattleCharactor nextOne = GetNext(proj);
                 if (nextOne == null)
@@ -219,8 +219,8 @@ namespace Battle
                 }
                 // The jump starts from the character just hit, so the origin must be reset before
                 // the mark is replaced.
-                proj.ResetOriginCh(proj.mMareked);
-                proj.mMareked = nextOne;
+                proj.ResetOriginCh(proj.targetCh);
+                proj.targetCh = nextOne;
             }
         }
 
@@ -235,7 +235,7 @@ namespace Battle
                 return null;
             }
             ClainUnit data = dictActData[proj.GetInstanceID()];
-            List<BattleCharactor> usefulOnes = bservice.GetCharactorsByCamp(proj.cast.cst);
+            List<BattleCharactor> usefulOnes = battleManager.GetCharactorsByCamp(proj.onceCast.onceCamp);
             int rightMin = -1;
             int leftMax = -1;
             float leftTmp = -10000;
@@ -250,13 +250,13 @@ namespace Battle
                 }
                 if (data.isRight)
                 {
-                    float tmp = usefulOnes[i].pos.x;
+                    float tmp = usefulOnes[i].mCurrentPosition.x;
                     if (tmp < leftTmp || leftTmp == -10000)
                     {
                         leftTmp = tmp;
                         leftMax = i;
                     }
-                    float delta = tmp - data.mMareker.pos.x;
+                    float delta = tmp - data.mMareker.mCurrentPosition.x;
                     if (delta > 0)
                     {
                         if (delta < rightTmp || rightTmp == 10000)
@@ -268,13 +268,13 @@ namespace Battle
                 }
                 else
                 {
-                    float tmp = usefulOnes[i].pos.x;
+                    float tmp = usefulOnes[i].mCurrentPosition.x;
                     if (tmp > leftTmp || leftTmp == -10000)
                     {
                         leftTmp = tmp;
                         leftMax = i;
                     }
-                    float delta = data.mMareker.pos.x - tmp;
+                    float delta = data.mMareker.mCurrentPosition.x - tmp;
                     if (delta > 0)
                     {
                         if (delta < rightTmp || rightTmp == 10000)
@@ -309,11 +309,11 @@ namespace Battle
         public override void OrderedUpdate(float tick)
         {
             // Chain data for inactive projectiles is dropped before the base update runs.
-            for(int i=0; i<projectList.Count; ++i)
+            for(int i=0; i<projectors.Count; ++i)
             {
-                if (projectList[i] != null && !projectList[i].gameObject.activeInHierarchy)
+                if (projectors[i] != null && !projectors[i].gameObject.activeInHierarchy)
                 {
-                    dictActData.Remove(projectList[i].GetInstanceID());
+                    dictActData.Remove(projectors[i].GetInstanceID());
                 }
             }
             base.OrderedUpdate(tick);
@@ -328,7 +328,7 @@ namespace Battle
 
         public override void ExportHandle(BattleOnceCast skillOut, List<BattleCharactor> targets)
         {
-            AttackType typeRuning = skillOut.aType;
+            AttackType typeRuning = skillOut.hitType;
             if (typeRuning == AttackType.NONE)
             {
                 return;
@@ -336,18 +336,18 @@ namespace Battle
 
             // Damage grows with each jump. For example, with a trans value of 100, timesGrowth 0.2
             // and curTimes 2, the hit deals extra + 100 × 1.4.
-            float extraDamage = skillOut.extraDamage + mMaster.GetTransValue(skillOut.transType,attInst) * (1 + skillOut.curTimes * skillOut.skillBasic.timesGrowth);
+            float extraDamage = skillOut.extraDamage + owner.GetTransValue(skillOut.transType,level) * (1 + skillOut.curTimes * skillOut.timesGrowth);
             if (extraDamage == 0)
             {
                 return;
             }
             foreach (var ch in targets)
             {
-                if (ch == null || ch.isDead || ch.isMissing || ch.invincable) continue;
+                if (ch == null || ch.mIsDead || ch.mIsHide || ch.mIsInvincible) continue;
 
-                if (skillOut.behitAni != -1)
+                if (skillOut.behitEffectIndex != -1)
                 {
-                    ShowBehitEffect(ch, behitResPaths[skillOut.behitAni], skillOut.selfAniWaitForBehitAni, skillOut.skillBasic.hitShockParam);
+                    ShowBehitEffect(ch, behitEffects[skillOut.behitEffectIndex], skillOut.posToType, skillOut.hitEff.timeDT);
                 }
 
                 switch (typeRuning)
@@ -357,21 +357,21 @@ namespace Battle
                     case AttackType.ADDITION:
                     case AttackType.HOLY:
                         AttackPackage pk = new AttackPackage();
-                        pk.attacker = mMaster;
+                        pk.attacker = owner;
                         pk.defener = ch;
-                        pk.attadckType = skillOut.aType;
+                        pk.attadckType = skillOut.hitType;
                         pk.damageNumber = extraDamage;
                         pk.inducer = this;
                         // Friendly or self casts, and repeated ticks of non-first area casts,
                         // always land. Other hits land with chance forceInspire × (1 − target
                         // counter).
-                        if (skillOut.skillTarget.campOB == TargetType.FRIEND || skillOut.skillTarget.campOB == TargetType.SELF || (atomTimeExe != 1 && !isAoeFirst))
+                        if (skillOut.onceTargetCamp.targetType == TargetType.FRIEND || skillOut.onceTargetCamp.targetType == TargetType.SELF || (skillType != 1 && !dodgeable))
                         {
                             ch.DoHpChange(pk, true);
                         }
                         else
                         {
-                            if (BattleRandom.value <= mMaster.forceInspire * (1 - ch.fStrengthenCounter))
+                            if (BattleRandom.value <= owner.mAccuracy * (1 - ch.mDodge))
                             {
                                 ch.DoHpChange(pk, true);
                             }

@@ -14,7 +14,7 @@ namespace Battle
 
         public override void ExportHandle(BattleOnceCast skillOut, List<BattleCharactor> vics)
         {
-            AttackType typeRuning = skillOut.aType;
+            AttackType typeRuning = skillOut.hitType;
             if (typeRuning == AttackType.NONE)
             {
                 return;
@@ -22,7 +22,7 @@ namespace Battle
 
             // extraDamage is expected to be negative here. stealed subtracts it, so the caster
             // gains what the targets lose.
-            float extraDamage = skillOut.extraDamage + mMaster.GetTransValue(skillOut.transType, attInst);
+            float extraDamage = skillOut.extraDamage + owner.GetTransValue(skillOut.transType, level);
             if (extraDamage == 0)
             {
                 return;
@@ -30,11 +30,11 @@ namespace Battle
             float stealed = 0;
             foreach (var ch in vics)
             {
-                if (ch == null || ch.isDead || ch.isMissing || ch.invincable) continue;
+                if (ch == null || ch.mIsDead || ch.mIsHide || ch.mIsInvincible) continue;
 
-                if (skillOut.behitAni != -1)
+                if (skillOut.behitEffectIndex != -1)
                 {
-                    ShowBehitEffect(ch, behitResPaths[skillOut.behitAni], skillOut.selfAniWaitForBehitAni, skillOut.skillBasic.hitShockParam);
+                    ShowBehitEffect(ch, behitEffects[skillOut.behitEffectIndex], skillOut.posToType, skillOut.hitEff.timeDT);
                 }
 
                 switch (typeRuning)
@@ -47,7 +47,7 @@ namespace Battle
                 }
             }
             // noMore is passed to both sides of the anger change.
-            mMaster.AddAnger(stealed, noMore:true);
+            owner.AddAnger(stealed, noMore:true);
         }
     }
 }

@@ -17,35 +17,35 @@ namespace Battle
         {
             // The target is chosen here rather than in Cast0, so every once-cast uses the same
             // character.
-            BattleCharactor target = bservice.GetHpLeast(mMaster, CampType.BOTH, false);
-            mTargets.Clear();
-            mTargets.Add(target);
-            if (aniTrigger != null && aniTrigger != String.Empty)
+            BattleCharactor target = battleManager.GetHpLeast(owner, CampType.BOTH, false);
+            targets.Clear();
+            targets.Add(target);
+            if (castSound != null && castSound != String.Empty)
             {
-                animPlayer.Play(aniTrigger);
+                audioManager.Play(castSound);
             }
-            if (tString != null)
+            if (wordTexture != null)
             {
-                bservice.ShowBattleWord(tString);
+                battleManager.ShowBattleWord(wordTexture);
             }
-            mMaster.skl.Play(castSound, false);
-            processState = SkillState.CASTING;
-            caseAfter = theEventer.CreateEvent(AfterFill, restTimes);
-            basicEvent.Add(caseAfter);
+            owner.mAnimation.Play(actionName, false);
+            state = SkillState.CASTING;
+            castEvent = eventManager.CreateEvent(AfterFill, castTime);
+            delayEvents.Add(castEvent);
 
             // Stale delayed casts from an earlier cast are removed before new ones are scheduled.
-            foreach (var ev in eventDelays)
+            foreach (var ev in onceCastEvents)
             {
                 if (ev != null)
                 {
-                    theEventer.Delete(ev);
+                    eventManager.Delete(ev);
                 }
             }
-            eventDelays.Clear();
+            onceCastEvents.Clear();
 
             // isRight here means the target is in the opposing camp.
             bool isRight = true;
-            if (target.rightCampUsed == mMaster.rightCampUsed)
+            if (target.mCamp == owner.mCamp)
             {
                 isRight = false;
             }
@@ -54,30 +54,30 @@ namespace Battle
                 isRight = true;
             }
 
-            caseDevider = theEventer.CreateEvent(CastDivide, dividedTime);
-            for (int i = 0; i < mSkillOnceCasts.Count; ++i)
+            divideEvent = eventManager.CreateEvent(CastDivide, divideTime);
+            for (int i = 0; i < onceCasts.Count; ++i)
             {
                 // Only the first once-cast whose camp matches the target is scheduled. The break
                 // stops the others.
-                if (isRight && mSkillOnceCasts[i].skillTarget.campOB == TargetType.ENERMY || !isRight && mSkillOnceCasts[i].skillTarget.campOB == TargetType.FRIEND)
+                if (isRight && onceCasts[i].onceTargetCamp.targetType == TargetType.ENERMY || !isRight && onceCasts[i].onceTargetCamp.targetType == TargetType.FRIEND)
                 {
-                    EventDelayManger.EventDelay ed = theEventer.CreateEvent(mSkillOnceCasts[i].CastOnce, mSkillOnceCasts[i].delay);
-                    eventDelays.Add(ed);
-                    basicEvent.Add(ed);
+                    EventDelayManger.EventDelay ed = eventManager.CreateEvent(onceCasts[i].CastOnce, onceCasts[i].inPauseTime);
+                    onceCastEvents.Add(ed);
+                    delayEvents.Add(ed);
                     break;
                 }
             }
 
 
-            basicEvent.Add(caseDevider);
+            delayEvents.Add(divideEvent);
         }
 
 
         protected override void Cast0(BattleOnceCast cast)
         {
-            if (mTargets != null && mTargets.Count > 0)
+            if (targets != null && targets.Count > 0)
             {
-                Effect(cast, mTargets);
+                Effect(cast, targets);
             }
         }
     }

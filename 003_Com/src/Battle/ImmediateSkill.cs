@@ -14,7 +14,7 @@ namespace Battle
 		protected override void Cast0(BattleOnceCast cast)
 		{
 			SelectTarget(cast);
-			Effect(cast, mTargets);
+			Effect(cast, targets);
 		}
 	}
 }

@@ -21,29 +21,29 @@ namespace Battle
         {
             // The position is saved before base setup so that BackToBegin restores the pre-cast
             // spot.
-            posPre = mMaster.pos;
+            posPre = owner.mCurrentPosition;
             base.BeginCast0();
-            delayDetect = theEventer.CreateEvent(BackToBegin, delayTime);
-            basicEvent.Add(delayDetect);
+            delayDetect = eventManager.CreateEvent(BackToBegin, delayTime);
+            delayEvents.Add(delayDetect);
         }
 
         protected override void Cast0(BattleOnceCast cast)
         {
             SelectTarget(cast);
-            if (mTargets.Count > 0 && mTargets[0] != null)
+            if (targets.Count > 0 && targets[0] != null)
             {
                 // The caster moves only when the cast targets rivals.
-                if (cast.cst == CampType.RIVAL)
+                if (cast.onceCamp == CampType.RIVAL)
                 {
-                    mMaster.pos = mTargets[0].pos;
+                    owner.mCurrentPosition = targets[0].mCurrentPosition;
                 }
-                Effect(cast, mTargets);
+                Effect(cast, targets);
             }
         }
 
         void BackToBegin()
         {
-            mMaster.pos = posPre;
+            owner.mCurrentPosition = posPre;
         }
     }
 }

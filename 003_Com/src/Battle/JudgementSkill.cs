@@ -16,66 +16,66 @@ namespace Battle
 
         protected override void BeginCast0()
         {
-            if (aniTrigger != null && aniTrigger != String.Empty)
+            if (castSound != null && castSound != String.Empty)
             {
-                animPlayer.Play(aniTrigger);
+                audioManager.Play(castSound);
             }
-            if (tString != null)
+            if (wordTexture != null)
             {
-                bservice.ShowBattleWord(tString);
+                battleManager.ShowBattleWord(wordTexture);
             }
-            mMaster.skl.Play(castSound, false);
-            caseAfter = theEventer.CreateEvent(AfterFill, restTimes);
-            basicEvent.Add(caseAfter);
+            owner.mAnimation.Play(actionName, false);
+            castEvent = eventManager.CreateEvent(AfterFill, castTime);
+            delayEvents.Add(castEvent);
 
-            foreach (var ev in eventDelays)
+            foreach (var ev in onceCastEvents)
             {
                 if (ev != null)
                 {
-                    theEventer.Delete(ev);
+                    eventManager.Delete(ev);
                 }
             }
-            eventDelays.Clear();
+            onceCastEvents.Clear();
 
-            caseDevider = theEventer.CreateEvent(CastDivide, dividedTime);
-            for (int i = 0; i < mSkillOnceCasts.Count; ++i)
+            divideEvent = eventManager.CreateEvent(CastDivide, divideTime);
+            for (int i = 0; i < onceCasts.Count; ++i)
             {
                 // Only once-casts that use trans force are scheduled. The others only give clamp
                 // bounds.
-                if (mSkillOnceCasts[i].useTransForce)
+                if (onceCasts[i].useTransForce)
                 {
-                    EventDelayManger.EventDelay ed = theEventer.CreateEvent(mSkillOnceCasts[i].CastOnce, mSkillOnceCasts[i].delay);
-                    eventDelays.Add(ed);
-                    basicEvent.Add(ed);
+                    EventDelayManger.EventDelay ed = eventManager.CreateEvent(onceCasts[i].CastOnce, onceCasts[i].inPauseTime);
+                    onceCastEvents.Add(ed);
+                    delayEvents.Add(ed);
                 }
             }
-            basicEvent.Add(caseDevider);
+            delayEvents.Add(divideEvent);
         }
 
         public override void ExportHandle(BattleOnceCast skillOut,List<BattleCharactor> vics)
         {
-            AttackType typeRuning = skillOut.aType;
+            AttackType typeRuning = skillOut.hitType;
             if (typeRuning == AttackType.NONE)
             {
                 return;
             }
 
-            float extraDamage = skillOut.extraDamage + mMaster.GetTransValue(skillOut.transType, attInst);
+            float extraDamage = skillOut.extraDamage + owner.GetTransValue(skillOut.transType, level);
             float upperDamage = -1;
             float underDamage = -1;
             // The first non-trans once-cast sets one bound and the last one sets the other. The
             // two are then swapped so they are in ascending order.
-            for (int i = 0; i < mSkillOnceCasts.Count; ++i)
+            for (int i = 0; i < onceCasts.Count; ++i)
             {
-                if (!mSkillOnceCasts[i].useTransForce)
+                if (!onceCasts[i].useTransForce)
                 {
                     if (upperDamage == -1)
                     {
-                        upperDamage = mSkillOnceCasts[i].extraDamage + mMaster.GetTransValue(mSkillOnceCasts[i].transType, attInst);
+                        upperDamage = onceCasts[i].extraDamage + owner.GetTransValue(onceCasts[i].transType, level);
                     }
                     else
                     {
-                        underDamage = mSkillOnceCasts[i].extraDamage + mMaster.GetTransValue(mSkillOnceCasts[i].transType, attInst);
+                        underDamage = onceCasts[i].extraDamage + owner.GetTransValue(onceCasts[i].transType, level);
                     }
                 }
             }
@@ -93,11 +93,11 @@ namespace Battle
             }
             foreach (var ch in vics)
             {
-                if (ch == null || ch.isDead || ch.isMissing || ch.invincable) continue;
+                if (ch == null || ch.mIsDead || ch.mIsHide || ch.mIsInvincible) continue;
 
-                if (skillOut.behitAni != -1)
+                if (skillOut.behitEffectIndex != -1)
                 {
-                    ShowBehitEffect(ch, behitResPaths[skillOut.behitAni], skillOut.selfAniWaitForBehitAni, skillOut.skillBasic.hitShockParam);
+                    ShowBehitEffect(ch, behitEffects[skillOut.behitEffectIndex], skillOut.posToType, skillOut.hitEff.timeDT);
                 }
 
                 switch (typeRuning)
@@ -107,23 +107,23 @@ namespace Battle
                     case AttackType.ADDITION:
                     case AttackType.HOLY:
                         AttackPackage pk = new AttackPackage();
-                        pk.attacker = mMaster;
+                        pk.attacker = owner;
                         pk.defener = ch;
                         pk.inducer = this;
-                        pk.attadckType = skillOut.aType;
+                        pk.attadckType = skillOut.hitType;
                         // extraDamage is overwritten for each target, so a later target scales the
                         // already clamped value of the one before.
-                        extraDamage = (ch.originHp - ch.curHealthPoint) * extraDamage;
+                        extraDamage = (ch.mOriginalMaxHp - ch.mHp) * extraDamage;
                         // For example, missing HP 200 × 0.5 = 100, clamped to [30, 80], gives 80.
                         extraDamage = Mathf.Clamp(extraDamage, upperDamage, underDamage);
                         pk.damageNumber = extraDamage;
-                        if (skillOut.skillTarget.campOB == TargetType.FRIEND || skillOut.skillTarget.campOB == TargetType.SELF || (atomTimeExe != 1 && !isAoeFirst))
+                        if (skillOut.onceTargetCamp.targetType == TargetType.FRIEND || skillOut.onceTargetCamp.targetType == TargetType.SELF || (skillType != 1 && !dodgeable))
                         {
                             ch.DoHpChange(pk, true);
                         }
                         else
                         {
-                            if (BattleRandom.value <= mMaster.forceInspire * (1-ch.fStrengthenCounter))
+                            if (BattleRandom.value <= owner.mAccuracy * (1-ch.mDodge))
                             {
                                 ch.DoHpChange(pk, true);
                             }

@@ -15,8 +15,8 @@ namespace Battle
 
         protected override void BeginCast0()
         {
-            Vector3 curPos = mMaster.pos;
-            if (mMaster.isRightCast)
+            Vector3 curPos = owner.mCurrentPosition;
+            if (owner.mIsRight)
             {
                 // The caster is placed at x = ±500, away from the battle line.
                 curPos.x = -500;
@@ -25,14 +25,14 @@ namespace Battle
             {
                 curPos.x = 500;
             }
-            mMaster.pos = curPos;
-            if (aniTrigger != null && aniTrigger != String.Empty)
+            owner.mCurrentPosition = curPos;
+            if (castSound != null && castSound != String.Empty)
             {
-                animPlayer.Play(aniTrigger);
+                audioManager.Play(castSound);
             }
-            if (tString != null)
+            if (wordTexture != null)
             {
-                bservice.ShowBattleWord(tString);
+                battleManager.ShowBattleWord(wordTexture);
             }
             base.BeginCast0();
         }

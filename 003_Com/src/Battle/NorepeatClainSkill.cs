@@ -19,43 +19,43 @@ namespace Battle
         protected override void Cast0(BattleOnceCast cast)
         {
             SelectTarget(cast);
-            if (mTargets.Count == 0)
+            if (targets.Count == 0)
             {
                 return;
             }
-            GameObject projectObj = bservice.SpawnParticleWorld(projectResPaths[cast.skilURLIndex]);
-            Vector3 scale = mMaster.transform.localScale;
+            GameObject projectObj = battleManager.SpawnParticleWorld(projectEffects[cast.projectileIndex]);
+            Vector3 scale = owner.transform.localScale;
             scale.x = Mathf.Abs(scale.x);
             projectObj.transform.localScale = scale;
-            SkillProjector script = AddProjectByType(projectObj, cast.skillBasic.projectType);
+            SkillProjector script = AddProjectByType(projectObj, cast.projectData.curveType);
             BattleCharactor marked = null;
-            if (mTargets.Count > 0)
+            if (targets.Count > 0)
             {
-                marked = mTargets[0];
+                marked = targets[0];
             }
-            script.Init(mMaster, marked, cast);
-            script.OnCollide1 = this.ProjectEffect;
-            script.OnObjDisappear = this.OnDisappearProject;
+            script.Init(owner, marked, cast);
+            script.OnCollider_OnceObjectEvent = this.ProjectEffect;
+            script.OnDisappearEvent = this.OnDisappearProject;
             projectObj.SetActive(true);
-            projectList.Add(script);
+            projectors.Add(script);
 
-            HostoryClainUnit clainData = new HostoryClainUnit(script, marked, mMaster.isRightCast);
+            HostoryClainUnit clainData = new HostoryClainUnit(script, marked, owner.mIsRight);
             dictActData.Add(script.GetInstanceID(), clainData);
         }
 
         public override void ProjectEffect(BattleCharactor targetCh, SkillProjector proj)
         {
             List<BattleCharactor> tmp = new List<BattleCharactor>();
-            if (proj.cast.rangeParam > 0)
+            if (proj.onceCast.range > 0)
             {
-                tmp = bservice.GetCharactorByRange(proj.transform.localPosition.x, proj.cast.rangeParam, GetCorrectCamp(proj.cast.cst));
+                tmp = battleManager.GetCharactorByRange(proj.transform.localPosition.x, proj.onceCast.range, GetCorrectCamp(proj.onceCast.onceCamp));
             }
             else
             {
                 tmp.Add(targetCh);
             }
-            proj.cast.curTimes = proj.castedTimes;
-            Effect(proj.cast, tmp);
+            proj.onceCast.curTimes = proj._clainCount;
+            Effect(proj.onceCast, tmp);
             // The collided character is recorded even on an area hit. The others caught in range
             // are not recorded.
             if (dictActData.ContainsKey(proj.GetInstanceID()))
@@ -67,7 +67,7 @@ namespace Battle
                 Debug.LogError("A error accour in clain skill!");
             }
 
-            if (proj.projectTimesPerExe > proj.castedTimes + 1)
+            if (proj._jumpMax > proj._clainCount + 1)
             {
                 BattleCharactor nextOne = GetNext(proj);
                 if (nextOne == null)
@@ -75,8 +75,8 @@ namespace Battle
                     proj.Disappear();
                     return;
                 }
-                proj.ResetOriginCh(proj.mMareked);
-                proj.mMareked = nextOne;
+                proj.ResetOriginCh(proj.targetCh);
+                proj.targetCh = nextOne;
             }
         }
 
@@ -87,7 +87,7 @@ namespace Battle
                 return null;
             }
             HostoryClainUnit data = dictActData[proj.GetInstanceID()];
-            List<BattleCharactor> usefulOnes = bservice.GetCharactorsByCamp(proj.cast.cst);
+            List<BattleCharactor> usefulOnes = battleManager.GetCharactorsByCamp(proj.onceCast.onceCamp);
             int rightMin = -1;
             int leftMax = -1;
             float leftTmp = -10000;
@@ -101,13 +101,13 @@ namespace Battle
                 }
                 if (data.isRight)
                 {
-                    float tmp = usefulOnes[i].pos.x;
+                    float tmp = usefulOnes[i].mCurrentPosition.x;
                     if (tmp < leftTmp || leftTmp == -10000)
                     {
                         leftTmp = tmp;
                         leftMax = i;
                     }
-                    float delta = tmp - data.mMareker.pos.x;
+                    float delta = tmp - data.mMareker.mCurrentPosition.x;
                     if (delta > 0)
                     {
                         if (delta < rightTmp || rightTmp == 10000)
@@ -119,13 +119,13 @@ namespace Battle
                 }
                 else
                 {
-                    float tmp = usefulOnes[i].pos.x;
+                    float tmp = usefulOnes[i].mCurrentPosition.x;
                     if (tmp > leftTmp || leftTmp == -10000)
                     {
                         leftTmp = tmp;
                         leftMax = i;
                     }
-                    float delta = data.mMareker.pos.x - tmp;
+                    float delta = data.mMareker.mCurrentPosition.x - tmp;
                     if (delta > 0)
                     {
                         if (delta < rightTmp || rightTmp == 10000)
@@ -161,11 +161,11 @@ namespace Battle
 
         public override void OrderedUpdate(float tick)
         {
-            for (int i = 0; i < projectList.Count; ++i)
+            for (int i = 0; i < projectors.Count; ++i)
             {
-                if (projectList[i] != null && !projectList[i].gameObject.activeInHierarchy)
+                if (projectors[i] != null && !projectors[i].gameObject.activeInHierarchy)
                 {
-                    dictActData.Remove(projectList[i].GetInstanceID());
+                    dictActData.Remove(projectors[i].GetInstanceID());
                 }
             }
             base.OrderedUpdate(tick);

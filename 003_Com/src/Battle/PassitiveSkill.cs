@@ -20,7 +20,7 @@ namespace Battle
             return false;
         }
 
-        public override bool readyCast
+        public override bool IsReady
         {
             get
             {
@@ -31,20 +31,20 @@ namespace Battle
         public override void Load()
         {
             copyBs = new List<BattleBuffer>();
-            if (mSkillOnceCasts != null)
+            if (onceCasts != null)
             {
-                foreach (var cst in mSkillOnceCasts)
+                foreach (var cst in onceCasts)
                 {
                     SelectTarget(cst);
 
-                    foreach (var charactor in mTargets)
+                    foreach (var charactor in targets)
                     {
-                        foreach (var b in cst.buffers)
+                        foreach (var b in cst.onceBuffs)
                         {
                             // Each target gets its own clone, so a later unload affects only that
                             // target's copy.
                             BattleBuffer cp = b.Clone();
-                            cp.LoadBuffer(mMaster, charactor);
+                            cp.LoadBuffer(owner, charactor);
                             copyBs.Add(cp);
                         }
                     }

@@ -14,23 +14,23 @@ namespace Battle
 
 		protected override void Cast0(BattleOnceCast cast)
 		{
-			GameObject projectObj = bservice.SpawnParticleWorld(projectResPaths[cast.skilURLIndex]);
-			Vector3 scale = mMaster.transform.localScale;
+			GameObject projectObj = battleManager.SpawnParticleWorld(projectEffects[cast.projectileIndex]);
+			Vector3 scale = owner.transform.localScale;
 			scale.x = Mathf.Abs(scale.x);
 			projectObj.transform.localScale = scale;
-			SkillProjector script = AddProjectByType(projectObj, cast.skillBasic.projectType);
+			SkillProjector script = AddProjectByType(projectObj, cast.projectData.curveType);
 			BattleCharactor marked = null;
-			if (mTargets.Count > 0)
+			if (targets.Count > 0)
 			{
-				marked = mTargets[0];
+				marked = targets[0];
 			}
-			script.Init(mMaster, marked, cast);
-			script.OnCollide1 = this.ProjectEffect;
-			script.OnObjDisappear = this.OnDisappearProject;
+			script.Init(owner, marked, cast);
+			script.OnCollider_OnceObjectEvent = this.ProjectEffect;
+			script.OnDisappearEvent = this.OnDisappearProject;
 			// Area collisions go to OnCollideAll in addition to the single-hit callback.
-			script.OnCollideArea = this.OnCollideAll;
+			script.OnCollidejAllObjectEvent = this.OnCollideAll;
 			projectObj.SetActive(true);
-			projectList.Add(script);
+			projectors.Add(script);
 		}
     }
 }

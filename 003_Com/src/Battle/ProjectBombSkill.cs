@@ -15,8 +15,8 @@ namespace Battle
         /// </summary>
         public override void ProjectEffect(BattleCharactor targetCh, SkillProjector proj)
         {
-            List<BattleCharactor> tmp = bservice.GetCharactorByRange(targetCh.pos.x, proj.cast.range, targetCh.rightCampUsed);
-            Effect(proj.cast, tmp);
+            List<BattleCharactor> tmp = battleManager.GetCharactorByRange(targetCh.mCurrentPosition.x, proj.onceCast.range, targetCh.mCamp);
+            Effect(proj.onceCast, tmp);
         }
 
 	}

@@ -2,9 +2,9 @@ using UnityEngine;
 using System.Xml.Serialization;
 
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Communication.Proto;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
+using DictHeroSkillProjectile = Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile;
 
 namespace Battle
 {
@@ -21,11 +21,13 @@ namespace Battle
 		public ProjectCurveType curveType;
 		public ProjectCollideType collideType;
 		public float colliderScale;
+		public Vector3 endPoint;//终点偏移
+		public int jumpNum;//弹跳次数
 
 
 		public ProjectData(DictHeroSkillProjectile prj)
 		{
-			this.speed = (float)prj.速度;
+			this.speed = (float)prj.Speed;
 			this.curveSpeed = (float)prj.进入曲线的速度;
 			this.born = (int)(prj.born);
 			// z is fixed at -20 for both vectors, whatever the table holds.
@@ -33,7 +35,7 @@ namespace Battle
 			this.曲线系数 = new Vector3((float)prj.曲线系数1, (float)prj.曲线系数2, -20);
 			this.curveType = (ProjectCurveType)prj.曲线类型;
 			this.collideType = (ProjectCollideType)prj.projCollideType;
-			this.colliderScale = (float)prj.colliderScale;
+			this.colliderScale = (float)prj.CollideRadius;
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace Battle
         protected override void Cast0(BattleOnceCast cast)
         {
             SelectTarget(cast);
-            Effect(cast, mTargets);
+            Effect(cast, targets);
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace Battle
             {
                 detected = vics[0];
                 // Follow-up hits use the base value without the hit-chance roll.
-                onceCalcValue = skillOut.extraDamage + mMaster.GetTransValue(skillOut.transType, attInst);
+                onceCalcValue = skillOut.extraDamage + owner.GetTransValue(skillOut.transType, level);
                 int times = 1;
                 float cRand = BattleRandom.value;
                 if (cRand < 0.15f)
@@ -48,8 +48,8 @@ namespace Battle
                 // times 4 schedules hits at 0.3, 0.6 and 0.9 s. times 1 schedules none.
                 for (int i = 1; i < times; ++i)
                 {
-                    var ev = theEventer.CreateEvent(ExtraDamage, 0.3f * i);
-                    this.basicEvent.Add(ev);
+                    var ev = eventManager.CreateEvent(ExtraDamage, 0.3f * i);
+                    this.delayEvents.Add(ev);
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace Battle
             if (detected != null)
             {
                 AttackPackage pk = new AttackPackage();
-                pk.attacker = mMaster;
+                pk.attacker = owner;
                 pk.defener = detected;
                 pk.inducer = this;
                 pk.attadckType = AttackType.MAGIC;

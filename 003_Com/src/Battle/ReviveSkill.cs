@@ -20,7 +20,7 @@ namespace Battle
             base.Load();
             if (!isOuttimes)
             {
-                mMaster.remainReviveTime++;
+                owner.mRemainReviveTime++;
             }
         }
 
@@ -29,7 +29,7 @@ namespace Battle
             base.ClearObj();
             if (!isOuttimes)
             {
-                mMaster.remainReviveTime--;
+                owner.mRemainReviveTime--;
             }
         }
 
@@ -42,9 +42,9 @@ namespace Battle
             }
             // Buffers are unloaded in reverse order because unloading may remove them from the
             // list.
-            for (int i = mMaster.buffers.Count - 1; i >= 0; --i)
+            for (int i = owner.mBuffers.Count - 1; i >= 0; --i)
             {
-                mMaster.buffers[i].UnLoadBuffer();
+                owner.mBuffers[i].UnLoadBuffer();
             }
             BeginCast();
             return true;
@@ -56,7 +56,7 @@ namespace Battle
             return false;
         }
 
-        public override bool readyCast
+        public override bool IsReady
         {
             get
             {
@@ -66,42 +66,42 @@ namespace Battle
 
         protected override void BeginCast0()
         {
-            if (aniTrigger != null && aniTrigger != String.Empty)
+            if (castSound != null && castSound != String.Empty)
             {
-                animPlayer.Play(aniTrigger);
+                audioManager.Play(castSound);
             }
-            if (tString != null)
+            if (wordTexture != null)
             {
-                bservice.ShowBattleWord(tString);
+                battleManager.ShowBattleWord(wordTexture);
             }
-            if (mMaster.CurrentCharactorStatus != null)
+            if (owner.mCurrentSkill != null)
             {
-                mMaster.CurrentCharactorStatus.Interrupt();
+                owner.mCurrentSkill.Interrupt();
             }
             // The character is marked dead and missing during the revive so others ignore it until
             // CastOver.
-            mMaster.isMissing = true;
-            mMaster.currentCharactorState = CharactorState.MISSING;
+            owner.mIsHide = true;
+            owner.mState = CharactorState.MISSING;
             isOuttimes = true;
-            mMaster.remainReviveTime--;
-            mMaster.total_revive_times++;
-            mMaster.skl.Play(castSound, false);
-            caseAfter = theEventer.CreateEvent(AfterFill, restTimes);
-            basicEvent.Add(caseAfter);
-            mMaster.isDead = true;
+            owner.mRemainReviveTime--;
+            owner.mTotalReviveTimes++;
+            owner.mAnimation.Play(actionName, false);
+            castEvent = eventManager.CreateEvent(AfterFill, castTime);
+            delayEvents.Add(castEvent);
+            owner.mIsDead = true;
             // Anger resets to zero on revive.
-            mMaster.SetAnger(0);
+            owner.SetAnger(0);
         }
 
         protected override void CastOver()
         {
-            mMaster.isDead = false;
-            mMaster.isMissing = false;
-            mMaster.currentCharactorState = CharactorState.IDLE;
-            mMaster.total_revive_times--;
+            owner.mIsDead = false;
+            owner.mIsHide = false;
+            owner.mState = CharactorState.IDLE;
+            owner.mTotalReviveTimes--;
             // Revived HP is the first once-cast's extra plus its trans value.
-            mMaster.SetHp(mSkillOnceCasts[0].extraDamage + mMaster.GetTransValue(mSkillOnceCasts[0].transType, attInst));
-            mMaster.CheckWhatToDo();
+            owner.SetHp(onceCasts[0].extraDamage + owner.GetTransValue(onceCasts[0].transType, level));
+            owner.CheckWhatToDo();
 		}
 	}
 }

@@ -16,8 +16,8 @@ namespace Battle
         public override void Effect(BattleOnceCast curCast, List<BattleCharactor> targets)
         {
             base.Effect(curCast, targets);
-            mMaster.SetHp(0);
-            mMaster.isDead = true;
+            owner.SetHp(0);
+            owner.mIsDead = true;
         }
 
         /// <summary>
@@ -26,10 +26,10 @@ namespace Battle
         /// </summary>
         protected override void CastOver()
         {
-            processState = SkillState.NONE;
-            isCasting = false;
-            isSpaning = false;
-            mMaster.CharactorDead();
+            state = SkillState.NONE;
+            casting = false;
+            divided = false;
+            owner.CharactorDead();
 		}
 	}
 }

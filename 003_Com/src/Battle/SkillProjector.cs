@@ -57,10 +57,10 @@ namespace Battle
 			originCh = original;
 			targetCh = target;
 			this.onceCast = onceCast;
-			_angularSpeed = projectData.playSpeed;
-			_beginPoint = TransPosition(projectData.beginPoint);
+			_angularSpeed = projectData.speed;
+			_beginPoint = TransPosition(projectData.偏移);
 			base.transform.localPosition = _beginPoint;
-			_projectorSize = projectData.size;
+			_projectorSize = projectData.colliderScale;
 			_collideType = projectData.collideType;
 			_jumpMax = projectData.jumpNum;
 			_battleMng = BattleManager.GetInstance();
@@ -77,7 +77,7 @@ namespace Battle
 				// Character-targeted types aim at the target's body and store its collider height
 				// for hit checks.
 				_targetPoint = target.GetPoint(BufferPositionType.BODY);
-				_projectYOffset = target.colliderY;
+				_projectYOffset = target.mColliderY;
 				break;
 			case ProjectCollideType.POSITION_TARGET:
 			case ProjectCollideType.DIRECTION_ONCE:
@@ -87,7 +87,7 @@ namespace Battle
 			case ProjectCollideType.EXTRA_MOVE:
 			case ProjectCollideType.CLAIN:
 				_targetPoint = target.GetPoint(BufferPositionType.BODY);
-				_projectYOffset = target.colliderY;
+				_projectYOffset = target.mColliderY;
 				break;
 			default:
 				_targetPoint = TransPosition(projectData.endPoint);
@@ -133,7 +133,7 @@ namespace Battle
 		/// </summary>
 		public bool CorrectTargetPosition()
 		{
-			if (targetCh != null && !targetCh.m_isDeath && !targetCh.m_isFakeDeath && targetCh.m_lastPosition.x != _targetPoint.x && !targetCh.m_isInOverTime)
+			if (targetCh != null && !targetCh.mIsDead && !targetCh.mIsRebirtDeadShadow && targetCh.mCurrentPosition.x != _targetPoint.x && !targetCh.mIsHide)
 			{
 				_targetPoint = targetCh.GetPoint(BufferPositionType.BODY);
 				return true;
@@ -150,7 +150,7 @@ namespace Battle
 				bool flag = DetectForTargetCh();
 				// Ends the flight even when the target is dead; the hit event fires only for a
 				// living target.
-				if (flag && OnCollider_OnceObjectEvent != null && targetCh != null && !targetCh.m_isFakeDeath && !targetCh.m_isDeath)
+				if (flag && OnCollider_OnceObjectEvent != null && targetCh != null && !targetCh.mIsRebirtDeadShadow && !targetCh.mIsDead)
 				{
 					OnCollider_OnceObjectEvent(targetCh, this);
 				}
@@ -177,7 +177,7 @@ namespace Battle
 				{
 					// The first new character in range gets the hit event, but the liveness checks
 					// look at targetCh rather than that character.
-					if (OnCollider_OnceObjectEvent != null && collideChsByCamp2[0] != null && !targetCh.m_isFakeDeath && !targetCh.m_isDeath && !targetCh.m_isInOverTime)
+					if (OnCollider_OnceObjectEvent != null && collideChsByCamp2[0] != null && !targetCh.mIsRebirtDeadShadow && !targetCh.mIsDead && !targetCh.mIsHide)
 					{
 						OnCollider_OnceObjectEvent(collideChsByCamp2[0], this);
 					}
@@ -285,11 +285,11 @@ namespace Battle
 		{
 			// Offsets point backward when the caster faces right, so data written for a
 			// left-facing caster is mirrored.
-			Vector3 localPosition = originCh.m_lastPosition;
+			Vector3 localPosition = originCh.mCurrentPosition;
 			Vector3 result = default(Vector3);
 			result.y = localPosition.y + targetOffset.y;
 			result.z = localPosition.z + targetOffset.z;
-			if (originCh.m_toLeft)
+			if (!originCh.mIsRight)
 			{
 				result.x = localPosition.x + targetOffset.x;
 			}

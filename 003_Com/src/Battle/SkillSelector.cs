@@ -1,9 +1,9 @@
 using UnityEngine;
 using System.Xml.Serialization;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Communication.Proto;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
+using DictHeroSkillSelectTarget = Com.Cyvenex.H1.DbModel.DictHeroSkillSelectTarget;
 
 
 namespace Battle
@@ -20,12 +20,12 @@ namespace Battle
 
 		public SkillSelector(DictHeroSkillSelectTarget model)
 		{
-			this.targetType = (TargetType)(int)model.目标类型;
-			this.selectStrategy = (SelectTargetStrategy)(int)model.选择策略;
-			this.落点范围 = (float)model.效果范围;
+			this.targetType = (TargetType)(int)model.STId;
+			this.selectStrategy = (SelectTargetStrategy)(int)model.SSTId;
+			this.落点范围 = (float)model.SelectNum;
 			// Only the exact value "p" marks the player's side; anything else, including null,
 			// means false.
-			this.影响玩家方 = model.ApplicationUnit == "p";
+			this.影响玩家方 = model.ValType == "p";
 		}
 	}
 }

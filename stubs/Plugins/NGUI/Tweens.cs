@@ -38,6 +38,13 @@ public abstract class UITweener : MonoBehaviour
         Sample(0f);
     }
 
+    /// <summary>Plays the tween from where it stands to its end.</summary>
+    public void PlayForward()
+    {
+        started = false;
+        enabled = true;
+    }
+
     void Update()
     {
         if (!started) { started = true; startTime = Time.time + delay; }

@@ -16,6 +16,11 @@ public class UILabel : UIWidget
     public string text = "";
 }
 
+public class UISprite : UIWidget
+{
+    public string spriteName;
+}
+
 public class UIButton : MonoBehaviour
 {
     public bool isEnabled = true;
@@ -85,6 +90,9 @@ public class UICenterOnChild : MonoBehaviour
 
 public static class NGUITools
 {
+    /// <summary>Volume of the UI sounds, 0 to 1.</summary>
+    public static float soundVolume = 1f;
+
     /// <summary>The component on the object or on the nearest parent that has one.</summary>
     public static T FindInParents<T>(GameObject go) where T : Component
     {
