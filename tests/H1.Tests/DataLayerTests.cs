@@ -13,7 +13,7 @@ namespace H1.Tests
     [Collection("data")]
     public class DataLayerTests
     {
-        static readonly string Folder = BuildDatabase();
+        internal static readonly string Folder = BuildDatabase();
 
         // Runs the shipped 003_Com/Data/dict.sql into <temp>/H1, where SqliteGate looks.
         static string BuildDatabase()

@@ -97,7 +97,11 @@ namespace Battle
         public override void Enter()
         {
             mBattleManager.ClearCharactors(CampType.BOTH);
+            // EndBattle hid the manager's children; the field's roots come back for this battle.
             mBattleManager.mCopyLevelObj.SetActive(true);
+            mBattleManager.mParticlesRoot.gameObject.SetActive(true);
+            mBattleManager.mWordsTipRoot.gameObject.SetActive(true);
+            mBattleManager.mDropRoot.gameObject.SetActive(true);
             mBattleManager.mCopyLv = 1;
             mBattleManager.mIsLastRound = false;
             mBattleManager.mBattleTime = 0;
