@@ -150,6 +150,8 @@ public static class NGUITools
         sprite.spriteName = spriteName;
         return sprite;
     }
+    /// <summary>Volume of the UI sounds, 0 to 1.</summary>
+    public static float soundVolume = 1f;
 
     /// <summary>The component on the object or on the nearest parent that has one.</summary>
     public static T FindInParents<T>(GameObject go) where T : Component
