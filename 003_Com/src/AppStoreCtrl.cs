@@ -1,8 +1,13 @@
 using UnityEngine;
-using Cyvenex_Message;
+using NetWork.Layer;
 
 public class AppStoreCtrl
 {
+    // iOS 版本
+    public static bool m_bIOS = Application.platform == RuntimePlatform.IPhonePlayer;
+    // 选择了快速登陆
+    public static bool m_bQuickLogin = false;
+
     private static bool _bIsAppStoreAudit = false;
     public static bool IsAppStoreAudit
     {

@@ -12,7 +12,7 @@ public class LoadingKit : MonoBehaviour {
 	}
     void LoadingOver()
     {
-        ManagerController.Mgr.LoadingToCG();
+        ManagerController.instance.LoadingToCG();
         Destroy(this.gameObject);
     }
 

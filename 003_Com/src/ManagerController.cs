@@ -28,7 +28,7 @@ public class ManagerController : MonoBehaviour
 	}
 	
 	public void UIToBattle() {
-		StaticData.sceneType = SceneType.BATTLE;
+		StaticData.loadScene = SceneType.BATTLE;
 
 		// References are released before UnloadUnusedAssets and GC so their memory can be
 		// reclaimed.
@@ -46,7 +46,7 @@ public class ManagerController : MonoBehaviour
 	public void BattleToUI(bool backToForce) {
 		audioManager.UnloadAllClips();
 
-		StaticData.sceneType = SceneType.UI;
+		StaticData.loadScene = SceneType.UI;
 		// backToForce is kept in StaticData and also passed to ChangeUIBack.
 		StaticData.backToForce = backToForce;
 
@@ -66,7 +66,7 @@ public class ManagerController : MonoBehaviour
 	public void LoginToUI() {
 		audioManager.PlayBackgroud("ui");
 
-		StaticData.sceneType = SceneType.UI;
+		StaticData.loadScene = SceneType.UI;
 		// The login object is destroyed before the unload so its assets count as unused.
 		Destroy(loginObject);
 		pageManager.ShowUI();
@@ -82,7 +82,7 @@ public class ManagerController : MonoBehaviour
 	public void LoginToBattle() {
 		StaticData.isFristSetForce.SetGuardData();
 
-		StaticData.sceneType = SceneType.BATTLE;
+		StaticData.loadScene = SceneType.BATTLE;
 
 		resourceManager.UnloadAllSwf();
 		resourceManager.DeleteAllTexture();

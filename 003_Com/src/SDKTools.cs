@@ -15,8 +15,8 @@ public class SDKTools{
 
 	}
 
-	public static int platformId=PlatformParam.DEFAULT;
-	public static int runningPlatformId=PlatformParam.DEFAULT;
+	public static int platformId=PlatformParam.平台类型;
+	public static int runningPlatformId=PlatformParam.平台类型;
 
 	public static bool sdkInitSuccess=false;
 	public static bool agreeNextInit=true;
@@ -38,8 +38,8 @@ public class SDKTools{
 	/// Leaves agreeNextInit, jc and jo unchanged.
 	/// </summary>
 	public static void ResetSdk(){
-		platformId=PlatformParam.DEFAULT;
-		runningPlatformId=PlatformParam.DEFAULT;
+		platformId=PlatformParam.平台类型;
+		runningPlatformId=PlatformParam.平台类型;
 		sdkInitSuccess=false;
 		waitForCheckOrderStrList=
 				new List<string>();
@@ -63,6 +63,7 @@ public class SDKTools{
 
 
 	public static void initSuccess(string msg){
+		sdkInitSuccess=true;
 		agreeNextInit=true;
 	}
 
@@ -93,8 +94,8 @@ public class SDKTools{
 			string token=scCheckSDK.token;
 			string loginMD5=scCheckSDK.loginmd5;
 			
-			LoginManager.Instance().userId=platformUserId;
-			LoginManager.Instance().password=loginMD5;
+			LoginManager.getInstance().m_LoginAccountId=platformUserId;
+			LoginManager.getInstance().m_LoginAccountKey=loginMD5;
 			ServerToken=token;
 			sdkLoginChecked=true;
 			agreeNextInit=true;

@@ -80,22 +80,22 @@ namespace SpeBattle
             if (!m_HaveSubUI)
             {
                 SpeBattleStateMain main = new SpeBattleStateMain(StateID.UI_SPE_BATTLE_MAIN, this);
-                this.m_StateMachine.AddState(main);
-                this.m_StateMachine.SetDefaultState(main);
+                this.Machine.AddState(main);
+                this.Machine.SetDefaultState(main);
 
-                this.m_StateMachine.AddState(new SpeBattleStateSubUI(StateID.UI_SPE_BATTLE_SUBUI, this));
+                this.Machine.AddState(new SpeBattleStateSubUI(StateID.UI_SPE_BATTLE_SUBUI, this));
             }
             else
             {
                 SetChapterData();
                 SpeBattleStateSubUI subUI = new SpeBattleStateSubUI(StateID.UI_SPE_BATTLE_SUBUI, this);
-                this.m_StateMachine.AddState(subUI);
-                this.m_StateMachine.SetDefaultState(subUI);
+                this.Machine.AddState(subUI);
+                this.Machine.SetDefaultState(subUI);
 
-                this.m_StateMachine.AddState(new SpeBattleStateMain(StateID.UI_SPE_BATTLE_MAIN, this));
+                this.Machine.AddState(new SpeBattleStateMain(StateID.UI_SPE_BATTLE_MAIN, this));
             }
 
-            this.m_StateMachine.AddState(new SpeBattleStateExit(StateID.UI_SPE_BATTLE_EXIT, this));
+            this.Machine.AddState(new SpeBattleStateExit(StateID.UI_SPE_BATTLE_EXIT, this));
         }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace SpeBattle
         /// <param name="time"></param>
         public void Update(float time)
         {
-            if (m_StateMachine != null)
+            if (Machine != null)
             {
-                m_StateMachine.UpdateMachine(time);
+                Machine.UpdateMachine(time);
             }
         }
 
@@ -146,9 +146,9 @@ namespace SpeBattle
             // request into a transition.
             m_ChapterData = _cpData;
             
-            if (this.m_StateMachine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_MAIN)
+            if (this.Machine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_MAIN)
             {
-                ((SpeBattleStateMain)this.m_StateMachine.GetCurrentState()).OpenSubUI();
+                ((SpeBattleStateMain)this.Machine.GetCurrentState()).OpenSubUI();
             }
         }
 
@@ -157,9 +157,9 @@ namespace SpeBattle
         /// </summary>
         public void CloseSubUI()
         {
-            if(this.m_StateMachine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_SUBUI)
+            if(this.Machine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_SUBUI)
             {
-                ((SpeBattleStateSubUI)this.m_StateMachine.GetCurrentState()).CloseSubUI();
+                ((SpeBattleStateSubUI)this.Machine.GetCurrentState()).CloseSubUI();
             }
         }
 
@@ -176,8 +176,8 @@ namespace SpeBattle
         public void CloseCurUI()
 	    {
             // Ignored once in the exit state, so repeated calls have no further effect.
-            if (this.m_StateMachine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_MAIN || 
-                this.m_StateMachine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_SUBUI)
+            if (this.Machine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_MAIN || 
+                this.Machine.GetCurrentStateID() == StateID.UI_SPE_BATTLE_SUBUI)
 		    {
                 m_StateChangeToExit = true;
 	        }

@@ -12,7 +12,7 @@ namespace SpeBattle
         public override void Enter()
         {
             // m_StateExitEnter must be assigned or this call throws.
-            SpeBattleControl control = (SpeBattleControl)m_Control;
+            SpeBattleControl control = (SpeBattleControl)fsm;
             control.m_StateExitEnter(); 
             
             //处理共有逻辑

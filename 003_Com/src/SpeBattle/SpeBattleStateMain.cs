@@ -24,7 +24,7 @@ namespace SpeBattle
         {
             // Clears any request left from an earlier visit so it does not fire again on re-entry.
             m_Next = Next.NONE;
-            SpeBattleControl control = (SpeBattleControl)m_Control;
+            SpeBattleControl control = (SpeBattleControl)fsm;
             control.m_StateMainEnter();
 
             //处理共有逻辑
@@ -41,13 +41,13 @@ namespace SpeBattle
             if(m_Next == Next.SUBUI)
                 return StateID.UI_SPE_BATTLE_SUBUI;
             
-            return m_NullStateID;
+            return now_state_id;
         }
 
         //更新
         public override void Update(float timer)
         {
-            SpeBattleControl control = (SpeBattleControl)m_Control;
+            SpeBattleControl control = (SpeBattleControl)fsm;
 
             // The exit request is copied from the control on every update.
             if (control.ChangeToExit)

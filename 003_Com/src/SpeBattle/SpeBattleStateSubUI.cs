@@ -23,12 +23,12 @@ namespace SpeBattle
             // Clears any request left from an earlier visit to this state.
             m_Next = Next.NONE;
 
-            SpeBattleControl control = (SpeBattleControl)m_Control;
+            SpeBattleControl control = (SpeBattleControl)fsm;
             // The panel is initialised from the control's ChapterData, which must be set by
             // SetChapterData or OpenSubUI before entry.
             control.m_StateSubUIEnter();
 
-            ((SpeBattleControl)m_Control).Database.m_SubUIControl.InitUI(((SpeBattleControl)m_Control).ChapterData);
+            ((SpeBattleControl)fsm).Database.m_SubUIControl.InitUI(((SpeBattleControl)fsm).ChapterData);
 
             //处理共有逻辑
             base.Enter();
@@ -44,15 +44,15 @@ namespace SpeBattle
             if(m_Next == Next.MAIN)
                 return StateID.UI_SPE_BATTLE_MAIN;
 
-            return m_NullStateID;
+            return now_state_id;
         }
 
         //更新
         public override void Update(float timer)
         {
-            ((SpeBattleControl)m_Control).Database.m_SubUIControl.UIUpdate(timer);
+            ((SpeBattleControl)fsm).Database.m_SubUIControl.UIUpdate(timer);
 
-            SpeBattleControl control = (SpeBattleControl)m_Control;
+            SpeBattleControl control = (SpeBattleControl)fsm;
 
             if (control.ChangeToExit)
             {
@@ -65,7 +65,7 @@ namespace SpeBattle
         //退出
         public override void Exit()
         {
-            SpeBattleControl control = (SpeBattleControl)m_Control;
+            SpeBattleControl control = (SpeBattleControl)fsm;
             // Leaving this state runs the main-state enter callback, including when the next state
             // is exit.
             control.m_StateMainEnter();

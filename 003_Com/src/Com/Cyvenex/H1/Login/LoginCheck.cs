@@ -63,7 +63,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 

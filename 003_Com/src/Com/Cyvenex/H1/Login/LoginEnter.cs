@@ -30,7 +30,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			if (m_TimeAlreay >= 1f && m_Logic.m_Host != null)
+			if (m_TimeAlreay >= 1f && m_Logic.Main != null)
 
 			{
 
@@ -38,7 +38,7 @@ namespace Com.Cyvenex.H1.Login
 
 			}
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -46,7 +46,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_Logic = (LoginLogic)m_Parent;
+			m_Logic = (LoginLogic)fsm;
 
 			m_TimeAlreay = 0f;
 
@@ -56,7 +56,7 @@ namespace Com.Cyvenex.H1.Login
 
 			InitUI();
 
-			m_Logic.m_Host.m_RootAnim.gameObject.SetActive(false);
+			m_Logic.Main.m_RootAnim.gameObject.SetActive(false);
 
 			base.Enter();
 
@@ -80,11 +80,11 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			if(SDKTools.iPlatform == 2 || SDKTools.iPlatform == 42 || SDKTools.iPlatform == 1)
+			if(SDKTools.platformId == 2 || SDKTools.platformId == 42 || SDKTools.platformId == 1)
 
 			{
 
-				InitHost(StaticData.sHostInternal, StaticData.sHttpInternalPath, StaticData.sFormatHttp);
+				InitHost(StaticData.BackupServerDomain, StaticData.PingTaiServerIp, StaticData.serial_server);
 
 			}
 
@@ -92,7 +92,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				InitHost(StaticData.sHost, StaticData.sHttpPath, StaticData.sFormatHttp);
+				InitHost(StaticData.ZeroDomain, StaticData.DefaultServerIP, StaticData.serial_server);
 
 			}
 
@@ -122,7 +122,7 @@ namespace Com.Cyvenex.H1.Login
 
 			}
 
-			StaticData.sHttpIP = sHttp;
+			StaticData.server_ip = sHttp;
 
 		}
 
@@ -142,21 +142,21 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_Logic.m_Host.ShowSliderUI();
+			m_Logic.Main.ShowSliderUI();
 
 			
 
-			m_Logic.m_Host.SetSliderState(2820);
+			m_Logic.Main.SetSliderState(2820);
 
 			
 
-			m_Logic.m_Host.HideLoginTypeUI();
+			m_Logic.Main.HideLoginTypeUI();
 
-			m_Logic.m_Host.HideLoginUI();
+			m_Logic.Main.HideLoginUI();
 
-			m_Logic.m_Host.HideMainUI();
+			m_Logic.Main.HideMainUI();
 
-			m_Logic.m_Host.HideServerListUI();
+			m_Logic.Main.HideServerListUI();
 
 		}
 

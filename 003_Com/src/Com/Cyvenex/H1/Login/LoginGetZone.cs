@@ -78,7 +78,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				if(SDKTools.iPlatform != 0 && SDKTools.bSdkInitSuccess || SDKTools.iPlatform == 0)
+				if(SDKTools.platformId != 0 && SDKTools.sdkLoginChecked || SDKTools.platformId == 0)
 
 				{
 
@@ -90,7 +90,7 @@ namespace Com.Cyvenex.H1.Login
 
 			}
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -100,7 +100,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_LoginMainUI = ((LoginLogic)m_Parent).m_Host;
+			m_LoginMainUI = ((LoginLogic)fsm).Main;
 
 			
 
@@ -112,11 +112,11 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			if(SDKTools.iPlatform != 0)
+			if(SDKTools.platformId != 0)
 
 			{
 
-				((LoginLogic)m_Parent).m_Host.m_VersionLabel.SetActive(false);
+				((LoginLogic)fsm).Main.m_VersionLabel.SetActive(false);
 
 			}
 
@@ -124,7 +124,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				((LoginLogic)m_Parent).m_Host.m_VersionLabel.SetActive(true);
+				((LoginLogic)fsm).Main.m_VersionLabel.SetActive(true);
 
 			}
 
@@ -134,7 +134,7 @@ namespace Com.Cyvenex.H1.Login
 
 
 
-			if(SDKTools.iPlatform == 0 || SDKTools.bSdkInitSuccess || (AppStoreCtrl.m_bIOS && AppStoreCtrl.m_bQuickLogin))	
+			if(SDKTools.platformId == 0 || SDKTools.sdkLoginChecked || (AppStoreCtrl.m_bIOS && AppStoreCtrl.m_bQuickLogin))	
 
 			{
 
@@ -154,23 +154,23 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			if(SDKTools.iPlatform != 0 && !SDKTools.bSdkInitSuccess && !SDKTools.bCalledLogin && SDKTools.bFinishInit)
+			if(SDKTools.platformId != 0 && !SDKTools.sdkLoginChecked && !SDKTools.waitForCSCheckSDK && SDKTools.sdkInitSuccess)
 
 			{
 
-				SDKTools.bCalledLogin = true;
+				SDKTools.waitForCSCheckSDK = true;
 
 				SDKTools.Call("login");
 
 			}
 
-			if (SDKTools.bSdkInitSuccess && !SDKTools.bAskServer && !LoginManager.getInstance().m_IsGetServerList)
+			if (SDKTools.sdkLoginChecked && !SDKTools.csCheckSDKReady && !LoginManager.getInstance().m_IsGetServerList)
 
 			{
 
 				GZAskSeverList();
 
-				SDKTools.bAskServer = true;
+				SDKTools.csCheckSDKReady = true;
 
 			}
 
@@ -192,7 +192,7 @@ namespace Com.Cyvenex.H1.Login
 
 				CSAskZoneList askZone = new CSAskZoneList();
 
-				askZone.platformId = SDKTools.iPlatform;
+				askZone.platformId = SDKTools.platformId;
 
 				NetManager.getInstance().SendHttp(10002, askZone, GZAskServerListDone, true);
 

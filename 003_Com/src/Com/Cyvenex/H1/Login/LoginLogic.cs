@@ -40,6 +40,7 @@ namespace Com.Cyvenex.H1.Login
 		#region Construct
 
 		public string selectBegin;
+		public string m_sLocalVersion;
         public SCBeginGame sc;
 		/// <summary>
 		/// States are registered in the constructor. LOGIN_ENTER is the default, entered on the
@@ -83,6 +84,7 @@ namespace Com.Cyvenex.H1.Login
             Machine.AddState(new Login2Begin(StateID.LOGIN_TO_BEGIN, this));
             Machine.AddState(new LoginAsycInit(StateID.LOGIN_ASYCINIT, this));
 			Machine.AddState(new LoginQuick(StateID.LOGIN_QUICK,this));
+			Machine.AddState(new LoginSdkInit(StateID.LOGIN_SDK_INIT, this));
 		}
 		#endregion
 		
@@ -99,14 +101,14 @@ namespace Com.Cyvenex.H1.Login
 		#region //
 
         /// <summary>
-        /// An empty or null url falls back to StaticData.HTTP_URL.
+        /// An empty or null url falls back to StaticData.server_ip.
         /// </summary>
         public void ENInitNet()
 		{
             Debug.Log(url);
 			if(string.IsNullOrEmpty(url))
             {
-                NetManager.Instance().InitHttp(StaticData.HTTP_URL);
+                NetManager.Instance().InitHttp(StaticData.server_ip);
             }
             else
             {
@@ -127,7 +129,7 @@ namespace Com.Cyvenex.H1.Login
             // its next transition check.
             if (Machine.GetCurrentStateID() == StateID.LOGIN_SELECT_TYPE)
             {
-                ((LoginSelectType)Machine.GetCurrentState()).stype = LoginManager.LoginType.LOGIN_TYPE_QUICK;
+                ((LoginSelectType)Machine.GetCurrentState()).m_SelectType = LoginManager.LoginType.LOGIN_TYPE_QUICK;
             }
 		}
 
@@ -136,7 +138,7 @@ namespace Com.Cyvenex.H1.Login
 		{
             if (Machine.GetCurrentStateID() == StateID.LOGIN_SELECT_TYPE)
             {
-                ((LoginSelectType)Machine.GetCurrentState()).stype = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
+                ((LoginSelectType)Machine.GetCurrentState()).m_SelectType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
             }
 		}
 
@@ -151,8 +153,8 @@ namespace Com.Cyvenex.H1.Login
 		//选择账号密码登录 将账号密码保存到 客户端MGR 然后账号方式登录
 		public void ACSetAccount_Login(string account, string password)
 		{
-			LoginManager.Instance().account = account;
-			LoginManager.Instance().password = password;
+			LoginManager.getInstance().m_AccountName = account;
+			LoginManager.getInstance().m_Password = password;
 
             if (Machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
@@ -163,8 +165,8 @@ namespace Com.Cyvenex.H1.Login
 		//选择账号密码注册 将账号密码保存到 客户端MGR 然后注册方式登录
 		public void ACSetAccount_Register(string account, string password)
 		{
-            LoginManager.Instance().account = account;
-            LoginManager.Instance().password = password;
+            LoginManager.getInstance().m_AccountName = account;
+            LoginManager.getInstance().m_Password = password;
 
             if (Machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
@@ -179,7 +181,7 @@ namespace Com.Cyvenex.H1.Login
             // account/register, so the flag is ready when that state is entered.
             if (Machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
-                ((LoginCheck)Machine.GetState(StateID.LOGIN_CHECK)).cktype = CheckLoginType.LOGIN_NOW_ACCOUNT;
+                ((LoginCheck)Machine.GetState(StateID.LOGIN_CHECK)).m_NowLoginType = CheckLoginType.LOGIN_NOW_ACCOUNT;
             }
 		}
 
@@ -188,7 +190,7 @@ namespace Com.Cyvenex.H1.Login
 		{
             if (Machine.GetCurrentStateID() == StateID.LOGIN_ACCOUNT_REGISTER_LOGIN)
             {
-                ((LoginCheck)Machine.GetState(StateID.LOGIN_CHECK)).cktype = CheckLoginType.LOGIN_NOW_REGISTER;
+                ((LoginCheck)Machine.GetState(StateID.LOGIN_CHECK)).m_NowLoginType = CheckLoginType.LOGIN_NOW_REGISTER;
             }
 		}
 
@@ -197,7 +199,7 @@ namespace Com.Cyvenex.H1.Login
 		{
             if (Machine.GetCurrentStateID() == StateID.LOGIN_GET_ZONE)
             {
-                ((LoginGetZone)Machine.GetCurrentState()).gtype = LoginLogic.ServerType.SERVER_TYPE_CHANGE_SERVER;
+                ((LoginGetZone)Machine.GetCurrentState()).m_SeverType = LoginLogic.ServerType.SERVER_TYPE_CHANGE_SERVER;
             }
 		}
 
@@ -206,7 +208,7 @@ namespace Com.Cyvenex.H1.Login
 		{
 			// With an SDK active and hasLogOut false, the click calls the SDK login and returns
 			// without flagging the begin-game transition.
-			if(SDKTools.sdkType != 0 && !SDKTools.hasLogOut)
+			if(SDKTools.platformId != 0 && !SDKTools.sdkLoginChecked)
 			{
 				//未登录
 				SDKTools.Call("login");
@@ -214,7 +216,7 @@ namespace Com.Cyvenex.H1.Login
 			}
 		    if (Machine.GetCurrentStateID() == StateID.LOGIN_GET_ZONE)
             {
-                ((LoginGetZone)Machine.GetCurrentState()).gtype = LoginLogic.ServerType.SERVER_TYPE_BEGIN_GAME;
+                ((LoginGetZone)Machine.GetCurrentState()).m_SeverType = LoginLogic.ServerType.SERVER_TYPE_BEGIN_GAME;
             }
 		}
 
@@ -231,18 +233,18 @@ namespace Com.Cyvenex.H1.Login
 		{
             // An id that is not in zoneList leaves selectedZone unchanged, but the zone UI is
             // still flagged.
-            foreach (ConfigZone zone in LoginManager.Instance().zoneList)
+            foreach (ConfigZone zone in LoginManager.getInstance().m_ZoneList)
             {
                 if (zone.id == _id)
                 {
-                    LoginManager.Instance().selectedZone = zone;
+                    LoginManager.getInstance().selectedZone = zone;
                     Debug.Log("ZNSelectServer: " + zone.id + " path: " + zone.path);
                     break;
                 }
             }
             if (Machine.GetCurrentStateID() == StateID.LOGIN_ZONE_UI)
             {
-                ((LoginZoneUI)Machine.GetCurrentState()).isUpdateDepth = true;
+                ((LoginZoneUI)Machine.GetCurrentState()).m_bChangeServer = true;
             }
 		}
 
@@ -251,7 +253,7 @@ namespace Com.Cyvenex.H1.Login
 		{
 			if (Machine.GetCurrentStateID() == StateID.LOGIN_ZONE_UI)
             {
-                ((LoginZoneUI)Machine.GetCurrentState()).isUpdateDepth = true;
+                ((LoginZoneUI)Machine.GetCurrentState()).m_bChangeServer = true;
             }
 		}
 
@@ -269,11 +271,11 @@ namespace Com.Cyvenex.H1.Login
             // else to the main UI.
             if (StaticData.PlayerInit.NewPlayerVo.cfg_newPlayer.type == 0)
             {
-                ManagerController.Mgr.LoginToBattle();
+                ManagerController.instance.LoginToBattle();
             }
             else
             {
-                ManagerController.Mgr.LoginToUI();
+                ManagerController.instance.LoginToUI();
             }
             TickKit.Apause = true;
         }

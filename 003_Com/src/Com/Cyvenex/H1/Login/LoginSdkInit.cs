@@ -36,7 +36,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			if(SDKTools.iPlatform != 0 && SDKTools.bFinishInit)
+			if(SDKTools.platformId != 0 && SDKTools.sdkInitSuccess)
 
 			{
 
@@ -44,7 +44,7 @@ namespace Com.Cyvenex.H1.Login
 
 			}
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -66,19 +66,19 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			if(SDKTools.iPlatform != 0)
+			if(SDKTools.platformId != 0)
 
 			{
 
-				SDKTools.bSdkInitSuccess = false;
+				SDKTools.sdkLoginChecked = false;
 
-				SDKTools.jo = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
+				SDKTools.jc = new AndroidJavaClass ("com.unity3d.player.UnityPlayer");
 
-				SDKTools.joActivity = SDKTools.jo.GetStatic<AndroidJavaObject>("currentActivity");
+				SDKTools.jo = SDKTools.jc.GetStatic<AndroidJavaObject>("currentActivity");
 
 				
 
-				if(!SDKTools.bFinishInit)
+				if(!SDKTools.sdkInitSuccess)
 
 					SDKTools.Call("init","{\"objName\":\"UI Root\"}");
 

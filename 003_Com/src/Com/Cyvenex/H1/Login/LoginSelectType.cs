@@ -49,7 +49,7 @@ namespace Com.Cyvenex.H1.Login
 
 				AppStoreCtrl.m_bQuickLogin = false;
 
-				if(SDKTools.iPlatform != 0 && AppStoreCtrl.m_bIOS)
+				if(SDKTools.platformId != 0 && AppStoreCtrl.m_bIOS)
 
 					return StateID.LOGIN_GET_ZONE;
 
@@ -61,7 +61,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -75,7 +75,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			((LoginLogic)m_Parent).m_Host.ShowLoginTypeUI();
+			((LoginLogic)fsm).Main.ShowLoginTypeUI();
 
 			
 
@@ -89,7 +89,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{			
 
-			((LoginLogic)m_Parent).m_Host.HideLoginTypeUI();
+			((LoginLogic)fsm).Main.HideLoginTypeUI();
 
 			
 

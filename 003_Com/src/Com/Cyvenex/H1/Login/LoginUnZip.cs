@@ -37,7 +37,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_LoginLogic = (LoginLogic)m_Parent;
+			m_LoginLogic = (LoginLogic)fsm;
 
 		}
 
@@ -51,17 +51,17 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				if(SDKTools.iPlatform != 0 && !AppStoreCtrl.m_bIOS)
+				if(SDKTools.platformId != 0 && !AppStoreCtrl.m_bIOS)
 
 				{
 
 					Debug.Log("平台登陆");
 
-					return StateID.LOGIN_GET_ZONE;
+					return StateID.LOGIN_SDK_INIT;
 
 				}
 
-				else if(SDKTools.iPlatform != 0 && AppStoreCtrl.m_bIOS)
+				else if(SDKTools.platformId != 0 && AppStoreCtrl.m_bIOS)
 
 				{
 
@@ -89,7 +89,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -121,7 +121,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_LoginLogic.m_Host.HideSliderUI();
+			m_LoginLogic.Main.HideSliderUI();
 
 			
 

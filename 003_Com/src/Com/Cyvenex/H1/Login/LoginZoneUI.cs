@@ -51,7 +51,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 			
 
@@ -67,7 +67,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			((LoginLogic)m_Parent).m_Host.ShowServerListUI(LoginManager.getInstance().m_ServerList);
+			((LoginLogic)fsm).Main.ShowServerListUI(LoginManager.getInstance().m_ServerList);
 
 			
 
@@ -81,7 +81,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			((LoginLogic)m_Parent).m_Host.HideServerListUI();
+			((LoginLogic)fsm).Main.HideServerListUI();
 
 			
 

@@ -39,7 +39,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_UnzipControl = (UnzipControl)m_Parent;
+			m_UnzipControl = (UnzipControl)fsm;
 
 		}
 
@@ -89,7 +89,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -113,7 +113,7 @@ namespace Com.Cyvenex.H1.Login
 
 			CSSqliteUnzipPwd askSqlUnzip = new CSSqliteUnzipPwd();
 
-			askSqlUnzip.version = m_UnzipControl.m_sLocalVersionPro + "|" + SDKTools.iPlatform;
+			askSqlUnzip.version = m_UnzipControl.m_sLocalVersionPro + "|" + SDKTools.platformId;
 
 			
 

@@ -38,7 +38,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_UnzipContorl = (UnzipControl)m_Parent;
+			m_UnzipContorl = (UnzipControl)fsm;
 
 		}
 
@@ -102,7 +102,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -128,7 +128,7 @@ namespace Com.Cyvenex.H1.Login
 
 			CSGameVersion askVersion = new CSGameVersion();
 
-			askVersion.version = m_UnzipContorl.m_sLocalVersionPro + "|" + SDKTools.iPlatform;
+			askVersion.version = m_UnzipContorl.m_sLocalVersionPro + "|" + SDKTools.platformId;
 
 			UnityEngine.Debug.Log("Send Version is : " + askVersion.version);
 

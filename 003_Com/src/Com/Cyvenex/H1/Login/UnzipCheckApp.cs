@@ -44,7 +44,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			mUnzipControl = (UnzipControl)m_Parent;
+			mUnzipControl = (UnzipControl)fsm;
 
 		}
 
@@ -82,7 +82,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			Debug.Log(m_StateID);
+			Debug.Log(now_state_id);
 
 			if(bNeedToCheck)
 
@@ -122,7 +122,7 @@ namespace Com.Cyvenex.H1.Login
 
 			}
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -144,7 +144,7 @@ namespace Com.Cyvenex.H1.Login
 
 			AppStoreCtrl.SetIsAudit(false);
 
-			AppStoreCtrl.SetCurPlatformId(SDKTools.iPlatform);
+			AppStoreCtrl.SetCurPlatformId(SDKTools.platformId);
 
 
 

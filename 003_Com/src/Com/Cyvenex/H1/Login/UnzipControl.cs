@@ -145,7 +145,7 @@ namespace Com.Cyvenex.H1.Login
 
 			this.m_LoginLogic = logic;
 
-			m_Login = m_LoginLogic.m_Host;
+			m_Login = m_LoginLogic.Main;
 
 			m_bCheckFinish = false;
 
@@ -259,27 +259,27 @@ namespace Com.Cyvenex.H1.Login
 
 			UnzipEnter state_init = new UnzipEnter(StateID.LOGIN_UNZIP_ENTER, this);
 
-			m_Machine.AddState(state_init);
+			Machine.AddState(state_init);
 
-			m_Machine.SetDefaultState(state_init);
+			Machine.SetDefaultState(state_init);
 
 
 
-			m_Machine.AddState(new UnzipAskVer(StateID.LOGIN_UNZIP_ASK_VERSION, this));
+			Machine.AddState(new UnzipAskVer(StateID.LOGIN_UNZIP_ASK_VERSION, this));
 
-			m_Machine.AddState(new UnzipCheckApp(StateID.LOGIN_UNZIP_CHECK_APP, this));
+			Machine.AddState(new UnzipCheckApp(StateID.LOGIN_UNZIP_CHECK_APP, this));
 
-			m_Machine.AddState(new UnzipAskPwd(StateID.LOGIN_UNZIP_ASK_PWD, this));
+			Machine.AddState(new UnzipAskPwd(StateID.LOGIN_UNZIP_ASK_PWD, this));
 
-			m_Machine.AddState(new UnzipDownSql(StateID.LOGIN_UNZIP_DOWN_SQLITE, this));
+			Machine.AddState(new UnzipDownSql(StateID.LOGIN_UNZIP_DOWN_SQLITE, this));
 
-			m_Machine.AddState(new UnzipDownRes(StateID.LOGIN_UNZIP_DOWN_RES, this));
+			Machine.AddState(new UnzipDownRes(StateID.LOGIN_UNZIP_DOWN_RES, this));
 
-			m_Machine.AddState(new UnzipGetSql(StateID.LOGIN_UNZIP_GET_SQLITE, this));
+			Machine.AddState(new UnzipGetSql(StateID.LOGIN_UNZIP_GET_SQLITE, this));
 
-			m_Machine.AddState(new UnzipGetRes(StateID.LOGIN_UNZIP_GET_RES, this));
+			Machine.AddState(new UnzipGetRes(StateID.LOGIN_UNZIP_GET_RES, this));
 
-			m_Machine.AddState(new UnzipEnd(StateID.LOGIN_UNZIP_END, this));
+			Machine.AddState(new UnzipEnd(StateID.LOGIN_UNZIP_END, this));
 
 		}
 
@@ -289,11 +289,11 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			if (m_Machine != null)
+			if (Machine != null)
 
 			{
 
-				m_Machine.UpdateMachine(fTime);
+				Machine.UpdateMachine(fTime);
 
 			}
 
@@ -333,7 +333,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_LoginLogic.m_Host.SetSliderState(iSlider);
+			m_LoginLogic.Main.SetSliderState(iSlider);
 
 		}
 

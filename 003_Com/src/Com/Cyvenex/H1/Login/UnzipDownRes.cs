@@ -17,7 +17,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_Parent = (UnzipControl)base.m_Parent;
+			m_Parent = (UnzipControl)base.fsm;
 
 		}
 

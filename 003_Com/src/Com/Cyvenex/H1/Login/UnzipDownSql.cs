@@ -46,7 +46,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_Parent = (UnzipControl)base.m_Parent;
+			m_Parent = (UnzipControl)base.fsm;
 
 		}
 
@@ -86,7 +86,7 @@ namespace Com.Cyvenex.H1.Login
 
 			}
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 

@@ -32,7 +32,7 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			m_Parent = (UnzipControl)base.m_Parent;
+			m_Parent = (UnzipControl)base.fsm;
 
 		}
 
@@ -54,7 +54,7 @@ namespace Com.Cyvenex.H1.Login
 
 			m_Parent.m_bCheckFinish = true;
 
-			m_Parent.m_LoginLogic.m_Host.SetVersion(m_Parent.m_sLocalVersionPro);
+			m_Parent.m_LoginLogic.Main.SetVersion(m_Parent.m_sLocalVersionPro);
 
 			
 
@@ -98,7 +98,7 @@ namespace Com.Cyvenex.H1.Login
 
 				NetManager.getInstance().ReconnectHttp(m_Parent.mAppUrl);
 
-				StaticData.sHttpIP = m_Parent.mAppUrl;
+				StaticData.server_ip = m_Parent.mAppUrl;
 
 				Debug.Log("Reconnect url is: " + m_Parent.mAppUrl);
 
