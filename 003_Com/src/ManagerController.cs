@@ -130,7 +130,7 @@ public class ManagerController : MonoBehaviour
 		// This relies on loginObject still existing and not having been destroyed by LoginToUI or
 		// LoginToBattle.
 		loginObject.SetActive(true);
-		AudioManager.instance.Play("ui");
+		AudioManager.ins.Play("ui");
 	}
 
 	public void LoadingToCG() {

@@ -8,8 +8,8 @@ namespace Com.Cyvenex.H1.Login
 {
 	/// <summary>
 	/// Begins the game on the chosen zone: points the net at the zone's address and sends the
-	/// account to it. The answer is kept for the async init; the way of logging in is kept for the
-	/// next start. A refusal goes back to the zone screen.
+	/// account to it. The answer is kept for the async init, and later requests go as its player;
+	/// the way of logging in is kept for the next start. A refusal goes back to the zone screen.
 	/// </summary>
 	public class Login2Begin : FSMState
 	{
@@ -54,14 +54,11 @@ namespace Com.Cyvenex.H1.Login
 				NetManager.instance.ReconnectHttp(mgr.selectedZone.path);
 				StaticData.server_ip = mgr.selectedZone.path;
 			}
-			NetManager.instance.userId = mgr.m_LoginAccountId;
 
 			CSBeginGame msg = new CSBeginGame();
 			msg.accountId = mgr.m_LoginAccountId;
 			msg.accountKey = mgr.m_LoginAccountKey;
-			msg.deviceKey = LoginManager.DeviceKey();
-			msg.zoneId = mgr.selectedZone == null ? 0 : mgr.selectedZone.id;
-			msg.platformId = SDKTools.platformId;
+			msg.zoneId = mgr.selectedZone == null ? 0 : mgr.selectedZone.ZoneId;
 
 			NetManager.instance.SendHttp((int)NetUrl.BeginGame, msg, BeginGameDone, true);
 		}
@@ -72,14 +69,17 @@ namespace Com.Cyvenex.H1.Login
 			{
 				LoginManager mgr = LoginManager.getInstance();
 
-				((LoginLogic)fsm).sc = (SCBeginGame)packet.Body;
+				SCBeginGame sc = (SCBeginGame)packet.Body;
+				((LoginLogic)fsm).sc = sc;
+				// 之后的请求以玩家身份发送
+				NetManager.instance.userId = sc.playerBaseInfo.PId;
 
 				mgr.SaveLoginData();
 				LoginManager.LogTest();
 
 				if (mgr.selectedZone != null)
 				{
-					SDKTools.setZone(mgr.selectedZone.id.ToString());
+					SDKTools.setZone(mgr.selectedZone.ZoneId.ToString());
 				}
 
 				m_BeginType = LoginLogic.LoginState.LOGIN_STATE_SUCCESS;

@@ -249,6 +249,8 @@ namespace Com.Cyvenex.H1.Login
 
 			this.m_CheckType = LoginLogic.LoginState.LOGIN_STATE_FAILD;
 
+			BoxManager.CreateOneDelMsgBox(LanguageTools.GetText(2850), BoxManager.CleanAllBox);
+
 		}
 
 	}

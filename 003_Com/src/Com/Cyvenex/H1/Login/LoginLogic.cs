@@ -235,10 +235,10 @@ namespace Com.Cyvenex.H1.Login
             // still flagged.
             foreach (ConfigZone zone in LoginManager.getInstance().m_ZoneList)
             {
-                if (zone.id == _id)
+                if (zone.ZoneId == _id)
                 {
                     LoginManager.getInstance().selectedZone = zone;
-                    Debug.Log("ZNSelectServer: " + zone.id + " path: " + zone.path);
+                    Debug.Log("ZNSelectServer: " + zone.ZoneId + " path: " + zone.path);
                     break;
                 }
             }

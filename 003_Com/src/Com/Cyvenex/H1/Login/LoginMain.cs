@@ -160,7 +160,7 @@ namespace Com.Cyvenex.H1.Login
 		public void FreshMainUI(List<ConfigZone> zoneList)
 		{
 			ConfigZone zone = LoginManager.getInstance().selectedZone;
-			m_ZoneName.text = zone == null ? string.Empty : zone.name;
+			m_ZoneName.text = zone == null ? string.Empty : zone.ZoneName;
 		}
 
 		public void OnChangeServerClick()
@@ -206,11 +206,11 @@ namespace Com.Cyvenex.H1.Login
 			foreach (ConfigZone zone in serverList)
 			{
 				GameObject item = (GameObject)Instantiate(m_ServerItem);
-				item.name = "zone" + zone.id;
+				item.name = "zone" + zone.ZoneId;
 				item.transform.parent = m_ServerGrid.transform;
 				item.SetActive(true);
-				item.GetComponentInChildren<UILabel>().text = zone.name;
-				int id = zone.id;
+				item.GetComponentInChildren<UILabel>().text = zone.ZoneName;
+				int id = zone.ZoneId;
 				UIEventListener.Get(item).onClick = delegate(GameObject go) { m_Logic.ZNSelectServer(id); };
 				m_ServerItems.Add(item);
 			}

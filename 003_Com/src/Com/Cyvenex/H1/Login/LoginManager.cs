@@ -73,7 +73,7 @@ namespace Com.Cyvenex.H1.Login
 			ConfigZone chosen = null;
 			foreach (ConfigZone zone in m_ZoneList)
 			{
-				if (selectedZone != null && zone.id == selectedZone.id)
+				if (selectedZone != null && zone.ZoneId == selectedZone.ZoneId)
 				{
 					chosen = zone;
 				}
@@ -157,7 +157,7 @@ namespace Com.Cyvenex.H1.Login
 		{
 			LoginManager mgr = getInstance();
 			Debug.Log("Login: type " + mgr.m_LoginType + " account " + mgr.m_LoginAccountId
-				+ " zone " + (mgr.selectedZone == null ? "none" : mgr.selectedZone.id.ToString()));
+				+ " zone " + (mgr.selectedZone == null ? "none" : mgr.selectedZone.ZoneId.ToString()));
 		}
 	}
 }
