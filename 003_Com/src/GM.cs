@@ -25,16 +25,16 @@ public class GM : MonoBehaviour {
 	public void OnCommit() {
 		CSAddObject main = new CSAddObject();
 
-		if(classInput.text == string.Empty || objectInput.text == string.Empty || numInput.text == string.Empty) {
+		if(classInput.value == string.Empty || objectInput.value == string.Empty || numInput.value == string.Empty) {
 			Debug.LogError("input error");	
 			return;
 		}
 
 		// Convert.ToInt32 throws FormatException on non-numeric text.
-		main.classId = Convert.ToInt32(classInput.text);
-		main.objecId = Convert.ToInt32(objectInput.text);
-		main.propId = Convert.ToInt32(propInput.text);
-		main.valNum = Convert.ToInt32(numInput.text);
+		main.classId = Convert.ToInt32(classInput.value);
+		main.objecId = Convert.ToInt32(objectInput.value);
+		main.propId = Convert.ToInt32(propInput.value);
+		main.valNum = Convert.ToInt32(numInput.value);
 
 		// The values are kept in fields because the callback receives only the packet and the
 		// success flag.

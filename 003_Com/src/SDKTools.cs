@@ -4,8 +4,11 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Login;
-using Common;
+using Com.Cyvenex.H1.Common;
 using Com.Cyvenex.H1.Communication.Model;
+using InstPlayer = Com.Cyvenex.H1.DbModel.InstPlayer;
+using InstPlayerEconomy = Com.Cyvenex.H1.DbModel.InstPlayerEconomy;
+using InstPlayerExtendsProp = Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp;
 
 /// <summary>
 /// Static bridge to the Android SDK. Everything goes through jo, which must be set before any Call.

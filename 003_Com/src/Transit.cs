@@ -1,6 +1,5 @@
 using UnityEngine;
 using Com.Cyvenex.H1.DbModel;
-using Com.Cyvenex.H1.AssetBundles;
 using UI;
 
 public class Transit : MonoBehaviour

@@ -13,6 +13,7 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
 
 using Com.Cyvenex.H1.Communication;
+using PlatformAccount = Com.Cyvenex.H1.DbModel.PlatformAccount;
 
 
 
@@ -179,7 +180,7 @@ namespace Com.Cyvenex.H1.Login
 
 				
 
-				SetSuccessData(accountData.m_AccountId, msg.accountKey);
+				SetSuccessData(accountData.AccountId, msg.accountKey);
 
 			}
 
@@ -211,7 +212,7 @@ namespace Com.Cyvenex.H1.Login
 
 				
 
-				SetSuccessData(accountData.m_AccountId, msg.accountKey);
+				SetSuccessData(accountData.AccountId, msg.accountKey);
 
 			}
 

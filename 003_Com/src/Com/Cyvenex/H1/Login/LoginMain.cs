@@ -127,13 +127,13 @@ namespace Com.Cyvenex.H1.Login
 
 		public void OnLoginClick()
 		{
-			m_Logic.ACSetAccount_Login(m_AccountInput.text, m_PasswordInput.text);
+			m_Logic.ACSetAccount_Login(m_AccountInput.value, m_PasswordInput.value);
 			m_Logic.CKSetNowLogin();
 		}
 
 		public void OnRegisterClick()
 		{
-			m_Logic.ACSetAccount_Register(m_AccountInput.text, m_PasswordInput.text);
+			m_Logic.ACSetAccount_Register(m_AccountInput.value, m_PasswordInput.value);
 			m_Logic.CKSetNowRegister();
 		}
 

@@ -13,6 +13,7 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
 
 using Com.Cyvenex.H1.Communication;
+using ConfigGameResourceUpdate = Com.Cyvenex.H1.Communication.ConfigGameResourceUpdate;
 
 
 
