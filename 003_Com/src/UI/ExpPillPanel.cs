@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using NetWork.Layer;
 using Com.Cyvenex.H1.Bag;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.MessageBox;
@@ -147,7 +148,7 @@ namespace UI
 		{
 			mIsClickClose = false;
             // 暗药数据
-            mEquipment = StaticData.mConfigGoods[int.Parse(args["id"])];
+            mEquipment = StaticData.mConfigGoods[int.Parse(options["id"])];
             // The list builds after the open tween so it does not stutter the animation.
             Invoke("DelayInitData", _show.duration);
 			

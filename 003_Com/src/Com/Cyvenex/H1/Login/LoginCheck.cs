@@ -136,7 +136,7 @@ namespace Com.Cyvenex.H1.Login
 
 			LoginManager.getInstance().m_LoginType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
 
-			NetManager.getInstance().SendHttp(10008, msg, CKCheckLogin_Login, true);
+			NetManager.instance.SendHttp(10008, msg, CKCheckLogin_Login, true);
 
 		}
 
@@ -158,7 +158,7 @@ namespace Com.Cyvenex.H1.Login
 
 			LoginManager.getInstance().m_LoginType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
 
-			NetManager.getInstance().SendHttp(10006, msg, CKCheckLogin_Register, true);
+			NetManager.instance.SendHttp(10006, msg, CKCheckLogin_Register, true);
 
 		}
 
@@ -172,7 +172,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				SCLogin msg = (SCLogin)packet.msg;
+				SCLogin msg = (SCLogin)packet.Body;
 
 				
 
@@ -204,7 +204,7 @@ namespace Com.Cyvenex.H1.Login
 
 			{
 
-				SCRegister msg = (SCRegister)packet.msg;
+				SCRegister msg = (SCRegister)packet.Body;
 
 				
 

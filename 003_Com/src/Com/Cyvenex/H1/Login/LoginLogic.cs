@@ -1,4 +1,5 @@
 using UnityEngine;
+using NetWork.Layer;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
@@ -108,11 +109,11 @@ namespace Com.Cyvenex.H1.Login
             Debug.Log(url);
 			if(string.IsNullOrEmpty(url))
             {
-                NetManager.Instance().InitHttp(StaticData.server_ip);
+                NetManager.instance.InitHttp(StaticData.server_ip);
             }
             else
             {
-                NetManager.Instance().InitHttp(url);
+                NetManager.instance.InitHttp(url);
             }
 		}
         
