@@ -6,6 +6,13 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		public SCAdvanceHero() {}
 
+		private readonly global::System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstHeroSkill> _heroSkills = new global::System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstHeroSkill>();
+    [global::ProtoBuf.ProtoMember(1, Name="heroSkills", DataFormat=global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills
+    {
+      get { return _heroSkills; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -25,6 +25,9 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					Write((AddExpToHeroItem)value, dest);
+					return;
 				case 2:
 					Write((ArenaReportItem)value, dest);
 					return;
@@ -34,8 +37,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 30:
 					Write((ConfigZone)value, dest);
 					return;
+				case 34:
+					Write((CSAddExpToHero)value, dest);
+					return;
 				case 35:
 					Write((CSAddObject)value, dest);
+					return;
+				case 36:
+					Write((CSAdvanceHero)value, dest);
 					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
@@ -48,6 +57,12 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 70:
 					Write((CSCheckSDK)value, dest);
+					return;
+				case 79:
+					Write((CSEvolvementHero)value, dest);
+					return;
+				case 84:
+					Write((CSGameState)value, dest);
 					return;
 				case 85:
 					Write((CSGameVersion)value, dest);
@@ -73,6 +88,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 305:
 					Write((InstPlayerMailbox)value, dest);
 					return;
+				case 310:
+					Write((InstPlayerTask)value, dest);
+					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
 					return;
@@ -91,14 +109,26 @@ namespace Com.Cyvenex.H1.Communication
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
+				case 343:
+					Write((SCAddExpToHero)value, dest);
+					return;
 				case 344:
 					Write((SCAddObject)value, dest);
+					return;
+				case 345:
+					Write((SCAdvanceHero)value, dest);
 					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 388:
+					Write((SCEvolvementHero)value, dest);
+					return;
+				case 393:
+					Write((SCGameState)value, dest);
 					return;
 				case 394:
 					Write((SCGameVersion)value, dest);
@@ -152,14 +182,20 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					return Read((AddExpToHeroItem)value, source);
 				case 2:
 					return Read((ArenaReportItem)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
+				case 34:
+					return Read((CSAddExpToHero)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 36:
+					return Read((CSAdvanceHero)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
 				case 57:
@@ -168,6 +204,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 79:
+					return Read((CSEvolvementHero)value, source);
+				case 84:
+					return Read((CSGameState)value, source);
 				case 85:
 					return Read((CSGameVersion)value, source);
 				case 104:
@@ -184,6 +224,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerMailAccessory)value, source);
 				case 305:
 					return Read((InstPlayerMailbox)value, source);
+				case 310:
+					return Read((InstPlayerTask)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -196,12 +238,20 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformRechargeLog)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
+				case 343:
+					return Read((SCAddExpToHero)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 345:
+					return Read((SCAdvanceHero)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 388:
+					return Read((SCEvolvementHero)value, source);
+				case 393:
+					return Read((SCGameState)value, source);
 				case 394:
 					return Read((SCGameVersion)value, source);
 				case 395:

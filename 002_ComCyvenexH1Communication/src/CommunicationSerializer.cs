@@ -2272,5 +2272,870 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSAdvanceHero as fields 1: 1 heroId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAdvanceHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAdvanceHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAdvanceHero), ((object) value).GetType());
+      int heroId = value.heroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAdvanceHero, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAdvanceHero Read (global::Com.Cyvenex.H1.Communication.CSAdvanceHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.heroId = heroId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAdvanceHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAdvanceHero as fields 1: 1 heroSkills (repeated InstHeroSkill). Each list entry
+    /// is its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAdvanceHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAdvanceHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAdvanceHero), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+      if (heroSkills != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroSkill heroSkillsItem in heroSkills)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroSkillsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroSkillsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroSkillsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAdvanceHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAdvanceHero Read (global::Com.Cyvenex.H1.Communication.SCAdvanceHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+          if (heroSkills == null)
+          {
+            heroSkills = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill>();
+          }
+          int heroSkillsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroSkills.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroSkill) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroSkillsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroSkillsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAdvanceHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSEvolvementHero as fields 1: 1 heroId (int). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSEvolvementHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSEvolvementHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSEvolvementHero), ((object) value).GetType());
+      int heroId = value.heroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSEvolvementHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSEvolvementHero Read (global::Com.Cyvenex.H1.Communication.CSEvolvementHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSEvolvementHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.heroId = heroId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSEvolvementHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSEvolvementHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCEvolvementHero, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCEvolvementHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCEvolvementHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCEvolvementHero), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCEvolvementHero, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCEvolvementHero Read (global::Com.Cyvenex.H1.Communication.SCEvolvementHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCEvolvementHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCEvolvementHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAddExpToHero as fields 1 to 2: 1 goodsId (int), 2 item (repeated
+    /// AddExpToHeroItem). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAddExpToHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAddExpToHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAddExpToHero), ((object) value).GetType());
+      int goodsId = value.goodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.AddExpToHeroItem> item = value.item;
+      if (item != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem itemItem in item)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAddExpToHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAddExpToHero Read (global::Com.Cyvenex.H1.Communication.CSAddExpToHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.goodsId = goodsId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.AddExpToHeroItem> item = value.item;
+          if (item == null)
+          {
+            item = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.AddExpToHeroItem>();
+          }
+          int itemField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            item.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.AddExpToHeroItem) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAddExpToHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAddExpToHero, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAddExpToHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAddExpToHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAddExpToHero), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAddExpToHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAddExpToHero Read (global::Com.Cyvenex.H1.Communication.SCAddExpToHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAddExpToHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an AddExpToHeroItem as fields 1 to 2: 1 heroId (int), 2 goodsNum (int). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem), ((object) value).GetType());
+      int heroId = value.heroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      int goodsNum = value.goodsNum;
+      if (goodsNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an AddExpToHeroItem, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.AddExpToHeroItem Read (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new AddExpToHeroItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.heroId = heroId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new AddExpToHeroItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsNum = reader.ReadInt32();
+          value.goodsNum = goodsNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new AddExpToHeroItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new AddExpToHeroItem();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSGameState, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGameState value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGameState))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGameState), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGameState, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGameState Read (global::Com.Cyvenex.H1.Communication.CSGameState value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGameState();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCGameState as fields 1 to 6: 1 isShowArena (int), 2 isShowMail (int), 3
+    /// isFreeGamble (int), 4 playerTask (repeated InstPlayerTask), 5 levGiftStr (string), 6
+    /// levGiftflag (int). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCGameState value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCGameState))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCGameState), ((object) value).GetType());
+      int isShowArena = value.isShowArena;
+      if (isShowArena != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isShowArena, writer);
+      }
+      int isShowMail = value.isShowMail;
+      if (isShowMail != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isShowMail, writer);
+      }
+      int isFreeGamble = value.isFreeGamble;
+      if (isFreeGamble != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isFreeGamble, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+      if (playerTask != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerTask playerTaskItem in playerTask)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerTaskItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerTaskItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerTaskToken, writer);
+        }
+      }
+      string levGiftStr = value.levGiftStr;
+      switch (levGiftStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(levGiftStr, writer);
+        break;
+      }
+      int levGiftflag = value.levGiftflag;
+      if (levGiftflag != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(levGiftflag, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCGameState, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCGameState Read (global::Com.Cyvenex.H1.Communication.SCGameState value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isShowArena = reader.ReadInt32();
+          value.isShowArena = isShowArena;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isShowMail = reader.ReadInt32();
+          value.isShowMail = isShowMail;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isFreeGamble = reader.ReadInt32();
+          value.isFreeGamble = isFreeGamble;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+          if (playerTask == null)
+          {
+            playerTask = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask>();
+          }
+          int playerTaskField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerTask.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerTask) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerTaskToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerTaskField));
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string levGiftStr = reader.ReadString();
+          if (levGiftStr != null)
+          {
+            value.levGiftStr = levGiftStr;
+            continue;
+          }
+          else
+            continue;
+          case 6:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int levGiftflag = reader.ReadInt32();
+          value.levGiftflag = levGiftflag;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCGameState();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerTask as fields 1 to 12: 1 PTId (long), 2 PId (long), 3 TTId (int), 4
+    /// TaskId (int), 5 CurValNum (int), 6 TaskState (int), 7 ClassId (int), 8 ObjId (int), 9 PropId
+    /// (int), 10 ValNum (int), 11 ValType (string), 12 Version (string). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerTask value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerTask))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerTask), ((object) value).GetType());
+      long ptId = value.PTId;
+      if (ptId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(ptId, writer);
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int ttId = value.TTId;
+      if (ttId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(ttId, writer);
+      }
+      int taskId = value.TaskId;
+      if (taskId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(taskId, writer);
+      }
+      int curValNum = value.CurValNum;
+      if (curValNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(curValNum, writer);
+      }
+      int taskState = value.TaskState;
+      if (taskState != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(taskState, writer);
+      }
+      int classId = value.ClassId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int objId = value.ObjId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int propId = value.PropId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      int valNum = value.ValNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      string valType = value.ValType;
+      switch (valType)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(valType, writer);
+        break;
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerTask, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerTask Read (global::Com.Cyvenex.H1.Communication.InstPlayerTask value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long ptId = reader.ReadInt64();
+          value.PTId = ptId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int ttId = reader.ReadInt32();
+          value.TTId = ttId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int taskId = reader.ReadInt32();
+          value.TaskId = taskId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int curValNum = reader.ReadInt32();
+          value.CurValNum = curValNum;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int taskState = reader.ReadInt32();
+          value.TaskState = taskState;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.ClassId = classId;
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.ObjId = objId;
+          continue;
+          case 9:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.PropId = propId;
+          continue;
+          case 10:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.ValNum = valNum;
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string valType = reader.ReadString();
+          if (valType != null)
+          {
+            value.ValType = valType;
+            continue;
+          }
+          else
+            continue;
+          case 12:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerTask();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

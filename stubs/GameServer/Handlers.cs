@@ -22,6 +22,12 @@ namespace GameServer
 			// Game
 			// No call site in the client names begin game's code yet.
 			On<CSBeginGame>(10010, BeginGame);
+			// Town
+			On<CSGameState>(10016, GameState);
+			// Heroes
+			On<CSAdvanceHero>(10020, AdvanceHero);
+			On<CSEvolvementHero>(10022, EvolvementHero);
+			On<CSAddExpToHero>(10024, AddExpToHero);
 		}
 	}
 }

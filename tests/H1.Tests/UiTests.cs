@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.MessageBox;
+using NetWork.Layer;
 using UI;
 using UnityEngine;
 using Xunit;
@@ -123,6 +125,51 @@ namespace H1.Tests
             Assert.Null(pages.OpenPage("NoSuchPage", "a=1"));
             Assert.Null(pages.CurrentPage);
             Assert.Empty(pages.PageNames);
+        }
+    
+        /// <summary>Sends msg through the net layer on the frame loop; gives (reply, success).</summary>
+        static (object, bool) Ask(int code, object msg)
+        {
+            bool done = false, ok = false; object body = null;
+            NetManager.instance.SendHttp(code, msg, (p, success) => { done = true; ok = success; body = p.Body; });
+            Engine.FramesUntil(() => { if (done) return true; System.Threading.Thread.Sleep(5); return false; }, 2000);
+            return (body, ok);
+        }
+
+        [Fact]
+        public void HeroRequestsUseWhatTheirRulesNeedAndAreRefusedWithout()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start(); int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port; probe.Stop();
+            GameServer.Server server = GameServer.Server.Start(port);
+            try
+            {
+                NetManager.ResetNet();
+                GameServer.Player player = server.Data.NewPlayer(new GameServer.Account { id = 1 }, 1);
+                NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+                NetManager.instance.userId = player.pid;
+                GameServer.Hero h1 = player.heroes[0], h2 = player.heroes[1];
+
+                Assert.True(Ask(10020, new CSAdvanceHero { heroId = 1 }).Item2);
+                Assert.Equal(2, h1.qualityId);
+                Assert.Empty(h1.equips);
+                h2.equips.Clear();
+                Assert.False(Ask(10020, new CSAdvanceHero { heroId = 2 }).Item2);
+                Assert.Equal(1, h2.qualityId);
+
+                Assert.False(Ask(10022, new CSEvolvementHero { heroId = 2 }).Item2);
+                h2.soulStone = 12;
+                Assert.True(Ask(10022, new CSEvolvementHero { heroId = 2 }).Item2);
+                Assert.Equal(new[] { 2, 2, 0 }, new[] { h2.starId, h2.soulStone, player.money });
+
+                CSAddExpToHero pills = new CSAddExpToHero { goodsId = 3001 };
+                pills.item.Add(new AddExpToHeroItem { heroId = 1, goodsNum = 2 });
+                pills.item.Add(new AddExpToHeroItem { heroId = 2, goodsNum = 1 });
+                Assert.True(Ask(10024, pills).Item2);
+                Assert.Equal(new[] { 200, 100, 2 }, new[] { h1.levelExp, h2.levelExp, player.goods.Find(g => g.goodsId == 3001).num });
+                Assert.False(Ask(10024, pills).Item2);
+            }
+            finally { server.Stop(); NetManager.ResetNet(); }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace NetWork.Layer
         Login = 10008,             // CSLogin
         BeginGame = 10010,         // CSBeginGame
         CheckSDK = 10012,          // CSCheckSDK
-        GameState = 10014,         // CSGameState
+        GameState = 10016,         // CSGameState
         AdvanceHero = 10020,       // CSAdvanceHero
         EvolvementHero = 10022,    // CSEvolvementHero
         AddExpToHero = 10024,      // CSAddExpToHero
