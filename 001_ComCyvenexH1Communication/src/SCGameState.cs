@@ -6,7 +6,7 @@ namespace Com.Cyvenex.H1.Communication
 	{
 		public SCGameState() {}
 
-		private int _isShowArena = 0;
+		private int _isShowArena = default(int);
     [global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="isShowArena", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
     public int isShowArena
@@ -15,7 +15,7 @@ namespace Com.Cyvenex.H1.Communication
       set { _isShowArena = value; }
     }
 
-		private int _isShowMail = 0;
+		private int _isShowMail = default(int);
     [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="isShowMail", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
     public int isShowMail
@@ -24,7 +24,7 @@ namespace Com.Cyvenex.H1.Communication
       set { _isShowMail = value; }
     }
 
-		private int _isFreeGamble = 0;
+		private int _isFreeGamble = default(int);
     [global::ProtoBuf.ProtoMember(3, IsRequired=false, Name="isFreeGamble", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
     public int isFreeGamble
@@ -49,7 +49,7 @@ namespace Com.Cyvenex.H1.Communication
       set { _levGiftStr = value; }
     }
 
-		private int _levGiftflag = 0;
+		private int _levGiftflag = default(int);
     [global::ProtoBuf.ProtoMember(6, IsRequired=false, Name="levGiftflag", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
     public int levGiftflag
