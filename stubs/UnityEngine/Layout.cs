@@ -5,7 +5,8 @@
 //   a serialized field is bound to the object below whose name is the field's name (its component of the
 //   field's type, or the GameObject); an array or list field to field0, field1, …;
 //   field=@path       a prefab field (the template that Resources.Load(path) gives);
-//   field=a,b         an object field or list bound to the objects below with those names (or paths a/b), in order;
+//   field=a,b         an object field or list bound to the objects below with those names (or paths a/b; '.' is
+//                     the line's own object), in order;
 //   field=value       a plain value the editor would have set (number, bool, text, enum, x,y[,z]);
 //   onClick=S.Method  a handler wired in the editor: calls Method on the nearest S at or above the line.
 // A line whose name starts with '-' makes an object that starts inactive; '#' starts a comment line.
@@ -168,6 +169,7 @@ namespace UnityEngine
         /// <summary>The nearest object below go (breadth first) with that name, or at that path ("a/b") below go.</summary>
         static GameObject Below(GameObject go, string name)
         {
+            if (name == ".") return go;
             if (name.Contains("/")) { Transform at = go.transform.Find(name); return at == null ? null : at.gameObject; }
             Queue<Transform> queue = new Queue<Transform>(go.transform.children);
             while (queue.Count > 0)

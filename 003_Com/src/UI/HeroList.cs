@@ -271,7 +271,7 @@ namespace UI
 		/// </summary>
 		IEnumerator _Init()
 		{
-			DateTime _extraAssetDataBeginTime = PlayerInLua.Instance.GetServerTime();
+			DateTime _extraAssetDataBeginTime = ServerTimerTool.mgTimeNow;
 
 			foreach (var currentHero in StaticData.configHero)
 			{
@@ -286,7 +286,7 @@ namespace UI
 				heroItems.Add(currentHeroObj);
 			}
 			
-			TimeSpan _tSpan = (PlayerInLua.Instance.GetServerTime() - _extraAssetDataBeginTime);
+			TimeSpan _tSpan = (ServerTimerTool.mgTimeNow - _extraAssetDataBeginTime);
 			yield break;
 		}
 

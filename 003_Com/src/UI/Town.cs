@@ -559,7 +559,7 @@ namespace UI
             if (StaticData.isModuleOpen(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL3)
                 || (StaticData._mShopEachInfos.ContainsKey(15)
                 && StaticData._mShopEachInfos[15].remainedTime != null
-                && ServerTimerTool.mDateTimeNow < StaticData._mShopEachInfos[15].remainedTime))
+                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[15].remainedTime))
             {
                 mPageManager.OpenPage("Shop_BlackMarket", ShopBase.GetOption(15));
             }
@@ -584,7 +584,7 @@ namespace UI
             if (StaticData.isModuleOpen(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL2)
                 || (StaticData._mShopEachInfos.ContainsKey(14)
                 && StaticData._mShopEachInfos[14].remainedTime != null
-                && ServerTimerTool.mDateTimeNow < StaticData._mShopEachInfos[14].remainedTime))
+                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[14].remainedTime))
             {
                 mPageManager.OpenPage("Shop_Goblin", ShopBase.GetOption(14));
             }
@@ -642,7 +642,7 @@ namespace UI
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL3) ||
                                 (StaticData._mShopEachInfos.ContainsKey(15)
                                 && StaticData._mShopEachInfos[15].remainedTime != null
-                                && ServerTimerTool.mDateTimeNow < StaticData._mShopEachInfos[15].remainedTime));
+                                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[15].remainedTime));
                         break;
                     case "shangdian":
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL1));
@@ -651,7 +651,7 @@ namespace UI
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL2) ||
                                 (StaticData._mShopEachInfos.ContainsKey(14)
                                 && StaticData._mShopEachInfos[14].remainedTime != null
-                                && ServerTimerTool.mDateTimeNow < StaticData._mShopEachInfos[14].remainedTime));
+                                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[14].remainedTime));
                         break;
                     case "taohuadao":
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.TIME_COPY));
