@@ -1,7 +1,7 @@
 namespace Com.Cyvenex.H1.Communication {
     /// <summary>
     /// Skill row for a hero, carrying timing, targeting, experience and media fields. The field
-    /// numbers 1 to 26 are its identity on the wire, so inserting a field means taking a new
+    /// numbers 1 to 34 are its identity on the wire, so inserting a field means taking a new
     /// number, never shifting existing ones.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DictHeroSkill")]
@@ -252,6 +252,68 @@ namespace Com.Cyvenex.H1.Communication {
         {
             get { return _SkillImage; }
             set { _SkillImage = value; }
+        }
+        private int _Guide = default(int);
+        [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"Guide", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int Guide
+        {
+            get { return _Guide; }
+            set { _Guide = value; }
+        }
+        private int _AttributeState = default(int);
+        [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"AttributeState", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int AttributeState
+        {
+            get { return _AttributeState; }
+            set { _AttributeState = value; }
+        }
+        private bool? _LockState;
+        [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"LockState", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool? LockState
+        {
+            get { return _LockState; }
+            set { _LockState = value; }
+        }
+        private bool? _Interruption;
+        [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"Interruption", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool? Interruption
+        {
+            get { return _Interruption; }
+            set { _Interruption = value; }
+        }
+        private float _Power = default(float);
+        [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name=@"Power", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float Power
+        {
+            get { return _Power; }
+            set { _Power = value; }
+        }
+        private float _PriorityCoefficient = default(float);
+        [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"PriorityCoefficient", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float PriorityCoefficient
+        {
+            get { return _PriorityCoefficient; }
+            set { _PriorityCoefficient = value; }
+        }
+        private float _DelaySound = default(float);
+        [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"DelaySound", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float DelaySound
+        {
+            get { return _DelaySound; }
+            set { _DelaySound = value; }
+        }
+        private float _Armor = default(float);
+        [global::ProtoBuf.ProtoMember(34, IsRequired = false, Name=@"Armor", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+        [global::System.ComponentModel.DefaultValue(default(float))]
+        public float Armor
+        {
+            get { return _Armor; }
+            set { _Armor = value; }
         }
         /// <summary>
         /// Explicit interface member protobuf-net uses for this record's extension data. It

@@ -75,6 +75,30 @@ namespace Com.Cyvenex.H1.Communication
             get { return _CostGold; }
             set { _CostGold = value; }
         }
+        private int _SkillType = default(int);
+        [ProtoMember(7, IsRequired = false, Name = @"SkillType", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int SkillType
+        {
+            get { return _SkillType; }
+            set { _SkillType = value; }
+        }
+        private int _SkillClassId = default(int);
+        [ProtoMember(8, IsRequired = false, Name = @"SkillClassId", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int SkillClassId
+        {
+            get { return _SkillClassId; }
+            set { _SkillClassId = value; }
+        }
+        private double _TriggerRate = default(double);
+        [ProtoMember(9, IsRequired = false, Name = @"TriggerRate", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue(default(double))]
+        public double TriggerRate
+        {
+            get { return _TriggerRate; }
+            set { _TriggerRate = value; }
+        }
 
         #region IExtensible接口的实现
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -108,6 +108,51 @@ namespace Com.Cyvenex.H1.Communication
     }
 
 
+		private int _InitialCoins = default(int);
+    [global::ProtoBuf.ProtoMember(10, IsRequired=false, Name="InitialCoins", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int InitialCoins
+    {
+			get { return _InitialCoins; }
+      set { _InitialCoins = value; }
+    }
+
+		private int _InitialMoney = default(int);
+    [global::ProtoBuf.ProtoMember(11, IsRequired=false, Name="InitialMoney", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int InitialMoney
+    {
+			get { return _InitialMoney; }
+      set { _InitialMoney = value; }
+    }
+
+		private int _CoinWise = default(int);
+    [global::ProtoBuf.ProtoMember(12, IsRequired=false, Name="CoinWise", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int CoinWise
+    {
+			get { return _CoinWise; }
+      set { _CoinWise = value; }
+    }
+
+		private int _CrystalWise = default(int);
+    [global::ProtoBuf.ProtoMember(13, IsRequired=false, Name="CrystalWise", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int CrystalWise
+    {
+			get { return _CrystalWise; }
+      set { _CrystalWise = value; }
+    }
+
+		private long _coinUpTime = default(long);
+    [global::ProtoBuf.ProtoMember(14, IsRequired=false, Name="coinUpTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(long))]
+    public long coinUpTime
+    {
+			get { return _coinUpTime; }
+      set { _coinUpTime = value; }
+    }
+
     /// <summary>
     /// Keeps unknown fields so older clients pass newer shop data through unchanged.
     /// </summary>

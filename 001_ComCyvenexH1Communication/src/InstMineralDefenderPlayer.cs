@@ -87,6 +87,15 @@ namespace Com.Cyvenex.H1.Communication
     /// Holds fields with tags this class does not know, so they survive a read and write round
     /// trip.
     /// </summary>
+		private int _CId = default(int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="CId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int CId
+    {
+			get { return _CId; }
+      set { _CId = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -15,6 +15,15 @@ namespace Com.Cyvenex.H1.Communication
       set { _GoodsId = value; }
     }
 
+		private int _GoodsNum = default(int);
+    [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="GoodsNum", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int GoodsNum
+    {
+			get { return _GoodsNum; }
+      set { _GoodsNum = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

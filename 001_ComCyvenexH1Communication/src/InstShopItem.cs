@@ -69,6 +69,15 @@ namespace Com.Cyvenex.H1.Communication
       set { _Version = value; }
     }
 
+		private int _ItemPrice = default(int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="ItemPrice", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int ItemPrice
+    {
+			get { return _ItemPrice; }
+      set { _ItemPrice = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

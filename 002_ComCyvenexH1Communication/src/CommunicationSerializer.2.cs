@@ -941,6 +941,26 @@ namespace Com.Cyvenex.H1.Communication
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(v0, writer);
 			}
+			string v1 = obj.Title;
+			if (v1 != null && !(v1 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v1, writer);
+			}
+			string v2 = obj.Content;
+			if (v2 != null && !(v2 == "")) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(v2, writer);
+			}
+			int v3 = obj.ReadState;
+			if (v3 != 0) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
+			}
+			long v4 = obj.SendTime;
+			if (v4 != 0L) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(v4, writer);
+			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
 		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory obj, ProtoBuf.ProtoWriter writer) {
@@ -1197,6 +1217,48 @@ namespace Com.Cyvenex.H1.Communication
 							obj = created;
 						}
 						obj.PMId = reader.ReadInt64();
+						break;
+					}
+					case 2: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.Title = text;
+						}
+						break;
+					}
+					case 3: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						string text = reader.ReadString();
+						if (text != null) {
+							obj.Content = text;
+						}
+						break;
+					}
+					case 4: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.ReadState = reader.ReadInt32();
+						break;
+					}
+					case 5: {
+						if ((object)obj == null) {
+							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
+						}
+						obj.SendTime = reader.ReadInt64();
 						break;
 					}
 					default: {

@@ -6,6 +6,7 @@ using Com.Cyvenex.H1.Common;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Blo;
 using Object = System.Object;
+using Battle;
 
 /// <summary>
 /// UI-side state for one copy (DictCopy row). subType drives whether it can be played and how it
@@ -22,6 +23,15 @@ public class CopyData
 	public int surplusExitNum;//剩余可挑战次数
 	public int booksConsume;//词条消耗数量
     public int maxScore;
+    public int multiple;//打过的次数
+    public int cost;//每次消耗
+    public int WDId;//所属战役
+    public float attackSpeedUp = 1f;//游戏攻击加速
+    public float skillSpeedUp = 1f;//技能攻击加速
+    public int targetPower;//目标总战力
+    public int totalPower;//总战力
+    public int targetRound;//目标回合数
+    public int currentRound;//当前回合
     public string pic;         // 资源路径
     public UI.ChapterData copyData;
     public SubCopyType subType;
@@ -50,6 +60,7 @@ public class CopyData
         booksConsume=0;
         maxScore = 0;
         pic = dat.Pic;
+        cost = dat.Cost;
         // Seq, Pos, iPos, PlayerMaxScore and MaxScore are nullable. Reading .Value throws if any
         // of them is null in the row.
         seq = dat.Seq.Value;
@@ -115,7 +126,7 @@ public class CopyData
                 {
                     if (dCopyLimit.LimitType == 0 && dCopyLimit.PropId == (int)SceneData.UnlockFeature.FEATURE_BATTLE)
                     {
-                        if (StaticData.userInfo.lvl < dCopyLimit.C2)
+                        if (StaticData.userData.level < dCopyLimit.C2)
                         {
                             subType = SubCopyType.NORMAL_COPY_UNOPEN;
                             return;
@@ -123,10 +134,10 @@ public class CopyData
                     }
                     else if (dCopyLimit.LimitType == 3)
                     {
-                        // Throws if NextCId is not in StaticData.copysData. The prerequisite's own
+                        // Throws if NextCId is not in StaticData.dictCopyDataDic. The prerequisite's own
                         // subType must already be up to date, so copies have to be updated in
                         // prerequisite order.
-                        CopyData _copyData = StaticData.copysData[dCopyLimit.NextCId];
+                        CopyData _copyData = StaticData.dictCopyDataDic[dCopyLimit.NextCId];
                         // A prerequisite that is locked, new (played but not passed) or UNKNOWN
                         // blocks this copy.
                         if ((_copyData.copyData.type == CopyType.LEVEL && (_copyData.subType == SubCopyType.NORMAL_COPY_UNOPEN || _copyData.subType == SubCopyType.NORMAL_COPY_NEW)) ||
@@ -151,7 +162,7 @@ public class CopyData
                 {
                     if (dCopyLimit.LimitType == 0 && dCopyLimit.PropId == (int)SceneData.UnlockFeature.FEATURE_BATTLE)
                     {
-                        if (StaticData.userInfo.lvl < dCopyLimit.C2)
+                        if (StaticData.userData.level < dCopyLimit.C2)
                         {
                             subType = SubCopyType.ELITE_COPY_UNOPEN;
                             return;
@@ -159,7 +170,7 @@ public class CopyData
                     }
                     else if (dCopyLimit.LimitType == 3)
                     {
-                        CopyData _copyData = StaticData.copysData[dCopyLimit.NextCId];
+                        CopyData _copyData = StaticData.dictCopyDataDic[dCopyLimit.NextCId];
                         if ((_copyData.copyData.type == CopyType.LEVEL && (_copyData.subType == SubCopyType.NORMAL_COPY_UNOPEN || _copyData.subType == SubCopyType.NORMAL_COPY_NEW)) ||
                             (_copyData.copyData.type == CopyType.ELITE && (_copyData.subType == SubCopyType.ELITE_COPY_UNOPEN || _copyData.subType == SubCopyType.ELITE_COPY_NEW)) ||
                             _copyData.subType == SubCopyType.UNKNOWN)
@@ -206,7 +217,7 @@ public class CopyData
             // matches the < test in UpdateState.
             if (dCopyLimit.LimitType == 0 &&//校验等级
                 dCopyLimit.PropId==(int)SceneData.UnlockFeature.FEATURE_BATTLE&&
-                dCopyLimit.C2 > StaticData.userInfo.lvl)
+                dCopyLimit.C2 > StaticData.userData.level)
             {
                 return false;
             }
@@ -225,8 +236,8 @@ public class CopyData
             {
                 // LimitCopy is stricter than UpdateState: any prerequisite that is not passed
                 // blocks, including NEW ones.
-                if ((StaticData.copysData[dCopyLimit.NextCId].copyData.type == CopyType.ELITE && StaticData.copysData[dCopyLimit.NextCId].subType != SubCopyType.ELITE_COPY_PASS) ||
-                    (StaticData.copysData[dCopyLimit.NextCId].copyData.type == CopyType.LEVEL && StaticData.copysData[dCopyLimit.NextCId].subType != SubCopyType.NORMAL_COPY_PASS))
+                if ((StaticData.dictCopyDataDic[dCopyLimit.NextCId].copyData.type == CopyType.ELITE && StaticData.dictCopyDataDic[dCopyLimit.NextCId].subType != SubCopyType.ELITE_COPY_PASS) ||
+                    (StaticData.dictCopyDataDic[dCopyLimit.NextCId].copyData.type == CopyType.LEVEL && StaticData.dictCopyDataDic[dCopyLimit.NextCId].subType != SubCopyType.NORMAL_COPY_PASS))
                 {
                     return false;
                 }

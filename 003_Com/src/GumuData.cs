@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.DbModel;
+using DictMineral = Com.Cyvenex.H1.DbModel.DictMineral;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication.Model;
 using UI;
@@ -128,9 +130,9 @@ public class GumuData
 				}
 			}
 			GumuPage.myDefender.adr = 0f;
-			GumuPage.myDefender.myHeroHP = StaticData.myInfo.HeadPhoto;
-			GumuPage.myDefender.myName = StaticData.myInfo.PlayerName;
-			GumuPage.myDefender.myPlayerLev = StaticData.myInfo.PlayerLevel;
+			GumuPage.myDefender.myHeroHP = StaticData.userData.spriteName;
+			GumuPage.myDefender.myName = StaticData.userData.name;
+			GumuPage.myDefender.myPlayerLev = StaticData.userData.level;
 		}
 	}
 
@@ -182,14 +184,14 @@ public class GumuData
 	}
 
 	/// <summary>
-	/// Rebuilds the hero list from StaticData.AllHeroInfo, using only heroes whose visit flag is
+	/// Rebuilds the hero list from StaticData.heroList_Handle, using only heroes whose visit flag is
 	/// set. It then marks as inMineral any hero standing as the player's own defender on a held
 	/// mine.
 	/// </summary>
 	public void RefreshDefendHeros()
 	{
 		MyHeros.Clear();
-		foreach(UIHero hero in StaticData.AllHeroInfo)
+		foreach(UIHero hero in StaticData.heroList_Handle)
 		{
 			// MyHeros is cleared just above, so this branch only runs when AllHeroInfo holds the
 			// same heroId twice.
@@ -199,19 +201,19 @@ public class GumuData
 				MyHeros[heroId].inMineral = false;
 				MyHeros[heroId].hp = hero.hp;
 				MyHeros[heroId].type = hero.type;
-				MyHeros[heroId].sharp = hero.sharp;
+				MyHeros[heroId].sharp = hero.star;
 				MyHeros[heroId].hp = hero.hp;
 			}
-			else if (hero.visit)
+			else if (hero.isGain)
 			{
 				MineralDefensHero defHero = new MineralDefensHero();
 				defHero.inMineral = false;
-				defHero.name = hero.name;
+				defHero.name = hero.heroName;
 				defHero.hp = hero.hp;
 				defHero.type = hero.type;
-				defHero.sharp = hero.sharp;
+				defHero.sharp = hero.star;
 				defHero.heroId = hero.heroId;
-				defHero.jobIcon = hero.jobIcon;
+				defHero.jobIcon = hero.heroPic;
 				MyHeros.Add(defHero.heroId, defHero);
 			}
 		}
@@ -219,16 +221,16 @@ public class GumuData
 		{
 			foreach(MineralDefender def in info.Defenders)
 			{
-				if(def.instPlayerId == StaticData.myInfo.PlayerId)
+				if(def.instPlayerId == StaticData.userData.playerId)
 				{
 					// This loop walks myDefHero, which stays null on a slot built only from an
 					// index. So it relies on the player's own slots always carrying server data.
 					foreach(HeroInfo hInfo in def.myDefHero)
 					{
 						InstPlayerHero ipHero = ProtoToModel.toInstPlayerHero(hInfo.instPlayerHeros);
-						if(MyHeros.ContainsKey(ipHero.haId))
+						if(MyHeros.ContainsKey(ipHero.HeroId))
 						{
-							MyHeros[ipHero.haId].inMineral = true;
+							MyHeros[ipHero.HeroId].inMineral = true;
 						}
 					}
 				}
@@ -333,14 +335,14 @@ public class MineralInfo
 		if(item.cd == 0)
 		{
 			inCD        = false;
-			cdTime      = ServerTimerTool.serverTime;
+			cdTime      = ServerTimerTool.mgTimeNow;
 		}
 		else
 		{
 			inCD        = true;
 			// cd is taken as seconds from the current server time. For example, cd = 90 means the
 			// mine comes out of CD 90 seconds from now.
-			cdTime      = ServerTimerTool.serverTime.AddSeconds( item.cd );
+			cdTime      = ServerTimerTool.mgTimeNow.AddSeconds( item.cd );
 		}
 		Defenders.Clear();
 
@@ -418,8 +420,8 @@ public class MineralDefender
 		adr        = scData.alreadyProductNum;
 		dps        = scData.myProductSpeed;
 		myDefHero  = scData.defenderFightObj.heroInfos;
-		pmDId      = scData.defenders.PLDId;
-		pmId       = scData.defenders.PLId;
+		pmDId      = scData.defenders.MDPId;
+		pmId       = scData.defenders.PMId;
 		instPlayerId = scData.defenders.PId;
 		MNum       = scData.defenders.MNum;
 		cId        = scData.defenders.CId;
@@ -466,6 +468,11 @@ public class MineralAttackHero
 	public bool  dead;
 	public float attackValue;
 	public float attackMP;
+	/// <summary>
+	/// Percent of its own attack and move speed the hero fights at.
+	/// </summary>
+	public float attackScale = 100f;
+	public float moveScale = 100f;
 
 	public MineralAttackHero(InstAttackDeadHeroRecord msg)
 	{
@@ -483,17 +490,17 @@ public class MineralAttackHero
 	public MineralAttackHero(int Id)
 	{
 		heroId      = Id;
-		if(StaticData.gumuData.MyDeadHeros.ContainsKey( heroId ))
+		if(StaticData.playerMineral.MyDeadHeros.ContainsKey( heroId ))
 		{
-			if(StaticData.gumuData.MyDeadHeros[heroId].attackValue <= 0)
+			if(StaticData.playerMineral.MyDeadHeros[heroId].attackValue <= 0)
 			{
 				dead = true;
 			}
 			else
 			{
 				dead = false;
-				attackValue = StaticData.gumuData.MyDeadHeros[heroId].attackValue;
-				attackMP    = StaticData.gumuData.MyDeadHeros[heroId].attackMP;
+				attackValue = StaticData.playerMineral.MyDeadHeros[heroId].attackValue;
+				attackMP    = StaticData.playerMineral.MyDeadHeros[heroId].attackMP;
 			}
 		}
 		else

@@ -1,5 +1,6 @@
 using UnityEngine;
 using Com.Cyvenex.H1.DbModel;
+using DictBoxType = Com.Cyvenex.H1.DbModel.DictBoxType;
 using Com.Cyvenex.H1.Blo;
 using System;
 using Com.Cyvenex.H1.Communication;
@@ -45,7 +46,7 @@ public class LotteryBoxData {
 		// FreeCD is milliseconds, e.g. 90000 becomes 90 seconds. CD开始时间 is when the cooldown ends,
 		// not when it starts.
 		CD时间 = playerBox.FreeCD / 1000f;
-		CD开始时间 = ServerTimerTool.CurrentTime.AddMilliseconds(playerBox.FreeCD);
+		CD开始时间 = ServerTimerTool.mgTimeNow.AddMilliseconds(playerBox.FreeCD);
 		特抽剩余次数 = playerBox.FreeCount;
 		本周热门将领 = playerBox.WeekHotHero;
 		热门将领数据 = playerBox.DayHotHeros;
@@ -93,19 +94,19 @@ public class LotteryBoxData {
 	}
 
 	public bool CDTimeOver() {
-		return ServerTimerTool.CurrentTime >= CD开始时间;
+		return ServerTimerTool.mgTimeNow >= CD开始时间;
 	}
 
 	/// <summary>
 	/// Seconds until the cooldown ends. It turns negative once that time has passed.
 	/// </summary>
 	public float GetCDTime() {
-		float totalSeconds = (float)((CD开始时间 - ServerTimerTool.CurrentTime).TotalMilliseconds / 1000.0);
+		float totalSeconds = (float)((CD开始时间 - ServerTimerTool.mgTimeNow).TotalMilliseconds / 1000.0);
 		return totalSeconds;
 	}
 
 	public string GetCDTimeString() {
-		TimeSpan timeSpan = CD开始时间 - ServerTimerTool.CurrentTime;
+		TimeSpan timeSpan = CD开始时间 - ServerTimerTool.mgTimeNow;
 		// One hour or more shows h:mm:ss, e.g. 3725 s gives 1:02:05. Less than an hour shows
 		// mm:ss.
 		if(timeSpan.TotalSeconds >= 3600) {

@@ -101,6 +101,16 @@ public class OrderDictionary<K, T>
     {
         // A missing key throws KeyNotFoundException.
         get { return this.innerDict[key]; }
+        // Setting a new key adds it at the end; setting a held key replaces its value in place.
+        set
+        {
+            T old;
+            if (this.innerDict.TryGetValue(key, out old))
+                this.innerList[this.innerList.IndexOf(old)] = value;
+            else
+                this.innerList.Add(value);
+            this.innerDict[key] = value;
+        }
     }
 
     /// <summary>

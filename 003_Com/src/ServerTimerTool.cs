@@ -31,6 +31,14 @@ public class ServerTimerTool {
     }
     
     /// <summary>
+    /// 1970-01-01, the start of the server's millisecond times.
+    /// </summary>
+    public static DateTime Get1970TimeZero
+    {
+        get { return new DateTime(JAVATIMEDIFF_2_CSHARPTIMEDIFF); }
+    }
+
+    /// <summary>
     /// 返回矫正后时间
     /// </summary>
     public static DateTime  mgTimeNow

@@ -111,6 +111,8 @@ public static class StaticData
     public static List<float> playerFuryList = new List<float>();
     public static List<float> enemyFuryList = new List<float>();
     public static bool isExitBattle = false;
+    public static int enemyMoveSpeed;
+    public static int enemyAttackSpeed;
     public static DropGoodsKit dropGoodsKit = new DropGoodsKit();
     /// <summary>
     /// sdyncInitStep counts down while AsycInitBaseData runs, from 26 to 0. Zero means every step
@@ -228,11 +230,11 @@ public static class StaticData
             var item = dictBigCopyLimitList[i];
             // Only rows with EnemyType 0 and the boss-HP limit set a chapter's bossLimitValue.
             // Chapters that are not in chapterKeyList are skipped.
-            if (item.EnemyType == 0 && item.BfmLimitType == (int)DictUnionFinalMapLimitEnum.BOSS_HP)
+            if (item.ClassId == 0 && item.PropId == (int)DictUnionFinalMapLimitEnum.BOSS_HP)
             {
-                if (chapterKeyList.ContainsKey(item.BfmLimitValue))
+                if (chapterKeyList.ContainsKey(item.BCId))
                 {
-                    chapterKeyList[item.BfmLimitValue].bossLimitValue = item.BfmLimitParam1;
+                    chapterKeyList[item.BCId].bossLimitValue = item.ValNum;
                 }
             }
         }
@@ -242,12 +244,12 @@ public static class StaticData
         {
             // Copies whose chapter is absent from chapterKeyList are left out of dictCopyDataDic
             // entirely.
-            if (chapterKeyList.ContainsKey(dictCopy.CbcId))
+            if (chapterKeyList.ContainsKey(dictCopy.BCId))
             {
                 CopyData copyData = new CopyData(dictCopy);
-                copyData.originChapter = chapterKeyList[dictCopy.CbcId];
-                chapterKeyList[dictCopy.CbcId].originCopyList.Add(copyData.id, copyData);
-                dictCopyDataDic.Add(copyData.id, copyData);
+                copyData.copyData = chapterKeyList[dictCopy.BCId];
+                chapterKeyList[dictCopy.BCId].originCopyList.Add(copyData.copyId, copyData);
+                dictCopyDataDic.Add(copyData.copyId, copyData);
             }
         }
 
@@ -255,9 +257,9 @@ public static class StaticData
         for (int i = 0; i < dictCopyLimitList.Count; ++i)
         {
             var item = dictCopyLimitList[i];
-            if (dictCopyDataDic.ContainsKey(item.BcId))
+            if (dictCopyDataDic.ContainsKey(item.CId))
             {
-                dictCopyDataDic[item.BcId].starLimitList.Add(item);
+                dictCopyDataDic[item.CId].copyLimits.Add(item);
             }
         }
 
@@ -298,9 +300,9 @@ public static class StaticData
                     bool canBreak = false;
                     foreach (CopyData cData in data.originCopyList)
                     {
-                        if (cData.resultCopyState == SubCopyType.NORMAL_COPY_PASS)
+                        if (cData.subType == SubCopyType.NORMAL_COPY_PASS)
                             return false;
-                        else if (cData.resultCopyState == SubCopyType.NORMAL_COPY_NEW)
+                        else if (cData.subType == SubCopyType.NORMAL_COPY_NEW)
                             canBreak = true;
                     }
                     if (canBreak)
@@ -323,9 +325,9 @@ public static class StaticData
                     bool canBreak = false;
                     foreach (CopyData cData in data.originCopyList)
                     {
-                        if (cData.resultCopyState == SubCopyType.ELITE_COPY_PASS)
+                        if (cData.subType == SubCopyType.ELITE_COPY_PASS)
                             return false;
-                        else if (cData.resultCopyState == SubCopyType.ELITE_COPY_NEW)
+                        else if (cData.subType == SubCopyType.ELITE_COPY_NEW)
                             canBreak = true;
                     }
                     if (canBreak)
@@ -348,9 +350,9 @@ public static class StaticData
                 return false;
 
             bool hasFoundIt = false;
-            foreach (CopyData cData in dictCopyDataDic[copyId].originChapter.originCopyList)
+            foreach (CopyData cData in dictCopyDataDic[copyId].copyData.originCopyList)
             {
-                if (cData.id == copyId)
+                if (cData.copyId == copyId)
                     hasFoundIt = true;
                 else
                     hasFoundIt = false;
@@ -365,7 +367,7 @@ public static class StaticData
 
     private static void CopyBattleEnd(object e)
     {
-        if (battleLevelData.levelType == Battle.CopyType.TREASURE)
+        if (battleLevelData.副本类型 == Battle.CopyType.TREASURE)
         {
             // Treasure battles charge five sixths of the level's gold and skip all stage
             // bookkeeping. For example, gold 600 takes 500 off the player.
@@ -380,24 +382,24 @@ public static class StaticData
         if (battleLevelData.copyId <= 0)
             return;
 
-        dictCopyDataDic[battleLevelData.copyId].originChapter.currSweeptTenTimes = sweepTenTimes;
-        dictCopyDataDic[battleLevelData.copyId].originChapter.sweeptTenDay = sweepTenDate;
+        dictCopyDataDic[battleLevelData.copyId].copyData.currSweeptTenTimes = sweepTenTimes;
+        dictCopyDataDic[battleLevelData.copyId].copyData.sweeptTenDay = sweepTenDate;
 
         // A sweepMultiple of 0 means a single run, which counts as 1. A ten-sweep adds the full
         // multiple.
         dictCopyDataDic[battleLevelData.copyId].multiple += (sweepMultiple == 0) ? 1 : sweepMultiple;
         // The star count only ever rises. A worse result keeps the earlier best.
-        dictCopyDataDic[battleLevelData.copyId].starNum = Mathf.Max(dictCopyDataDic[battleLevelData.copyId].starNum, battleLevelData.i_StarLevel);
-        if (dictCopyDataDic[battleLevelData.copyId].originChapter.copyType == (int)DictCopyTypeEnum.NORMAL_COPY)
+        dictCopyDataDic[battleLevelData.copyId].maxScore = Mathf.Max(dictCopyDataDic[battleLevelData.copyId].maxScore, battleLevelData.i_StarLevel);
+        if (dictCopyDataDic[battleLevelData.copyId].copyData.copyType == (int)DictCopyTypeEnum.NORMAL_COPY)
         {
-            dictCopyDataDic[battleLevelData.copyId].resultCopyState = SubCopyType.NORMAL_COPY_PASS;
+            dictCopyDataDic[battleLevelData.copyId].subType = SubCopyType.NORMAL_COPY_PASS;
             // Marking the stage passed and then recomputing every state lets the stages that
             // follow become available.
             UpdateCopyData();//解开困阻
         }
-        else if (dictCopyDataDic[battleLevelData.copyId].originChapter.copyType == (int)DictCopyTypeEnum.ELITE_COPY)
+        else if (dictCopyDataDic[battleLevelData.copyId].copyData.copyType == (int)DictCopyTypeEnum.ELITE_COPY)
         {
-            dictCopyDataDic[battleLevelData.copyId].resultCopyState = SubCopyType.ELITE_COPY_PASS;
+            dictCopyDataDic[battleLevelData.copyId].subType = SubCopyType.ELITE_COPY_PASS;
             UpdateCopyData();//解开困阻
         }
 
@@ -598,7 +600,7 @@ public static class StaticData
         foreach (Com.Cyvenex.H1.DbModel.DictShop item in shopList)
         {
             ShopData data = new ShopData(item);
-            shops.Add(item.ShopId, data);
+            shops.Add(item.Sid, data);
         }
     }
 
@@ -627,7 +629,7 @@ public static class StaticData
             // Shop types that were not loaded from the shop table are ignored.
             if (shops.Contains(shopType))
             {
-                shops[shopType].ExternalRefreshTime = mercenaryShopRefreshTime;
+                shops[shopType].下次刷新时间 = mercenaryShopRefreshTime;
             }
         }
     }
@@ -685,26 +687,26 @@ public static class StaticData
         for (int i = 0; i < equipCompoundList.Count; i++)
         {
             var item = equipCompoundList[i];
-            if (equipList_Handle.ContainsKey((int)item.NewGoodsId))
+            if (equipList_Handle.ContainsKey((int)item.GoodsId))
             {
-                equipList_Handle[(int)item.NewGoodsId].needGoodsIdList.Add((int)item.GoodsId);
-                equipList_Handle[(int)item.NewGoodsId].needGoodsNumList.Add((int)item.GoodsNum);
+                equipList_Handle[(int)item.GoodsId].needGoodsIdList.Add((int)item.NeedGoodsId);
+                equipList_Handle[(int)item.GoodsId].needGoodsNumList.Add((int)item.NumberNeed);
             }
         }
         //通关
         List<int> copyIdList = new List<int>();
         foreach (CopyData item in dictCopyDataDic)
         {
-            if (item.originChapter.copyType == (int)DictCopyTypeEnum.NORMAL_COPY)
+            if (item.copyData.copyType == (int)DictCopyTypeEnum.NORMAL_COPY)
             {
-                if (item.resultState <= 0)
+                if (item.maxScore <= 0)
                 {
-                    copyIdList.Add(item.id);
+                    copyIdList.Add(item.copyId);
                 }
             }
-            else if (item.originChapter.copyType == (int)DictCopyTypeEnum.ELITE_COPY)
+            else if (item.copyData.copyType == (int)DictCopyTypeEnum.ELITE_COPY)
             {
-                copyIdList.Add(item.id);
+                copyIdList.Add(item.copyId);
             }
         }
         List<Com.Cyvenex.H1.DbModel.DictCopyDrop> copyDropList = Com.Cyvenex.H1.Blo.DictGoodsBlo.getAllCopyDrops(copyIdList);
@@ -902,7 +904,7 @@ public static class StaticData
         sign = new OrderDictionary<int, UISign>();
         foreach (Com.Cyvenex.H1.DbModel.DictSignInReward item in signDatas)
         {
-            sign.Add(item.SigninId.Value, new UISign(item));
+            sign.Add((int)item.SRId, new UISign(item));
         }
         AskTodaySignInfo();
     }
@@ -945,8 +947,8 @@ public static class StaticData
             Battle.CharactorData charactor = new Battle.CharactorData(inHeroList[i].hero);
             // The hero's speed scales are percentages applied to the base speed. For example, base
             // 80 at scale 150 gives 120, truncated to an int.
-            charactor.attackSpeed = (int)(charactor.bAttackSpeed * inHeroList[i].attackSpeed / 100.0f);
-            charactor.MoveSpeed = (int)(charactor.bMoveSpeed * inHeroList[i].moveSpeed / 100.0f);
+            charactor.atkSpeed = (int)(charactor.atkSpeed * inHeroList[i].attackSpeed / 100.0f);
+            charactor.speed = (int)(charactor.defaultSpeed * inHeroList[i].moveSpeed / 100.0f);
             userTeam.Add(charactor);
         }
     }
@@ -961,8 +963,8 @@ public static class StaticData
             Battle.CharactorData charactor = new Battle.CharactorData(tmpHero);
             // This is the same percentage scaling written as × 0.01. Base 80 at attackScale 125
             // gives 100.
-            charactor.attackSpeed = (int)(charactor.bAttackSpeed * inHeroList[i].attackScale * 0.01f);
-            charactor.MoveSpeed = (int)(charactor.bMoveSpeed * inHeroList[i].moveScale * 0.01f);
+            charactor.atkSpeed = (int)(charactor.atkSpeed * inHeroList[i].attackScale * 0.01f);
+            charactor.speed = (int)(charactor.defaultSpeed * inHeroList[i].moveScale * 0.01f);
             userTeam.Add(charactor);
         }
     }
@@ -1217,7 +1219,7 @@ public static class StaticData
         List<Com.Cyvenex.H1.DbModel.DictModule> outUseModuleList = Com.Cyvenex.H1.Blo.DictModuleBlo.GetModuleLimitedBlo();
         // Rows with the same ModuleId overwrite each other, so the last one wins.
         foreach (Com.Cyvenex.H1.DbModel.DictModule item in outUseModuleList)
-            useModuleList[item.ModuleId] = item;
+            useModuleList[item.MId] = item;
     }
 
     /// <summary>
@@ -1232,9 +1234,9 @@ public static class StaticData
 
         // A module is shown only when both the level and the VIP limit are set and reached. A null
         // limit, or a module id that was not loaded, hides it.
-        if (useModuleList[(int)idName].LevelLimit1 != null && userData.level >= useModuleList[(int)idName].LevelLimit1.Value)
+        if (useModuleList[(int)idName].LevelLimit != null && userData.level >= useModuleList[(int)idName].LevelLimit.Value)
         {
-            if (useModuleList[(int)idName].VipLevelLimit1 != null && userData.vipLevel >= useModuleList[(int)idName].VipLevelLimit1.Value)
+            if (useModuleList[(int)idName].VipLevelLimit != null && userData.vipLevel >= useModuleList[(int)idName].VipLevelLimit.Value)
                 return true;
         }
         return false;
@@ -1343,7 +1345,7 @@ public static class StaticData
             {
                 allSkillIds += ",";
             }
-            allSkillIds += dictHeroSkills[i].CateId;
+            allSkillIds += dictHeroSkills[i].HSId;
         }
         List<Com.Cyvenex.H1.DbModel.DictHeroSkillLevel> dictHeroSkillLevelList = Com.Cyvenex.H1.Blo.DictHeroSkillLevelBlo.GetAll(allSkillIds);
         foreach (Com.Cyvenex.H1.DbModel.DictHero item in heroList)
@@ -1364,7 +1366,7 @@ public static class StaticData
                 {
                     if (item1.LevelExp == item.LevelExp)
                     {
-                        level = item1.LevelNo;
+                        level = item1.LevelId;
                         break;
                     }
                 }
@@ -1372,9 +1374,9 @@ public static class StaticData
                 int qualityNum = 0;
                 foreach (Com.Cyvenex.H1.DbModel.DictHeroQuality quality in allQualities)
                 {
-                    if (quality.QualityId == item.QuailtyId)
+                    if (quality.HQId == item.QuailtyId)
                     {
-                        qualityNum = quality.SortOrder;
+                        qualityNum = quality.HQId;
                         break;
                     }
                 }
@@ -1384,7 +1386,7 @@ public static class StaticData
                 {
                     if (item1.StarId == item.StarId)
                     {
-                        starNum = item1.StarType;
+                        starNum = item1.StarId;
                         break;
                     }
                 }
@@ -1397,7 +1399,7 @@ public static class StaticData
                 {
                     // The next star id is the row whose star type is one above the current one. At
                     // the top star this stays 0.
-                    if (item1.StarType == tmp.star + 1)
+                    if (item1.StarId == tmp.star + 1)
                     {
                         nextStarNum = item1.StarId;
                         break;
@@ -1407,9 +1409,9 @@ public static class StaticData
                 int heroMaxExp = 0;
                 foreach (Com.Cyvenex.H1.DbModel.DictStar item1 in allStars)
                 {
-                    if (item1.StarType == tmp.star)
+                    if (item1.StarId == tmp.star)
                     {
-                        heroMaxExp = item1.SkillExpMax;
+                        heroMaxExp = item1.ExpMax;
                         break;
                     }
                 }
@@ -1417,7 +1419,7 @@ public static class StaticData
                 int heroNextLvExp = 0;
                 foreach (Com.Cyvenex.H1.DbModel.DictLevel item1 in heroLevelList)
                 {
-                    if (item1.LevelNo == tmp.level)
+                    if (item1.LevelId == tmp.level)
                     {
                         heroNextLvExp = item1.NextLevelExp;
                         break;
@@ -1426,7 +1428,7 @@ public static class StaticData
                 tmp.maxExperience = heroNextLvExp;
                 foreach (Com.Cyvenex.H1.DbModel.DictHeroQualityEquip heroEquip in heroQualityEquipList)
                 {
-                    if (heroEquip.HeroId == item.HeroId && heroEquip.QualityId == item.QuailtyId)
+                    if (heroEquip.HeroId == item.HeroId && heroEquip.HQId == item.QuailtyId)
                     {
                         UIEquipment uIEquip = UIEquipment.GetEquipById(heroEquip.GoodsId);
                         tmp.uiEquip[heroEquip.EquipPosition] = new UIHeroEquipment(uIEquip, item.HeroId, heroEquip.EquipPosition);
@@ -1436,7 +1438,7 @@ public static class StaticData
                 {
                     if (heroSkill.HeroId == item.HeroId)
                     {
-                        tmp.uiSkill[heroSkill.CateId] = new UIHeroSkill(heroSkill);
+                        tmp.uiSkill[heroSkill.HSId] = new UIHeroSkill(heroSkill);
                     }
                 }
             }
@@ -1467,7 +1469,7 @@ public static class StaticData
                 int goodNum = 0;
                 foreach (Com.Cyvenex.H1.DbModel.DictEquipQualityLevel item in dictEquipQualityLevelList)
                 {
-                    if (item.EquipType == (int)UI.UIEquipment.GetEquipById(heroEquip.GoodsId).equipType && item.EquipQuality == heroEquip.EquipQuality)
+                    if (item.EquipType == (int)UI.UIEquipment.GetEquipById(heroEquip.GoodsId).equipType && item.LevelNum == heroEquip.EquipQuality)
                     {
                         goodNum = item.AddScale;
                         break;
@@ -1478,13 +1480,13 @@ public static class StaticData
                 {
                     if (item.GoodsId == heroEquip.GoodsId)
                     {
-                        tmp.uiEquip[heroEquip.EquipPosition].equipAttrList[item.PropId] = (float)item.BasicMinValue;
+                        tmp.uiEquip[heroEquip.EquipPosition].equipAttrList[item.PropId] = (float)item.PropValue;
                         tmp.uiEquip[heroEquip.EquipPosition].equipMaxAttrList[item.PropId] = (float)item.BasicMaxValue;
                         if (tmp.uiEquip[heroEquip.EquipPosition].equipQuality > 0)
                         {
                             // The current attribute is the basic minimum times the equip quality,
                             // e.g. 12 × 3 = 36. At quality 0 the current value is left untouched.
-                            tmp.uiEquip[heroEquip.EquipPosition].curAttrList[item.PropId] = (float)item.BasicMinValue * tmp.uiEquip[heroEquip.EquipPosition].equipQuality;
+                            tmp.uiEquip[heroEquip.EquipPosition].curAttrList[item.PropId] = (float)item.PropValue * tmp.uiEquip[heroEquip.EquipPosition].equipQuality;
                         }
                     }
                 }
@@ -1498,7 +1500,7 @@ public static class StaticData
             {
                 if (!string.IsNullOrEmpty(heroSkillIds))
                     heroSkillIds += ",";
-                heroSkillIds += item.CateId;
+                heroSkillIds += item.HSId;
             }
         }
 
@@ -1509,7 +1511,7 @@ public static class StaticData
         {
             if (!string.IsNullOrEmpty(buffIds))
                 buffIds += ",";
-            buffIds += hSkillBuf.BuffId;
+            buffIds += hSkillBuf.HSBId;
         }
 
         List<Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor> buffFactors = Com.Cyvenex.H1.Blo.DictHeroSkillBuffFactorBlo.GetAll(buffIds);
@@ -1528,9 +1530,9 @@ public static class StaticData
 
                         foreach (Com.Cyvenex.H1.DbModel.DictHeroSkillLevel item in dictHeroSkillLevelList)
                         {
-                            if (hSkill.skillId == item.CateId)
+                            if (hSkill.skillId == item.HSId)
                             {
-                                if (hSkill.skillLevel == item.SkillLevel)
+                                if (hSkill.skillLevel == item.Level)
                                 {
                                     hSkill.skillType = item.SkillType;
                                     hSkill.skillClassId = item.SkillClassId;
@@ -1543,17 +1545,17 @@ public static class StaticData
                         {
                             foreach (Com.Cyvenex.H1.DbModel.DictHeroSkillBuff item in dictHeroSkillBuffList)
                             {
-                                if (item.SkillId == hSkill.skillId)
+                                if (item.HSId == hSkill.skillId)
                                 {
                                     foreach (Com.Cyvenex.H1.DbModel.DictHeroSkillBuffFactor hsbf in buffFactors)
                                     {
-                                        if (hsbf.BuffId == item.BuffId)
+                                        if (hsbf.HSBId == item.HSBId)
                                         {
-                                            int propId = (int)UIHeroSkill.GetPropIdFromBFId((Com.Cyvenex.H1.DictEnum.DictBuffFactorEnum)hsbf.FactorId);
+                                            int propId = (int)UIHeroSkill.GetPropIdFromBFId((Com.Cyvenex.H1.DictEnum.DictBuffFactorEnum)hsbf.BFId);
                                             // A buff value is the minimum plus the skill level
                                             // times the per-level step. For example, min 5, level
                                             // 3 and step 2 give 11.
-                                            float val = (float)(hsbf.FactorMin + (hSkill.skillLevel * (float)hsbf.FactorLevel));
+                                            float val = (float)(hsbf.DefaultBFNum + (hSkill.skillLevel * (float)hsbf.GrowUpNum));
                                             if (propId != 0)
                                             {
                                                 // When several factors map to the same property, the

@@ -30,6 +30,9 @@ namespace Battle
         public int stage;
         public int level = 1;
         public int hp;//猪排相应
+        public int curHp;//当前生命值
+        public int curAnger;//当前怒气值
+        public int maxAnger = 1000;//怒气上限
         public int physicalDEF;//物防
         public int magicDEF;//魔防
         public float physicalDmgImprove;//物伤加成
@@ -83,6 +86,7 @@ namespace Battle
             stage = info.stage;
             level = info.level;
             hp = info.hp;
+            curHp = hp;
             physicalDmgImprove = info.physicalDmgImprove+ info.physicalDmgImproveIncrement;
             physicalDmgDecre = info.physicalDmgDecre+ info.physicalDmgDecreIncrement;
             magicDmgImprove = info.magicDmgImprove+ info.magicDmgImproveIncrement;
@@ -134,7 +138,7 @@ namespace Battle
                     break;
                 }else
                 {
-                    if(!info.skills[i].isAvailable)
+                    if(!info.skills[i].hasGot)
                     {
                         break;
                     }else
@@ -153,7 +157,7 @@ namespace Battle
 			}
             for (int i = 0; i < skills.Length; i++)
             {
-                skillLvs[i] = info.skills[i].slot;
+                skillLvs[i] = info.skills[i].skillLevel;
                 // Throws if skillId is missing from BattleDataCache.SkillDic.
                 skills[i] = BattleDataCache.SkillDic[info.skills[i].skillId];
             } 
@@ -178,6 +182,7 @@ namespace Battle
             stage = info.stage;
             level = info.level;
             hp = info.hp;
+            curHp = hp;
             physicalDmgImprove = info.physicalDmgImprove + info.physicalDmgImproveIncrement;
             physicalDmgDecre = info.physicalDmgDecre + info.physicalDmgDecreIncrement;
             magicDmgImprove = info.magicDmgImprove + info.magicDmgImproveIncrement;
@@ -216,7 +221,7 @@ namespace Battle
                 }
                 else
                 {
-                    if (!info.skills[i].isAvailable)
+                    if (!info.skills[i].hasGot)
                     {
                         break;
                     }

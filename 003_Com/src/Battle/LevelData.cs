@@ -5,15 +5,18 @@ using System.Collections.Generic;
 using System;
 
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Communication.Proto;
 using Com.Cyvenex.H1.Communication.Model;
-using Com.Cyvenex.H1.CommunicationSerializer.Proto;
 using Com.Cyvenex.H1.DbModel;
+using DictCopyLevelStory = Com.Cyvenex.H1.DbModel.DictCopyLevelStory;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
+using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
+using DictHero = Com.Cyvenex.H1.DbModel.DictHero;
+using DictCopyLev = Com.Cyvenex.H1.DbModel.DictCopyLev;
+using DictCopyEnemy = Com.Cyvenex.H1.DbModel.DictCopyEnemy;
 using Com.Cyvenex.H1.Blo;
 
 
-using Com.Cyvenex.H1.GameStaticDataModel.Constant;
-using Com.Cyvenex.H1.Utils;
 
 #region 关卡数据。
 namespace Battle
@@ -32,6 +35,11 @@ namespace Battle
 		public int 目标星级 ;
 		public int 当前回合 ;
 
+		public int copyId;						//所打的副本
+		public int chapterType;
+		public int gold;						//本关消耗
+		public int exp;							//本关经验
+		public int i_StarLevel;					//打出的星级
 		public CopyType 副本类型 = CopyType.LEVEL;			// 	普通关卡   	绝技试练/  防守
 		public bool 是否是PVP回放 = false;
 		/// <summary>
@@ -89,8 +97,8 @@ namespace Battle
 			for (int i=0;i<data.Count;i++){
 				CharactorData hero =new CharactorData((UI.UIHero)data[i]);
 				// currLife is a percentage of max life, e.g. 生命值 5000 with currLife 40 gives 2000.
-				hero.当前生命值 =(int)(hero.生命值*((float)data[i].currLife/(float)100f));
-				hero.当前怒气值 = (int)(hero.怒气上限*((float)data[i].currPower/(float)100f));
+				hero.curHp =(int)(hero.hp*((float)data[i].currLife/(float)100f));
+				hero.curAnger = (int)(hero.maxAnger*((float)data[i].currPower/(float)100f));
 				List<CharactorData> listTemp = new List<CharactorData>();
 				listTemp.Add(hero);
 				敌方英雄数据[0].Add(hero);
@@ -137,7 +145,7 @@ namespace Battle
 				List<InstHeroEquip> instHeroEquips = Com.Cyvenex.H1.Communication.Model.ProtoToModel.toInstHeroEquips(data[i].instHeroEquips);
 				List<InstHeroSkill> instHeroSkills = Com.Cyvenex.H1.Communication.Model.ProtoToModel.toInstHeroSkills(data[i].instHeroSkills);
 				
-				DictHero selecHero = DictHeroDataBlo.GetDictHeroByHeroId(instPlayerHero.heroId);
+				DictHero selecHero = DictHeroDataBlo.GetDictHeroByHeroId(instPlayerHero.HeroId);
 				
 				UI.UIHero Ishero= new UI.UIHero (selecHero);
 				Ishero.SetMineralEnemyData(instPlayerHero);
@@ -146,8 +154,8 @@ namespace Battle
 				}
 				// For a PVP enemy, skills at level 1 are switched on and equipment is not applied.
 				if(IsPvpEnemy){
-					foreach (UI.UIHeroSkill skill in Ishero.skillList){
-						if(skill.level==1)skill.ownEnabled=true;
+					foreach (UI.UIHeroSkill skill in Ishero.uiSkill){
+						if(skill.skillLevel==1)skill.hasGot=true;
 					}
 				}
 				Ishero.RefreshHeroAttribute();
@@ -160,8 +168,8 @@ namespace Battle
 				CharactorData hero =new CharactorData (Ishero);
 				// spareHP and sparePower are percentages, e.g. 生命值 3000 with spareHP 50 gives
 				// 1500.
-				hero.当前生命值 =(int)(hero.生命值*data[i].spareHP*0.01f);
-				hero.当前怒气值 =(int)( hero.怒气上限*data[i].sparePower*0.01f);
+				hero.curHp =(int)(hero.hp*data[i].spareHP*0.01f);
+				hero.curAnger =(int)( hero.maxAnger*data[i].sparePower*0.01f);
 				List<CharactorData> listTemp = new List<CharactorData>();
 				listTemp.Add(hero);
 				敌方英雄数据[0].Add(hero);
@@ -208,7 +216,7 @@ namespace Battle
 				listTemp.Add(hero);
 				敌方英雄数据[0].Add(hero);
 				// Each enemy counts twice its Fight toward 总战力.
-				总战力+=ids[i].Fight*2;
+				总战力+=ids[i].fightPower*2;
 			}
 			是否是免费回合 = false;
 		}
@@ -219,7 +227,7 @@ namespace Battle
 		
 		
 		/// <summary>
-		/// Replay: enemies make one wave and the player's own side goes into StaticData.剩余英雄数据,
+		/// Replay: enemies make one wave and the player's own side goes into StaticData.userTeam,
 		/// replacing what was there.
 		/// </summary>
 		public void SetPvpReplayData(List<UI.UIHero> regularIds,List<UI.UIHero> pvpEnemyIds,bool IsWin) {
@@ -257,10 +265,10 @@ namespace Battle
 				listTemp.Add(hero);
 				敌方英雄数据[0].Add(hero);
 			}
-			StaticData.剩余英雄数据.Clear();
+			StaticData.userTeam.Clear();
 			for (int i=0;i<regularIds.Count;i++){
 				CharactorData hero =new CharactorData (regularIds[i]);
-				StaticData.剩余英雄数据.Add(hero);
+				StaticData.userTeam.Add(hero);
 			}
 			是否是免费回合 = true;
 		}
@@ -272,25 +280,27 @@ namespace Battle
 		/// </summary>
 		public void SetData(CopyData copyData) {
 			ClearData();
+			copyId = copyData.copyId;
+			chapterType = copyData.copyData.copyType;
 
-			全局攻击加速 = (float)copyData.游戏攻击加速;
-			全局技能加速 = (float)copyData.技能攻击加速;
-			目标总战力 = copyData.目标总战力;
-			总战力 = copyData.总战力;
-			目标回合数 = copyData.目标回合数;
-			当前回合 = copyData.当前回合;
-			副本类型 = copyData.dictCopyBase.copyType;
+			全局攻击加速 = (float)copyData.attackSpeedUp;
+			全局技能加速 = (float)copyData.skillSpeedUp;
+			目标总战力 = copyData.targetPower;
+			总战力 = copyData.totalPower;
+			目标回合数 = copyData.targetRound;
+			当前回合 = copyData.currentRound;
+			副本类型 = copyData.copyData.type;
 
 			specialCopyType = SpecialCopyType.NONE;
 			if (副本类型 == CopyType.TRIAL) {
-				if(copyData.dictCopyBase.hostType == 47) {
+				if(copyData.copyData.ctType == 47) {
 					specialCopyType = SpecialCopyType.PHYSICS_IMMUNE;
-				} else if(copyData.dictCopyBase.hostType == 48) {
+				} else if(copyData.copyData.ctType == 48) {
 					specialCopyType = SpecialCopyType.MAGIC_IMMUNE;
 				}
 			}
 
-			总回合数 = copyData.copyLevs.Count;
+			总回合数 = copyData.CopyLevels.Count;
 
 			敌方英雄数据 = new List<List<CharactorData>>(总回合数);
 			音乐时间表 = new List<float>(总回合数);
@@ -298,32 +308,32 @@ namespace Battle
 			关卡音乐 = new List<string>();
 			初始星星=0;
 			// 目标总战力 is used as the key into 副本记录 here, so it must be set before this line.
-			目标星级 = StaticData.副本记录[目标总战力].星级;
+			目标星级 = StaticData.dictCopyDataDic[copyData.copyId].maxScore;
 
 			//获取关卡故事剧情数据
 			剧情ID.Clear();
-			for (int i = 0; i < copyData.copyLevs.Count; i++) {
-				DictCopyLev copyLev = copyData.copyLevs[i];
-				音乐时间表.Add((float)copyLev.监控总血量);
-				关卡音乐.Add(copyLev.大关卡音乐);
-				List<DictCopyEnemy> copyEnemys = DictCopyEnemyBlo.GetCopyEnemysByCopyLev(copyLev.id);
+			for (int i = 0; i < copyData.CopyLevels.Count; i++) {
+				DictCopyLev copyLev = copyData.CopyLevels[i];
+				音乐时间表.Add((float)copyLev.MusicTime);
+				关卡音乐.Add(copyLev.Music);
+				List<DictCopyEnemy> copyEnemys = DictCopyEnemyBlo.GetCopyEnemysByCopyLev(copyLev.CLId);
 				
 				敌方英雄数据.Add(new List<CharactorData>(copyEnemys.Count));
 				for (int j = 0; j < copyEnemys.Count; j++) {
 					DictCopyEnemy copyEnemy = copyEnemys[j];
 					// Add throws if two enemies across all waves share a pos.
-					英雄复活偏移位置.Add(copyEnemy.pos,copyEnemy.dropMoney);
-					初始星星+=copyEnemy.dropMoney;
+					英雄复活偏移位置.Add(copyEnemy.BattleOrder,copyEnemy.DropMoney);
+					初始星星+=copyEnemy.DropMoney;
 					UI.UIHero hero = UI.UIHero.GetHeroInfo(copyEnemy);
 					
 					CharactorData charactorData = new CharactorData(hero);
 					敌方英雄数据[i].Add(charactorData);
 				}
 				//本地没有记录关闭该关卡剧情时，取关卡剧情
-				string storyKey = "P" + StaticData.PlayData.playerId + "CLS" + copyLev.id;
+				string storyKey = "P" + StaticData.userData.playerId + "CLS" + copyLev.CLId;
 
 				if(PlayerPrefs.GetInt(storyKey, 0) == 0) {
-					List<DictCopyLevelStory> storys = DictCopyLevelStoryBlo.GetCopyStorys(copyLev.id);
+					List<DictCopyLevelStory> storys = DictCopyLevelStoryBlo.GetCopyStorys(copyLev.CLId);
 					// A level with no story is marked at once so the lookup is not repeated; 剧情ID
 					// still gets a null so it stays one entry per wave.
 					if(storys == null || storys.Count == 0) {
@@ -384,20 +394,20 @@ namespace Battle
 				myHeros.Add(charactorData);
 			}
 			//缓冲客户端，不使用策划数据
-			myHeros[0].怒气上限=20000;
-			myHeros[1].当前怒气值=0;
-			myHeros[1].怒气上限=1000;	
-			myHeros[1].当前生命值*=60; 
-			myHeros[1].生命值*=60; 
-			myHeros[2].当前怒气值=2400;
-			myHeros[2].怒气上限=3000;
-			myHeros[3].当前怒气值=1000;
-			myHeros[3].怒气上限=1500;
-			myHeros[4].当前生命值=(int)(myHeros[4].当前生命值*1.5f);
-			myHeros[4].生命值=(int)(myHeros[4].生命值*1.5f);
-			myHeros[4].当前怒气值=0;
-			myHeros[4].怒气上限=500;
-			StaticData.剩余英雄数据 = myHeros;
+			myHeros[0].maxAnger=20000;
+			myHeros[1].curAnger=0;
+			myHeros[1].maxAnger=1000;	
+			myHeros[1].curHp*=60; 
+			myHeros[1].hp*=60; 
+			myHeros[2].curAnger=2400;
+			myHeros[2].maxAnger=3000;
+			myHeros[3].curAnger=1000;
+			myHeros[3].maxAnger=1500;
+			myHeros[4].curHp=(int)(myHeros[4].curHp*1.5f);
+			myHeros[4].hp=(int)(myHeros[4].hp*1.5f);
+			myHeros[4].curAnger=0;
+			myHeros[4].maxAnger=500;
+			StaticData.userTeam = myHeros;
 			
 			敌方英雄数据.Add(new List<CharactorData>(5));
 
@@ -407,22 +417,22 @@ namespace Battle
 				敌方英雄数据[0].Add(charactorData);
 			}
 
-			敌方英雄数据[0][0].当前生命值 *= 2;
-			敌方英雄数据[0][0].生命值 *= 2;
-			敌方英雄数据[0][0].当前怒气值 = 500;
+			敌方英雄数据[0][0].curHp *= 2;
+			敌方英雄数据[0][0].hp *= 2;
+			敌方英雄数据[0][0].curAnger = 500;
 			
-			敌方英雄数据[0][1].当前生命值 *= 30;
-			敌方英雄数据[0][1].生命值 *= 30;
-			敌方英雄数据[0][1].当前怒气值 = 7600;
-			敌方英雄数据[0][1].怒气上限 = 8000;
-			敌方英雄数据[0][1].移动速度 *= 10;
+			敌方英雄数据[0][1].curHp *= 30;
+			敌方英雄数据[0][1].hp *= 30;
+			敌方英雄数据[0][1].curAnger = 7600;
+			敌方英雄数据[0][1].maxAnger = 8000;
+			敌方英雄数据[0][1].speed *= 10;
 			
-			敌方英雄数据[0][2].当前生命值 *= 2;
-			敌方英雄数据[0][2].生命值 *= 2;
-			敌方英雄数据[0][2].攻击距离 *= 0.8f;
+			敌方英雄数据[0][2].curHp *= 2;
+			敌方英雄数据[0][2].hp *= 2;
+			敌方英雄数据[0][2].atkRange *= 0.8f;
 			
-			敌方英雄数据[0][3].当前生命值 *= 10;
-			敌方英雄数据[0][3].生命值 *= 10;
+			敌方英雄数据[0][3].curHp *= 10;
+			敌方英雄数据[0][3].hp *= 10;
 
 			是否是免费回合 = false;
 
@@ -434,22 +444,22 @@ namespace Battle
 		/// 战场博弈的战斗数据控制
 		/// </summary>
 		public void GuardBattleSpecialData() {
-			StaticData.敌方英雄移动速度 = 690;
-			StaticData.敌方英雄攻击速度 = 690;
+			StaticData.enemyMoveSpeed = 690;
+			StaticData.enemyAttackSpeed = 690;
 		}
 		#endregion
 		
 		#region 公用数据
 		/// <summary>
 		/// Empties lists in place instead of dropping them, so any outside reference sees the same
-		/// cleared lists. It also clears StaticData.出战英雄数据.
+		/// cleared lists. It also clears StaticData.selectedTeam.
 		/// </summary>
 		public void ClearData() {
 			目标总战力 = 0 ;
 			总战力 = 0 ;
 			目标回合数 = 0 ;				//本关最少回合数
 			当前回合 = 0 ;
-			StaticData.出战英雄数据.Clear();
+			StaticData.selectedTeam.Clear();
 			if(敌方英雄数据 != null) {
 				foreach(List<CharactorData> item in 敌方英雄数据) {
 					item.Clear();

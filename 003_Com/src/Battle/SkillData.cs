@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.Communication.Proto;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
+using DictHeroSkill = Com.Cyvenex.H1.DbModel.DictHeroSkill;
+using DictHeroSkillTriger = Com.Cyvenex.H1.DbModel.DictHeroSkillTriger;
 
 namespace Battle
 {
@@ -20,6 +21,7 @@ namespace Battle
 		public float armor = 100;//减伤系数
 
 		public int id;//方便检查ID
+		public int level;//在英雄技能中的位置
 		public SkillClassId classId;
 		public string skillName;//用于方便检查
 		public string icon;
@@ -47,29 +49,29 @@ namespace Battle
 		}
 
 		public void SetDictData(DictHeroSkill model) {
-			guide = (int)model.技能制导;
+			guide = (int)model.Guide;
 
-			actionTime = (float)model.攻击动作时间1;
-			attackTime = (float)model.攻击动作时间2;
-			attributeState = (int)model.btnattributeState;
-			cooldown = (float)model.技能冷却时间;
-			effect_Stay = model.卷轴路径;                //滞留特效
-			id = (int)model.id;
-			animation = model.技能动作名称;  //动画
-			this.key = (float)model.技能权重;
-			lockCondition = (int)model.btnlockCondition;
+			actionTime = (float)model.AnimationTime;
+			attackTime = (float)model.ReleaseTime;
+			attributeState = (int)model.AttributeState;
+			cooldown = (float)model.CDTime;
+			effect_Stay = model.ResourceName;                //滞留特效
+			id = (int)model.HSId;
+			animation = model.HeroAnimation;  //动画
+			this.key = (float)model.ReleaseWeight;
+			lockCondition = (int)model.HQId;
 			// A missing table value counts as false.
-			lockState = model.btnlockState ?? false;
+			lockState = model.LockState ?? false;
 			// The cast list starts empty here; SetOnceCast replaces the whole list later.
 			oneList = new List<OnceCast>();
-			power = (float)model.攻击系数;
-			this.priorityCoefficient = (float)model.优先权系数;
-			classId = (SkillClassId)(int)model.技能类型;
-			this.skillName = model.描述;
-			sound = model.音效;
-			delaySound = (float)model.声音延时;
-			armor = (float)model.减伤系数;
-			是否会中断 = model.btninterruption ?? false;
+			power = (float)model.Power;
+			this.priorityCoefficient = (float)model.PriorityCoefficient;
+			classId = (SkillClassId)(int)model.SCId;
+			this.skillName = model.SkillName;
+			sound = model.SkillAudio;
+			delaySound = (float)model.DelaySound;
+			armor = (float)model.Armor;
+			是否会中断 = model.Interruption ?? false;
 		}
 
 		/// <summary>
@@ -90,7 +92,7 @@ namespace Battle
 			if(model == null) {
 				trigger = ExtraTrigger.NONE;
 			} else {
-				trigger = (ExtraTrigger)(int)model.触发类型;
+				trigger = (ExtraTrigger)(int)model.STId;
 			}
 		}
 	}

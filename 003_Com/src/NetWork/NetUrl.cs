@@ -20,11 +20,15 @@ namespace NetWork.Layer
         ChangePlayerName = 10054,  // CSChangePlayerName
         ChanageHeadPoto = 10055,   // CSChanageHeadPoto
         AddObject = 10060,         // CSAddObject
+        GetMail = 10070,           // CSGetMail
         MailReadState = 10072,     // CSMailReadState
         GetMailAccessory = 10074,  // CSGetMailAccessory
         ResetCopyTimes = 10086,    // CSResetCopyTimes
         GS_ARENA_ATTACK = 10090,   // CSArenaAttack
         TreasureBox = 10110,       // CSAskBoxList
+        AskTaskList = 10116,       // CSAskTaskList
+        AskUnionInfo = 10120,      // CSAskUnionInfo
+        LeaveUnion = 10122,        // CSLeaveUnion
         TreasureBoxResult = 10112, // CSGamble
         UseActiveCode = 10156,     // CSUseActiveCode
         GameVersion = 10162,       // CSGameVersion

@@ -2,6 +2,10 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.DbModel;
+using DictSellerTalk = Com.Cyvenex.H1.DbModel.DictSellerTalk;
+using DictShop = Com.Cyvenex.H1.DbModel.DictShop;
+using InstShopItem = Com.Cyvenex.H1.DbModel.InstShopItem;
+using DictShopItem = Com.Cyvenex.H1.DbModel.DictShopItem;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
@@ -24,6 +28,7 @@ namespace UI
 		public int 更新消耗;
 		public DateTime 刷新时间;
 		public DateTime? 下次刷新时间;
+		public int IsFresh;//刷新状态
 		public List<ShopItemData> 物品列表 = new List<ShopItemData>();
 		public List<DictSellerTalk> 对话列表 = new List<DictSellerTalk>();
 
@@ -51,32 +56,32 @@ namespace UI
 		/// dropped.
 		/// </summary>
 		private void Refresh(List<InstShopItem> instShopItems) {
-			刷新时间 = ServerTimerTool.CurrentTime;
+			刷新时间 = ServerTimerTool.mgTimeNow;
 			物品列表.Clear();
 			foreach(InstShopItem item in instShopItems) {
 				ShopItemData shopItemData = new ShopItemData();
-				shopItemData.对象Id = item.id;
-				shopItemData.公式Id = item.itemId;
-				shopItemData.种类Id = item.itemType;
-				shopItemData.价格 = item.itemPrice;
-				shopItemData.已出售 = item.soldOut==1;
-				DictShopItem dictShopItem = DictShopItemBlo.GetShopItemById(item.itemType,item.itemId);
+				shopItemData.对象Id = item.SIId;
+				shopItemData.公式Id = item.GoodsId;
+				shopItemData.种类Id = item.SId;
+				shopItemData.价格 = item.ItemPrice;
+				shopItemData.已出售 = item.IsSelled==1;
+				DictShopItem dictShopItem = DictShopItemBlo.GetShopItemById(item.GoodsId,item.SId);
 				if(dictShopItem == null) {
 					continue;
 				}
-				shopItemData.货币种类Id = dictShopItem.itemType;
-				shopItemData.价格成本 = dictShopItem.itemNum;
+				shopItemData.货币种类Id = dictShopItem.CostType;
+				shopItemData.价格成本 = dictShopItem.Price;
 				物品列表.Add(shopItemData);
 			}
 		}
 
 		private void InitShopBaseData(DictShop dictShop) {
-			id = dictShop.ID;
+			id = dictShop.Sid;
 			初始金币 = dictShop.InitialCoins;
 			初始钻石 = dictShop.InitialMoney;
 			金币递增 = dictShop.CoinWise;
 			钻石递增 = dictShop.CrystalWise;
-			商铺类型 = dictShop.shopType;
+			商铺类型 = dictShop.SellerId;
 			金币更新时间 = dictShop.coinUpTime;
 			更新消耗=0;
 			更新信息 = string.Empty;
@@ -114,8 +119,8 @@ namespace UI
 		public string GetRandomTalk(int type) {
 			List<string> talkList = new List<string>();
 			foreach(DictSellerTalk talk in 对话列表) {
-				if(talk.type == type) {
-					talkList.Add(talk.talkContent);
+				if(talk.TalkType == type) {
+					talkList.Add(talk.Content);
 				}
 			}
 

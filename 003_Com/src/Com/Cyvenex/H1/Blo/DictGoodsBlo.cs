@@ -243,7 +243,7 @@ public class DictGoodsBlo
         foreach (DictCopyDrop it in list)
         {
             // The indexer throws if a drop names a copy that is missing from StaticData.CopyRange.
-            CopyData copy = StaticData.CopyRange[it.CId];
+            CopyData copy = StaticData.dictCopyDataDic[it.CId];
 
 
             // Keying by CId keeps each copy once, even when it drops the item more than once.
@@ -251,7 +251,7 @@ public class DictGoodsBlo
             {
                 // && binds tighter than ||. A WarCopy is skipped only when WDId <= 0, and a
                 // DaoShiCopy is always skipped.
-                if (copy.CopyRange.Type == (int)DictCopyEnumCopyRange.WarCopy && copy.WDId <= 0 || copy.CopyRange.Type == (int)DictCopyEnumCopyRange.DaoShiCopy)
+                if (copy.copyType == (int)DictCopyEnumCopyRange.WarCopy && copy.WDId <= 0 || copy.copyData.copyType == (int)DictCopyEnumCopyRange.DaoShiCopy)
                     continue;
                 ret.Add(it.CId, it);
                 

@@ -8,7 +8,7 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictCopyDao
 	{
 		private static readonly string cacheKey = "DictCopy";
-		private static readonly string selectSql = "SELECT CId,BCId,CName,Type,OrderId,Status,ExitNum,Pic,Seq,Pos,iPos,Description,PlayerMaxScore,MaxScore FROM Dict_Copy";
+		private static readonly string selectSql = "SELECT CId,BCId,CName,Type,OrderId,Status,ExitNum,Pic,Seq,Pos,iPos,Description,PlayerMaxScore,MaxScore,Cost FROM Dict_Copy";
 
 		private static DictCopy GenerateModel(SQLiteQuery query) {
 			DictCopy model = new DictCopy() {
@@ -25,7 +25,8 @@ namespace Com.Cyvenex.H1.Dao{
 				iPos = query.GetDouble("iPos"),
 				Description = query.GetString("Description"),
 				PlayerMaxScore = query.GetDouble("PlayerMaxScore"),
-				MaxScore = query.GetDouble("MaxScore")
+				MaxScore = query.GetDouble("MaxScore"),
+				Cost = query.GetInteger("Cost")
 			};
 			return model;
 		}

@@ -8,14 +8,17 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictCopyEnemyDao
 	{
 		private static readonly string cacheKey = "DictCopyEnemy";
-		private static readonly string selectSql = "SELECT CEId,CLId,HeroId,BattleOrder FROM Dict_Copy_Enemy";
+		private static readonly string selectSql = "SELECT CEId,CLId,HeroId,BattleOrder,IsBoss,DropMoney,Level FROM Dict_Copy_Enemy";
 
 		private static DictCopyEnemy GenerateModel(SQLiteQuery query) {
 			DictCopyEnemy model = new DictCopyEnemy() {
 				CEId = query.GetInteger("CEId"),
 				CLId = query.GetInteger("CLId"),
 				HeroId = query.GetInteger("HeroId"),
-				BattleOrder = query.GetInteger("BattleOrder")
+				BattleOrder = query.GetInteger("BattleOrder"),
+				IsBoss = query.GetInteger("IsBoss"),
+				DropMoney = query.GetInteger("DropMoney"),
+				Level = query.GetInteger("Level")
 			};
 			return model;
 		}

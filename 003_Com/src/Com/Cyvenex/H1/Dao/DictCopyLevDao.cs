@@ -8,13 +8,15 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictCopyLevDao
 	{
 		private static readonly string cacheKey = "DictCopyLev";
-		private static readonly string selectSql = "SELECT CLId,CId,OrderId FROM Dict_Copy_Lev";
+		private static readonly string selectSql = "SELECT CLId,CId,OrderId,MusicTime,Music FROM Dict_Copy_Lev";
 
 		private static DictCopyLev GenerateModel(SQLiteQuery query) {
 			DictCopyLev model = new DictCopyLev() {
 				CLId = query.GetInteger("CLId"),
 				CId = query.GetInteger("CId"),
-				OrderId = query.GetInteger("OrderId")
+				OrderId = query.GetInteger("OrderId"),
+				MusicTime = query.GetDouble("MusicTime"),
+				Music = query.GetString("Music")
 			};
 			return model;
 		}

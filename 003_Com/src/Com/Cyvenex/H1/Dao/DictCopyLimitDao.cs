@@ -8,7 +8,7 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictCopyLimitDao
 	{
 		private static readonly string cacheKey = "DictCopyLimit";
-		private static readonly string selectSql = "SELECT CLimitId,CId,LimitType,PropId,NextCId FROM Dict_Copy_Limit";
+		private static readonly string selectSql = "SELECT CLimitId,CId,LimitType,PropId,NextCId,C2 FROM Dict_Copy_Limit";
 
 		private static DictCopyLimit GenerateModel(SQLiteQuery query) {
 			DictCopyLimit model = new DictCopyLimit() {
@@ -16,7 +16,8 @@ namespace Com.Cyvenex.H1.Dao{
 				CId = query.GetInteger("CId"),
 				LimitType = query.GetInteger("LimitType"),
 				PropId = query.GetInteger("PropId"),
-				NextCId = query.GetInteger("NextCId")
+				NextCId = query.GetInteger("NextCId"),
+				C2 = query.GetInteger("C2")
 			};
 			return model;
 		}

@@ -8,7 +8,7 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictEquipQualityLevelDao
 	{
 		private static readonly string cacheKey = "DictEquipQualityLevel";
-		private static readonly string selectSql = "SELECT EQLId,GQId,LevelNum,EEQLExp,LevelName FROM Dict_Equip_Quality_Level";
+		private static readonly string selectSql = "SELECT EQLId,GQId,LevelNum,EEQLExp,LevelName,EquipType,AddScale FROM Dict_Equip_Quality_Level";
 
 		private static DictEquipQualityLevel GenerateModel(SQLiteQuery query) {
 			DictEquipQualityLevel model = new DictEquipQualityLevel() {
@@ -16,7 +16,9 @@ namespace Com.Cyvenex.H1.Dao{
 				GQId = query.GetInteger("GQId"),
 				LevelNum = query.GetInteger("LevelNum"),
 				EEQLExp = query.GetInteger("EEQLExp"),
-				LevelName = query.GetString("LevelName")
+				LevelName = query.GetString("LevelName"),
+				EquipType = query.GetInteger("EquipType"),
+				AddScale = query.GetInteger("AddScale")
 			};
 			return model;
 		}

@@ -8,13 +8,14 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictGoodsDao
 	{
 		private static readonly string cacheKey = "DictGoods";
-		private static readonly string selectSql = "SELECT GoodsId,Type,ObjId FROM Dict_Goods";
+		private static readonly string selectSql = "SELECT GoodsId,Type,ObjId,MaxStorage FROM Dict_Goods";
 
 		private static DictGoods GenerateModel(SQLiteQuery query) {
 			DictGoods model = new DictGoods() {
 				GoodsId = query.GetInteger("GoodsId"),
 				Type = query.GetInteger("Type"),
-				ObjId = query.GetInteger("ObjId")
+				ObjId = query.GetInteger("ObjId"),
+				MaxStorage = query.GetInteger("MaxStorage")
 			};
 			return model;
 		}

@@ -8,13 +8,14 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictGoodsDescDao
 	{
 		private static readonly string cacheKey = "DictGoodsDesc";
-		private static readonly string selectSql = "SELECT GDId,GoodsId,EQLId FROM Dict_Goods_Desc";
+		private static readonly string selectSql = "SELECT GDId,GoodsId,EQLId,Desc FROM Dict_Goods_Desc";
 
 		private static DictGoodsDesc GenerateModel(SQLiteQuery query) {
 			DictGoodsDesc model = new DictGoodsDesc() {
 				GDId = query.GetInteger("GDId"),
 				GoodsId = query.GetInteger("GoodsId"),
-				EQLId = query.GetInteger("EQLId")
+				EQLId = query.GetInteger("EQLId"),
+				Desc = query.GetString("Desc")
 			};
 			return model;
 		}

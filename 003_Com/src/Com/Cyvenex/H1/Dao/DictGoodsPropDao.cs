@@ -8,7 +8,7 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictGoodsPropDao
 	{
 		private static readonly string cacheKey = "DictGoodsProp";
-		private static readonly string selectSql = "SELECT GPId,GoodsId,ClassId,ObjId,PropId,LevelProp,PropValue FROM Dict_Goods_Prop";
+		private static readonly string selectSql = "SELECT GPId,GoodsId,ClassId,ObjId,PropId,LevelProp,PropValue,BasicMaxValue FROM Dict_Goods_Prop";
 
 		private static DictGoodsProp GenerateModel(SQLiteQuery query) {
 			DictGoodsProp model = new DictGoodsProp() {
@@ -18,7 +18,8 @@ namespace Com.Cyvenex.H1.Dao{
 				ObjId = query.GetInteger("ObjId"),
 				PropId = query.GetInteger("PropId"),
 				LevelProp = query.GetInteger("LevelProp"),
-				PropValue = query.GetDouble("PropValue")
+				PropValue = query.GetDouble("PropValue"),
+				BasicMaxValue = query.GetDouble("BasicMaxValue")
 			};
 			return model;
 		}

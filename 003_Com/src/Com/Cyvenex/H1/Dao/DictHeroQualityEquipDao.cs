@@ -8,14 +8,15 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroQualityEquipDao
 	{
 		private static readonly string cacheKey = "DictHeroQualityEquip";
-		private static readonly string selectSql = "SELECT HQEId,HeroId,HQId,GoodsId FROM Dict_Hero_Quality_Equip";
+		private static readonly string selectSql = "SELECT HQEId,HeroId,HQId,GoodsId,EquipPosition FROM Dict_Hero_Quality_Equip";
 
 		private static DictHeroQualityEquip GenerateModel(SQLiteQuery query) {
 			DictHeroQualityEquip model = new DictHeroQualityEquip() {
 				HQEId = query.GetInteger("HQEId"),
 				HeroId = query.GetInteger("HeroId"),
 				HQId = query.GetInteger("HQId"),
-				GoodsId = query.GetInteger("GoodsId")
+				GoodsId = query.GetInteger("GoodsId"),
+				EquipPosition = query.GetInteger("EquipPosition")
 			};
 			return model;
 		}

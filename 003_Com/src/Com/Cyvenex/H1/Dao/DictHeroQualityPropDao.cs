@@ -8,13 +8,16 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroQualityPropDao
 	{
 		private static readonly string cacheKey = "DictHeroQualityProp";
-		private static readonly string selectSql = "SELECT HQPId,HeroId,HQId FROM Dict_Hero_Quality_Prop";
+		private static readonly string selectSql = "SELECT HQPId,HeroId,HQId,Hp,Attack,Defense FROM Dict_Hero_Quality_Prop";
 
 		private static DictHeroQualityProp GenerateModel(SQLiteQuery query) {
 			DictHeroQualityProp model = new DictHeroQualityProp() {
 				HQPId = query.GetInteger("HQPId"),
 				HeroId = query.GetInteger("HeroId"),
-				HQId = query.GetInteger("HQId")
+				HQId = query.GetInteger("HQId"),
+				Hp = query.GetDouble("Hp"),
+				Attack = query.GetDouble("Attack"),
+				Defense = query.GetDouble("Defense")
 			};
 			return model;
 		}

@@ -8,12 +8,15 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroSkillBuffFactorDao
 	{
 		private static readonly string cacheKey = "DictHeroSkillBuffFactor";
-		private static readonly string selectSql = "SELECT HSBFId,HSBId FROM Dict_Hero_Skill_Buff_Factor";
+		private static readonly string selectSql = "SELECT HSBFId,HSBId,BFId,DefaultBFNum,GrowUpNum FROM Dict_Hero_Skill_Buff_Factor";
 
 		private static DictHeroSkillBuffFactor GenerateModel(SQLiteQuery query) {
 			DictHeroSkillBuffFactor model = new DictHeroSkillBuffFactor() {
 				HSBFId = query.GetInteger("HSBFId"),
-				HSBId = query.GetInteger("HSBId")
+				HSBId = query.GetInteger("HSBId"),
+				BFId = query.GetInteger("BFId"),
+				DefaultBFNum = (float)query.GetDouble("DefaultBFNum"),
+				GrowUpNum = (float)query.GetDouble("GrowUpNum")
 			};
 			return model;
 		}

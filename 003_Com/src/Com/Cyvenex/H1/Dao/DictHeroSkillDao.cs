@@ -8,14 +8,33 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroSkillDao
 	{
 		private static readonly string cacheKey = "DictHeroSkill";
-		private static readonly string selectSql = "SELECT HSId,HeroId,HSFP,HSFL FROM Dict_Hero_Skill";
+		private static readonly string selectSql = "SELECT HSId,HeroId,HSFP,HSFL,CateType,SCId,SkillName,AnimationTime,ReleaseTime,CDTime,HeroAnimation,ReleaseWeight,HQId,ResourceName,SkillAudio,Guide,AttributeState,LockState,Interruption,Power,PriorityCoefficient,DelaySound,Armor FROM Dict_Hero_Skill";
 
 		private static DictHeroSkill GenerateModel(SQLiteQuery query) {
 			DictHeroSkill model = new DictHeroSkill() {
 				HSId = query.GetInteger("HSId"),
 				HeroId = query.GetInteger("HeroId"),
 				HSFP = query.GetInteger("HSFP"),
-				HSFL = query.GetInteger("HSFL")
+				HSFL = query.GetInteger("HSFL"),
+				CateType = query.GetInteger("CateType"),
+				SCId = query.GetInteger("SCId"),
+				SkillName = query.GetString("SkillName"),
+				AnimationTime = (float)query.GetDouble("AnimationTime"),
+				ReleaseTime = (float)query.GetDouble("ReleaseTime"),
+				CDTime = (float)query.GetDouble("CDTime"),
+				HeroAnimation = query.GetString("HeroAnimation"),
+				ReleaseWeight = query.GetInteger("ReleaseWeight"),
+				HQId = query.GetInteger("HQId"),
+				ResourceName = query.GetString("ResourceName"),
+				SkillAudio = query.GetString("SkillAudio"),
+				Guide = query.GetInteger("Guide"),
+				AttributeState = query.GetInteger("AttributeState"),
+				LockState = query.GetInteger("LockState") != 0,
+				Interruption = query.GetInteger("Interruption") != 0,
+				Power = (float)query.GetDouble("Power"),
+				PriorityCoefficient = (float)query.GetDouble("PriorityCoefficient"),
+				DelaySound = (float)query.GetDouble("DelaySound"),
+				Armor = (float)query.GetDouble("Armor")
 			};
 			return model;
 		}

@@ -8,13 +8,16 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroSkillLevelDao
 	{
 		private static readonly string cacheKey = "DictHeroSkillLevel";
-		private static readonly string selectSql = "SELECT HSLId,HSId,Level FROM Dict_Hero_Skill_Level";
+		private static readonly string selectSql = "SELECT HSLId,HSId,Level,SkillType,SkillClassId,TriggerRate FROM Dict_Hero_Skill_Level";
 
 		private static DictHeroSkillLevel GenerateModel(SQLiteQuery query) {
 			DictHeroSkillLevel model = new DictHeroSkillLevel() {
 				HSLId = query.GetInteger("HSLId"),
 				HSId = query.GetInteger("HSId"),
-				Level = query.GetInteger("Level")
+				Level = query.GetInteger("Level"),
+				SkillType = query.GetInteger("SkillType"),
+				SkillClassId = query.GetInteger("SkillClassId"),
+				TriggerRate = query.GetDouble("TriggerRate")
 			};
 			return model;
 		}

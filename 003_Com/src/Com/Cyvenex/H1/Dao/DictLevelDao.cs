@@ -8,13 +8,15 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictLevelDao
 	{
 		private static readonly string cacheKey = "DictLevel";
-		private static readonly string selectSql = "SELECT LevelId,LevelLimited,HeroLevelLimited FROM Dict_Level";
+		private static readonly string selectSql = "SELECT LevelId,LevelLimited,HeroLevelLimited,LevelExp,NextLevelExp FROM Dict_Level";
 
 		private static DictLevel GenerateModel(SQLiteQuery query) {
 			DictLevel model = new DictLevel() {
 				LevelId = query.GetInteger("LevelId"),
 				LevelLimited = query.GetInteger("LevelLimited"),
-				HeroLevelLimited = query.GetInteger("HeroLevelLimited")
+				HeroLevelLimited = query.GetInteger("HeroLevelLimited"),
+				LevelExp = query.GetInteger("LevelExp"),
+				NextLevelExp = query.GetInteger("NextLevelExp")
 			};
 			return model;
 		}

@@ -8,11 +8,19 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictMineralDao
 	{
 		private static readonly string cacheKey = "DictMineral";
-		private static readonly string selectSql = "SELECT MId FROM Dict_Mineral";
+		private static readonly string selectSql = "SELECT MId,mineralDefenderCount,resource1,resource2,resource3,resource4,resource5,itemId,name FROM Dict_Mineral";
 
 		private static DictMineral GenerateModel(SQLiteQuery query) {
 			DictMineral model = new DictMineral() {
-				MId = query.GetInteger("MId")
+				MId = query.GetInteger("MId"),
+				mineralDefenderCount = query.GetInteger("mineralDefenderCount"),
+				resource1 = query.GetInteger("resource1"),
+				resource2 = query.GetInteger("resource2"),
+				resource3 = query.GetInteger("resource3"),
+				resource4 = query.GetInteger("resource4"),
+				resource5 = query.GetInteger("resource5"),
+				itemId = query.GetInteger("itemId"),
+				name = query.GetString("name")
 			};
 			return model;
 		}

@@ -8,13 +8,16 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictModuleDao
 	{
 		private static readonly string cacheKey = "DictModule";
-		private static readonly string selectSql = "SELECT MId,ModuleName,LevelLimit FROM Dict_Module";
+		private static readonly string selectSql = "SELECT MId,ModuleName,LevelLimit,VipLevelLimit,OpenLevel,OpenVipLevel FROM Dict_Module";
 
 		private static DictModule GenerateModel(SQLiteQuery query) {
 			DictModule model = new DictModule() {
 				MId = query.GetInteger("MId"),
 				ModuleName = query.GetString("ModuleName"),
-				LevelLimit = query.GetInteger("LevelLimit")
+				LevelLimit = query.GetInteger("LevelLimit"),
+				VipLevelLimit = query.GetInteger("VipLevelLimit"),
+				OpenLevel = query.GetInteger("OpenLevel"),
+				OpenVipLevel = query.GetInteger("OpenVipLevel")
 			};
 			return model;
 		}

@@ -8,12 +8,18 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictShopDao
 	{
 		private static readonly string cacheKey = "DictShop";
-		private static readonly string selectSql = "SELECT Sid,ShopClassId FROM Dict_Shop";
+		private static readonly string selectSql = "SELECT Sid,ShopClassId,InitialCoins,InitialMoney,CoinWise,CrystalWise,coinUpTime,SellerId FROM Dict_Shop";
 
 		private static DictShop GenerateModel(SQLiteQuery query) {
 			DictShop model = new DictShop() {
 				Sid = query.GetInteger("Sid"),
-				ShopClassId = query.GetInteger("ShopClassId")
+				ShopClassId = query.GetInteger("ShopClassId"),
+				InitialCoins = query.GetInteger("InitialCoins"),
+				InitialMoney = query.GetInteger("InitialMoney"),
+				CoinWise = query.GetInteger("CoinWise"),
+				CrystalWise = query.GetInteger("CrystalWise"),
+				coinUpTime = query.GetInteger("coinUpTime"),
+				SellerId = query.GetInteger("SellerId")
 			};
 			return model;
 		}

@@ -8,13 +8,15 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictShopItemDao
 	{
 		private static readonly string cacheKey = "DictShopItem";
-		private static readonly string selectSql = "SELECT SIId,Sid,GoodsId FROM Dict_Shop_Item";
+		private static readonly string selectSql = "SELECT SIId,Sid,GoodsId,CostType,Price FROM Dict_Shop_Item";
 
 		private static DictShopItem GenerateModel(SQLiteQuery query) {
 			DictShopItem model = new DictShopItem() {
 				SIId = query.GetInteger("SIId"),
 				Sid = query.GetInteger("Sid"),
-				GoodsId = query.GetInteger("GoodsId")
+				GoodsId = query.GetInteger("GoodsId"),
+				CostType = query.GetInteger("CostType"),
+				Price = query.GetInteger("Price")
 			};
 			return model;
 		}

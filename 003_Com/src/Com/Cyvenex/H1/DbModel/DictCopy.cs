@@ -19,6 +19,7 @@ public class DictCopy
     private string description__;
     private double? playerMaxScore__;
     private double? maxScore__;
+    private int cost__;
 
     public int CId
     {
@@ -89,6 +90,11 @@ public class DictCopy
     {
         set { maxScore__ = value; }
         get { return maxScore__; }
+    }
+    public int Cost
+    {
+        set { cost__ = value; }
+        get { return cost__; }
     }
 }
 }

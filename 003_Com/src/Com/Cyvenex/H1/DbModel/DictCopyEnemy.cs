@@ -9,6 +9,9 @@ public class DictCopyEnemy
     private int cLId__;
     private int heroId__;
     private int battleOrder__;
+    private int isBoss__;
+    private int dropMoney__;
+    private int level__;
 
     public int CEId
     {
@@ -29,6 +32,21 @@ public class DictCopyEnemy
     {
         set { battleOrder__ = value; }
         get { return battleOrder__; }
+    }
+    public int IsBoss
+    {
+        set { isBoss__ = value; }
+        get { return isBoss__; }
+    }
+    public int DropMoney
+    {
+        set { dropMoney__ = value; }
+        get { return dropMoney__; }
+    }
+    public int Level
+    {
+        set { level__ = value; }
+        get { return level__; }
     }
 }
 }

@@ -8,6 +8,8 @@ public class DictCopyLev
     private int cLId__;
     private int cId__;
     private int orderId__;
+    private double musicTime__;
+    private string music__;
 
     public int CLId
     {
@@ -23,6 +25,16 @@ public class DictCopyLev
     {
         set { orderId__ = value; }
         get { return orderId__; }
+    }
+    public double MusicTime
+    {
+        set { musicTime__ = value; }
+        get { return musicTime__; }
+    }
+    public string Music
+    {
+        set { music__ = value; }
+        get { return music__; }
     }
 }
 }

@@ -10,6 +10,7 @@ public class DictCopyLimit
     private int limitType__;
     private int propId__;
     private int nextCId__;
+    private int c2__;
 
     public int CLimitId
     {
@@ -35,6 +36,11 @@ public class DictCopyLimit
     {
         set { nextCId__ = value; }
         get { return nextCId__; }
+    }
+    public int C2
+    {
+        set { c2__ = value; }
+        get { return c2__; }
     }
 }
 }

@@ -10,6 +10,8 @@ public class DictEquipQualityLevel
     private int levelNum__;
     private int eEQLExp__;
     private string levelName__;
+    private int equipType__;
+    private int addScale__;
 
     public int EQLId
     {
@@ -35,6 +37,16 @@ public class DictEquipQualityLevel
     {
         set { levelName__ = value; }
         get { return levelName__; }
+    }
+    public int EquipType
+    {
+        set { equipType__ = value; }
+        get { return equipType__; }
+    }
+    public int AddScale
+    {
+        set { addScale__ = value; }
+        get { return addScale__; }
     }
 }
 }

@@ -8,6 +8,7 @@ public class DictGoods
     private int goodsId__;
     private int type__;
     private int objId__;
+    private int maxStorage__;
 
     public int GoodsId
     {
@@ -23,6 +24,11 @@ public class DictGoods
     {
         set { objId__ = value; }
         get { return objId__; }
+    }
+    public int MaxStorage
+    {
+        set { maxStorage__ = value; }
+        get { return maxStorage__; }
     }
 }
 }

@@ -8,6 +8,7 @@ public class DictGoodsDesc
     private int gDId__;
     private int goodsId__;
     private int eQLId__;
+    private string desc__;
 
     public int GDId
     {
@@ -23,6 +24,11 @@ public class DictGoodsDesc
     {
         set { eQLId__ = value; }
         get { return eQLId__; }
+    }
+    public string Desc
+    {
+        set { desc__ = value; }
+        get { return desc__; }
     }
 }
 }

@@ -12,6 +12,7 @@ public class DictGoodsProp
     private int propId__;
     private int levelProp__;
     private double propValue__;
+    private double basicMaxValue__;
 
     public int GPId
     {
@@ -47,6 +48,11 @@ public class DictGoodsProp
     {
         set { propValue__ = value; }
         get { return propValue__; }
+    }
+    public double BasicMaxValue
+    {
+        set { basicMaxValue__ = value; }
+        get { return basicMaxValue__; }
     }
 }
 }

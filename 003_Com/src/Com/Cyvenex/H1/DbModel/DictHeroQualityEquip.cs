@@ -9,6 +9,7 @@ public class DictHeroQualityEquip
     private int heroId__;
     private int hQId__;
     private int goodsId__;
+    private int equipPosition__;
 
     public int HQEId
     {
@@ -29,6 +30,11 @@ public class DictHeroQualityEquip
     {
         set { goodsId__ = value; }
         get { return goodsId__; }
+    }
+    public int EquipPosition
+    {
+        set { equipPosition__ = value; }
+        get { return equipPosition__; }
     }
 }
 }

@@ -8,6 +8,9 @@ public class DictHeroQualityProp
     private int hQPId__;
     private int heroId__;
     private int hQId__;
+    private double hp__;
+    private double attack__;
+    private double defense__;
 
     public int HQPId
     {
@@ -23,6 +26,21 @@ public class DictHeroQualityProp
     {
         set { hQId__ = value; }
         get { return hQId__; }
+    }
+    public double Hp
+    {
+        set { hp__ = value; }
+        get { return hp__; }
+    }
+    public double Attack
+    {
+        set { attack__ = value; }
+        get { return attack__; }
+    }
+    public double Defense
+    {
+        set { defense__ = value; }
+        get { return defense__; }
     }
 }
 }

@@ -1,25 +1,14 @@
 namespace Com.Cyvenex.H1.DbModel
 {
 /// <summary>
-/// One row of Dict_Hero_Skill.
+/// One row of Dict_Hero_Skill, with the members of the message of the same name.
 /// </summary>
-public class DictHeroSkill
+public class DictHeroSkill : Com.Cyvenex.H1.Communication.DictHeroSkill
 {
-    private int hSId__;
-    private int heroId__;
     private int hSFP__;
     private int hSFL__;
+    private int cateType__;
 
-    public int HSId
-    {
-        set { hSId__ = value; }
-        get { return hSId__; }
-    }
-    public int HeroId
-    {
-        set { heroId__ = value; }
-        get { return heroId__; }
-    }
     public int HSFP
     {
         set { hSFP__ = value; }
@@ -29,6 +18,11 @@ public class DictHeroSkill
     {
         set { hSFL__ = value; }
         get { return hSFL__; }
+    }
+    public int CateType
+    {
+        set { cateType__ = value; }
+        get { return cateType__; }
     }
 }
 }

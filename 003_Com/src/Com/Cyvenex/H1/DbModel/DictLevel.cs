@@ -8,6 +8,8 @@ public class DictLevel
     private int levelId__;
     private int levelLimited__;
     private int heroLevelLimited__;
+    private int levelExp__;
+    private int nextLevelExp__;
 
     public int LevelId
     {
@@ -23,6 +25,16 @@ public class DictLevel
     {
         set { heroLevelLimited__ = value; }
         get { return heroLevelLimited__; }
+    }
+    public int LevelExp
+    {
+        set { levelExp__ = value; }
+        get { return levelExp__; }
+    }
+    public int NextLevelExp
+    {
+        set { nextLevelExp__ = value; }
+        get { return nextLevelExp__; }
     }
 }
 }

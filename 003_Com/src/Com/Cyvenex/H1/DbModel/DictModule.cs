@@ -8,6 +8,9 @@ public class DictModule
     private int mId__;
     private string moduleName__;
     private int? levelLimit__;
+    private int? vipLevelLimit__;
+    private int? openLevel__;
+    private int? openVipLevel__;
 
     public int MId
     {
@@ -23,6 +26,21 @@ public class DictModule
     {
         set { levelLimit__ = value; }
         get { return levelLimit__; }
+    }
+    public int? VipLevelLimit
+    {
+        set { vipLevelLimit__ = value; }
+        get { return vipLevelLimit__; }
+    }
+    public int? OpenLevel
+    {
+        set { openLevel__ = value; }
+        get { return openLevel__; }
+    }
+    public int? OpenVipLevel
+    {
+        set { openVipLevel__ = value; }
+        get { return openVipLevel__; }
     }
 }
 }

@@ -1,28 +1,9 @@
 namespace Com.Cyvenex.H1.DbModel
 {
 /// <summary>
-/// One row of Dict_Shop_Item.
+/// One row of Dict_Shop_Item, with the members of the message of the same name.
 /// </summary>
-public class DictShopItem
+public class DictShopItem : Com.Cyvenex.H1.Communication.DictShopItem
 {
-    private int sIId__;
-    private int sid__;
-    private int goodsId__;
-
-    public int SIId
-    {
-        set { sIId__ = value; }
-        get { return sIId__; }
-    }
-    public int Sid
-    {
-        set { sid__ = value; }
-        get { return sid__; }
-    }
-    public int GoodsId
-    {
-        set { goodsId__ = value; }
-        get { return goodsId__; }
-    }
 }
 }

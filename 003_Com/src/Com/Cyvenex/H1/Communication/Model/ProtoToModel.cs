@@ -223,6 +223,8 @@ namespace Com.Cyvenex.H1.Communication.Model
         {
             return new DbModel.InstPlayerEconomy
             {
+                Gold = a.Gold,
+                Ruby = a.Ruby,
             };
         }
 
@@ -262,6 +264,7 @@ namespace Com.Cyvenex.H1.Communication.Model
             return new DbModel.InstPlayerGoods
             {
                 GoodsId = a.GoodsId,
+                GoodsNum = a.GoodsNum,
             };
         }
 
@@ -317,6 +320,10 @@ namespace Com.Cyvenex.H1.Communication.Model
             return new DbModel.InstPlayerMailbox
             {
                 PMId = a.PMId,
+                Title = a.Title,
+                Content = a.Content,
+                ReadState = a.ReadState,
+                SendTime = a.SendTime,
             };
         }
 

@@ -1,0 +1,72 @@
+using UnityEngine;
+using System.Collections.Generic;
+using NetWork.Layer;
+using Com.Cyvenex.H1.DbModel;
+using Com.Cyvenex.H1.Blo;
+using Com.Cyvenex.H1.DictEnum;
+
+namespace UI
+{
+    /// <summary>
+    /// One task of the player: state 0 under way, 1 done with its reward to get, 3 rewarded.
+    /// </summary>
+    public class UITask
+    {
+        public int taskId;
+        public string taskName;
+        public string taskDesc;
+        public int taskType;
+        public int taskReqLevel;
+        public List<DictTaskReward> taskReqRewards;
+        public List<DictTaskTarget> taskReqTargets;
+        public bool canShowTask;
+        public int state;
+        public int curValue;
+
+        public UITask()
+        {
+        }
+
+        /// <summary>
+        /// Daily tasks (type MRRW) are the ones shown.
+        /// </summary>
+        public UITask(InstPlayerTask task)
+        {
+            taskId = task.TaskId;
+            taskType = task.TTId;
+            state = task.TaskState;
+            curValue = task.CurValNum;
+            taskName = DictTaskDataBlo.GetTaskTitleById(taskId);
+            taskDesc = DictTaskDataBlo.GetTaskDescById(taskId);
+            taskReqLevel = DictTaskDataBlo.GetTaskLevelLimit(taskId);
+            taskReqRewards = DictTaskDataBlo.GetTaskRewardsById(taskId);
+            taskReqTargets = DictTaskDataBlo.GetTaskTargetsById(taskId);
+            canShowTask = taskType == (int)DictTaskClassifyEnum.MRRW;
+        }
+
+        public static UITask GetPlayerTaskByTaskId(int taskId)
+        {
+            if (StaticData.dailyTaskList_Handle.ContainsKey(taskId))
+                return StaticData.dailyTaskList_Handle[taskId];
+            if (StaticData.taskList_Handle.ContainsKey(taskId))
+                return StaticData.taskList_Handle[taskId];
+            return null;
+        }
+
+        /// <summary>
+        /// Asks the server for the task list again.
+        /// </summary>
+        public static void AskTaskList(object message)
+        {
+            NetManager.instance.SendHttp((int)NetUrl.AskTaskList, new Com.Cyvenex.H1.Communication.CSAskTaskList(), AskTaskListCallback, false);
+        }
+
+        static void AskTaskListCallback(Packet packet, bool success)
+        {
+            if (!success)
+                return;
+            Com.Cyvenex.H1.Communication.SCAskTaskList sc = (Com.Cyvenex.H1.Communication.SCAskTaskList)packet.Body;
+            StaticData.InitPlayerTasks(Com.Cyvenex.H1.Communication.Model.ProtoToModel.toInstPlayerTasks(sc.playerTask));
+        }
+    }
+}
