@@ -31,11 +31,56 @@ namespace Com.Cyvenex.H1.Communication
 				case 10:
 					Write((ConfigGameResourceUpdate)value, dest);
 					return;
+				case 49:
+					Write((CSAskSignInPlayerInfo)value, dest);
+					return;
+				case 50:
+					Write((CSAskTaskList)value, dest);
+					return;
+				case 52:
+					Write((CSAskUnionInfo)value, dest);
+					return;
+				case 53:
+					Write((CSAskZoneList)value, dest);
+					return;
+				case 57:
+					Write((CSBeginGame)value, dest);
+					return;
+				case 84:
+					Write((CSGameState)value, dest);
+					return;
+				case 89:
+					Write((CSGetMail)value, dest);
+					return;
+				case 103:
+					Write((CSLeaveUnion)value, dest);
+					return;
+				case 232:
+					Write((DictSignInReward)value, dest);
+					return;
+				case 283:
+					Write((InstGameConfig)value, dest);
+					return;
+				case 284:
+					Write((InstHeroEquip)value, dest);
+					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
 					return;
+				case 288:
+					Write((InstPlayer)value, dest);
+					return;
+				case 295:
+					Write((InstPlayerCopy)value, dest);
+					return;
+				case 297:
+					Write((InstPlayerEconomy)value, dest);
+					return;
 				case 298:
 					Write((InstPlayerExtendsProp)value, dest);
+					return;
+				case 299:
+					Write((InstPlayerGoods)value, dest);
 					return;
 				case 300:
 					Write((InstPlayerHero)value, dest);
@@ -45,6 +90,12 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 305:
 					Write((InstPlayerMailbox)value, dest);
+					return;
+				case 310:
+					Write((InstPlayerTask)value, dest);
+					return;
+				case 311:
+					Write((InstPlayerUserGuide)value, dest);
 					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
@@ -63,6 +114,30 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 340:
 					Write((PlayerInfoItem)value, dest);
+					return;
+				case 342:
+					Write((ReChargeList)value, dest);
+					return;
+				case 357:
+					Write((SCAskSignInInfo)value, dest);
+					return;
+				case 358:
+					Write((SCAskSignInPlayerInfo)value, dest);
+					return;
+				case 359:
+					Write((SCAskTaskList)value, dest);
+					return;
+				case 361:
+					Write((SCAskUnionInfo)value, dest);
+					return;
+				case 362:
+					Write((SCAskZoneList)value, dest);
+					return;
+				case 366:
+					Write((SCBeginGame)value, dest);
+					return;
+				case 393:
+					Write((SCGameState)value, dest);
 					return;
 				case 394:
 					Write((SCGameVersion)value, dest);
@@ -100,6 +175,12 @@ namespace Com.Cyvenex.H1.Communication
 				case 405:
 					Write((SCInitArena)value, dest);
 					return;
+				case 412:
+					Write((SCLeaveUnion)value, dest);
+					return;
+				case 447:
+					Write((UnionInfo)value, dest);
+					return;
 				case 449:
 					Write((UnionReward)value, dest);
 					return;
@@ -114,16 +195,50 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ArenaReportItem)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
+				case 49:
+					return Read((CSAskSignInPlayerInfo)value, source);
+				case 50:
+					return Read((CSAskTaskList)value, source);
+				case 52:
+					return Read((CSAskUnionInfo)value, source);
+				case 53:
+					return Read((CSAskZoneList)value, source);
+				case 57:
+					return Read((CSBeginGame)value, source);
+				case 84:
+					return Read((CSGameState)value, source);
+				case 89:
+					return Read((CSGetMail)value, source);
+				case 103:
+					return Read((CSLeaveUnion)value, source);
+				case 232:
+					return Read((DictSignInReward)value, source);
+				case 283:
+					return Read((InstGameConfig)value, source);
+				case 284:
+					return Read((InstHeroEquip)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
+				case 288:
+					return Read((InstPlayer)value, source);
+				case 295:
+					return Read((InstPlayerCopy)value, source);
+				case 297:
+					return Read((InstPlayerEconomy)value, source);
 				case 298:
 					return Read((InstPlayerExtendsProp)value, source);
+				case 299:
+					return Read((InstPlayerGoods)value, source);
 				case 300:
 					return Read((InstPlayerHero)value, source);
 				case 304:
 					return Read((InstPlayerMailAccessory)value, source);
 				case 305:
 					return Read((InstPlayerMailbox)value, source);
+				case 310:
+					return Read((InstPlayerTask)value, source);
+				case 311:
+					return Read((InstPlayerUserGuide)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -136,6 +251,22 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformRechargeLog)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
+				case 342:
+					return Read((ReChargeList)value, source);
+				case 357:
+					return Read((SCAskSignInInfo)value, source);
+				case 358:
+					return Read((SCAskSignInPlayerInfo)value, source);
+				case 359:
+					return Read((SCAskTaskList)value, source);
+				case 361:
+					return Read((SCAskUnionInfo)value, source);
+				case 362:
+					return Read((SCAskZoneList)value, source);
+				case 366:
+					return Read((SCBeginGame)value, source);
+				case 393:
+					return Read((SCGameState)value, source);
 				case 394:
 					return Read((SCGameVersion)value, source);
 				case 395:
@@ -160,6 +291,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCGoodsCompound)value, source);
 				case 405:
 					return Read((SCInitArena)value, source);
+				case 412:
+					return Read((SCLeaveUnion)value, source);
+				case 447:
+					return Read((UnionInfo)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
 			}

@@ -972,5 +972,3086 @@ namespace Com.Cyvenex.H1.Communication
       // Retained unknown fields are appended after field 15.
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
+
+    /// <summary>
+    /// Writes a CSBeginGame, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSBeginGame, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSBeginGame Read (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSBeginGame();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCBeginGame as fields 1 to 20: 1 serverTime (long), 2 playerBaseInfo (a nested
+    /// InstPlayer), 3 playerEconomy (a nested InstPlayerEconomy), 4 playerCopys (repeated
+    /// InstPlayerCopy), 5 playerGoods (repeated InstPlayerGoods), 6 playerHeros (repeated
+    /// InstPlayerHero), 7 heroSkills (repeated InstHeroSkill), 8 heroEquip (repeated
+    /// InstHeroEquip), 9 playerMailboxs (repeated InstPlayerMailbox), 10 playerMailAccessorys
+    /// (repeated InstPlayerMailAccessory), 11 specialShopStr (string), 12 rewardItem (repeated
+    /// DictSignInReward), 13 playerTask (repeated InstPlayerTask), 14 instGameConfigs (repeated
+    /// InstGameConfig), 15 chargeList (repeated ReChargeList), 16 union (a nested UnionInfo), 17
+    /// playerExtendsProps (repeated InstPlayerExtendsProp), 18 guide (a nested
+    /// InstPlayerUserGuide), 19 urlPath (string), 20 autoFightLimit (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCBeginGame value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCBeginGame))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCBeginGame), ((object) value).GetType());
+      long serverTime = value.serverTime;
+      if (serverTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(serverTime, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayer playerBaseInfo = value.playerBaseInfo;
+      if (playerBaseInfo != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerBaseInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerBaseInfo, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerBaseInfo, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerBaseInfoToken, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayerEconomy playerEconomy = value.playerEconomy;
+      if (playerEconomy != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerEconomyToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerEconomy, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerEconomy, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerEconomyToken, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerCopy> playerCopys = value.playerCopys;
+      if (playerCopys != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerCopy playerCopysItem in playerCopys)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerCopysToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerCopysItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerCopysItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerCopysToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerGoods> playerGoods = value.playerGoods;
+      if (playerGoods != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerGoods playerGoodsItem in playerGoods)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerGoodsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerGoodsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerGoodsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerGoodsToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerHero> playerHeros = value.playerHeros;
+      if (playerHeros != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerHero playerHerosItem in playerHeros)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerHerosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerHerosItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerHerosItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerHerosToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+      if (heroSkills != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroSkill heroSkillsItem in heroSkills)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroSkillsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroSkillsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroSkillsToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip> heroEquip = value.heroEquip;
+      if (heroEquip != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroEquip heroEquipItem in heroEquip)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroEquipToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroEquipItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroEquipItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroEquipToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerMailbox> playerMailboxs = value.playerMailboxs;
+      if (playerMailboxs != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox playerMailboxsItem in playerMailboxs)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerMailboxsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerMailboxsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerMailboxsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerMailboxsToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> playerMailAccessorys = value.playerMailAccessorys;
+      if (playerMailAccessorys != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory playerMailAccessorysItem in playerMailAccessorys)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerMailAccessorysToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerMailAccessorysItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerMailAccessorysItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerMailAccessorysToken, writer);
+        }
+      }
+      string specialShopStr = value.specialShopStr;
+      switch (specialShopStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(specialShopStr, writer);
+        break;
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictSignInReward> rewardItem = value.rewardItem;
+      if (rewardItem != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.DictSignInReward rewardItemItem in rewardItem)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken rewardItemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) rewardItemItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(rewardItemItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(rewardItemToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+      if (playerTask != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerTask playerTaskItem in playerTask)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerTaskItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerTaskItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerTaskToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstGameConfig> instGameConfigs = value.instGameConfigs;
+      if (instGameConfigs != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstGameConfig instGameConfigsItem in instGameConfigs)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken instGameConfigsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instGameConfigsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instGameConfigsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(instGameConfigsToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList> chargeList = value.chargeList;
+      if (chargeList != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.ReChargeList chargeListItem in chargeList)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken chargeListToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) chargeListItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(chargeListItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(chargeListToken, writer);
+        }
+      }
+      global::Com.Cyvenex.H1.Communication.UnionInfo union = value.union;
+      if (union != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken unionToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) union, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(union, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(unionToken, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp> playerExtendsProps = value.playerExtendsProps;
+      if (playerExtendsProps != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp playerExtendsPropsItem in playerExtendsProps)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerExtendsPropsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerExtendsPropsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerExtendsPropsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerExtendsPropsToken, writer);
+        }
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide guide = value.guide;
+      if (guide != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken guideToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) guide, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(guide, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(guideToken, writer);
+      }
+      string urlPath = value.urlPath;
+      switch (urlPath)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(urlPath, writer);
+        break;
+      }
+      int autoFightLimit = value.autoFightLimit;
+      if (autoFightLimit != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(autoFightLimit, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCBeginGame, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCBeginGame Read (global::Com.Cyvenex.H1.Communication.SCBeginGame value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long serverTime = reader.ReadInt64();
+          value.serverTime = serverTime;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerBaseInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayer playerBaseInfo = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerBaseInfo, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerBaseInfoToken, reader);
+          if (playerBaseInfo != null)
+          {
+            value.playerBaseInfo = playerBaseInfo;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerEconomyToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerEconomy playerEconomy = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerEconomy, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerEconomyToken, reader);
+          if (playerEconomy != null)
+          {
+            value.playerEconomy = playerEconomy;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerCopy> playerCopys = value.playerCopys;
+          if (playerCopys == null)
+          {
+            playerCopys = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerCopy>();
+          }
+          int playerCopysField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerCopysToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerCopys.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerCopy) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerCopysToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerCopysField));
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerGoods> playerGoods = value.playerGoods;
+          if (playerGoods == null)
+          {
+            playerGoods = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerGoods>();
+          }
+          int playerGoodsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerGoodsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerGoods.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerGoods) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerGoodsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerGoodsField));
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerHero> playerHeros = value.playerHeros;
+          if (playerHeros == null)
+          {
+            playerHeros = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerHero>();
+          }
+          int playerHerosField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerHerosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerHeros.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerHero) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerHerosToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerHerosField));
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+          if (heroSkills == null)
+          {
+            heroSkills = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill>();
+          }
+          int heroSkillsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroSkills.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroSkill) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroSkillsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroSkillsField));
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip> heroEquip = value.heroEquip;
+          if (heroEquip == null)
+          {
+            heroEquip = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip>();
+          }
+          int heroEquipField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroEquipToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroEquip.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroEquip) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroEquipToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroEquipField));
+          continue;
+          case 9:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerMailbox> playerMailboxs = value.playerMailboxs;
+          if (playerMailboxs == null)
+          {
+            playerMailboxs = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerMailbox>();
+          }
+          int playerMailboxsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerMailboxsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerMailboxs.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerMailbox) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerMailboxsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerMailboxsField));
+          continue;
+          case 10:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory> playerMailAccessorys = value.playerMailAccessorys;
+          if (playerMailAccessorys == null)
+          {
+            playerMailAccessorys = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory>();
+          }
+          int playerMailAccessorysField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerMailAccessorysToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerMailAccessorys.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerMailAccessory) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerMailAccessorysToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerMailAccessorysField));
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string specialShopStr = reader.ReadString();
+          if (specialShopStr != null)
+          {
+            value.specialShopStr = specialShopStr;
+            continue;
+          }
+          else
+            continue;
+          case 12:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictSignInReward> rewardItem = value.rewardItem;
+          if (rewardItem == null)
+          {
+            rewardItem = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictSignInReward>();
+          }
+          int rewardItemField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken rewardItemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            rewardItem.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.DictSignInReward) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(rewardItemToken, reader);
+          }
+          while (reader.TryReadFieldHeader(rewardItemField));
+          continue;
+          case 13:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+          if (playerTask == null)
+          {
+            playerTask = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask>();
+          }
+          int playerTaskField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerTask.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerTask) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerTaskToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerTaskField));
+          continue;
+          case 14:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstGameConfig> instGameConfigs = value.instGameConfigs;
+          if (instGameConfigs == null)
+          {
+            instGameConfigs = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstGameConfig>();
+          }
+          int instGameConfigsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken instGameConfigsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            instGameConfigs.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstGameConfig) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(instGameConfigsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(instGameConfigsField));
+          continue;
+          case 15:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList> chargeList = value.chargeList;
+          if (chargeList == null)
+          {
+            chargeList = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList>();
+          }
+          int chargeListField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken chargeListToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            chargeList.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.ReChargeList) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(chargeListToken, reader);
+          }
+          while (reader.TryReadFieldHeader(chargeListField));
+          continue;
+          case 16:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken unionToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.UnionInfo union = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.union, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(unionToken, reader);
+          if (union != null)
+          {
+            value.union = union;
+            continue;
+          }
+          else
+            continue;
+          case 17:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp> playerExtendsProps = value.playerExtendsProps;
+          if (playerExtendsProps == null)
+          {
+            playerExtendsProps = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp>();
+          }
+          int playerExtendsPropsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerExtendsPropsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerExtendsProps.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerExtendsPropsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerExtendsPropsField));
+          continue;
+          case 18:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken guideToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide guide = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.guide, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(guideToken, reader);
+          if (guide != null)
+          {
+            value.guide = guide;
+            continue;
+          }
+          else
+            continue;
+          case 19:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string urlPath = reader.ReadString();
+          if (urlPath != null)
+          {
+            value.urlPath = urlPath;
+            continue;
+          }
+          else
+            continue;
+          case 20:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int autoFightLimit = reader.ReadInt32();
+          value.autoFightLimit = autoFightLimit;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCBeginGame();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskSignInPlayerInfo, which has no fields of its own; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskSignInPlayerInfo, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo Read (global::Com.Cyvenex.H1.Communication.CSAskSignInPlayerInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskSignInPlayerInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskSignInPlayerInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskSignInPlayerInfo as fields 1: 1 info (a nested SCAskSignInInfo). A value
+    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.SCAskSignInInfo info = value.info;
+      if (info != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken infoToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) info, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(info, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(infoToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskSignInPlayerInfo, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo Read (global::Com.Cyvenex.H1.Communication.SCAskSignInPlayerInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskSignInPlayerInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken infoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.SCAskSignInInfo info = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.info, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(infoToken, reader);
+          if (info != null)
+          {
+            value.info = info;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskSignInPlayerInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskSignInPlayerInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSGameState, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGameState value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGameState))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGameState), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGameState, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGameState Read (global::Com.Cyvenex.H1.Communication.CSGameState value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGameState();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCGameState as fields 1 to 6: 1 isShowArena (int), 2 isShowMail (int), 3
+    /// isFreeGamble (int), 4 playerTask (repeated InstPlayerTask), 5 levGiftStr (string), 6
+    /// levGiftflag (int). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCGameState value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCGameState))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCGameState), ((object) value).GetType());
+      int isShowArena = value.isShowArena;
+      if (isShowArena != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isShowArena, writer);
+      }
+      int isShowMail = value.isShowMail;
+      if (isShowMail != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isShowMail, writer);
+      }
+      int isFreeGamble = value.isFreeGamble;
+      if (isFreeGamble != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isFreeGamble, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+      if (playerTask != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerTask playerTaskItem in playerTask)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerTaskItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerTaskItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerTaskToken, writer);
+        }
+      }
+      string levGiftStr = value.levGiftStr;
+      switch (levGiftStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(levGiftStr, writer);
+        break;
+      }
+      int levGiftflag = value.levGiftflag;
+      if (levGiftflag != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(levGiftflag, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCGameState, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCGameState Read (global::Com.Cyvenex.H1.Communication.SCGameState value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isShowArena = reader.ReadInt32();
+          value.isShowArena = isShowArena;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isShowMail = reader.ReadInt32();
+          value.isShowMail = isShowMail;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isFreeGamble = reader.ReadInt32();
+          value.isFreeGamble = isFreeGamble;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+          if (playerTask == null)
+          {
+            playerTask = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask>();
+          }
+          int playerTaskField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerTask.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerTask) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerTaskToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerTaskField));
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string levGiftStr = reader.ReadString();
+          if (levGiftStr != null)
+          {
+            value.levGiftStr = levGiftStr;
+            continue;
+          }
+          else
+            continue;
+          case 6:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int levGiftflag = reader.ReadInt32();
+          value.levGiftflag = levGiftflag;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCGameState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCGameState();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSGetMail, which has no fields of its own; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGetMail value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGetMail))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGetMail), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGetMail, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGetMail Read (global::Com.Cyvenex.H1.Communication.CSGetMail value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSGetMail();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGetMail();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskTaskList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskTaskList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskTaskList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskTaskList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskTaskList, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskTaskList Read (global::Com.Cyvenex.H1.Communication.CSAskTaskList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskTaskList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskTaskList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskTaskList as fields 1: 1 playerTask (repeated InstPlayerTask). Each list entry
+    /// is its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskTaskList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskTaskList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskTaskList), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+      if (playerTask != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstPlayerTask playerTaskItem in playerTask)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerTaskItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerTaskItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerTaskToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskTaskList, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskTaskList Read (global::Com.Cyvenex.H1.Communication.SCAskTaskList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskTaskList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask> playerTask = value.playerTask;
+          if (playerTask == null)
+          {
+            playerTask = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstPlayerTask>();
+          }
+          int playerTaskField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerTaskToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerTask.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstPlayerTask) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerTaskToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerTaskField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskTaskList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskTaskList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskUnionInfo, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskUnionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskUnionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskUnionInfo), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskUnionInfo, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskUnionInfo Read (global::Com.Cyvenex.H1.Communication.CSAskUnionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskUnionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskUnionInfo, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskUnionInfo, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskUnionInfo Read (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskUnionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSLeaveUnion, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSLeaveUnion value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSLeaveUnion))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSLeaveUnion), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSLeaveUnion, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSLeaveUnion Read (global::Com.Cyvenex.H1.Communication.CSLeaveUnion value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSLeaveUnion();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSLeaveUnion();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCLeaveUnion, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCLeaveUnion value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCLeaveUnion))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCLeaveUnion), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCLeaveUnion, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCLeaveUnion Read (global::Com.Cyvenex.H1.Communication.SCLeaveUnion value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCLeaveUnion();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCLeaveUnion();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskZoneList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskZoneList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskZoneList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskZoneList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskZoneList, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskZoneList Read (global::Com.Cyvenex.H1.Communication.CSAskZoneList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskZoneList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskZoneList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskZoneList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskZoneList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskZoneList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskZoneList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskZoneList, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskZoneList Read (global::Com.Cyvenex.H1.Communication.SCAskZoneList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCAskZoneList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskZoneList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayer as fields 1 to 23: 1 PId (long), 2 NickName (string), 3 IconHeroId
+    /// (string), 4 PlatformKey (string), 5 PlatformUserId (string), 6 AccountId (long), 7 PlayerKey
+    /// (string), 8 BindState (bool), 9 DeviceKey (string), 10 RegisterTime (long), 11 LastLoginTime
+    /// (long), 12 PLId (int), 13 PCurrentExp (int), 14 CurrentPower (int), 15 SkillPointNum (int),
+    /// 16 CycSkillPointTime (long), 17 VLId (int), 18 HPId (int), 19 MaxArenRankNum (int), 20
+    /// PlatformId (int), 21 PCId (int), 22 LastRequstTime (long), 23 Version (string). A value
+    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayer value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayer))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayer), ((object) value).GetType());
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      string nickName = value.NickName;
+      switch (nickName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(nickName, writer);
+        break;
+      }
+      string iconHeroId = value.IconHeroId;
+      switch (iconHeroId)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(iconHeroId, writer);
+        break;
+      }
+      string platformKey = value.PlatformKey;
+      switch (platformKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(platformKey, writer);
+        break;
+      }
+      string platformUserId = value.PlatformUserId;
+      switch (platformUserId)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(platformUserId, writer);
+        break;
+      }
+      long accountId = value.AccountId;
+      if (accountId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(accountId, writer);
+      }
+      string playerKey = value.PlayerKey;
+      switch (playerKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(playerKey, writer);
+        break;
+      }
+      bool bindState = value.BindState;
+      if (bindState)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(bindState, writer);
+      }
+      string deviceKey = value.DeviceKey;
+      switch (deviceKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(deviceKey, writer);
+        break;
+      }
+      long registerTime = value.RegisterTime;
+      if (registerTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(registerTime, writer);
+      }
+      long lastLoginTime = value.LastLoginTime;
+      if (lastLoginTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(lastLoginTime, writer);
+      }
+      int plId = value.PLId;
+      if (plId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(plId, writer);
+      }
+      int pCurrentExp = value.PCurrentExp;
+      if (pCurrentExp != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(pCurrentExp, writer);
+      }
+      int currentPower = value.CurrentPower;
+      if (currentPower != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(currentPower, writer);
+      }
+      int skillPointNum = value.SkillPointNum;
+      if (skillPointNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(skillPointNum, writer);
+      }
+      long cycSkillPointTime = value.CycSkillPointTime;
+      if (cycSkillPointTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(cycSkillPointTime, writer);
+      }
+      int vlId = value.VLId;
+      if (vlId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(vlId, writer);
+      }
+      int hpId = value.HPId;
+      if (hpId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(hpId, writer);
+      }
+      int maxArenRankNum = value.MaxArenRankNum;
+      if (maxArenRankNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxArenRankNum, writer);
+      }
+      int platformId = value.PlatformId;
+      if (platformId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(platformId, writer);
+      }
+      int pcId = value.PCId;
+      if (pcId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(pcId, writer);
+      }
+      long lastRequstTime = value.LastRequstTime;
+      if (lastRequstTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(lastRequstTime, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayer, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayer Read (global::Com.Cyvenex.H1.Communication.InstPlayer value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string nickName = reader.ReadString();
+          if (nickName != null)
+          {
+            value.NickName = nickName;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string iconHeroId = reader.ReadString();
+          if (iconHeroId != null)
+          {
+            value.IconHeroId = iconHeroId;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string platformKey = reader.ReadString();
+          if (platformKey != null)
+          {
+            value.PlatformKey = platformKey;
+            continue;
+          }
+          else
+            continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string platformUserId = reader.ReadString();
+          if (platformUserId != null)
+          {
+            value.PlatformUserId = platformUserId;
+            continue;
+          }
+          else
+            continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long accountId = reader.ReadInt64();
+          value.AccountId = accountId;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string playerKey = reader.ReadString();
+          if (playerKey != null)
+          {
+            value.PlayerKey = playerKey;
+            continue;
+          }
+          else
+            continue;
+          case 8:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          bool bindState = reader.ReadBoolean();
+          value.BindState = bindState;
+          continue;
+          case 9:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string deviceKey = reader.ReadString();
+          if (deviceKey != null)
+          {
+            value.DeviceKey = deviceKey;
+            continue;
+          }
+          else
+            continue;
+          case 10:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long registerTime = reader.ReadInt64();
+          value.RegisterTime = registerTime;
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long lastLoginTime = reader.ReadInt64();
+          value.LastLoginTime = lastLoginTime;
+          continue;
+          case 12:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int plId = reader.ReadInt32();
+          value.PLId = plId;
+          continue;
+          case 13:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int pCurrentExp = reader.ReadInt32();
+          value.PCurrentExp = pCurrentExp;
+          continue;
+          case 14:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int currentPower = reader.ReadInt32();
+          value.CurrentPower = currentPower;
+          continue;
+          case 15:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int skillPointNum = reader.ReadInt32();
+          value.SkillPointNum = skillPointNum;
+          continue;
+          case 16:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long cycSkillPointTime = reader.ReadInt64();
+          value.CycSkillPointTime = cycSkillPointTime;
+          continue;
+          case 17:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int vlId = reader.ReadInt32();
+          value.VLId = vlId;
+          continue;
+          case 18:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int hpId = reader.ReadInt32();
+          value.HPId = hpId;
+          continue;
+          case 19:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int maxArenRankNum = reader.ReadInt32();
+          value.MaxArenRankNum = maxArenRankNum;
+          continue;
+          case 20:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int platformId = reader.ReadInt32();
+          value.PlatformId = platformId;
+          continue;
+          case 21:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int pcId = reader.ReadInt32();
+          value.PCId = pcId;
+          continue;
+          case 22:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long lastRequstTime = reader.ReadInt64();
+          value.LastRequstTime = lastRequstTime;
+          continue;
+          case 23:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayer();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerEconomy as fields 1 to 2: 1 Gold (int), 2 Ruby (int). A value equal to
+    /// its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerEconomy value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerEconomy))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerEconomy), ((object) value).GetType());
+      int gold = value.Gold;
+      if (gold != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
+      }
+      int ruby = value.Ruby;
+      if (ruby != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(ruby, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerEconomy, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerEconomy Read (global::Com.Cyvenex.H1.Communication.InstPlayerEconomy value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerEconomy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int gold = reader.ReadInt32();
+          value.Gold = gold;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerEconomy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int ruby = reader.ReadInt32();
+          value.Ruby = ruby;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerEconomy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerEconomy();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerCopy as fields 1 to 4: 1 BcId (int), 2 MaxScore (int), 3 ExitNum (int),
+    /// 4 BooksConsume (int). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerCopy value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerCopy))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerCopy), ((object) value).GetType());
+      int bcId = value.BcId;
+      if (bcId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(bcId, writer);
+      }
+      int maxScore = value.MaxScore;
+      if (maxScore != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxScore, writer);
+      }
+      int exitNum = value.ExitNum;
+      if (exitNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(exitNum, writer);
+      }
+      int booksConsume = value.BooksConsume;
+      if (booksConsume != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(booksConsume, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerCopy, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerCopy Read (global::Com.Cyvenex.H1.Communication.InstPlayerCopy value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int bcId = reader.ReadInt32();
+          value.BcId = bcId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int maxScore = reader.ReadInt32();
+          value.MaxScore = maxScore;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int exitNum = reader.ReadInt32();
+          value.ExitNum = exitNum;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int booksConsume = reader.ReadInt32();
+          value.BooksConsume = booksConsume;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerCopy();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerGoods as fields 1 to 2: 1 GoodsId (int), 2 GoodsNum (int). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerGoods value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerGoods))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerGoods), ((object) value).GetType());
+      int goodsId = value.GoodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int goodsNum = value.GoodsNum;
+      if (goodsNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerGoods, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerGoods Read (global::Com.Cyvenex.H1.Communication.InstPlayerGoods value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerGoods();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.GoodsId = goodsId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerGoods();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsNum = reader.ReadInt32();
+          value.GoodsNum = goodsNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerGoods();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerGoods();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstHeroEquip as fields 1 to 6: 1 HeroId (int), 2 GoodsId (int), 3 EquipPosition
+    /// (int), 4 EquipStone (int), 5 AddLevel (int), 6 EquipQuality (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstHeroEquip value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstHeroEquip))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstHeroEquip), ((object) value).GetType());
+      int heroId = value.HeroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      int goodsId = value.GoodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int equipPosition = value.EquipPosition;
+      if (equipPosition != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(equipPosition, writer);
+      }
+      int equipStone = value.EquipStone;
+      if (equipStone != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(equipStone, writer);
+      }
+      int addLevel = value.AddLevel;
+      if (addLevel != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(addLevel, writer);
+      }
+      int equipQuality = value.EquipQuality;
+      if (equipQuality != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(equipQuality, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstHeroEquip, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstHeroEquip Read (global::Com.Cyvenex.H1.Communication.InstHeroEquip value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.HeroId = heroId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.GoodsId = goodsId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int equipPosition = reader.ReadInt32();
+          value.EquipPosition = equipPosition;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int equipStone = reader.ReadInt32();
+          value.EquipStone = equipStone;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int addLevel = reader.ReadInt32();
+          value.AddLevel = addLevel;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int equipQuality = reader.ReadInt32();
+          value.EquipQuality = equipQuality;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstHeroEquip();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a DictSignInReward as fields 1 to 11: 1 SRId (long), 2 Year (int), 3 Month (int), 4
+    /// ClassId (int), 5 ObjId (int), 6 PropId (int), 7 ValNum (float), 8 ValType (string), 9 VLId
+    /// (int), 10 MultipleNum (int), 11 DayNum (int). A value equal to its default (0, false, null,
+    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.DictSignInReward value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.DictSignInReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.DictSignInReward), ((object) value).GetType());
+      long srId = value.SRId;
+      if (srId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(srId, writer);
+      }
+      int year = value.Year;
+      if (year != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(year, writer);
+      }
+      int month = value.Month;
+      if (month != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(month, writer);
+      }
+      int classId = value.ClassId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int objId = value.ObjId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int propId = value.PropId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      float valNum = value.ValNum;
+      if ((double) valNum != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(valNum, writer);
+      }
+      string valType = value.ValType;
+      switch (valType)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(valType, writer);
+        break;
+      }
+      int vlId = value.VLId;
+      if (vlId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(vlId, writer);
+      }
+      int multipleNum = value.MultipleNum;
+      if (multipleNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(multipleNum, writer);
+      }
+      int dayNum = value.DayNum;
+      if (dayNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dayNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a DictSignInReward, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.DictSignInReward Read (global::Com.Cyvenex.H1.Communication.DictSignInReward value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long srId = reader.ReadInt64();
+          value.SRId = srId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int year = reader.ReadInt32();
+          value.Year = year;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int month = reader.ReadInt32();
+          value.Month = month;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.ClassId = classId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.ObjId = objId;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.PropId = propId;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float valNum = reader.ReadSingle();
+          value.ValNum = valNum;
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string valType = reader.ReadString();
+          if (valType != null)
+          {
+            value.ValType = valType;
+            continue;
+          }
+          else
+            continue;
+          case 9:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int vlId = reader.ReadInt32();
+          value.VLId = vlId;
+          continue;
+          case 10:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int multipleNum = reader.ReadInt32();
+          value.MultipleNum = multipleNum;
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int dayNum = reader.ReadInt32();
+          value.DayNum = dayNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new DictSignInReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new DictSignInReward();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerTask as fields 1 to 12: 1 PTId (long), 2 PId (long), 3 TTId (int), 4
+    /// TaskId (int), 5 CurValNum (int), 6 TaskState (int), 7 ClassId (int), 8 ObjId (int), 9 PropId
+    /// (int), 10 ValNum (int), 11 ValType (string), 12 Version (string). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerTask value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerTask))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerTask), ((object) value).GetType());
+      long ptId = value.PTId;
+      if (ptId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(ptId, writer);
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int ttId = value.TTId;
+      if (ttId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(ttId, writer);
+      }
+      int taskId = value.TaskId;
+      if (taskId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(taskId, writer);
+      }
+      int curValNum = value.CurValNum;
+      if (curValNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(curValNum, writer);
+      }
+      int taskState = value.TaskState;
+      if (taskState != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(taskState, writer);
+      }
+      int classId = value.ClassId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int objId = value.ObjId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int propId = value.PropId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      int valNum = value.ValNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      string valType = value.ValType;
+      switch (valType)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(valType, writer);
+        break;
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerTask, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerTask Read (global::Com.Cyvenex.H1.Communication.InstPlayerTask value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long ptId = reader.ReadInt64();
+          value.PTId = ptId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int ttId = reader.ReadInt32();
+          value.TTId = ttId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int taskId = reader.ReadInt32();
+          value.TaskId = taskId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int curValNum = reader.ReadInt32();
+          value.CurValNum = curValNum;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int taskState = reader.ReadInt32();
+          value.TaskState = taskState;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.ClassId = classId;
+          continue;
+          case 8:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.ObjId = objId;
+          continue;
+          case 9:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.PropId = propId;
+          continue;
+          case 10:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.ValNum = valNum;
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string valType = reader.ReadString();
+          if (valType != null)
+          {
+            value.ValType = valType;
+            continue;
+          }
+          else
+            continue;
+          case 12:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerTask();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerTask();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstGameConfig as fields 1 to 2: 1 GameConfigDesc (string), 2 GameConfigValue
+    /// (string). A value equal to its default (0, false, null, or the declared [DefaultValue]) is
+    /// omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstGameConfig value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstGameConfig))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstGameConfig), ((object) value).GetType());
+      string gameConfigDesc = value.GameConfigDesc;
+      switch (gameConfigDesc)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(gameConfigDesc, writer);
+        break;
+      }
+      string gameConfigValue = value.GameConfigValue;
+      switch (gameConfigValue)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(gameConfigValue, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstGameConfig, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstGameConfig Read (global::Com.Cyvenex.H1.Communication.InstGameConfig value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstGameConfig();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string gameConfigDesc = reader.ReadString();
+          if (gameConfigDesc != null)
+          {
+            value.GameConfigDesc = gameConfigDesc;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstGameConfig();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string gameConfigValue = reader.ReadString();
+          if (gameConfigValue != null)
+          {
+            value.GameConfigValue = gameConfigValue;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new InstGameConfig();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstGameConfig();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a ReChargeList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.ReChargeList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.ReChargeList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.ReChargeList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a ReChargeList, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.ReChargeList Read (global::Com.Cyvenex.H1.Communication.ReChargeList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new ReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new ReChargeList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an UnionInfo as fields 1 to 2: 1 unionId (int), 2 unionName (string). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.UnionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.UnionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.UnionInfo), ((object) value).GetType());
+      int unionId = value.unionId;
+      if (unionId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(unionId, writer);
+      }
+      string unionName = value.unionName;
+      switch (unionName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(unionName, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an UnionInfo, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.UnionInfo Read (global::Com.Cyvenex.H1.Communication.UnionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new UnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int unionId = reader.ReadInt32();
+          value.unionId = unionId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new UnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string unionName = reader.ReadString();
+          if (unionName != null)
+          {
+            value.unionName = unionName;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new UnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new UnionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerUserGuide as fields 1 to 7: 1 PUGId (long), 2 PId (long), 3 ActionId
+    /// (int), 4 ActionFlag (int), 5 LevelId (int), 6 LevelFlag (int), 7 Version (string). A value
+    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide), ((object) value).GetType());
+      long pugId = value.PUGId;
+      if (pugId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pugId, writer);
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int actionId = value.ActionId;
+      if (actionId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(actionId, writer);
+      }
+      int actionFlag = value.ActionFlag;
+      if (actionFlag != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(actionFlag, writer);
+      }
+      int levelId = value.LevelId;
+      if (levelId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelId, writer);
+      }
+      int levelFlag = value.LevelFlag;
+      if (levelFlag != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(levelFlag, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerUserGuide, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide Read (global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pugId = reader.ReadInt64();
+          value.PUGId = pugId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int actionId = reader.ReadInt32();
+          value.ActionId = actionId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int actionFlag = reader.ReadInt32();
+          value.ActionFlag = actionFlag;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int levelId = reader.ReadInt32();
+          value.LevelId = levelId;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int levelFlag = reader.ReadInt32();
+          value.LevelFlag = levelFlag;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerUserGuide();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskSignInInfo as fields 1 to 2: 1 State (string), 2 Times (int). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo), ((object) value).GetType());
+      string state = value.State;
+      switch (state)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(state, writer);
+        break;
+      }
+      int times = value.Times;
+      if (times != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(times, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskSignInInfo, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskSignInInfo Read (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskSignInInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string state = reader.ReadString();
+          if (state != null)
+          {
+            value.State = state;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCAskSignInInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int times = reader.ReadInt32();
+          value.Times = times;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskSignInInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskSignInInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }
