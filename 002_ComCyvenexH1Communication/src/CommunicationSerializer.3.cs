@@ -31,6 +31,12 @@ namespace Com.Cyvenex.H1.Communication
 				case 10:
 					Write((ConfigGameResourceUpdate)value, dest);
 					return;
+				case 30:
+					Write((ConfigZone)value, dest);
+					return;
+				case 35:
+					Write((CSAddObject)value, dest);
+					return;
 				case 49:
 					Write((CSAskSignInPlayerInfo)value, dest);
 					return;
@@ -46,14 +52,29 @@ namespace Com.Cyvenex.H1.Communication
 				case 57:
 					Write((CSBeginGame)value, dest);
 					return;
+				case 68:
+					Write((CSCheckOrder)value, dest);
+					return;
+				case 70:
+					Write((CSCheckSDK)value, dest);
+					return;
 				case 84:
 					Write((CSGameState)value, dest);
+					return;
+				case 85:
+					Write((CSGameVersion)value, dest);
 					return;
 				case 89:
 					Write((CSGetMail)value, dest);
 					return;
 				case 103:
 					Write((CSLeaveUnion)value, dest);
+					return;
+				case 104:
+					Write((CSLogin)value, dest);
+					return;
+				case 115:
+					Write((CSRegister)value, dest);
 					return;
 				case 232:
 					Write((DictSignInReward)value, dest);
@@ -118,6 +139,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 342:
 					Write((ReChargeList)value, dest);
 					return;
+				case 344:
+					Write((SCAddObject)value, dest);
+					return;
 				case 357:
 					Write((SCAskSignInInfo)value, dest);
 					return;
@@ -135,6 +159,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 366:
 					Write((SCBeginGame)value, dest);
+					return;
+				case 379:
+					Write((SCCheckSDK)value, dest);
 					return;
 				case 393:
 					Write((SCGameState)value, dest);
@@ -178,6 +205,12 @@ namespace Com.Cyvenex.H1.Communication
 				case 412:
 					Write((SCLeaveUnion)value, dest);
 					return;
+				case 413:
+					Write((SCLogin)value, dest);
+					return;
+				case 424:
+					Write((SCRegister)value, dest);
+					return;
 				case 447:
 					Write((UnionInfo)value, dest);
 					return;
@@ -195,6 +228,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ArenaReportItem)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
+				case 30:
+					return Read((ConfigZone)value, source);
+				case 35:
+					return Read((CSAddObject)value, source);
 				case 49:
 					return Read((CSAskSignInPlayerInfo)value, source);
 				case 50:
@@ -205,12 +242,22 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskZoneList)value, source);
 				case 57:
 					return Read((CSBeginGame)value, source);
+				case 68:
+					return Read((CSCheckOrder)value, source);
+				case 70:
+					return Read((CSCheckSDK)value, source);
 				case 84:
 					return Read((CSGameState)value, source);
+				case 85:
+					return Read((CSGameVersion)value, source);
 				case 89:
 					return Read((CSGetMail)value, source);
 				case 103:
 					return Read((CSLeaveUnion)value, source);
+				case 104:
+					return Read((CSLogin)value, source);
+				case 115:
+					return Read((CSRegister)value, source);
 				case 232:
 					return Read((DictSignInReward)value, source);
 				case 283:
@@ -253,6 +300,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlayerInfoItem)value, source);
 				case 342:
 					return Read((ReChargeList)value, source);
+				case 344:
+					return Read((SCAddObject)value, source);
 				case 357:
 					return Read((SCAskSignInInfo)value, source);
 				case 358:
@@ -265,6 +314,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskZoneList)value, source);
 				case 366:
 					return Read((SCBeginGame)value, source);
+				case 379:
+					return Read((SCCheckSDK)value, source);
 				case 393:
 					return Read((SCGameState)value, source);
 				case 394:
@@ -293,6 +344,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCInitArena)value, source);
 				case 412:
 					return Read((SCLeaveUnion)value, source);
+				case 413:
+					return Read((SCLogin)value, source);
+				case 424:
+					return Read((SCRegister)value, source);
 				case 447:
 					return Read((UnionInfo)value, source);
 				case 449:

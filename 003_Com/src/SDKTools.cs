@@ -5,8 +5,11 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Login;
-using Common;
+using Com.Cyvenex.H1.Common;
 using Com.Cyvenex.H1.Communication.Model;
+using InstPlayer = Com.Cyvenex.H1.DbModel.InstPlayer;
+using InstPlayerEconomy = Com.Cyvenex.H1.DbModel.InstPlayerEconomy;
+using InstPlayerExtendsProp = Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp;
 
 /// <summary>
 /// Static bridge to the Android SDK. Everything goes through jo, which must be set before any Call.
@@ -16,8 +19,8 @@ public class SDKTools{
 
 	}
 
-	public static int platformId=PlatformParam.DEFAULT;
-	public static int runningPlatformId=PlatformParam.DEFAULT;
+	public static int platformId=PlatformParam.平台类型;
+	public static int runningPlatformId=PlatformParam.平台类型;
 
 	public static bool sdkInitSuccess=false;
 	public static bool agreeNextInit=true;
@@ -39,8 +42,8 @@ public class SDKTools{
 	/// Leaves agreeNextInit, jc and jo unchanged.
 	/// </summary>
 	public static void ResetSdk(){
-		platformId=PlatformParam.DEFAULT;
-		runningPlatformId=PlatformParam.DEFAULT;
+		platformId=PlatformParam.平台类型;
+		runningPlatformId=PlatformParam.平台类型;
 		sdkInitSuccess=false;
 		waitForCheckOrderStrList=
 				new List<string>();
@@ -64,6 +67,7 @@ public class SDKTools{
 
 
 	public static void initSuccess(string msg){
+		sdkInitSuccess=true;
 		agreeNextInit=true;
 	}
 
@@ -94,8 +98,8 @@ public class SDKTools{
 			string token=scCheckSDK.token;
 			string loginMD5=scCheckSDK.loginmd5;
 			
-			LoginManager.Instance().userId=platformUserId;
-			LoginManager.Instance().password=loginMD5;
+			LoginManager.getInstance().m_LoginAccountId=platformUserId;
+			LoginManager.getInstance().m_LoginAccountKey=loginMD5;
 			ServerToken=token;
 			sdkLoginChecked=true;
 			agreeNextInit=true;

@@ -10,6 +10,10 @@ namespace UnityEngine
     {
         internal bool destroyed;
         public string name;
+        static int lastId;
+        readonly int instanceId = ++lastId;
+
+        public int GetInstanceID() { return instanceId; }
 
         /// <summary>A destroyed object compares equal to null, as in Unity.</summary>
         public static bool operator ==(Object a, Object b)
@@ -48,7 +52,9 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool activeSelf = true;
+        public bool activeSelf { get; internal set; } = true;
+        /// <summary>A prefab's template (Resources.Load): outside the scene, never live itself.</summary>
+        internal bool asset;
         public string tag = "Untagged";
         public int layer;
 
@@ -62,7 +68,7 @@ namespace UnityEngine
 
         public Transform transform { get { return (Transform)components[0]; } }
         public GameObject gameObject { get { return this; } }
-        public bool activeInHierarchy { get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
+        public bool activeInHierarchy { get { return activeSelf && !asset && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
 
         public void SetActive(bool value)
@@ -155,18 +161,14 @@ namespace UnityEngine
             destroyed = true;
         }
 
-        /// <summary>Copies the tree; component fields that point inside it are pointed at the copy.</summary>
+        /// <summary>Copies the tree as Instantiate does: new components with the serialized fields copied,
+        /// references inside the tree pointed at the copy.</summary>
         internal GameObject Clone(Transform parent)
         {
             Dictionary<Object, Object> map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
             GameObject copy = CopyTree(this, map);
-            foreach (Object o in map.Values)
-            {
-                if (!(o is Component c) || c is Transform) continue;
-                for (Type t = c.GetType(); t != typeof(Component) && t != null; t = t.BaseType)
-                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (f.GetValue(c) is Object target && map.TryGetValue(target, out Object mapped)) f.SetValue(c, mapped);
-            }
+            foreach (KeyValuePair<Object, Object> kv in map)
+                if (kv.Key is Component c && !(c is Transform)) Layout.CopyFields(c, (Component)kv.Value, map);
             if (parent != null) copy.transform.SetParent(parent);
             foreach (Object o in map.Values) if (o is Component c && !(c is Transform)) Engine.Attached(c);
             return copy;
@@ -213,16 +215,16 @@ namespace UnityEngine
 
         internal Component Copy(GameObject owner)
         {
-            Component c = (Component)MemberwiseClone();
+            Component c = (Component)Activator.CreateInstance(GetType(), true);
             c.go = owner;
-            c.destroyed = false;
+            if (this is Behaviour b) ((Behaviour)c)._enabled = b._enabled;
             return c;
         }
     }
 
     public class Behaviour : Component
     {
-        bool _enabled = true;
+        internal bool _enabled = true;
         public bool enabled
         {
             get { return _enabled; }
@@ -245,6 +247,18 @@ namespace UnityEngine
         public bool enabled = true;
     }
 
+    /// <summary>Takes the touches on its object; a disabled one lets them through.</summary>
+    public class Collider : Component
+    {
+        public bool enabled = true;
+    }
+
+    public class BoxCollider : Collider
+    {
+        public Vector3 center;
+        public Vector3 size = Vector3.one;
+    }
+
     public class Material : Object
     {
         public int renderQueue = 2000;
@@ -257,6 +271,15 @@ namespace UnityEngine
         public Vector3 localPosition;
         public Vector3 localScale = Vector3.one;
         public Quaternion localRotation = Quaternion.identity;
+        /// <summary>Rotation in degrees; the 2D battle only turns about z.</summary>
+        public Vector3 eulerAngles;
+
+        public Vector3 right
+        {
+            get { float a = eulerAngles.z * Mathf.Deg2Rad; return new Vector3(Mathf.Cos(a), Mathf.Sin(a), 0); }
+            set { eulerAngles = new Vector3(0, 0, Mathf.Atan2(value.y, value.x) * Mathf.Rad2Deg); }
+        }
+        public Vector3 up { get { float a = eulerAngles.z * Mathf.Deg2Rad; return new Vector3(-Mathf.Sin(a), Mathf.Cos(a), 0); } }
 
         public Transform parent { get { return _parent; } set { SetParent(value); } }
         public int childCount { get { return children.Count; } }

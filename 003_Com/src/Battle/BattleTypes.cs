@@ -1,64 +1,41 @@
+using System.Collections.Generic;
+
 namespace Battle
 {
     /// <summary>
-    /// Kind of battle a level is.
+    /// Something that loads its resources before the battle and can say when they are in.
     /// </summary>
-    public enum CopyType
+    public interface ILoader
     {
-        LEVEL,//普通关卡
-        ELITE,
-        TRIAL,//绝技试练
-        GUARD,//防守
-        PVP,
-        CRUSADE,//远征
-        TREASURE,//古墓
-        CAVERN
+        bool LoadResource();
+        bool LoadComplete();
+        void UnloadResource();
     }
 
     /// <summary>
-    /// A trial level's enemies may be immune to physical or magic damage.
+    /// One hit: who strikes whom, of which kind, for how much, by which skill.
     /// </summary>
-    public enum SpecialCopyType
+    public class AttackPackage
     {
-        NONE,
-        PHYSICS_IMMUNE,
-        MAGIC_IMMUNE
+        public BattleCharactor attacker;
+        public BattleCharactor defener;
+        public AttackType attadckType;
+        public float damageNumber;
+        public BattleSkill inducer;
     }
 
     /// <summary>
-    /// Dict_Hero_Skill.SCId / Dict_Hero_Skill_Level.SkillClassId: what kind of skill it is.
-    /// Before-battle skills only add to the hero's stats.
+    /// One cast: the hero and the fixed-step frame it began on.
     /// </summary>
-    public enum SkillClassId
+    public class SkillRelease
     {
-        BEFORE_BATTLE_SKILL = 100
+        public int heroId;
+        public int frameNum;
     }
 
-    /// <summary>
-    /// Dict_Hero_Skill_Triger.STId: when a skill's extra effect fires.
-    /// </summary>
-    public enum ExtraTrigger
-    {
-        NONE = 0
-    }
+    public delegate void OnColliderAll(List<BattleCharactor> charactors, SkillProjector projector);
 
-    /// <summary>
-    /// Dict_Hero.TypeClassId: the hero's main attribute.
-    /// </summary>
-    public enum AttributeType
-    {
-        STRENGTH,
-        AGILITY,
-        INTELLIGENCE
-    }
+    public delegate void OnColliderOne(BattleCharactor charactor, SkillProjector projector);
 
-    /// <summary>
-    /// Dict_Hero.HType: the row the hero stands in.
-    /// </summary>
-    public enum PositionType
-    {
-        FRONT = 1,
-        MIDDLE = 2,
-        REAR = 3
-    }
+    public delegate void OnDisappear(SkillProjector projector);
 }

@@ -287,11 +287,11 @@ public class LevelPresentPage : Page
 	{
 		// All existing rows are destroyed and recreated, so each Refresh rebuilds the grid in the
 		// current sort order.
-		foreach (GameObject g in this.m_Grid.m_lstChilds)
+		foreach (GameObject g in this.m_Grid.dataList)
 		{
 			GameObject.Destroy(g.gameObject);
 		}
-		this.m_Grid.m_lstChilds.Clear();
+		this.m_Grid.dataList.Clear();
 
 		foreach (LevelPresentItemData data in data_list)
 		{
@@ -327,7 +327,7 @@ public class LevelPresentPage : Page
         PageManager pageManager = PageManager.GetInstance();
         // The claim is sent only while this page is the current page. clickLev records which level
         // the reply belongs to.
-        if (pageManager.currentPage.GetComponent<LevelPresentPage>() != null)
+        if (pageManager.CurrentPage.GetComponent<LevelPresentPage>() != null)
         {
             NetManager.instance.SendHttp(10200, getLv, new HttpHandler(GetLevelPresentCallBack),true);
             clickLev = levId;
