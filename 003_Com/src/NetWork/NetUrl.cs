@@ -13,6 +13,7 @@ namespace NetWork.Layer
         BeginGame = 10010,         // CSBeginGame
         CheckSDK = 10012,          // CSCheckSDK
         GameState = 10014,         // CSGameState
+        CheckOrder = 10016,        // CSCheckOrder
         AdvanceHero = 10020,       // CSAdvanceHero
         EvolvementHero = 10022,    // CSEvolvementHero
         AddExpToHero = 10024,      // CSAddExpToHero
@@ -26,10 +27,10 @@ namespace NetWork.Layer
         ResetCopyTimes = 10086,    // CSResetCopyTimes
         GS_ARENA_ATTACK = 10090,   // CSArenaAttack
         TreasureBox = 10110,       // CSAskBoxList
+        TreasureBoxResult = 10112, // CSGamble
         AskTaskList = 10116,       // CSAskTaskList
         AskUnionInfo = 10120,      // CSAskUnionInfo
         LeaveUnion = 10122,        // CSLeaveUnion
-        TreasureBoxResult = 10112, // CSGamble
         UseActiveCode = 10156,     // CSUseActiveCode
         GameVersion = 10162,       // CSGameVersion
         AskLevGiftReward = 10198,  // CSAskLevGiftReward

@@ -76,8 +76,9 @@ namespace UI
             heroPic = dictHero.ResourceName;
             stoneId = dictHero.StarGoodsId;
             att = (Battle.AttributeType)dictHero.TypeClassId;
+            // HType 1, 2, 3: front, middle, rear row.
             if (dictHero.HType.HasValue)
-                position = (Battle.PositionType)dictHero.HType.Value;
+                position = (Battle.PositionType)(dictHero.HType.Value - 1);
         }
 
         /// <summary>
@@ -185,7 +186,8 @@ namespace UI
         }
 
         /// <summary>
-        /// Dresses the slot with the equipment, at its enchant level and quality.
+        /// Dresses the slot with the equipment, at its enchant level and quality; its attributes
+        /// are the goods' props, times the quality (as InitInstHeroData gives them).
         /// </summary>
         public void SetEquip(InstHeroEquip instEquip)
         {
@@ -194,6 +196,13 @@ namespace UI
             equip.stoneId = instEquip.EquipStone;
             equip.equipLevel = instEquip.AddLevel;
             equip.equipQuality = instEquip.EquipQuality;
+            foreach (DictGoodsProp prop in DictGoodsBlo.GetGoodsPropById(instEquip.GoodsId))
+            {
+                equip.equipAttrList[prop.PropId] = (float)prop.PropValue;
+                equip.equipMaxAttrList[prop.PropId] = (float)prop.BasicMaxValue;
+                if (equip.equipQuality > 0)
+                    equip.curAttrList[prop.PropId] = (float)prop.PropValue * equip.equipQuality;
+            }
             equip.equipState = EquipmentState.HAD_DRESS;
             uiEquip[instEquip.EquipPosition] = equip;
         }
