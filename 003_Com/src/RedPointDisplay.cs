@@ -4,6 +4,7 @@ using NetWork.Layer;
 using Com.Cyvenex.H1.Communication;
 using UI;
 using Com.Cyvenex.H1.DbModel;
+using InstPlayerTask = Com.Cyvenex.H1.DbModel.InstPlayerTask;
 using Com.Cyvenex.H1.Communication.Model;
 
 /// <summary>
@@ -62,7 +63,7 @@ public class RedPointDisplay
                 if (flagBit == 0)
                 {
                     StaticData.isAllLevelGiftPickUp = false;
-                    if (StaticData.selfInfo.level >= needLevel)
+                    if (StaticData.userData.level >= needLevel)
                     {
                         StaticData.haveCanPickUpLevelReward = true;
                         // Stops at the first open gift the player's level allows, after

@@ -112,6 +112,12 @@ public static class StaticData
     public static List<float> enemyFuryList = new List<float>();
     public static bool isExitBattle = false;
     public static int enemyMoveSpeed;
+    public static bool WhetherAuto = false;
+    public static bool isArenaRedPointShow = false;
+    public static bool isMainMailShow = false;
+    public static bool isFreeGamble = false;
+    public static bool haveCanPickUpLevelReward = false;
+    public static bool isAllLevelGiftPickUp = false;
     public static int enemyAttackSpeed;
     public static DropGoodsKit dropGoodsKit = new DropGoodsKit();
     /// <summary>

@@ -17,7 +17,7 @@ namespace Battle
             connectTip.gameObject.SetActive(true);
             connectTip.ResetToBeginning();
             connectTip.PlayForward();
-            tipLabel.text = string.Format(LanguageTools.GetText(3028), StaticData.AutoFightLevel);
+            tipLabel.text = string.Format(LanguageTools.GetText(3028), StaticData.auto_fight_limit);
         }
         public void InitState(AutoState state)
         {
@@ -33,7 +33,7 @@ namespace Battle
             switch(mState)
             {
                 case AutoState.NONE:
-                    if(StaticData.player.Lv >= StaticData.AutoFightLevel)
+                    if(StaticData.userData.level >= StaticData.auto_fight_limit)
                     {
                         mState = AutoState.AUTO1;
                     }

@@ -124,7 +124,7 @@ namespace SpeBattle
                 case DictPropEnum.Halberd:
                 case DictPropEnum.Curse:
                 case DictPropEnum.FemaleWarlord://宗门试炼
-                    foreach(ChapterData ct in StaticData.m_SpeChapterList)
+                    foreach(ChapterData ct in StaticData.chapterKeyList)
                     {
 					    if (ct.m_SpeType == m_TowerType)
 						{

@@ -98,8 +98,8 @@ namespace UI
 					//右侧背景图
 					parentView.rightBg.Hide();
 				}
-				if (StaticData.battleCampaignData.ContainsKey (subId)) {
-					m_CopyData = StaticData.battleCampaignData [subId];
+				if (StaticData.dictCopyDataDic.ContainsKey (subId)) {
+					m_CopyData = StaticData.dictCopyDataDic [subId];
 				
 						return;
 				}
@@ -176,12 +176,12 @@ namespace UI
 			// A maxTimes of 0 or less means no daily limit. Otherwise ridLeftTimes counts attempts
 			// already used, not attempts remaining.
 			if ((m_CopyData.maxTimes <= 0 || m_CopyData.ridLeftTimes < m_CopyData.maxTimes)
-			    && m_CopyData.consumeVit <= StaticData.playerData.vit) {
+			    && m_CopyData.consumeVit <= StaticData.userData.vit) {
 			
 				parentView.OpenPage ("SelectHero", SelectHeroCtrl.GetOption (m_CopyData.chapter.type, m_CopyData.copyId));
 				return;
 			}
-			if(m_CopyData.consumeVit > StaticData.playerData.vit)
+			if(m_CopyData.consumeVit > StaticData.userData.vit)
 			{
 				if(BuyPower.CouldBuyPower())
 					PageManager.GetInstance().OpenPage("BuyPower",string.Empty);
@@ -210,7 +210,7 @@ namespace UI
 		{
 			// Multi-sweep needs the top VIP level, so any lower level is sent to the VIP offer
 			// instead.
-			if (StaticData.playerData.vipLevel < StaticData.max_vip_level) {
+			if (StaticData.userData.vipLevel < StaticData.max_vip_level) {
 				BoxManager.CreateMessageBoxWithCofirmAndCancelButton (string.Format (LanguageTools.GetText (4121), StaticData.max_vip_level), LanguageTools.GetText (4270), LanguageTools.GetText (4001), ToVIP);
 				return;
 			}
@@ -256,7 +256,7 @@ namespace UI
 			int onceCount = 0;
 			// Uses the count of the first SWEEP_ROULEAU item found. Without one, onceCount stays 0
 			// and any sweep asks for rubies.
-			foreach (UIEquipment one in StaticData.allEquipment) {
+			foreach (UIEquipment one in StaticData.equipList_Handle) {
 				if (one.type == EquipmentType.SWEEP_ROULEAU) {
 					onceCount = one.count;
 					break;
@@ -264,7 +264,7 @@ namespace UI
 			}
 			if (onceCount >= count) 
 			{
-				if(StaticData.playerData.vit>=StaticData.battleCampaignData[copyId].consumeVit*count)
+				if(StaticData.userData.vit>=StaticData.dictCopyDataDic[copyId].consumeVit*count)
 				{
 					parentView.OpenPage ("SweepResult", SweepControl.GetOptions(copyId, count));
 				}
@@ -282,7 +282,7 @@ namespace UI
 			if (cstor) {
 				// The ruby cost equals the sweep count, so it is one ruby per sweep.
 				int rubyCost = resetTimes;
-				if (StaticData.playerData.ruby >= rubyCost) {
+				if (StaticData.userData.ruby >= rubyCost) {
 					StaticData.gSweepCopyRubyCost = rubyCost;
 					parentView.OpenPage ("SweepResult", SweepControl.GetOptions(tempSweepOneCount, resetTimes));
 					
@@ -317,7 +317,7 @@ namespace UI
 				return;
 			}
 			
-			int v = DictVIPDataBlo.GetVipCount (StaticData.playerData.vipLevel, 0, 59);
+			int v = DictVIPDataBlo.GetVipCount (StaticData.userData.vipLevel, 0, 59);
 			if (v <= 0) {
 				BoxManager.CreateMsgBox (LanguageTools.GetText (2029));
 				return;
@@ -359,11 +359,11 @@ namespace UI
 				
 				m_CopyData.ridLeftTimes = 0;
 				int rubyCost = DictCopyRecostRuleBlo.GetRecostNumByRecount (m_CopyData.mBuyTimes);
-				bool enough = StaticData.playerData.AddRuby (-rubyCost);
+				bool enough = StaticData.userData.AddRuby (-rubyCost);
 				// If AddRuby reports false, the ruby balance is still reduced directly when it
 				// covers the cost.
-				if (!enough && StaticData.playerData.ruby >= rubyCost) {
-					StaticData.playerData.ruby -= rubyCost;
+				if (!enough && StaticData.userData.ruby >= rubyCost) {
+					StaticData.userData.ruby -= rubyCost;
 				}
 				
 				if (!UI.Init (m_CopyData)) {

@@ -75,7 +75,7 @@ namespace UI
             {
                 // The name is read again from the label when the reply arrives. If the text
                 // changed while waiting, the new text is what gets stored.
-                StaticData.PlayerInfo.Name = inputWindow.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text;
+                StaticData.userData.name = inputWindow.transform.FindChild("Label").gameObject.GetComponent<UILabel>().text;
                 this.gameObject.SetActive(false);
 
                 // Updates the profile page underneath, because it does not refresh itself while

@@ -108,7 +108,7 @@ namespace UI
             //副本数据
             d = 0;
             // Throws if the item id is not present in mConfigGoods.
-            List<int> copies = StaticData.mConfigGoods[mEquipTypeId].copyIds;
+            List<int> copies = StaticData.equipList_Handle[mEquipTypeId].copyIds;
             List<int> mCopys = new List<int>();
             foreach (int copyId in copies)
             {

@@ -123,8 +123,8 @@ namespace UI
 
                 // Currency is added to local state before the result window opens, so the numbers
                 // already include the reward.
-                StaticData.PlayerInfo.AddMoney(totalMonster_soul);
-                StaticData.PlayerInfo.AddRuby(totalUranium);
+                StaticData.userData.AddMoney(totalMonster_soul);
+                StaticData.userData.AddRuby(totalUranium);
                 StaticData.AddEquipment(dictEquipment);
                 ResultWindow.GetComponent<ExchangeResultWindow>().Init(totalMonster_soul, totalUranium, dictEquipment, listHeroIds);
                 ResultWindow.SetActive(true);

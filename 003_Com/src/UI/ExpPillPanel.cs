@@ -148,7 +148,7 @@ namespace UI
 		{
 			mIsClickClose = false;
             // 暗药数据
-            mEquipment = StaticData.mConfigGoods[int.Parse(options["id"])];
+            mEquipment = StaticData.equipList_Handle[int.Parse(options["id"])];
             // The list builds after the open tween so it does not stutter the animation.
             Invoke("DelayInitData", _show.duration);
 			
@@ -303,7 +303,7 @@ namespace UI
                 // Deducts pills used, never letting the stored count drop below 0. mUsedExpPill is
                 // not reset here, only on open.
                 mEquipment.mVarirtuelay -= mUsedExpPill;
-                StaticData.mConfigGoods[mEquipment.mGoodsId].mVarirtuelay = Mathf.Max(mEquipment.mVarirtuelay, 0);
+                StaticData.equipList_Handle[mEquipment.mGoodsId].mVarirtuelay = Mathf.Max(mEquipment.mVarirtuelay, 0);
 				GameObject.Find("BagList").GetComponent<BagList>().RefreshCurrentItem();
 				mSendData = null;
 				if(mIsClickClose)

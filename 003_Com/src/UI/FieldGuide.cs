@@ -252,7 +252,7 @@ namespace UI
             // InitData fills the list and the page first. The delayed ToDisplayCell_ then plays
             // the fade-in after 0.1 seconds.
             this.InitData();
-            this.selectItemID = StaticData.playerInfo.level;
+            this.selectItemID = StaticData.userData.level;
             base.Invoke("ToDisplayCell_", 0.1f);
         }
 

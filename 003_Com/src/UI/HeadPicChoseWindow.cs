@@ -187,8 +187,8 @@ namespace UI
                 // -1 means no change is pending.
                 if (CurrentHeadPhotoId != -1)
                 {
-                    StaticData.PlayerInfo.HeadPhotoId = CurrentHeadPhotoId;
-                    StaticData.PlayerInfo.SpriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(CurrentHeadPhotoId);
+                    StaticData.userData.headPhotoId = CurrentHeadPhotoId;
+                    StaticData.userData.spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(CurrentHeadPhotoId);
                     CurrentHeadPhotoId = -1;
                 }
 

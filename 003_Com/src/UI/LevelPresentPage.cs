@@ -35,17 +35,17 @@ public class LevelPresentPage : Page
 	
 	protected override void DoClose()
     {
-        // On close, the two static flags are rebuilt from the list: showLevelGift is true if any
-        // reward is claimable, and levelGiftGetAll is true only if every reward is claimed. With
+        // On close, the two static flags are rebuilt from the list: haveCanPickUpLevelReward is true if any
+        // reward is claimable, and isAllLevelGiftPickUp is true only if every reward is claimed. With
         // an empty list, the first is false and the second is true.
-        StaticData.showLevelGift = false;
-		StaticData.levelGiftGetAll = true;
+        StaticData.haveCanPickUpLevelReward = false;
+		StaticData.isAllLevelGiftPickUp = true;
 
         foreach (LevelPresentItemData data in data_list)
         {
             if (data.state == 1)
             {
-                StaticData.showLevelGift = true;
+                StaticData.haveCanPickUpLevelReward = true;
                 break;
             }
         }
@@ -54,7 +54,7 @@ public class LevelPresentPage : Page
         {
             if (data.state != 2)
             {
-                StaticData.levelGiftGetAll = false;
+                StaticData.isAllLevelGiftPickUp = false;
                 break;
             }
         }

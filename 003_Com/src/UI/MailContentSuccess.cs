@@ -39,7 +39,7 @@ public class MailContentSuccess : Page
 			
 		// Reads the mail id from the page options; a missing or non-numeric "id" throws here
 		// before anything is drawn.
-		mailInfo= StaticData.mailData [int.Parse( options["id"])];
+		mailInfo= StaticData.mailbox [int.Parse( options["id"])];
 		letterContent.gameObject.transform.localPosition+=new Vector3(0,-startPosDiff,0);
 		// The content is a comma-separated list: index 0 is the award type, index 1 the text
 		// shown, and from index 3 on, hero ids. Index 2 is not read on this page.
@@ -98,7 +98,7 @@ public class MailContentSuccess : Page
         {
 			// The local unread flag is cleared only after the server confirms, so a failed request
 			// leaves the mail shown as unread.
-			StaticData.mailData[mailInfo.id].unread = false;
+			StaticData.mailbox[mailInfo.id].unread = false;
             mailIconEquipment.Init(mailInfo.id);
         }
     }
@@ -127,25 +127,25 @@ public class MailContentSuccess : Page
         {
 			// Annexes are applied locally only on a successful reply. Type 0 entries are currency
 			// by resType (0 exp, 1 money, 2 ruby, 24 power), and other resTypes are skipped.
-			StaticData.mailData[mailInfo.id].hasAnnex=false;
+			StaticData.mailbox[mailInfo.id].hasAnnex=false;
             for (int j = 0; j < mailInfo.annexes.Count; j++)
             {
-                if (StaticData.mailData[mailInfo.id].annexes[j].type == 0)
+                if (StaticData.mailbox[mailInfo.id].annexes[j].type == 0)
                 {                  
-					switch(StaticData.mailData[mailInfo.id].annexes[j].resType)
+					switch(StaticData.mailbox[mailInfo.id].annexes[j].resType)
 					{
 					case 1:
-						StaticData.playerData.AddMoney(StaticData.mailData[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddMoney(StaticData.mailbox[mailInfo.id].annexes[j].count);
 						break;
 					
 					case 24:
-						StaticData.playerData.AddPower(StaticData.mailData[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddPower(StaticData.mailbox[mailInfo.id].annexes[j].count);
 						break;
 					case 2:
-						StaticData.playerData.AddRuby(StaticData.mailData[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddRuby(StaticData.mailbox[mailInfo.id].annexes[j].count);
 						break;
 					case 0:
-						StaticData.playerData.AddExp(StaticData.mailData[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddExp(StaticData.mailbox[mailInfo.id].annexes[j].count);
 						break;
 					}
                 }
@@ -155,7 +155,7 @@ public class MailContentSuccess : Page
             Dictionary<int, int> getData = new Dictionary<int, int>();
             for (int j = 0; j < mailInfo.annexes.Count; j++)
             {
-                UIAnnex annexinfo = StaticData.mailData[mailInfo.id].annexes[j];
+                UIAnnex annexinfo = StaticData.mailbox[mailInfo.id].annexes[j];
                 if (annexinfo.type == 2)
                 {
                     if (getData.ContainsKey(annexinfo.itemId))

@@ -35,7 +35,7 @@ namespace UI
         {
             //初始化邮件内容
             mailid = id;
-			mailInfo= StaticData.mailData[id];
+			mailInfo= StaticData.mailbox[id];
 
 			// Title precedence: the mail's own title wins. System mails fall back to text 1041
 			// only when the title is null or empty, because the later check overwrites it.
@@ -129,7 +129,7 @@ namespace UI
 	                }
 					else if(annex.type==2)
 					{
-						UIEquipment ueqip = StaticData.allEquipment[annex.itemId];
+						UIEquipment ueqip = StaticData.equipList_Handle[annex.itemId];
 						if (equipmentIcon != null)
 	                    {
 	                        if (smallIcons.Count != 0)

@@ -663,7 +663,7 @@ namespace UI
                 }
                 else
                 {
-                    if (StaticData.m_userInfo.m_nDenarCount < UIHero.GetHeroById(m_nHeroId).m_nEvolveCost)
+                    if (StaticData.userData.gold < UIHero.GetHeroById(m_nHeroId).m_nEvolveCost)
                     {
                         BoxManager.CreateMessageBoxWithCofirmAndCancelButton(LanguageTools.GetText(4283), LanguageTools.GetText(2201), LanguageTools.GetText(4001), OnEvolveNotEnoughMoneyConfirm);
                     }

@@ -145,7 +145,7 @@ namespace UI
         private void PointToCopy(GameObject go, int copyId)
         {
             // Looks up the copy by id in the global list, not in the current chapter.
-            CopyData cData = StaticData.m_SubCopyList[copyId];
+            CopyData cData = StaticData.dictCopyDataDic[copyId];
 
             if(cData.m_lCopy.m_CopyType == CopyType.ELITE)
             {
@@ -404,7 +404,7 @@ namespace UI
             // stages can be shown.
             ChapterData newChapter = null;
 
-            foreach (ChapterData cData in StaticData.m_NoEliteChapterList)
+            foreach (ChapterData cData in StaticData.chapterNormalList)
             {
                 if (cData.m_MapPath == m_CurData.m_MapPath)
                 {

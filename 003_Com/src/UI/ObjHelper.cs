@@ -14,13 +14,13 @@ namespace UI {
 				if(cond.classid == 0) {
 					if(cond.propid == 1) {
 						// valnum is truncated to int, so 2.9 adds 2.
-						StaticData.instance.AddMoney((int)cond.valnum);
+						StaticData.userData.AddMoney((int)cond.valnum);
 					}else if(cond.propid == 2) {
-						StaticData.instance.AddRuby((int)cond.valnum);
+						StaticData.userData.AddRuby((int)cond.valnum);
 					}else if(cond.propid == 0) {
-						StaticData.instance.AddExp((int)cond.valnum);
+						StaticData.userData.AddExp((int)cond.valnum);
 					}else if(cond.propid == 24) {
-						StaticData.instance.AddPower((int)cond.valnum);
+						StaticData.userData.AddPower((int)cond.valnum);
 					}
 				}else if(cond.classid == 1) {
 					if(cond.propid == 0) {

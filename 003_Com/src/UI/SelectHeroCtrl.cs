@@ -238,7 +238,7 @@ namespace UI
                 list =Model.ProtoToModel.toDictCopyDrops(data.drops);
                 // Spends one sixth of the copy's cost, rounded up. For example, a costPower of 12
                 // gives 2, and 13 gives 3.
-                StaticData.playerDbModel.power -= Mathf.CeilToInt(copyData.costPower / 6f);
+                StaticData.userData.vit -= Mathf.CeilToInt(copyData.costPower / 6f);
                 StaticData.copyDataId = copyData.copyId;
                 StaticData.localBattle.copyId = copyData.copyId;
 				// Both seeds come from the server reply. They must be stored before the battle is

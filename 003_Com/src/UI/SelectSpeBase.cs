@@ -107,7 +107,7 @@ namespace UI
                 case DictPropEnum.Halberd:
                 case DictPropEnum.Curse:
                 case DictPropEnum.FemaleWarlord:
-                    foreach (ChapterData _chapter in StaticData.SpeBattleChapters)
+                    foreach (ChapterData _chapter in StaticData.chapterKeyList)
                     {
                         if (_chapter.dictPropId == (int)_pts)
                         {
@@ -175,7 +175,7 @@ namespace UI
         public void ToSelectHero(GameObject _button)
         {
             int _id = int.Parse(_button.name);
-            CopyData _copyData = StaticData.Copys[_id];
+            CopyData _copyData = StaticData.dictCopyDataDic[_id];
             // Tries used at or beyond the chapter limit block entry before the open check.
             if (_copyData.parentData.unUsedTime >= _copyData.parentData.limitTimes)
             {

@@ -107,21 +107,21 @@ namespace UI
             int i32CopyId = ob.GetComponent<CopyChooseItem>().GetCopyId();
 
             // Stages not yet unlocked show a hint instead of opening.
-            if (StaticData.m_dictCopy[i32CopyId].m_eDifficultType == SubCopyType.ELITE_COPY_UNOPEN || StaticData.m_dictCopy[i32CopyId].m_eDifficultType == SubCopyType.NORMAL_COPY_UNOPEN)
+            if (StaticData.dictCopyDataDic[i32CopyId].m_eDifficultType == SubCopyType.ELITE_COPY_UNOPEN || StaticData.dictCopyDataDic[i32CopyId].m_eDifficultType == SubCopyType.NORMAL_COPY_UNOPEN)
             {
                 BoxManager.CreatePopupTextBox(LanguageTools.GetText(4132));
                 return;
             }
 
             string PageName;
-            int i32ShowId = StaticData.m_dictCopy[i32CopyId].m_dictNormalCopy.m_nCapterId;
+            int i32ShowId = StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.m_nCapterId;
 
             // Only elite and normal level stages can open the map; any other type is ignored.
-            if (StaticData.m_dictCopy[i32CopyId].m_dictNormalCopy.copyType == CopyType.ELITE)
+            if (StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.copyType == CopyType.ELITE)
             {
                 PageName = SelectMap.GetOption(DictClassEnum.EliteCopy, i32ShowId, i32CopyId, false);
             }
-            else if (StaticData.m_dictCopy[i32CopyId].m_dictNormalCopy.copyType == CopyType.LEVEL)
+            else if (StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.copyType == CopyType.LEVEL)
             {
                 PageName = SelectMap.GetOption(DictClassEnum.NormalCopy, i32ShowId, i32CopyId, false);
             }

@@ -122,14 +122,14 @@ namespace UI
         /// </summary>
         public void Update()
         {
-            if (mPlayerCurrentName != StaticData._playerInfo.PlayerName)
+            if (mPlayerCurrentName != StaticData.userData.name)
             {
-                mPlayerCurrentName = StaticData._playerInfo.PlayerName;
+                mPlayerCurrentName = StaticData.userData.name;
                 mLabelPlayerName.text = mPlayerCurrentName;
             }
-            if (mPlayerCurrentLevel != StaticData._playerInfo.PlayerLevel)
+            if (mPlayerCurrentLevel != StaticData.userData.level)
             {
-                mPlayerCurrentLevel = StaticData._playerInfo.PlayerLevel;
+                mPlayerCurrentLevel = StaticData.userData.level;
                 mLabelPlayerLevel.text = mPlayerCurrentLevel.ToString();
             }
             // The fight value is shown as a sprite named by the Force string, not as text.
@@ -228,7 +228,7 @@ namespace UI
                 // With state 1, the player needs a non-zero VIP level that is at least the level
                 // looked up for the current day's entry, and that looked-up level must itself be
                 // above 0. A VIP 0 player therefore never qualifies in this state.
-                if (StaticData._playerInfo.VipLevel != 0 && StaticData._playerInfo.VipLevel >= Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.g_vipLevelList[StaticData.vipTotalList].DayVipTotal) && Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.g_vipLevelList[StaticData.vipTotalList].DayVipTotal) > 0)
+                if (StaticData.userData.vipLevel != 0 && StaticData.userData.vipLevel >= Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.g_vipLevelList[StaticData.vipTotalList].DayVipTotal) && Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.g_vipLevelList[StaticData.vipTotalList].DayVipTotal) > 0)
                 {
                     return true;
                 }
@@ -377,7 +377,7 @@ namespace UI
             if (limitData != null && limitData.GuideType == 3)
             {
                 //获取第一关的数据
-                if (StaticData.mUserCopys[limitData.mInvolveId].CopyType == SubCopyType.NORMAL_COPY_NEW || StaticData.mUserCopys[limitData.mInvolveId].CopyType == SubCopyType.NORMAL_COPY_PASS)
+                if (StaticData.dictCopyDataDic[limitData.mInvolveId].CopyType == SubCopyType.NORMAL_COPY_NEW || StaticData.dictCopyDataDic[limitData.mInvolveId].CopyType == SubCopyType.NORMAL_COPY_PASS)
                 {
                     canOpenShop = true;
                 }

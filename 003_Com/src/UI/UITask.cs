@@ -54,6 +54,28 @@ namespace UI
         }
 
         /// <summary>
+        /// The server's task states: a held task takes its state and progress, another is added.
+        /// </summary>
+        public static void SetTaskData(List<InstPlayerTask> tasks)
+        {
+            foreach (InstPlayerTask item in tasks)
+            {
+                UITask task = GetPlayerTaskByTaskId(item.TaskId);
+                if (task != null)
+                {
+                    task.state = item.TaskState;
+                    task.curValue = item.CurValNum;
+                    continue;
+                }
+                task = new UITask(item);
+                if (task.canShowTask)
+                    StaticData.dailyTaskList_Handle.Add(task.taskId, task);
+                else
+                    StaticData.taskList_Handle.Add(task.taskId, task);
+            }
+        }
+
+        /// <summary>
         /// Asks the server for the task list again.
         /// </summary>
         public static void AskTaskList(object message)

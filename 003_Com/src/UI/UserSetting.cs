@@ -120,25 +120,25 @@ namespace UI
         /// </summary>
         public void Refresh()
         {            
-            ActorIDLabel.text = StaticData.PlayerInfo.gameId.ToString();
+            ActorIDLabel.text = StaticData.userData.playerId.ToString();
             if (StaticData.PlayerInfo.gameId < StaticData.PlayerInfo.MaxLevel)
             {
-                ExpLabel.text = StaticData.PlayerInfo.ExpCurrent.ToString() + "/" + StaticData.PlayerInfo.ExpUpgrade;
+                ExpLabel.text = StaticData.userData.exp.ToString() + "/" + StaticData.PlayerInfo.ExpUpgrade;
             }
             else
             {
                 ExpLabel.text = "MAX";
             }
             HeroListLabel.text = StaticData.PlayerInfo.HeroCount.ToString();
-            AccountLabel.text = StaticData.PlayerInfo.Vcurrency.ToString();
-            ActorNameLabel.text = StaticData.PlayerInfo.Name;
-            HeadPicSprite.GetComponent<UISprite>().spriteName = StaticData.PlayerInfo.SpriteName;
+            AccountLabel.text = StaticData.userData.ruby.ToString();
+            ActorNameLabel.text = StaticData.userData.name;
+            HeadPicSprite.GetComponent<UISprite>().spriteName = StaticData.userData.spriteName;
             // When the player is not in a guild, the guild panel is hidden and the name and id
             // labels keep their old text.
-            if (StaticData.UnionInfo.IsInUnion)
+            if (StaticData.unionData.hasUnion)
             {
-                UnionNameLabel.text = StaticData.UnionInfo.BaseInfo.Name;
-                UnionIdLabel.text = StaticData.UnionInfo.BaseInfo.Id.ToString();
+                UnionNameLabel.text = StaticData.unionData.unionInfo.Name;
+                UnionIdLabel.text = StaticData.unionData.unionInfo.Id.ToString();
             }
             else
             {
@@ -208,7 +208,7 @@ namespace UI
         {
             if(success)
             {
-                StaticData.UnionInfo.exitUnion();
+                StaticData.unionData.exitUnion();
                 Refresh();
             }
         }

@@ -242,7 +242,7 @@ public class DictGoodsBlo
 
         foreach (DictCopyDrop it in list)
         {
-            // The indexer throws if a drop names a copy that is missing from StaticData.CopyRange.
+            // The indexer throws if a drop names a copy that is missing from StaticData.dictCopyDataDic.
             CopyData copy = StaticData.dictCopyDataDic[it.CId];
 
 
