@@ -69,6 +69,42 @@ namespace Com.Cyvenex.H1.Communication
       set { _Version = value; }
     }
 
+		private int _Step0 = default(int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="Step0", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int Step0
+    {
+			get { return _Step0; }
+      set { _Step0 = value; }
+    }
+
+		private int _Step1 = default(int);
+    [global::ProtoBuf.ProtoMember(9, IsRequired=false, Name="Step1", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int Step1
+    {
+			get { return _Step1; }
+      set { _Step1 = value; }
+    }
+
+		private int _Step2 = default(int);
+    [global::ProtoBuf.ProtoMember(10, IsRequired=false, Name="Step2", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int Step2
+    {
+			get { return _Step2; }
+      set { _Step2 = value; }
+    }
+
+		private int _Step3 = default(int);
+    [global::ProtoBuf.ProtoMember(11, IsRequired=false, Name="Step3", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int Step3
+    {
+			get { return _Step3; }
+      set { _Step3 = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -4996,11 +4996,95 @@ namespace Com.Cyvenex.H1.Communication
       return value;
     }
 
+
+
     /// <summary>
-    /// Writes an InstPlayerUserGuide as fields 1 to 7: 1 PUGId (long), 2 PId (long), 3 ActionId
-    /// (int), 4 ActionFlag (int), 5 LevelId (int), 6 LevelFlag (int), 7 Version (string). A value
-    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
-    /// only, unknown fields appended last.
+    /// Writes an SCAskSignInInfo as fields 1 to 2: 1 State (string), 2 Times (int). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo), ((object) value).GetType());
+      string state = value.State;
+      switch (state)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(state, writer);
+        break;
+      }
+      int times = value.Times;
+      if (times != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(times, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskSignInInfo, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskSignInInfo Read (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskSignInInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string state = reader.ReadString();
+          if (state != null)
+          {
+            value.State = state;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCAskSignInInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int times = reader.ReadInt32();
+          value.Times = times;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskSignInInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskSignInInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerUserGuide as fields 1 to 11: 1 PUGId (long), 2 PId (long), 3 ActionId
+    /// (int), 4 ActionFlag (int), 5 LevelId (int), 6 LevelFlag (int), 7 Version (string), 8 Step0
+    /// (int), 9 Step1 (int), 10 Step2 (int), 11 Step3 (int). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
     /// </summary>
     private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide value, global::ProtoBuf.ProtoWriter writer)
     {
@@ -5052,6 +5136,30 @@ namespace Com.Cyvenex.H1.Communication
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.ProtoWriter.WriteString(version, writer);
         break;
+      }
+      int step0 = value.Step0;
+      if (step0 != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(step0, writer);
+      }
+      int step1 = value.Step1;
+      if (step1 != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(step1, writer);
+      }
+      int step2 = value.Step2;
+      if (step2 != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(step2, writer);
+      }
+      int step3 = value.Step3;
+      if (step3 != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(step3, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
@@ -5135,6 +5243,42 @@ namespace Com.Cyvenex.H1.Communication
           }
           else
             continue;
+          case 8:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int step0 = reader.ReadInt32();
+          value.Step0 = step0;
+          continue;
+          case 9:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int step1 = reader.ReadInt32();
+          value.Step1 = step1;
+          continue;
+          case 10:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int step2 = reader.ReadInt32();
+          value.Step2 = step2;
+          continue;
+          case 11:
+          if (value == null)
+          {
+            value = new InstPlayerUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int step3 = reader.ReadInt32();
+          value.Step3 = step3;
+          continue;
           default:
           if (value == null)
           {
@@ -5148,87 +5292,6 @@ namespace Com.Cyvenex.H1.Communication
       if (value == null)
       {
         value = new InstPlayerUserGuide();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes an SCAskSignInInfo as fields 1 to 2: 1 State (string), 2 Times (int). A value equal
-    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
-    /// unknown fields appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo), ((object) value).GetType());
-      string state = value.State;
-      switch (state)
-      {
-        case null:
-        case "":
-        break;
-        default:
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(state, writer);
-        break;
-      }
-      int times = value.Times;
-      if (times != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(times, writer);
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads an SCAskSignInInfo, mirroring Write: the object is created lazily, the last occurrence
-    /// of a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCAskSignInInfo Read (global::Com.Cyvenex.H1.Communication.SCAskSignInInfo value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new SCAskSignInInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          string state = reader.ReadString();
-          if (state != null)
-          {
-            value.State = state;
-            continue;
-          }
-          else
-            continue;
-          case 2:
-          if (value == null)
-          {
-            value = new SCAskSignInInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int times = reader.ReadInt32();
-          value.Times = times;
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new SCAskSignInInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new SCAskSignInInfo();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;

@@ -74,6 +74,8 @@ CREATE TABLE Dict_VIP_Level (VLId INTEGER PRIMARY KEY, LevNum INTEGER, LevUpExp 
 CREATE TABLE Dict_Sign_In_Reward (SRId INTEGER PRIMARY KEY, Year INTEGER, Month INTEGER, ClassId INTEGER, ObjId INTEGER, PropId INTEGER, ValNum REAL, ValType TEXT, VLId INTEGER, MultipleNum INTEGER, DayNum INTEGER);
 
 INSERT INTO Dict_Hero VALUES (1,1,'hero_swordsman',2001,0,'hero_swordsman'),(2,2,'hero_archer',2002,0,'hero_archer'),(3,3,'hero_mage',2003,0,'hero_mage');
+INSERT INTO Dict_Head_Poto_Type VALUES (1);
+INSERT INTO Dict_Head_Poto VALUES (1,1,1,0,'head_default'),(2,1,2,1,'');
 INSERT INTO Dict_Hero_Skill VALUES (101,1,100,20,1,1,'Slash',0.6,0.3,3,'atk_sword',10,1,'','hit_sword',0,0,0,1,1.0,5,0,100),(102,1,120,25,1,2,'Whirl',0.8,0.5,8,'skill_sword',6,2,'','hit_sword',0,0,0,1,1.5,3,0,100),(201,2,90,18,1,1,'Shot',0.5,0.3,3,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(301,3,110,22,1,1,'Bolt',0.7,0.4,4,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.2,5,0,100);
 INSERT INTO Dict_Hero_Skill_Level VALUES (1,101,1,0,0,0),(2,101,2,0,0,0),(3,201,1,0,0,0),(4,301,1,0,0,0);
 INSERT INTO Dict_Hero_Skill_Release VALUES (1011,101,0.5,1,0,0,0,0,0,0,0,1.0,0,2.0,1.0,0,'hit_sword','atk_sword'),(1021,102,0.8,2,0,0,1,0,0,0,0,0.8,0,2.0,1.5,0,'hit_sword','atk_sword'),(2011,201,0.4,1,0,0,0,0,0,0,0,1.0,0,8.0,1.0,0,'hit_arrow','atk_bow'),(3011,301,1.0,1,0,0,0,0,0,0,0,1.0,0,6.0,3.0,2.0,'hit_fire','atk_fire');

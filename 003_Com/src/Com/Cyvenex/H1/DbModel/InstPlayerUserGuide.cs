@@ -1,7 +1,7 @@
 namespace Com.Cyvenex.H1.DbModel
 {
 /// <summary>
-/// Local tutorial progress; Step0-Step3 are not sent and stay null until set.
+/// Tutorial progress; Step0-Step3 are how far the player is in each of the four guides.
 /// </summary>
 public class InstPlayerUserGuide
 {

@@ -562,6 +562,10 @@ namespace Com.Cyvenex.H1.Communication.Model
                 LevelId=a.LevelId,
                 LevelFlag=a.LevelFlag,
                 Version = a.Version,
+                Step0 = a.Step0,
+                Step1 = a.Step1,
+                Step2 = a.Step2,
+                Step3 = a.Step3,
             };
         }
 
