@@ -97,7 +97,7 @@ namespace UI
             {
                 UIHero hero = UIHero.GetHeroById(e.heroId);
                 SimpleHeroInfo info = new SimpleHeroInfo();
-                info.icon = hero.heroIcon;
+                info.icon = hero.heroPic;
                 info.quality = e.quality;
                 info.frame = hero.qualityFrame;
                 info.isCanClick = true;

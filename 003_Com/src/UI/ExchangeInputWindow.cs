@@ -81,7 +81,7 @@ namespace UI
                     {
                         // A hero not yet unlocked is built from the proto data in the reply. For
                         // one already owned, null data is passed instead.
-                        if(!UIHero.GetHeroById(objId).hasUnlock)
+                        if(!UIHero.GetHeroById(objId).isGain)
                         {
                             InstPlayerHero instPlayerHero = ProtoToModel.toInstPlayerHero(result.hero);
                             List<InstHeroSkill> listInstHeroSkill = ProtoToModel.toInstHeroSkills(result.heroSkills);                                

@@ -170,7 +170,7 @@ namespace UI
 			if (newItem == null)
 			{
 				// 区分是英雄头像还是灰色聊天头像
-				if (uiHero.isUnlocked)
+				if (uiHero.isGain)
 				{
 					// 生成新的
 					newItem = Instantiate(cellUpgradeHeroOjb) as GameObject;
@@ -195,7 +195,7 @@ namespace UI
 
 				// A pooled cell of the right kind is not re-Init'ed here. Its display is updated
 				// later through Refresh.
-				if (uiHero.isUnlocked && newItem.GetComponent<HeroListItem_1>() == null)
+				if (uiHero.isGain && newItem.GetComponent<HeroListItem_1>() == null)
 				{
 					Destroy(newItem);
 
@@ -207,7 +207,7 @@ namespace UI
 					newItem.name = uiHero.heroId.ToString();
 
 				}
-				else if (!uiHero.isUnlocked && newItem.GetComponent<HeroListItem_2>() == null)
+				else if (!uiHero.isGain && newItem.GetComponent<HeroListItem_2>() == null)
 				{
 					Destroy(newItem);
 
@@ -560,7 +560,7 @@ namespace UI
 				GameObject newItem;
 
 				// 区分是英雄头像还是灰色聊天头像
-				if (uiHero.isUnlocked)
+				if (uiHero.isGain)
 				{
 					// 生成新的
 					newItem = Instantiate(cellUpgradeHeroOjb) as GameObject;
@@ -598,7 +598,7 @@ namespace UI
 				int HeroID = Convert.ToInt32(heroItems[i].name);
 
 				if (heroItems[i].GetComponent<HeroListItem_2>() != null &&
-					UIHero.GetHeroById(HeroID).isUnlocked)
+					UIHero.GetHeroById(HeroID).isGain)
 				{
 					Destroy(heroItems[i]);
 					heroItems.RemoveAt(i);

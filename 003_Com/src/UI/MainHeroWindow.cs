@@ -210,13 +210,13 @@ namespace UI
 
             UIHero currentHero = UIHero.GetHeroById(m_nHeroId);
 
-            m_scHeroFrame.Init(currentHero.m_strName, currentHero.m_nQuality, currentHero.m_nAdvanceLevel);
-            m_scHeroStarLevel.Init(currentHero.m_nStarNum);
+            m_scHeroFrame.Init(currentHero.heroName, currentHero.quality, currentHero.m_nAdvanceLevel);
+            m_scHeroStarLevel.Init(currentHero.star);
 
-            InitLabels(currentHero.m_nLevel, currentHero.m_nFightScore, currentHero.m_nCurrentExp, currentHero.m_nMaxExp);
+            InitLabels(currentHero.level, currentHero.fightPower, currentHero.experience, currentHero.maxExperience);
 
             // At five stars or more the bar shows only a text instead of a ratio.
-            if (currentHero.m_nStarNum >= 5)
+            if (currentHero.star >= 5)
             {
                 m_goEvolvementProgressBar.GetComponent<ProgressBarWithLabel>().Init(LanguageTools.GetText(4136));
             }
@@ -226,7 +226,7 @@ namespace UI
                 value.Add(currentHero.m_nSoulStoneCost);
                 // Fill ratio is owned / cost, e.g. 30 of 60 stones gives 0.5. The float cast
                 // avoids integer division; a cost of 0 yields infinity or NaN.
-                m_goEvolvementProgressBar.GetComponent<ProgressBarWithLabel>().Init(1.0f, value, (float)currentHero.m_nCurrentSoulStoneCount / currentHero.m_nSoulStoneCost);
+                m_goEvolvementProgressBar.GetComponent<ProgressBarWithLabel>().Init(1.0f, value, (float)currentHero.stone / currentHero.m_nSoulStoneCost);
             }
 
             // Yielding spreads the skin and equipment setup over later frames.
@@ -236,7 +236,7 @@ namespace UI
             // "qingzhu" is always first in the animation id list, and AnimaPlay("qingzhu") later
             // depends on it; skill resource ids that are empty or "0" are skipped.
             Ids.Add("qingzhu");
-            foreach (UIHeroSkill uiHeroSkill in UIHero.GetHeroById(m_nHeroId).m_vHeroSkills)
+            foreach (UIHeroSkill uiHeroSkill in UIHero.GetHeroById(m_nHeroId).uiSkill)
             {
                 if (uiHeroSkill.m_strResourceId != string.Empty && uiHeroSkill.m_strResourceId != "0")
                 {
@@ -250,9 +250,9 @@ namespace UI
 
             // Indexes m_lstEquipItems by the hero's equipment slots, so the scene list needs at
             // least as many items as the hero has equipment.
-            for (int i = 0; i < currentHero.m_lstHeroEquipment.Length; i++)//装备刷新
+            for (int i = 0; i < currentHero.uiEquip.Length; i++)//装备刷新
             {
-                m_lstEquipItems[i].GetComponent<HeroEquipIcon>().Init(currentHero.m_lstHeroEquipment[i], new UIEventListener.VoidDelegate(OnItemClick));
+                m_lstEquipItems[i].GetComponent<HeroEquipIcon>().Init(currentHero.uiEquip[i], new UIEventListener.VoidDelegate(OnItemClick));
             }
 
             if (UIHero.GetHeroById(m_nHeroId).m_bIsWakeUpNow)
@@ -273,9 +273,9 @@ namespace UI
             if (!StaticData.m_userInfo.m_activeGuide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
             {
                 GameObject kGuideTarget = null;
-                for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).m_lstHeroEquipment.Length; i++)//给装备
+                for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
                 {
-                    UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).m_lstHeroEquipment[i];
+                    UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).uiEquip[i];
                     if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).m_nCount > 0)
                     {
                         // The chosen slot index is stored so the guide can follow the same slot on
@@ -367,18 +367,18 @@ namespace UI
 
             if (m_scHeroFrame != null)
             {
-                m_scHeroFrame.Init(currentHero.m_strName, currentHero.m_nQuality, currentHero.m_nAdvanceLevel);
+                m_scHeroFrame.Init(currentHero.heroName, currentHero.quality, currentHero.m_nAdvanceLevel);
 
             }
 
             if (m_scHeroStarLevel != null)
             {
-                m_scHeroStarLevel.Init(currentHero.m_nStarNum);
+                m_scHeroStarLevel.Init(currentHero.star);
             }
 
-            InitLabels(currentHero.m_nLevel, currentHero.m_nFightScore, currentHero.m_nCurrentExp, currentHero.m_nMaxExp);
+            InitLabels(currentHero.level, currentHero.fightPower, currentHero.experience, currentHero.maxExperience);
 
-            if (currentHero.m_nStarNum >= 5)
+            if (currentHero.star >= 5)
             {
                 m_goEvolvementProgressBar.GetComponent<ProgressBarWithLabel>().Init(LanguageTools.GetText(4136));
             }
@@ -386,12 +386,12 @@ namespace UI
             {
                 List<float> value = new List<float>();
                 value.Add(currentHero.m_nSoulStoneCost);
-                m_goEvolvementProgressBar.GetComponent<ProgressBarWithLabel>().Init(1.0f, value, (float)currentHero.m_nCurrentSoulStoneCount / currentHero.m_nSoulStoneCost);
+                m_goEvolvementProgressBar.GetComponent<ProgressBarWithLabel>().Init(1.0f, value, (float)currentHero.stone / currentHero.m_nSoulStoneCost);
             }
 
             List<string> Ids = new List<string>();
             Ids.Add("qingzhu");
-            foreach (UIHeroSkill uiHeroSkill in UIHero.GetHeroById(m_nHeroId).m_vHeroSkills)
+            foreach (UIHeroSkill uiHeroSkill in UIHero.GetHeroById(m_nHeroId).uiSkill)
             {
                 if (uiHeroSkill.m_strResourceId != string.Empty && uiHeroSkill.m_strResourceId != "0")
                 {
@@ -426,9 +426,9 @@ namespace UI
                 m_PopupText.GetComponent<PopupTextController>().ShowPopupText(str);
             }
 
-            for (int i = 0; i < currentHero.m_lstHeroEquipment.Length; i++)//装备刷新
+            for (int i = 0; i < currentHero.uiEquip.Length; i++)//装备刷新
             {
-                m_lstEquipItems[i].GetComponent<HeroEquipIcon>().Init(currentHero.m_lstHeroEquipment[i], new UIEventListener.VoidDelegate(OnItemClick));
+                m_lstEquipItems[i].GetComponent<HeroEquipIcon>().Init(currentHero.uiEquip[i], new UIEventListener.VoidDelegate(OnItemClick));
             }
 
             if (UIHero.GetHeroById(m_nHeroId).m_bIsWakeUpNow)
@@ -445,9 +445,9 @@ namespace UI
             if (!StaticData.m_userInfo.m_activeGuide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
             {
                 GameObject kGuideTarget = null;
-                for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).m_lstHeroEquipment.Length; i++)//给装备
+                for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
                 {
-                    UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).m_lstHeroEquipment[i];
+                    UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).uiEquip[i];
                     if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).m_nCount > 0)
                     {
                         GuideManager.Instance.m_guideTargetEquipIndex = i;
@@ -572,14 +572,14 @@ namespace UI
         /// </summary>
         public void OnEvolvementHeroClick()
         {
-            if (UIHero.GetHeroById(m_nHeroId).m_nStarNum >= UIHero.GetHeroById(m_nHeroId).m_nMaxStar
+            if (UIHero.GetHeroById(m_nHeroId).star >= UIHero.GetHeroById(m_nHeroId).m_nMaxStar
                 )
             {
                 BoxManager.CreatePopupTextBox(LanguageTools.GetText(4131));
             }
             else
             {
-                if (UIHero.GetHeroById(m_nHeroId).m_nCurrentSoulStoneCount >= UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost)
+                if (UIHero.GetHeroById(m_nHeroId).stone >= UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost)
                 {
                     BoxManager.CreateMessageBoxWithCofirmAndCancelButton(string.Format(LanguageTools.GetText(4004), UIHero.GetHeroById(m_nHeroId).m_nEvolveCost), EvolvementHero);
                 }
@@ -609,8 +609,8 @@ namespace UI
             if (ret)
             {
                 // Old stats must be read before UIHero.AdvanceHero() updates the hero model.
-                m_fPreOldHp = UIHero.GetHeroById(m_nHeroId).m_nMaxHp + UIHero.GetHeroById(m_nHeroId).m_nMaxHpOffset;
-                m_fPreOldFightScore = UIHero.GetHeroById(m_nHeroId).m_nFightScore;
+                m_fPreOldHp = UIHero.GetHeroById(m_nHeroId).hp + UIHero.GetHeroById(m_nHeroId).m_nMaxHpOffset;
+                m_fPreOldFightScore = UIHero.GetHeroById(m_nHeroId).fightPower;
 
                 SCAdvanceHero scAdvanceHero = (SCAdvanceHero)pkPacket.Body;
                 List<InstHeroSkill> refIshs = ProtoToModel.toInstHeroSkills(scAdvanceHero.heroSkills);

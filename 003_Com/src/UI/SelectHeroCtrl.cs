@@ -396,7 +396,7 @@ namespace UI
 
             foreach (UIHero hero in StaticData.localPlayer.GetHeroList())
             {
-                if (hero.HasHeroData)
+                if (hero.isGain)
                 {
                     if (type == (int)DictClassEnum.PVP || type == (int)DictClassEnum.Race)
                     {

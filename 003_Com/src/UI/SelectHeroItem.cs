@@ -27,9 +27,9 @@ namespace UI
 			this.isInParty = isInParGroup;
             this.herosSelectCtrl = ctrl;
             Select(isSelect);
-            Init(this.hero.HeroFrame, this.hero.HeroIcon);
+            Init(this.hero.HeroFrame, this.hero.heroPic);
 			SetStar(this.hero.star);
-            lvLabel.text = hero.lv.ToString();
+            lvLabel.text = hero.level.ToString();
 			// This value is overwritten on every Init.
 			nameWidth = 10;
             SetName(isInParGroup, hero);

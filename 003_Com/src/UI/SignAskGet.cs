@@ -81,11 +81,11 @@ namespace UI
             {
                 // Child sprites are added over the placeholders, which are then disabled so only
                 // the new icon and frame draw.
-                NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIHero.GetHeroById(sign.IconId).HeadResource).SetDimensions(51, 51);
+                NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIHero.GetHeroById(sign.IconId).heroPic).SetDimensions(51, 51);
                 m_sprLefIcon.enabled = false;
                 NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_hero_kuang_1").SetDimensions(52, 52);
                 m_sprLefBg.enabled = false;
-                m_labelActionContentVip.text = UIHero.GetHeroById(sign.IconId).HeroName;
+                m_labelActionContentVip.text = UIHero.GetHeroById(sign.IconId).heroName;
             }
             if (sign.IconType == 2)//装备卡片
             {

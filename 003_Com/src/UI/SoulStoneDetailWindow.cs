@@ -42,11 +42,11 @@ namespace UI
         {
             m_nHeroId = heroId;
 
-            UIEquipment kEquip = UIEquipment.GetEquipById(UIHero.GetHeroById(m_nHeroId).m_nSoulStoneEquipId);
+            UIEquipment kEquip = UIEquipment.GetEquipById(UIHero.GetHeroById(m_nHeroId).stoneId);
 
             m_goCraftIcon.GetComponent<EquipCraftIcon>().Init(kEquip, false, false);
 
-            HeroSkinLabel.GetComponent<UILabel>().text = UIHero.GetHeroById(m_nHeroId).m_strName;
+            HeroSkinLabel.GetComponent<UILabel>().text = UIHero.GetHeroById(m_nHeroId).heroName;
 
             // An awake hero compares the count with the soul-stone cost, other heroes with the
             // advance food cost; a count of 0 is shown in red.
