@@ -257,8 +257,8 @@ namespace UI
 			// Uses the count of the first SWEEP_ROULEAU item found. Without one, onceCount stays 0
 			// and any sweep asks for rubies.
 			foreach (UIEquipment one in StaticData.equipList_Handle) {
-				if (one.type == EquipmentType.SWEEP_ROULEAU) {
-					onceCount = one.count;
+				if (one.equipType == EquipmentType.SWEEP_ROULEAU) {
+					onceCount = one.haveCount;
 					break;
 				}
 			}

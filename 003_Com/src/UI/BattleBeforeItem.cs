@@ -19,7 +19,7 @@ namespace UI
             mEquipment = StaticData.TeamBar[_pos];
 
             //灵魂石会有边框所以需要移除
-            if (mEquipment.eqType == EquipmentType.SOUL_STONE)
+            if (mEquipment.equipType == EquipmentType.SOUL_STONE)
             {
                 this.uiIcon.spriteName = mEquipment.sprIconName;
                 this.SoulSprite.spriteName = mEquipment.sprQualityName;

@@ -228,9 +228,9 @@ namespace UI
             // none.
             foreach (UIEquipment _equipment in StaticData.TeamBar)
             {
-                if (_equipment.eqType == EquipmentType.SWEEP_ROULEAU)
+                if (_equipment.equipType == EquipmentType.SWEEP_ROULEAU)
                 {
-                    _rouleau = _equipment.number;
+                    _rouleau = _equipment.haveCount;
                     break;
                 }
             }
@@ -270,9 +270,9 @@ namespace UI
                 int _rouleau = 0;
                 foreach (UIEquipment _equipment in StaticData.TeamBar)
                 {
-                    if (_equipment.eqType == EquipmentType.SWEEP_ROULEAU)
+                    if (_equipment.equipType == EquipmentType.SWEEP_ROULEAU)
                     {
-                        _rouleau = _equipment.number;
+                        _rouleau = _equipment.haveCount;
                         break;
                     }
                 }

@@ -108,7 +108,7 @@ namespace UI
             //副本数据
             d = 0;
             // Throws if the item id is not present in mConfigGoods.
-            List<int> copies = StaticData.equipList_Handle[mEquipTypeId].copyIds;
+            List<int> copies = StaticData.equipList_Handle[mEquipTypeId].copyDropList;
             List<int> mCopys = new List<int>();
             foreach (int copyId in copies)
             {
@@ -141,13 +141,13 @@ namespace UI
 
             // The frame sprite name is a prefix chosen by item type plus args1, so args1 must name
             // an existing quality suffix for that prefix.
-            if (equipData.type == EquipmentType.SOUL_STONE)
+            if (equipData.equipType == EquipmentType.SOUL_STONE)
             {
                 mHeroBorder.spriteName = "UI_hero_kuang_" + args1;
                 mBgBorder.gameObject.SetActive(true);
                 mBgBorder.spriteName = equipData.icon;
             }
-            else if (equipData.type == EquipmentType.ROULEAU_FRAGMEN || equipData.type == EquipmentType.EQUIP_FRAGMEN)
+            else if (equipData.equipType == EquipmentType.ROULEAU_FRAGMEN || equipData.equipType == EquipmentType.EQUIP_FRAGMEN)
             {
                 mHeroBorder.spriteName = "UI_suipian_kuang_" + args1;
                 mEquipBorder.gameObject.SetActive(true);

@@ -159,7 +159,7 @@ namespace UI
 			mUsingHeroId=0;
             // mVarirtuelay is treated as the pill count still held. When it is positive, the
             // out-of-pills notice starts hidden.
-            if(mEquipment.mVarirtuelay > 0)
+            if(mEquipment.haveCount > 0)
                 CountText.gameObject.SetActive(false);
 			_show.PlayForward();
 			_fade.PlayForward();
@@ -222,13 +222,13 @@ namespace UI
 		/// </summary>
 		private void DrinkExpWater()
 		{
-			if (mEquipment.mVarirtuelay == 0)
+			if (mEquipment.haveCount == 0)
 			{
                 CountText.gameObject.SetActive(true);
 				return;
 			}
             // Stops once pills used this session reach the held count.
-            if (mEquipment.mVarirtuelay <= mUsedExpPill)
+            if (mEquipment.haveCount <= mUsedExpPill)
             {
                 CountText.gameObject.SetActive(true);
                 return;
@@ -240,7 +240,7 @@ namespace UI
 			if (mSendData == null)
 			{
 				mSendData = new CSAddExpToHero();
-				mSendData.goodsId = mEquipment.mGoodsId;
+				mSendData.goodsId = mEquipment.equipId;
 				mSendDataItems = mSendData.item;
 			}
 
@@ -250,7 +250,7 @@ namespace UI
 				if (data.heroId == mUsingHeroId)
 				{
 					data.goodsNum += 1;
-                    mHeroDic[mUsingHeroId].AddExpValue(DictGoodsBlo.GetExpByGoodsId(mEquipment.mGoodsId));
+                    mHeroDic[mUsingHeroId].AddExpValue(DictGoodsBlo.GetExpByGoodsId(mEquipment.equipId));
 					mUsedExpPill++;
 					return;
 				}
@@ -259,7 +259,7 @@ namespace UI
 			// 如果没有找到
 			AddExpToHeroItem item = new AddExpToHeroItem();
 			item.goodsNum = 1;
-			mHeroDic[mUsingHeroId].AddExpValue(DictGoodsBlo.GetExpByGoodsId(mEquipment.mGoodsId));
+			mHeroDic[mUsingHeroId].AddExpValue(DictGoodsBlo.GetExpByGoodsId(mEquipment.equipId));
 			mUsedExpPill++;
 			item.heroId = mUsingHeroId;
 			mSendDataItems.Add(item);
@@ -302,8 +302,8 @@ namespace UI
                 UpdateHeroLevel();
                 // Deducts pills used, never letting the stored count drop below 0. mUsedExpPill is
                 // not reset here, only on open.
-                mEquipment.mVarirtuelay -= mUsedExpPill;
-                StaticData.equipList_Handle[mEquipment.mGoodsId].mVarirtuelay = Mathf.Max(mEquipment.mVarirtuelay, 0);
+                mEquipment.haveCount -= mUsedExpPill;
+                StaticData.equipList_Handle[mEquipment.mGoodsId].haveCount = Mathf.Max(mEquipment.haveCount, 0);
 				GameObject.Find("BagList").GetComponent<BagList>().RefreshCurrentItem();
 				mSendData = null;
 				if(mIsClickClose)

@@ -137,7 +137,7 @@ namespace UI
             this.longItemEquipmentList.Clear();
             foreach (UIEquipment equipment in StaticData.playerEquipList)
             {
-                if (equipment.myEquipmentType == EquipmentType.EQUIPMENT)
+                if (equipment.equipType == EquipmentType.EQUIPMENT)
                 {
                     this.AddEquipment(equipment);
                 }
@@ -312,7 +312,7 @@ namespace UI
                     Debug.LogError("click error !!!!!!");
                 }
                 // Query string that tells EquipDetailPage which item to show, by its equipmentID.
-                string str = "status=0&heroid=-1&equipindex=-1&equipid=" + this.selectEquipment.equipmentID + "&issildershow=0&istopbarshow=0";
+                string str = "status=0&heroid=-1&equipindex=-1&equipid=" + this.selectEquipment.equipId + "&issildershow=0&istopbarshow=0";
                 Debug.Log(str);
                 PageManager.GetInstance().OpenPage("EquipDetailPage", str);
             }

@@ -129,7 +129,7 @@ namespace UI
 		{
 			// The page parameter is a query-style string. A name or icon containing '&' or '='
 			// would split into extra keys.
-			string itemParam = "id=" + equipment.equipmentId + "&count=" + equipment.count +
+			string itemParam = "id=" + equipment.equipId + "&count=" + equipment.haveCount +
 			                   "&quality=" + (int)equipment.quality + "&icon=" + equipment.icon +
 			                   "&name=" + equipment.name + "&price=" + equipment.price;
 
@@ -138,17 +138,17 @@ namespace UI
 
 		public void OpenDrinkExpWater()
 		{
-			PageManager.GetInstance().OpenPage("DrinkExpWater", "id=" + equipment.equipmentId);
+			PageManager.GetInstance().OpenPage("DrinkExpWater", "id=" + equipment.equipId);
 		}
 
 		public void OpenCrafredItem()
 		{
-			PageManager.GetInstance().OpenPage("ClipCraftedItem", "id=" + equipment.equipmentId);
+			PageManager.GetInstance().OpenPage("ClipCraftedItem", "id=" + equipment.equipId);
 		}
 
 		public void OpenDetails()
 		{
-			string itemParam = "id=" + equipment.equipmentId +
+			string itemParam = "id=" + equipment.equipId +
 			                   "&quality=" + (int)equipment.quality + "&icon=" + equipment.icon;
 
 			PageManager.GetInstance().OpenPage("Details", itemParam);
@@ -156,14 +156,14 @@ namespace UI
 
 		/// <summary>
 		/// equipment must be set before the other overload runs. That overload reads
-		/// equipment.itemType.
+		/// equipment.equipType.
 		/// </summary>
 		public void Init(UIEquipment _equipment)
 		{
 			equipment = _equipment;
-			Init((int) _equipment.quality, _equipment.icon, _equipment.name, _equipment.count + string.Empty,
-				_equipment.Introduce, _equipment.Description, _equipment.price + string.Empty,
-				_equipment.itemType == EquipmentType.EXP_WATER);
+			Init((int) _equipment.quality, _equipment.icon, _equipment.name, _equipment.haveCount + string.Empty,
+				_equipment.Introduce, _equipment.equipCaption, _equipment.price + string.Empty,
+				_equipment.equipType == EquipmentType.EXP_WATER);
 		}
 
 		public void Init(int quality, string iconName, string txtName, string hasTxtStage, string hasTxtDescription,
@@ -200,7 +200,7 @@ namespace UI
 				openCrafredItem.gameObject.SetActive(false);
 			}
 
-			if(equipment.itemType == EquipmentType.ROULEAU_FRAGMEN || equipment.itemType == EquipmentType.EQUIP_FRAGMEN)
+			if(equipment.equipType == EquipmentType.ROULEAU_FRAGMEN || equipment.equipType == EquipmentType.EQUIP_FRAGMEN)
 			{
 				detailsButton.gameObject.SetActive(false);
 				drinkEXPWaterButton.gameObject.SetActive(false);
@@ -208,13 +208,13 @@ namespace UI
 			}
 
 			conponent.spriteName = iconName;
-			if (equipment.itemType == EquipmentType.ROULEAU_FRAGMEN || equipment.itemType == EquipmentType.EQUIP_FRAGMEN)
+			if (equipment.equipType == EquipmentType.ROULEAU_FRAGMEN || equipment.equipType == EquipmentType.EQUIP_FRAGMEN)
 			{
 				// The frame sprite name is built from the quality number, for example
 				// "UI_weapon_kuang_" + 3.
 				otherComponent.spriteName = "UI_suipian_kuang_" + quality;
 			}
-			else if (equipment.itemType == EquipmentType.SOUL_STONE)
+			else if (equipment.equipType == EquipmentType.SOUL_STONE)
 			{
 				otherComponent.spriteName = "UI_hunpo_kuang";
 			} else{
@@ -239,7 +239,7 @@ namespace UI
 			// text stays in place.
 			if (hasTxtDescription == null) {
 				Debug.LogError(txtName);
-				Debug.LogError(equipment.equipmentId);
+				Debug.LogError(equipment.equipId);
 			}else{
 				this.stage.text = hasTxtDescription.Replace("\\n","\n").Replace("\\n","\n");
 			}

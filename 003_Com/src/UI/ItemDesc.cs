@@ -22,7 +22,7 @@ namespace UI
 
             // Both branches switch visibility both ways, because a reused tooltip may have shown
             // the other kind before.
-            if (_eq.eqType == EquipmentType.SOUL_STONE)
+            if (_eq.equipType == EquipmentType.SOUL_STONE)
             {
                 this.uiIcon.spriteName = _eq.sprIconName;
                 this.SoulSpr.spriteName = _eq.sprQualityName;
@@ -38,7 +38,7 @@ namespace UI
             LBTitle.text = _eq.name;
             LB_numberTest.text = _eq.quality.ToString();
             LBRankStar.text = _eq.rankStar.ToString();
-            LBDescribe.text = _eq.describe;
+            LBDescribe.text = _eq.equipCaption;
             // Repositioning comes last so the measured sizes include the new text.
             RePosition();
         }

@@ -118,7 +118,7 @@ namespace UI
 					UIEquipment uiEquip = UIEquipment.GetEquipById(gift.objId);
 					// Equipment rewards pick the SoulStone or Equip template by the looked-up
 					// equipment type; any other classId is skipped.
-					if (uiEquip.type == EquipmentType.SOUL_STONE)
+					if (uiEquip.equipType == EquipmentType.SOUL_STONE)
 					{
 						GameObject go = GameObject.Instantiate(SoulStone) as GameObject;
 						go.GetComponent<PresentIcon>().InitIcon(uiEquip.iconAtlas,uiEquip.icon,gift.valNum,uiEquip.name);

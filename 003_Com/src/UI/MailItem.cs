@@ -144,20 +144,20 @@ namespace UI
 	                            smallIcons.Clear();
 	                        }
 	                        //显示装备icon
-	                        if (ueqip.type != EquipmentType.SOUL_STONE)
+	                        if (ueqip.equipType != EquipmentType.SOUL_STONE)
 	                        {
 	                            UISprite item = NGUITools.AddSprite(this.equipmentIcon.gameObject, EquipmentAtlas, ueqip.icon);
 	                            item.SetDimensions(108, 108);
 	                            smallIcons.Add(item);
 	                        }
 	                        string spriteName = string.Empty;
-	                        if (ueqip.type == EquipmentType.ROULEAU_FRAGMEN || ueqip.type == EquipmentType.EQUIP_FRAGMEN)
+	                        if (ueqip.equipType == EquipmentType.ROULEAU_FRAGMEN || ueqip.equipType == EquipmentType.EQUIP_FRAGMEN)
 	                        {
 	                            // The frame sprite name carries the grade number, e.g. grade 4
 	                            // gives "UI_suipian_kuang_4".
 	                            spriteName = "UI_suipian_kuang_" + (int)ueqip.levelGrade;
 	                        }
-	                        else if (ueqip.type == EquipmentType.SOUL_STONE)
+	                        else if (ueqip.equipType == EquipmentType.SOUL_STONE)
 	                        {
 	                            spriteName = "UI_hunpo_kuang";
 	                            UISprite soul = NGUITools.AddSprite(this.equipmentIcon.gameObject, mailIcon, ueqip.icon);

@@ -276,7 +276,7 @@ namespace UI
                 for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
                 {
                     UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).uiEquip[i];
-                    if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).m_nCount > 0)
+                    if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).haveCount > 0)
                     {
                         // The chosen slot index is stored so the guide can follow the same slot on
                         // the next page.
@@ -448,7 +448,7 @@ namespace UI
                 for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
                 {
                     UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).uiEquip[i];
-                    if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).m_nCount > 0)
+                    if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).haveCount > 0)
                     {
                         GuideManager.Instance.m_guideTargetEquipIndex = i;
                         kGuideTarget = m_lstEquipItems[i];

@@ -79,7 +79,7 @@ namespace UI
                     {
                         foreach (var eachEquip in hero.ary_equip)
                         {
-                            if (eachEquip.State == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.Id).Num > 0)
+                            if (eachEquip.State == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.Id).haveCount > 0)
                             {
                                 hasEquip = true;
                                 break;
@@ -200,7 +200,7 @@ namespace UI
                     {
                         foreach (var eachEquip in hero.ary_equip)
                         {
-                            if (eachEquip.State == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.Id).Num > 0)
+                            if (eachEquip.State == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.Id).haveCount > 0)
                             {
                                 hasEquip = true;
                                 break;

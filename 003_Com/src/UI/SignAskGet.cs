@@ -90,7 +90,7 @@ namespace UI
             if (sign.IconType == 2)//装备卡片
             {
                 UIEquipment currentEquip = UIEquipment.GetEquipById(sign.IconId);
-                if (currentEquip.EquipType == EquipmentType.SOUL_STONE)
+                if (currentEquip.equipType == EquipmentType.SOUL_STONE)
                 {
                     NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIEquipment.GetEquipById(sign.IconId).EquipmentRes).SetDimensions(51, 51);
                 }
@@ -100,11 +100,11 @@ namespace UI
                 }
                 m_sprLefIcon.enabled = false;
 
-                if (currentEquip.EquipType == EquipmentType.SOUL_STONE)
+                if (currentEquip.equipType == EquipmentType.SOUL_STONE)
                 {
                     NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_hunpo_kuang").SetDimensions(52, 52);
                 }
-                else if (currentEquip.EquipType == EquipmentType.EQUIP_FRAGMEN || currentEquip.EquipType == EquipmentType.ROULEAU_FRAGMEN)
+                else if (currentEquip.equipType == EquipmentType.EQUIP_FRAGMEN || currentEquip.equipType == EquipmentType.ROULEAU_FRAGMEN)
                 {
                     // Frame sprite names end in the quality number, e.g. quality 3 gives
                     // "UI_suipian_kuang_3".

@@ -52,29 +52,29 @@ namespace UI
             // advance food cost; a count of 0 is shown in red.
             if (UIHero.GetHeroById(m_nHeroId).m_bIsAwake)
             {
-                if (kEquip.m_nCount == 0)
+                if (kEquip.haveCount == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
             }
             else
             {
-                if (kEquip.m_nCount == 0)
+                if (kEquip.haveCount == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
             }
 
 
-            if (kEquip.m_vCanDuplicateCopies.Count > 0)
+            if (kEquip.copyDropList.Count > 0)
             {
                 m_goIcons.SetActive(true);
                 NoneHint.SetActive(false);
@@ -85,9 +85,9 @@ namespace UI
                 // the icon count are not shown.
                 foreach (GameObject goIcon in m_lstIcons)
                 {
-                    if (kEquip.m_vCanDuplicateCopies.Count > i)
+                    if (kEquip.copyDropList.Count > i)
                     {
-                        goIcon.GetComponent<CopyChooseItem>().Init(kEquip.m_vCanDuplicateCopies[i++], new UIEventListener.VoidDelegate(OnItemClick));
+                        goIcon.GetComponent<CopyChooseItem>().Init(kEquip.copyDropList[i++], new UIEventListener.VoidDelegate(OnItemClick));
                     }
                     else
                     {

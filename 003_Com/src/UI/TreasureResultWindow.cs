@@ -77,9 +77,9 @@ namespace UI
             foreach (KeyValuePair<int, int> kv in dictEq)
             {
                 UIEquipment uie = UIEquipment.GetEquipById(kv.Key);
-                // UIEquipment.GetEquipById must return an item for every key, or reading uie.type
+                // UIEquipment.GetEquipById must return an item for every key, or reading uie.equipType
                 // fails.
-                if (uie.type == EquipmentType.SOUL_STONE)
+                if (uie.equipType == EquipmentType.SOUL_STONE)
                 {
                     GameObject go = GameObject.Instantiate(soulRuneTemplate) as GameObject;
                     go.GetComponent<RewardListItem>().Init(2, kv.Key, -1, kv.Value);
