@@ -46,6 +46,15 @@ namespace Com.Cyvenex.H1.Communication
 				case 36:
 					Write((CSAdvanceHero)value, dest);
 					return;
+				case 49:
+					Write((CSAskSignInPlayerInfo)value, dest);
+					return;
+				case 50:
+					Write((CSAskTaskList)value, dest);
+					return;
+				case 52:
+					Write((CSAskUnionInfo)value, dest);
+					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
 					return;
@@ -67,17 +76,44 @@ namespace Com.Cyvenex.H1.Communication
 				case 85:
 					Write((CSGameVersion)value, dest);
 					return;
+				case 89:
+					Write((CSGetMail)value, dest);
+					return;
+				case 103:
+					Write((CSLeaveUnion)value, dest);
+					return;
 				case 104:
 					Write((CSLogin)value, dest);
 					return;
 				case 115:
 					Write((CSRegister)value, dest);
 					return;
+				case 232:
+					Write((DictSignInReward)value, dest);
+					return;
+				case 283:
+					Write((InstGameConfig)value, dest);
+					return;
+				case 284:
+					Write((InstHeroEquip)value, dest);
+					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
 					return;
+				case 288:
+					Write((InstPlayer)value, dest);
+					return;
+				case 295:
+					Write((InstPlayerCopy)value, dest);
+					return;
+				case 297:
+					Write((InstPlayerEconomy)value, dest);
+					return;
 				case 298:
 					Write((InstPlayerExtendsProp)value, dest);
+					return;
+				case 299:
+					Write((InstPlayerGoods)value, dest);
 					return;
 				case 300:
 					Write((InstPlayerHero)value, dest);
@@ -90,6 +126,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 310:
 					Write((InstPlayerTask)value, dest);
+					return;
+				case 311:
+					Write((InstPlayerUserGuide)value, dest);
 					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
@@ -109,6 +148,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
+				case 342:
+					Write((ReChargeList)value, dest);
+					return;
 				case 343:
 					Write((SCAddExpToHero)value, dest);
 					return;
@@ -118,8 +160,23 @@ namespace Com.Cyvenex.H1.Communication
 				case 345:
 					Write((SCAdvanceHero)value, dest);
 					return;
+				case 357:
+					Write((SCAskSignInInfo)value, dest);
+					return;
+				case 358:
+					Write((SCAskSignInPlayerInfo)value, dest);
+					return;
+				case 359:
+					Write((SCAskTaskList)value, dest);
+					return;
+				case 361:
+					Write((SCAskUnionInfo)value, dest);
+					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
+					return;
+				case 366:
+					Write((SCBeginGame)value, dest);
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
@@ -166,11 +223,17 @@ namespace Com.Cyvenex.H1.Communication
 				case 405:
 					Write((SCInitArena)value, dest);
 					return;
+				case 412:
+					Write((SCLeaveUnion)value, dest);
+					return;
 				case 413:
 					Write((SCLogin)value, dest);
 					return;
 				case 424:
 					Write((SCRegister)value, dest);
+					return;
+				case 447:
+					Write((UnionInfo)value, dest);
 					return;
 				case 449:
 					Write((UnionReward)value, dest);
@@ -196,6 +259,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAddObject)value, source);
 				case 36:
 					return Read((CSAdvanceHero)value, source);
+				case 49:
+					return Read((CSAskSignInPlayerInfo)value, source);
+				case 50:
+					return Read((CSAskTaskList)value, source);
+				case 52:
+					return Read((CSAskUnionInfo)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
 				case 57:
@@ -210,14 +279,32 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSGameState)value, source);
 				case 85:
 					return Read((CSGameVersion)value, source);
+				case 89:
+					return Read((CSGetMail)value, source);
+				case 103:
+					return Read((CSLeaveUnion)value, source);
 				case 104:
 					return Read((CSLogin)value, source);
 				case 115:
 					return Read((CSRegister)value, source);
+				case 232:
+					return Read((DictSignInReward)value, source);
+				case 283:
+					return Read((InstGameConfig)value, source);
+				case 284:
+					return Read((InstHeroEquip)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
+				case 288:
+					return Read((InstPlayer)value, source);
+				case 295:
+					return Read((InstPlayerCopy)value, source);
+				case 297:
+					return Read((InstPlayerEconomy)value, source);
 				case 298:
 					return Read((InstPlayerExtendsProp)value, source);
+				case 299:
+					return Read((InstPlayerGoods)value, source);
 				case 300:
 					return Read((InstPlayerHero)value, source);
 				case 304:
@@ -226,6 +313,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerMailbox)value, source);
 				case 310:
 					return Read((InstPlayerTask)value, source);
+				case 311:
+					return Read((InstPlayerUserGuide)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -238,14 +327,26 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformRechargeLog)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
+				case 342:
+					return Read((ReChargeList)value, source);
 				case 343:
 					return Read((SCAddExpToHero)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
 				case 345:
 					return Read((SCAdvanceHero)value, source);
+				case 357:
+					return Read((SCAskSignInInfo)value, source);
+				case 358:
+					return Read((SCAskSignInPlayerInfo)value, source);
+				case 359:
+					return Read((SCAskTaskList)value, source);
+				case 361:
+					return Read((SCAskUnionInfo)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
+				case 366:
+					return Read((SCBeginGame)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
 				case 388:
@@ -276,10 +377,14 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCGoodsCompound)value, source);
 				case 405:
 					return Read((SCInitArena)value, source);
+				case 412:
+					return Read((SCLeaveUnion)value, source);
 				case 413:
 					return Read((SCLogin)value, source);
 				case 424:
 					return Read((SCRegister)value, source);
+				case 447:
+					return Read((UnionInfo)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
 			}
