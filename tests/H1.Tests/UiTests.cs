@@ -5,6 +5,7 @@ using NetWork.Layer;
 using UI;
 using UnityEngine;
 using Xunit;
+using DbHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 
 namespace H1.Tests
 {
@@ -170,6 +171,43 @@ namespace H1.Tests
                 Assert.False(Ask(10024, pills).Item2);
             }
             finally { server.Stop(); NetManager.ResetNet(); }
+        }
+    
+        /// <summary>The player's heroes as begin game leaves them in StaticData: id, quality, star.</summary>
+        static void Heroes(params int[][] owned)
+        {
+            Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            StaticData.userData = new UserData { gold = 5000 };
+            List<DbHero> heroes = new List<DbHero>();
+            foreach (int[] h in owned) heroes.Add(new DbHero { HeroId = h[0], QuailtyId = h[1], StarId = h[2], SoulStone = 12 });
+            StaticData.InitInstHeroData(heroes, new List<Com.Cyvenex.H1.DbModel.InstHeroEquip>(), new List<Com.Cyvenex.H1.DbModel.InstHeroSkill>());
+        }
+
+        static string[] Cells(string grid)
+        {
+            List<string> names = new List<string>();
+            foreach (Transform t in GameObject.Find("HeroList/GridScrollView/" + grid).transform) names.Add(t.name);
+            return names.ToArray();
+        }
+
+        [Fact]
+        public void HeroListShowsOwnedHeroesByRankThenTheOthers_TabsFilterByRow()
+        {
+            Heroes(new[] { 1, 1, 1 }, new[] { 3, 1, 2 });
+            pages.OpenPage("HeroList", "subPage=0&offset=0");
+            Engine.Frames(2);
+            Assert.Equal(new[] { "3", "1" }, Cells("lockObj"));
+            Assert.Equal(new[] { "2" }, Cells("lockObjTest"));
+            Assert.Equal(new List<int> { 3, 1 }, StaticData.Board_Hero_ListSort);
+            Assert.Equal("0/10", GameObject.Find("HeroList/GridScrollView/lockObjTest/2/stoneLabel").GetComponent<UILabel>().text);
+
+            UICamera.Click(GameObject.Find("HeroList/tabs/1"));
+            Assert.Equal(new[] { "1" }, Cells("lockObj"));
+            Assert.Empty(Cells("lockObjTest"));
+            UICamera.Click(GameObject.Find("HeroList/tabs/2"));
+            Assert.Empty(Cells("lockObj"));
+            Assert.Equal(new[] { "2" }, Cells("lockObjTest"));
         }
     }
 }

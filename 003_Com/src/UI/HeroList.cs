@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using Battle;
 
 namespace UI
 {
@@ -126,6 +127,7 @@ namespace UI
 			}
 
 			StartCoroutine(_Init());
+			Refresh();
 		}
 
 		#region DoReopen
@@ -147,7 +149,7 @@ namespace UI
 
 		public override void OnCoverPageRemove()
 		{
-			Debug.Log("OnCover remove   " + StaticData.configUserFighter.userInfo.fighterInfo.fighterId);
+			Debug.Log("OnCover remove   " + StaticData.userData.playerId);
 			StartCoroutine(_Refresh());
 		}
 
@@ -273,7 +275,7 @@ namespace UI
 		{
 			DateTime _extraAssetDataBeginTime = ServerTimerTool.mgTimeNow;
 
-			foreach (var currentHero in StaticData.configHero)
+			foreach (var currentHero in StaticData.heroList_Handle)
 			{
 				
 				var currentHeroObj = InitItemFromPool(currentHero.heroId);
@@ -413,7 +415,7 @@ namespace UI
 					if (IsItemShow(currentObj))
 					{
 
-						currentObj.transform.parent = lockObj.transform;
+						currentObj.transform.parent = lockObjTest.transform;
 						currentObj.transform.localScale = Vector3.one; ;
 					}
 					else
@@ -433,7 +435,7 @@ namespace UI
 			
 			// When the owned count reaches the total hero count, nothing is locked, so the marker
 			// is left as it is.
-			if (count >= UIHero.GetAllHeroData().totalCount)
+			if (count >= UIHero.GetAllHeroData().Count)
 				return;
 			lockObjClone.SetActive(true);
 			lockObjClone.transform.parent = GridScrollView.transform;
@@ -506,7 +508,7 @@ namespace UI
 					if (IsItemShow(currentObj))
 					{
 
-						currentObj.transform.parent = lockObj.transform;
+						currentObj.transform.parent = lockObjTest.transform;
 						currentObj.transform.localScale = Vector3.one; ;
 					}
 					else
@@ -524,7 +526,7 @@ namespace UI
 			}
 
 
-			if (count >= UIHero.GetAllHeroData().totalCount)
+			if (count >= UIHero.GetAllHeroData().Count)
 				yield break;
 			lockObjClone.SetActive(true);
 			lockObjClone.transform.parent = GridScrollView.transform;
@@ -555,7 +557,7 @@ namespace UI
 		{
 			Clear();
 
-			foreach (var uiHero in StaticData.configHero)
+			foreach (var uiHero in StaticData.heroList_Handle)
 			{
 				GameObject newItem;
 
