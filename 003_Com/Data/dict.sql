@@ -120,3 +120,4 @@ INSERT INTO Dict_Task VALUES (7,1,'Check in','0',1,0,1,'Check the rewards today.
 INSERT INTO Dict_Task_Target VALUES (1,7,0,0,1,1,'num'),(2,8,0,0,2,1,'num');
 INSERT INTO Dict_Task_Reward VALUES (1,7,1,0,0,1,100,'num'),(2,8,2,1,3001,0,1,'num');
 INSERT INTO Dict_Module VALUES (1,'Arena',10,0,10,0),(2,'Mine',15,0,15,0);
+INSERT INTO Dict_Prop VALUES (4,'HP'),(5,'Attack'),(6,'Defense');

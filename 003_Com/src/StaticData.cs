@@ -32,6 +32,8 @@ public static class StaticData
     public static int refreshMineralCount;
     public static int mineralCount;
     public static OrderDictionary<int, UIHero> heroList_Handle;
+    /// <summary>Heroes whose new look waits to be played on the hero panel.</summary>
+    public static List<int> m_resultAwakeService = new List<int>();
     /// <summary>The owned heroes' ids in the order the hero list last showed them.</summary>
     public static List<int> Board_Hero_ListSort = new List<int>();
     public static OrderDictionary<int, UIEquipment> equipList_Handle;

@@ -6,7 +6,7 @@
 //   field's type, or the GameObject); an array or list field to field0, field1, …;
 //   field=@path       a prefab field (the template that Resources.Load(path) gives);
 //   field=a,b         an object field or list bound to the objects below with those names (or paths a/b; '.' is
-//                     the line's own object), in order;
+//                     the line's own object, '..' its parent), in order;
 //   field=value       a plain value the editor would have set (number, bool, text, enum, x,y[,z]);
 //   onClick=S.Method  a handler wired in the editor: calls Method on the nearest S at or above the line.
 // A line whose name starts with '-' makes an object that starts inactive; '#' starts a comment line.
@@ -170,6 +170,7 @@ namespace UnityEngine
         static GameObject Below(GameObject go, string name)
         {
             if (name == ".") return go;
+            if (name == "..") return go.transform.parent == null ? null : go.transform.parent.gameObject;
             if (name.Contains("/")) { Transform at = go.transform.Find(name); return at == null ? null : at.gameObject; }
             Queue<Transform> queue = new Queue<Transform>(go.transform.children);
             while (queue.Count > 0)

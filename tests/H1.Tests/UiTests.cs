@@ -174,14 +174,16 @@ namespace H1.Tests
         }
     
         /// <summary>The player's heroes as begin game leaves them in StaticData: id, quality, star.</summary>
-        static void Heroes(params int[][] owned)
+        static void Heroes(params int[][] owned) { Heroes(new List<Com.Cyvenex.H1.DbModel.InstHeroEquip>(), owned); }
+
+        static void Heroes(List<Com.Cyvenex.H1.DbModel.InstHeroEquip> worn, params int[][] owned)
         {
             Application.persistentDataPath = DataLayerTests.Folder;
             CacheManager.Clear();
-            StaticData.userData = new UserData { gold = 5000 };
+            StaticData.userData = new UserData { gold = 5000, userguide = new UIUserGuide(0, 0, 0, 0) };
             List<DbHero> heroes = new List<DbHero>();
             foreach (int[] h in owned) heroes.Add(new DbHero { HeroId = h[0], QuailtyId = h[1], StarId = h[2], SoulStone = 12 });
-            StaticData.InitInstHeroData(heroes, new List<Com.Cyvenex.H1.DbModel.InstHeroEquip>(), new List<Com.Cyvenex.H1.DbModel.InstHeroSkill>());
+            StaticData.InitInstHeroData(heroes, worn, new List<Com.Cyvenex.H1.DbModel.InstHeroSkill>());
         }
 
         static string[] Cells(string grid)
@@ -208,6 +210,59 @@ namespace H1.Tests
             UICamera.Click(GameObject.Find("HeroList/tabs/2"));
             Assert.Empty(Cells("lockObj"));
             Assert.Equal(new[] { "2" }, Cells("lockObjTest"));
+        }
+    
+        static bool Until(System.Func<bool> condition)
+        {
+            return Engine.FramesUntil(() => { if (condition()) return true; System.Threading.Thread.Sleep(5); return false; }, 3000);
+        }
+
+        [Fact]
+        public void HeroDetailsAdvanceAndEvolveThroughTheServer_AnAdvanceWithoutItsGoodsIsRefused()
+        {
+            int port = GameStateTests.FreePort();
+            GameServer.Server server = GameServer.Server.Start(port);
+            try
+            {
+                GameServer.Player player = server.Data.NewPlayer(new GameServer.Account { id = 1 }, 1);
+                player.money = 5000;
+                player.heroes[0].soulStone = 12;
+                player.heroes[1].equips.Clear();
+                NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+                NetManager.instance.userId = player.pid;
+                var worn = new List<Com.Cyvenex.H1.DbModel.InstHeroEquip> {
+                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 1, GoodsId = 1001, EquipPosition = 0 },
+                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 2, GoodsId = 1002, EquipPosition = 0 } };
+                Heroes(worn, new[] { 1, 1, 1 }, new[] { 2, 1, 1 });
+                UIHero h1 = UIHero.GetHeroById(1), h2 = UIHero.GetHeroById(2);
+                h1.stone = 12;
+
+                pages.OpenPage("HeroInfoWindow", "heroid=1");
+                Engine.Frames(3);
+                Assert.Equal("hero_swordsman", GameObject.Find("HeroInfoWindow/panel/m_scHeroFrame/nameLabel").GetComponent<UILabel>().text);
+                Assert.True(UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goTrainButton")));
+                Assert.True(Until(() => h1.quality == 2 && player.heroes[0].qualityId == 2));
+                Assert.True(Until(() => GameObject.Find("HeroInfoWindow/panel/m_scHeroFrame/advanceLabel").GetComponent<UILabel>().text == "+2"));
+
+                UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goSoulStone"));
+                MsgBox box = Live<MsgBox>()[0];
+                UICamera.Click(box.confirm);
+                Assert.True(Until(() => h1.star == 2));
+                Assert.Equal(new[] { 2, 2, 4000 }, new[] { player.heroes[0].starId, h1.stone, StaticData.userData.gold });
+                Engine.Frames(2);
+                Assert.True(GameObject.Find("HeroInfoWindow/panel/m_scHeroStarLevel/stars1").activeSelf);
+
+                pages.CurrentPage.Close();
+                pages.OpenPage("HeroInfoWindow", "heroid=2");
+                Engine.Frames(3);
+                GameObject soul = GameObject.Find("HeroInfoWindow/panel/m_goSoulStone");
+                Assert.True(UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goTrainButton")));
+                Assert.False(soul.GetComponent<BoxCollider>().enabled);
+                Assert.True(Until(() => soul.GetComponent<BoxCollider>().enabled));
+                Assert.Equal(1, h2.quality);
+                Assert.Equal(1, player.heroes[1].qualityId);
+            }
+            finally { server.Stop(); NetManager.ResetNet(); }
         }
     }
 }

@@ -29,21 +29,22 @@ namespace UI
 		}
 	}
 
-	/// <summary>A hero's figure: its skin's clip from the heroes' swf, the clips it may play, and the one playing.</summary>
+	/// <summary>A hero's figure: its skin's clip from the heroes' swf, the animations it may play, and the one playing.</summary>
 	public class HeroDisplay : MonoBehaviour
 	{
 		public MovieClipBehaviour clip;
-		public int skinId;
-		public int awakeIconId;
+		public string skin;
+		public int star;
 		public List<string> animations = new List<string>();
 		public string playing = string.Empty;
 
-		public void Init(int heroSkinId, int heroAwakeIconId, List<string> animationIds)
+		/// <summary>The skin's figure at the hero's stars (its look changes as it evolves).</summary>
+		public void Init(string heroSkin, int heroStar, List<string> animationIds)
 		{
-			skinId = heroSkinId;
-			awakeIconId = heroAwakeIconId;
+			skin = heroSkin;
+			star = heroStar;
 			animations = animationIds;
-			clip.loadMovieClip(ResourceManager.HERO_PATH + heroSkinId + ".swf:stand");
+			clip.loadMovieClip(ResourceManager.HERO_PATH + heroSkin + ".swf:star" + heroStar);
 		}
 
 		/// <summary>Plays the named animation once it is one of the hero's.</summary>

@@ -7,6 +7,7 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 
 namespace UI
 {
@@ -238,13 +239,13 @@ namespace UI
             Ids.Add("qingzhu");
             foreach (UIHeroSkill uiHeroSkill in UIHero.GetHeroById(m_nHeroId).uiSkill)
             {
-                if (uiHeroSkill.m_strResourceId != string.Empty && uiHeroSkill.m_strResourceId != "0")
+                if (uiHeroSkill.heroAnimation != string.Empty && uiHeroSkill.heroAnimation != "0")
                 {
-                    Ids.Add(uiHeroSkill.m_strResourceId);
+                    Ids.Add(uiHeroSkill.heroAnimation);
                 }
             }
 
-            m_scHeroSkin.Init(currentHero.m_nHeroSkinId, currentHero.m_nAwakeIconId, Ids);
+            m_scHeroSkin.Init(currentHero.heroPic, currentHero.star, Ids);
 
             yield return 1;
 
@@ -270,13 +271,13 @@ namespace UI
 
             // Equip guide: while guide step 1 is still open for this hero, point at the first slot
             // that can be dressed and whose item is in stock.
-            if (!StaticData.m_userInfo.m_activeGuide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
+            if (!StaticData.userData.userguide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
             {
                 GameObject kGuideTarget = null;
                 for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
                 {
                     UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).uiEquip[i];
-                    if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).haveCount > 0)
+                    if (kEquip.equipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.goodsId).haveCount > 0)
                     {
                         // The chosen slot index is stored so the guide can follow the same slot on
                         // the next page.
@@ -311,7 +312,7 @@ namespace UI
 
             // Skin guide runs only after guide index 7, while step 5 is open, and not when the
             // skill view is showing.
-            if (!StaticData.m_userInfo.m_activeGuide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.m_userInfo.m_nGuideIndex >= 7)//引导换肤
+            if (!StaticData.userData.userguide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.userData.userguide.m_nGuideIndex >= 7)//引导换肤
             {
                 GameObject kGuideTarget = null;
                 if (PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
@@ -393,13 +394,13 @@ namespace UI
             Ids.Add("qingzhu");
             foreach (UIHeroSkill uiHeroSkill in UIHero.GetHeroById(m_nHeroId).uiSkill)
             {
-                if (uiHeroSkill.m_strResourceId != string.Empty && uiHeroSkill.m_strResourceId != "0")
+                if (uiHeroSkill.heroAnimation != string.Empty && uiHeroSkill.heroAnimation != "0")
                 {
-                    Ids.Add(uiHeroSkill.m_strResourceId);
+                    Ids.Add(uiHeroSkill.heroAnimation);
                 }
             }
 
-            m_scHeroSkin.Init(currentHero.m_nHeroSkinId, currentHero.m_nAwakeIconId, Ids);
+            m_scHeroSkin.Init(currentHero.heroPic, currentHero.star, Ids);
 
             // A pending awake result is consumed here (cleared before playing), so the animation
             // and stat pop-ups appear only once.
@@ -442,13 +443,13 @@ namespace UI
 
             bool bIsShowArrow = false;
 
-            if (!StaticData.m_userInfo.m_activeGuide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
+            if (!StaticData.userData.userguide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
             {
                 GameObject kGuideTarget = null;
                 for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
                 {
                     UIHeroEquipment kEquip = UIHero.GetHeroById(m_nHeroId).uiEquip[i];
-                    if (kEquip.m_eEquipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.m_nEquipId).haveCount > 0)
+                    if (kEquip.equipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(kEquip.goodsId).haveCount > 0)
                     {
                         GuideManager.Instance.m_guideTargetEquipIndex = i;
                         kGuideTarget = m_lstEquipItems[i];
@@ -478,7 +479,7 @@ namespace UI
                 }
             }
 
-            if (!StaticData.m_userInfo.m_activeGuide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.m_userInfo.m_nGuideIndex >= 7)//引导换肤
+            if (!StaticData.userData.userguide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.userData.userguide.m_nGuideIndex >= 7)//引导换肤
             {
                 GameObject kGuideTarget = null;
                 if (PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
@@ -609,7 +610,7 @@ namespace UI
             if (ret)
             {
                 // Old stats must be read before UIHero.AdvanceHero() updates the hero model.
-                m_fPreOldHp = UIHero.GetHeroById(m_nHeroId).hp + UIHero.GetHeroById(m_nHeroId).m_nMaxHpOffset;
+                m_fPreOldHp = UIHero.GetHeroById(m_nHeroId).hp;
                 m_fPreOldFightScore = UIHero.GetHeroById(m_nHeroId).fightPower;
 
                 SCAdvanceHero scAdvanceHero = (SCAdvanceHero)pkPacket.Body;
@@ -625,7 +626,7 @@ namespace UI
 
                     // Only the first returned skill decides the new-skill index shown on the
                     // success page.
-                    m_nNewSkillIndex = UIHero.GetHeroById(m_nHeroId).GetHeroSkillByHSId(refIshs[0].heroSkilId.Value).m_nSkillIndex;
+                    m_nNewSkillIndex = UIHero.GetHeroById(m_nHeroId).GetHeroSkillByHSId(refIshs[0].SkillId).skillSeq;
                 }
                 else
                 {
@@ -845,7 +846,7 @@ namespace UI
         {
             UIHeroEquipment theEquip = ob.transform.parent.gameObject.GetComponent<HeroEquipIcon>().GetEquipData();
 
-            string kParams = "status=0" + "&heroid=" + theEquip.m_nHeroId.ToString() + "&equipindex=" + theEquip.m_nEquipIndex.ToString() + "&equipid=" + theEquip.m_nEquipId.ToString() + "&issildershow=0" + "&istopbarshow=0";
+            string kParams = "status=0" + "&heroid=" + theEquip.heroId.ToString() + "&equipindex=" + theEquip.equipPosition.ToString() + "&equipid=" + theEquip.goodsId.ToString() + "&issildershow=0" + "&istopbarshow=0";
             PageManager.GetInstance().OpenPage("EquipDetailPage", kParams);
         }
     }

@@ -373,10 +373,16 @@ namespace UI
         /// </summary>
         public Dictionary<int, float> effectDic = new Dictionary<int, float>();
 
+        /// <summary>The hero's animation for the skill, and the skill's place among the hero's skills.</summary>
+        public string heroAnimation;
+        public int skillSeq;
+
         public UIHeroSkill(DictHeroSkill dictHeroSkill)
         {
             skillId = dictHeroSkill.HSId;
             heroId = dictHeroSkill.HeroId;
+            heroAnimation = dictHeroSkill.HeroAnimation ?? string.Empty;
+            skillSeq = dictHeroSkill.SkillSeq;
         }
 
         public Battle.SkillClassId skillClass

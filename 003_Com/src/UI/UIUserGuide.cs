@@ -6,10 +6,15 @@ namespace UI
     public class UIUserGuide
     {
         public int[] steps;
+        /// <summary>Which guides (by guide number) the player has finished; none until one is.</summary>
+        public bool[] m_vActives = new bool[8];
+        /// <summary>The step the main guide has reached.</summary>
+        public int m_nGuideIndex;
 
         public UIUserGuide(int step0, int step1, int step2, int step3)
         {
             steps = new int[] { step0, step1, step2, step3 };
+            m_nGuideIndex = step0;
         }
     }
 }
