@@ -1,4 +1,5 @@
-// The first scene's UI: "UI Root" with the PageManager that opens the pages under it, and the guide.
+// The first scene's UI: "UI Root" with the PageManager that opens the pages under it, the side bar
+// beside the pages (hidden until the UI shows) and the guide.
 using UI;
 using UnityEngine;
 
@@ -6,7 +7,7 @@ namespace Host
 {
     public static partial class Scene
     {
-        /// <summary>Makes "UI Root" with its PageManager and the guide (from the layout UI/Guide) under it.</summary>
+        /// <summary>Makes "UI Root" with its PageManager, the side bar and the guide (from their layouts) under it.</summary>
         public static PageManager MakeUI()
         {
             GameObject root = new GameObject("UI Root");
@@ -15,6 +16,11 @@ namespace Host
             GameObject guide = Object.Instantiate(Resources.Load("UI/Guide")) as GameObject;
             guide.name = "Guide";
             guide.transform.SetParent(root.transform, false);
+            GameObject bar = Object.Instantiate(Resources.Load("UI/SiderBar")) as GameObject;
+            bar.name = "SiderBar";
+            bar.SetActive(false);
+            bar.transform.SetParent(root.transform, false);
+            pages.siderBar = bar.GetComponent<SiderBar>();
             return pages;
         }
     }

@@ -264,5 +264,42 @@ namespace H1.Tests
             }
             finally { server.Stop(); NetManager.ResetNet(); }
         }
+    
+        [Fact]
+        public void SideBarMenuOpensThePagesAndShowsTheRedPointTheServerReports()
+        {
+            int port = GameStateTests.FreePort();
+            GameServer.Server server = GameServer.Server.Start(port);
+            try
+            {
+                GameServer.Player player = server.Data.NewPlayer(new GameServer.Account { id = 1 }, 1);
+                NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+                NetManager.instance.userId = player.pid;
+                Heroes(new[] { 1, 1, 1 });
+                DataMessageTool.CleanAllHandler();
+                DataMessageTool.AddHandler(DataMessage.TAG_CHANGE, PopupMenu.OnTagChangeHandler);
+                PopupMenu.changedTags.Clear();
+                SiderBar bar = pages.siderBar.GetComponent<SiderBar>();
+                bar.Show();
+                Engine.Frames(1);
+                GameObject tip = bar.transform.Find("missionBtn/_listNum").gameObject;
+                Assert.False(tip.activeSelf);
+
+                RedPointDisplay.InquiryDisplayRedPoint();
+                Assert.True(Until(() => StaticData.isMainMailShow));
+                Engine.Frames(1);
+                Assert.True(tip.activeSelf);
+
+                UICamera.Click(GameObject.Find("SiderBar/missionBtn"));
+                Assert.True(bar.IsOpen());
+                Engine.Frames(1);
+                Assert.False(tip.activeSelf);
+                Assert.True(UICamera.Click(GameObject.Find("SiderBar/_menuChilds2")));
+                Assert.Equal("HeroList", pages.CurrentPage.pageName);
+                Assert.False(bar.IsOpen());
+                Assert.False(GameObject.Find("UI Root/SiderBar").transform.Find("_menuChilds2").gameObject.activeSelf);
+            }
+            finally { server.Stop(); NetManager.ResetNet(); DataMessageTool.CleanAllHandler(); }
+        }
     }
 }

@@ -135,10 +135,11 @@ namespace UI
 			if (CurrentPage != null) ClosePage(CurrentPage);
 		}
 
-		/// <summary>Shows the UI after the login: the town, or the page on top when there is one.</summary>
+		/// <summary>Shows the UI after the login: the side bar and the town, or the page on top when there is one.</summary>
 		public void ShowUI()
 		{
 			UIRoot.gameObject.SetActive(true);
+			if (siderBar != null) siderBar.Show();
 			if (stack.Count == 0) OpenPage("Town", string.Empty);
 			else Remake(stack[stack.Count - 1]);
 		}

@@ -69,17 +69,17 @@ namespace UI
         {
             bool hasEquip = false;
             // Every branch also needs OpenFlag to equal 7; otherwise that guide is skipped.
-            if (!StaticData._guide.guideInfo.guideClosedMap[1] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[1] && StaticData.userData.userguide.OpenFlag == 7)
             {
-                // Only heroes with HasCall count, and only equipment that can be worn and is in
+                // Only called heroes (isGain) count, and only equipment that can be worn and is in
                 // stock (Num above zero).
                 foreach (var hero in UIHero.GetAllHeroData())
                 {
-                    if (hero.HasCall)
+                    if (hero.isGain)
                     {
-                        foreach (var eachEquip in hero.ary_equip)
+                        foreach (var eachEquip in hero.uiEquip)
                         {
-                            if (eachEquip.State == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.Id).haveCount > 0)
+                            if (eachEquip != null && eachEquip.equipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.goodsId).haveCount > 0)
                             {
                                 hasEquip = true;
                                 break;
@@ -107,14 +107,14 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData._guide.guideInfo.guideClosedMap[3] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[3] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UITask.HaveDailyMissionCanGetReward;
                 if (hasEquip)
                 {
                     // Daily mission rewards lead to the mission window, so that page suppresses
                     // the marker instead.
-                    if (PageManager.GetInstance().CurrentPage.GetComponent<MissionWindow>() == null)
+                    if (PageManager.GetInstance().CurrentPage.pageName != "MissionPage")
                     {
                         ShowGuideAtHead();
                     }
@@ -129,7 +129,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData._guide.guideInfo.guideClosedMap[2] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[2] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UIHero.HeroCanSummonIdList().Count > 0 && true;
                 if (hasEquip)
@@ -151,10 +151,10 @@ namespace UI
             }
             // The else below belongs to guide 5 only, so a closed guide 5 always ends by hiding
             // the marker.
-            if (!StaticData._guide.guideInfo.guideClosedMap[5] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[5] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 // Needs player level 8 or more and at least one hero.
-                if (StaticData._guide.playerLevel > 7 && StaticData._guide.getHeroCount > 0)
+                if (StaticData.userData.level > 7 && UIHero.GainedCount() > 0)
                 {
                     hasEquip = true;
                 }
@@ -192,15 +192,15 @@ namespace UI
         public void JudgeShowGuideAtChild()
         {
             bool hasEquip = false;
-            if (!StaticData._guide.guideInfo.guideClosedMap[1] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[1] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 foreach (var hero in UIHero.GetAllHeroData())
                 {
-                    if (hero.HasCall)
+                    if (hero.isGain)
                     {
-                        foreach (var eachEquip in hero.ary_equip)
+                        foreach (var eachEquip in hero.uiEquip)
                         {
-                            if (eachEquip.State == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.Id).haveCount > 0)
+                            if (eachEquip != null && eachEquip.equipState == EquipmentState.HAVE_CAN_DRESS && UIEquipment.GetEquipById(eachEquip.goodsId).haveCount > 0)
                             {
                                 hasEquip = true;
                                 break;
@@ -226,12 +226,12 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData._guide.guideInfo.guideClosedMap[3] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[3] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UITask.HaveDailyMissionCanGetReward;
                 if (hasEquip)
                 {
-                    if (PageManager.GetInstance().CurrentPage.GetComponent<MissionWindow>() == null)
+                    if (PageManager.GetInstance().CurrentPage.pageName != "MissionPage")
                     {
                         ShowGuideAtChild(4);
                     }
@@ -246,7 +246,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData._guide.guideInfo.guideClosedMap[2] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[2] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UIHero.HeroCanSummonIdList().Count > 0 && true;
                 if (hasEquip)
@@ -266,9 +266,9 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData._guide.guideInfo.guideClosedMap[5] && StaticData._guide.guideInfo.baseGuideData.OpenFlag == 7)
+            if (!StaticData.userData.userguide.m_vActives[5] && StaticData.userData.userguide.OpenFlag == 7)
             {
-                if (StaticData._guide.playerLevel > 7 && StaticData._guide.getHeroCount > 0)
+                if (StaticData.userData.level > 7 && UIHero.GainedCount() > 0)
                 {
                     hasEquip = true;
                 }

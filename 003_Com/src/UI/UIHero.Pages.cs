@@ -71,6 +71,15 @@ namespace UI
             return ids;
         }
 
+        /// <summary>How many heroes the player has called.</summary>
+        public static int GainedCount()
+        {
+            int count = 0;
+            foreach (UIHero hero in GetAllHeroData())
+                if (hero.isGain) count++;
+            return count;
+        }
+
         public UIHeroSkill GetHeroSkillByHSId(int skillId)
         {
             return uiSkill.ContainsKey(skillId) ? uiSkill[skillId] : null;

@@ -90,5 +90,22 @@ namespace UI
             Com.Cyvenex.H1.Communication.SCAskTaskList sc = (Com.Cyvenex.H1.Communication.SCAskTaskList)packet.Body;
             StaticData.InitPlayerTasks(Com.Cyvenex.H1.Communication.Model.ProtoToModel.toInstPlayerTasks(sc.playerTask));
         }
+
+        /// <summary>A daily task has reached each of its targets.</summary>
+        public static bool HaveDailyMissionCanGetReward
+        {
+            get
+            {
+                foreach (UITask task in StaticData.dailyTaskList_Handle)
+                {
+                    bool done = task.taskReqTargets != null && task.taskReqTargets.Count > 0;
+                    if (done)
+                        foreach (DictTaskTarget target in task.taskReqTargets)
+                            if (task.curValue < target.ValNum) done = false;
+                    if (done) return true;
+                }
+                return false;
+            }
+        }
     }
 }

@@ -11,6 +11,12 @@ namespace UI
         /// <summary>The step the main guide has reached.</summary>
         public int m_nGuideIndex;
 
+        /// <summary>A bit for each of the three base guides finished: 7 once all are.</summary>
+        public int OpenFlag
+        {
+            get { return (m_vActives[0] ? 1 : 0) | (m_vActives[1] ? 2 : 0) | (m_vActives[2] ? 4 : 0); }
+        }
+
         public UIUserGuide(int step0, int step1, int step2, int step3)
         {
             steps = new int[] { step0, step1, step2, step3 };
