@@ -176,7 +176,7 @@ namespace GameServer
 		public int classId;
 		public int objId;
 		public int propId;
-		public double valNum;
+		public int valNum;
 		public string valType = "num";
 	}
 

@@ -1,5 +1,7 @@
 // Stands in for the game's server: begin game, from the player it holds for the account and zone
 // (made from the data file's new player on the first begin).
+using System;
+using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 
 namespace GameServer
@@ -16,8 +18,112 @@ namespace GameServer
 			Player player = Data.Players.Find(p => p.accountId == account.id && p.zoneId == ask.zoneId);
 			if (player == null)
 				player = Data.NewPlayer(account, ask.zoneId);
+
 			SCBeginGame reply = new SCBeginGame();
+			reply.serverTime = GameData.Now();
+			reply.playerBaseInfo = PlayerInfo(player, account);
+			reply.playerEconomy = new InstPlayerEconomy();
+			foreach (Copy copy in player.copies)
+			{
+				InstPlayerCopy inst = new InstPlayerCopy();
+				inst.BcId = Convert.ToInt32(Dict.Rows("SELECT BCId FROM Dict_Copy WHERE CId = $1", copy.copyId)[0]["BCId"]);
+				inst.MaxScore = copy.maxScore;
+				inst.ExitNum = copy.exitNum;
+				reply.playerCopys.Add(inst);
+			}
+			foreach (Goods goods in player.goods)
+			{
+				InstPlayerGoods inst = new InstPlayerGoods();
+				inst.GoodsId = goods.goodsId;
+				reply.playerGoods.Add(inst);
+			}
+			foreach (Hero hero in player.heroes)
+			{
+				InstPlayerHero inst = new InstPlayerHero();
+				inst.HeroId = hero.heroId;
+				inst.LevelExp = hero.levelExp;
+				inst.QuailtyId = hero.qualityId;
+				inst.StarId = hero.starId;
+				inst.SoulStone = hero.soulStone;
+				reply.playerHeros.Add(inst);
+				foreach (HeroSkill skill in hero.skills)
+				{
+					InstHeroSkill instSkill = new InstHeroSkill();
+					instSkill.HeroId = hero.heroId;
+					instSkill.SkillId = skill.skillId;
+					instSkill.SkillLevel = skill.level;
+					reply.heroSkills.Add(instSkill);
+				}
+				foreach (HeroEquip equip in hero.equips)
+				{
+					InstHeroEquip instEquip = new InstHeroEquip();
+					instEquip.HeroId = hero.heroId;
+					instEquip.GoodsId = equip.goodsId;
+					instEquip.EquipPosition = equip.position;
+					reply.heroEquip.Add(instEquip);
+				}
+			}
+			foreach (Mail mail in player.mails)
+			{
+				InstPlayerMailbox inst = new InstPlayerMailbox();
+				inst.PMId = mail.id;
+				reply.playerMailboxs.Add(inst);
+				foreach (Annex annex in mail.annex)
+				{
+					InstPlayerMailAccessory instAnnex = new InstPlayerMailAccessory();
+					instAnnex.PMAId = annex.id;
+					instAnnex.PMId = mail.id;
+					instAnnex.ClassId = annex.classId;
+					instAnnex.ObjId = annex.objId;
+					instAnnex.PropId = annex.propId;
+					instAnnex.ValNum = annex.valNum;
+					instAnnex.ValType = annex.valType;
+					instAnnex.IsShow = 1;
+					reply.playerMailAccessorys.Add(instAnnex);
+				}
+			}
+			foreach (int id in player.signIn.rewardIds)
+				reply.rewardItem.Add(SignInReward(Dict.Rows("SELECT * FROM Dict_Sign_In_Reward WHERE SRId = $1", id)[0]));
+			reply.union = new UnionInfo();
+			reply.guide = new InstPlayerUserGuide();
+			reply.urlPath = request.BaseUrl + "/";
 			return reply;
+		}
+
+		static InstPlayer PlayerInfo(Player player, Account account)
+		{
+			InstPlayer info = new InstPlayer();
+			info.PId = player.pid;
+			info.NickName = player.nickName;
+			info.IconHeroId = player.iconHeroId.ToString();
+			info.AccountId = account.id;
+			info.DeviceKey = account.deviceKey;
+			info.PlatformId = account.platformId;
+			info.RegisterTime = player.registerTime;
+			info.LastLoginTime = account.lastLoginTime;
+			info.PLId = player.level;
+			info.PCurrentExp = player.exp;
+			info.CurrentPower = player.power;
+			info.SkillPointNum = player.skillPoints;
+			info.VLId = player.vipLevel;
+			return info;
+		}
+
+		static DictSignInReward SignInReward(Dictionary<string, object> row)
+		{
+			DictSignInReward reward = new DictSignInReward();
+			reward.SRId = Convert.ToInt64(row["SRId"]);
+			reward.Year = Convert.ToInt32(row["Year"]);
+			reward.Month = Convert.ToInt32(row["Month"]);
+			reward.ClassId = Convert.ToInt32(row["ClassId"]);
+			reward.ObjId = Convert.ToInt32(row["ObjId"]);
+			reward.PropId = Convert.ToInt32(row["PropId"]);
+			reward.ValNum = Convert.ToSingle(row["ValNum"]);
+			reward.ValType = (string)row["ValType"];
+			reward.VLId = Convert.ToInt32(row["VLId"]);
+			reward.MultipleNum = Convert.ToInt32(row["MultipleNum"]);
+			reward.DayNum = Convert.ToInt32(row["DayNum"]);
+			return reward;
 		}
 	}
 }

@@ -15,12 +15,11 @@ namespace GameServer
 			On<CSRegister>(10006, Register);
 			On<CSLogin>(10008, Login);
 			On<CSCheckSDK>(10012, CheckSDK);
-			// No call site in the client names the order check's code yet.
-			On<CSCheckOrder>(10014, CheckOrder);
+			// No call site in the client names the order check's code yet (NetUrl has none).
+			On<CSCheckOrder>(10016, CheckOrder);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
-			// No call site in the client names begin game's code yet.
 			On<CSBeginGame>(10010, BeginGame);
 		}
 	}
