@@ -13,6 +13,7 @@ using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication.Model;
 
 using Com.Cyvenex.H1.Communication;
+using PlatformAccount = Com.Cyvenex.H1.DbModel.PlatformAccount;
 
 
 
@@ -63,7 +64,7 @@ namespace Com.Cyvenex.H1.Login
 
 			
 
-			return m_StateID;
+			return now_state_id;
 
 		}
 
@@ -179,7 +180,7 @@ namespace Com.Cyvenex.H1.Login
 
 				
 
-				SetSuccessData(accountData.m_AccountId, msg.accountKey);
+				SetSuccessData(accountData.AccountId, msg.accountKey);
 
 			}
 
@@ -211,7 +212,7 @@ namespace Com.Cyvenex.H1.Login
 
 				
 
-				SetSuccessData(accountData.m_AccountId, msg.accountKey);
+				SetSuccessData(accountData.AccountId, msg.accountKey);
 
 			}
 
@@ -248,6 +249,8 @@ namespace Com.Cyvenex.H1.Login
 			LoginManager.getInstance().m_LoginType = LoginManager.LoginType.LOGIN_TYPE_NO;
 
 			this.m_CheckType = LoginLogic.LoginState.LOGIN_STATE_FAILD;
+
+			BoxManager.CreateOneDelMsgBox(LanguageTools.GetText(2850), BoxManager.CleanAllBox);
 
 		}
 
