@@ -25,6 +25,9 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					Write((AddExpToHeroItem)value, dest);
+					return;
 				case 2:
 					Write((ArenaReportItem)value, dest);
 					return;
@@ -34,8 +37,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 30:
 					Write((ConfigZone)value, dest);
 					return;
+				case 34:
+					Write((CSAddExpToHero)value, dest);
+					return;
 				case 35:
 					Write((CSAddObject)value, dest);
+					return;
+				case 36:
+					Write((CSAdvanceHero)value, dest);
 					return;
 				case 49:
 					Write((CSAskSignInPlayerInfo)value, dest);
@@ -57,6 +66,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 70:
 					Write((CSCheckSDK)value, dest);
+					return;
+				case 79:
+					Write((CSEvolvementHero)value, dest);
 					return;
 				case 84:
 					Write((CSGameState)value, dest);
@@ -139,8 +151,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 342:
 					Write((ReChargeList)value, dest);
 					return;
+				case 343:
+					Write((SCAddExpToHero)value, dest);
+					return;
 				case 344:
 					Write((SCAddObject)value, dest);
+					return;
+				case 345:
+					Write((SCAdvanceHero)value, dest);
 					return;
 				case 357:
 					Write((SCAskSignInInfo)value, dest);
@@ -162,6 +180,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 388:
+					Write((SCEvolvementHero)value, dest);
 					return;
 				case 393:
 					Write((SCGameState)value, dest);
@@ -224,14 +245,20 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					return Read((AddExpToHeroItem)value, source);
 				case 2:
 					return Read((ArenaReportItem)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
+				case 34:
+					return Read((CSAddExpToHero)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 36:
+					return Read((CSAdvanceHero)value, source);
 				case 49:
 					return Read((CSAskSignInPlayerInfo)value, source);
 				case 50:
@@ -246,6 +273,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 79:
+					return Read((CSEvolvementHero)value, source);
 				case 84:
 					return Read((CSGameState)value, source);
 				case 85:
@@ -300,8 +329,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlayerInfoItem)value, source);
 				case 342:
 					return Read((ReChargeList)value, source);
+				case 343:
+					return Read((SCAddExpToHero)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 345:
+					return Read((SCAdvanceHero)value, source);
 				case 357:
 					return Read((SCAskSignInInfo)value, source);
 				case 358:
@@ -316,6 +349,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCBeginGame)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 388:
+					return Read((SCEvolvementHero)value, source);
 				case 393:
 					return Read((SCGameState)value, source);
 				case 394:

@@ -5322,5 +5322,428 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes an AddExpToHeroItem as fields 1 to 2: 1 heroId (int), 2 goodsNum (int). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem), ((object) value).GetType());
+      int heroId = value.heroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      int goodsNum = value.goodsNum;
+      if (goodsNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an AddExpToHeroItem, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.AddExpToHeroItem Read (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new AddExpToHeroItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.heroId = heroId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new AddExpToHeroItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsNum = reader.ReadInt32();
+          value.goodsNum = goodsNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new AddExpToHeroItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new AddExpToHeroItem();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAddExpToHero as fields 1 to 2: 1 goodsId (int), 2 item (repeated
+    /// AddExpToHeroItem). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAddExpToHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAddExpToHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAddExpToHero), ((object) value).GetType());
+      int goodsId = value.goodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.AddExpToHeroItem> item = value.item;
+      if (item != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.AddExpToHeroItem itemItem in item)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAddExpToHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAddExpToHero Read (global::Com.Cyvenex.H1.Communication.CSAddExpToHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.goodsId = goodsId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.AddExpToHeroItem> item = value.item;
+          if (item == null)
+          {
+            item = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.AddExpToHeroItem>();
+          }
+          int itemField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            item.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.AddExpToHeroItem) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAddExpToHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAdvanceHero as fields 1: 1 heroId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAdvanceHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAdvanceHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAdvanceHero), ((object) value).GetType());
+      int heroId = value.heroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAdvanceHero, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAdvanceHero Read (global::Com.Cyvenex.H1.Communication.CSAdvanceHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.heroId = heroId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAdvanceHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSEvolvementHero as fields 1: 1 heroId (int). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSEvolvementHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSEvolvementHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSEvolvementHero), ((object) value).GetType());
+      int heroId = value.heroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSEvolvementHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSEvolvementHero Read (global::Com.Cyvenex.H1.Communication.CSEvolvementHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSEvolvementHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.heroId = heroId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSEvolvementHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSEvolvementHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAddExpToHero, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAddExpToHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAddExpToHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAddExpToHero), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAddExpToHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAddExpToHero Read (global::Com.Cyvenex.H1.Communication.SCAddExpToHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCAddExpToHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAddExpToHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAdvanceHero as fields 1: 1 heroSkills (repeated InstHeroSkill). Each list entry
+    /// is its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAdvanceHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAdvanceHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAdvanceHero), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+      if (heroSkills != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroSkill heroSkillsItem in heroSkills)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroSkillsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroSkillsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroSkillsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAdvanceHero, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAdvanceHero Read (global::Com.Cyvenex.H1.Communication.SCAdvanceHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+          if (heroSkills == null)
+          {
+            heroSkills = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill>();
+          }
+          int heroSkillsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroSkills.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroSkill) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroSkillsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroSkillsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAdvanceHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAdvanceHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCEvolvementHero, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCEvolvementHero value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCEvolvementHero))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCEvolvementHero), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCEvolvementHero, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCEvolvementHero Read (global::Com.Cyvenex.H1.Communication.SCEvolvementHero value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCEvolvementHero();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCEvolvementHero();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

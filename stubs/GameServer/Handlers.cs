@@ -15,12 +15,18 @@ namespace GameServer
 			On<CSRegister>(10006, Register);
 			On<CSLogin>(10008, Login);
 			On<CSCheckSDK>(10012, CheckSDK);
-			// No call site in the client names the order check's code yet (NetUrl has none).
+			// NetUrl.CheckOrder
 			On<CSCheckOrder>(10016, CheckOrder);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
 			On<CSBeginGame>(10010, BeginGame);
+			// Town
+			On<CSGameState>(10014, GameState);
+			// Heroes
+			On<CSAdvanceHero>(10020, AdvanceHero);
+			On<CSEvolvementHero>(10022, EvolvementHero);
+			On<CSAddExpToHero>(10024, AddExpToHero);
 		}
 	}
 }
