@@ -9,9 +9,9 @@ namespace Battle
     /// </summary>
     public static class ObjectPoolManager
     {
-        private static Dictionary<GameObject, List<GameObject>> mFree;
-        private static Dictionary<GameObject, GameObject> mPrefabOf;
-        private static List<GameObject> mPrefabs;
+        private static Dictionary<GameObject, List<GameObject>> mFree = new Dictionary<GameObject, List<GameObject>>();
+        private static Dictionary<GameObject, GameObject> mPrefabOf = new Dictionary<GameObject, GameObject>();
+        private static List<GameObject> mPrefabs = new List<GameObject>();
 
         public static void Init()
         {
