@@ -1,5 +1,5 @@
 // The battle's part of the first scene: the tagged BattleManager with the roots and prefabs it reads,
-// the tagged AudioManager, and the battle UI under "UI Root".
+// the tagged AudioManager and ResourceManager, and the battle UI (layout UI/BattleUI) under "UI Root".
 using System.Collections.Generic;
 using Battle;
 using UnityEngine;
@@ -29,44 +29,25 @@ namespace Host
             }
 
             GameObject uiRoot = GameObject.Find("UI Root") ?? new GameObject("UI Root");
-            BattleUIObj ui = Child(uiRoot, "BattleUI").AddComponent<BattleUIObj>();
-            ui.mHUD = Child(ui.gameObject, "mHUD").AddComponent<BattleHUD>();
-            ui.mHUD.mPortraitPanel = Child(ui.mHUD.gameObject, "mPortraitPanel").AddComponent<PortraitPanel>();
-            ui.mAutoBtn = Child(ui.mHUD.gameObject, "mAutoBtn").AddComponent<AutoBattleBtn>();
-            ui.mAutoBtn.gameObject.AddComponent<UISprite>();
-            ui.mAutoBtn.mPortraitPanel = ui.mHUD.mPortraitPanel;
-            ui.mAutoBtn.connectTip = Child(ui.mAutoBtn.gameObject, "connectTip").AddComponent<TweenAlpha>();
-            ui.mAutoBtn.tipLabel = Child(ui.mAutoBtn.connectTip.gameObject, "tipLabel").AddComponent<UILabel>();
-            ui.mAutoBtn.connectTip.gameObject.SetActive(false);
-            ui.mWordTip = MakeWordsTip(Child(ui.gameObject, "mWordTip"));
-            ui.mDialogPanel = Child(ui.gameObject, "mDialogPanel").AddComponent<DialogPanel>();
-            ui.mDialogPanel.mText = Child(ui.mDialogPanel.gameObject, "mText").AddComponent<UILabel>();
-            ui.mDialogPanel.gameObject.SetActive(false);
-            ui.mBackgroundForwardBtn = Child(ui.gameObject, "mBackgroundForwardBtn");
-            ui.mMoneyLabel = Child(ui.gameObject, "mMoneyLabel").AddComponent<UILabel>();
-            ui.mDropLabel = Child(ui.gameObject, "mDropLabel").AddComponent<UILabel>();
-            ui.mResultLabel = Child(ui.gameObject, "mResultLabel").AddComponent<UILabel>();
+            GameObject ui = Object.Instantiate(Resources.Load("UI/BattleUI")) as GameObject;
+            ui.name = "BattleUI";
+            ui.transform.SetParent(uiRoot.transform, false);
 
             GameObject go = new GameObject("BattleManager");
             go.tag = "BattleManager";
             BattleManager bm = go.AddComponent<BattleManager>();
-            bm.mUIMgr = ui;
+            bm.mUIMgr = ui.GetComponent<BattleUIObj>();
+            bm.mCoinEndPostion = bm.mUIMgr.transform.Find("mCoinEndPostion");
             bm.mCopyLevelObj = Child(go, "mCopyLevelObj");
             bm.mParticlesRoot = Child(go, "mParticlesRoot").transform;
             bm.mWordsTipRoot = Child(go, "mWordsTipRoot").transform;
             bm.mBgParticlesRoot = Child(go, "mBgParticlesRoot").transform;
             bm.mDropRoot = Child(go, "mDropRoot").transform;
-            bm.mCoinEndPostion = Child(ui.gameObject, "mCoinEndPostion").transform;
             bm.mCoinParticle = new List<GameObject>();
             bm.mScriptParticle = new List<GameObject>();
-            // The prefabs the battle copies: inactive templates, kept apart as assets are.
-            GameObject prefabs = new GameObject("BattlePrefabs");
-            bm.mBattleParticlePref = Child(prefabs, "BattleParticle");
-            bm.mBattleParticlePref.AddComponent<UniParticalTool>();
-            bm.mWordsTipPref = MakeWordsTip(Child(prefabs, "WordsTip")).gameObject;
-            bm.mDropPref = Child(prefabs, "Drop");
-            bm.mDropPref.AddComponent<DropKit>();
-            prefabs.SetActive(false);
+            bm.mBattleParticlePref = Resources.Load("Battle/BattleParticle") as GameObject;
+            bm.mWordsTipPref = Resources.Load("Battle/WordsTip") as GameObject;
+            bm.mDropPref = Resources.Load("Battle/Drop") as GameObject;
             bm.enabled = false;
             return bm;
         }
@@ -76,13 +57,6 @@ namespace Host
             GameObject go = new GameObject(name);
             go.transform.parent = parent.transform;
             return go;
-        }
-
-        static WordsTip MakeWordsTip(GameObject go)
-        {
-            WordsTip tip = go.AddComponent<WordsTip>();
-            tip.mLabel = Child(go, "mLabel").AddComponent<UILabel>();
-            return tip;
         }
     }
 }

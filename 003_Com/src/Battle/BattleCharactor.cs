@@ -172,14 +172,16 @@ namespace Battle
         }
 
         /// <summary>
-        /// Makes a character under parent from its data; a player faces right, a rival left. Its
-        /// skills come from the data's skills, skill i of type i (0 is the ultimate).
+        /// Makes a character's body (layout Battle/Charactor) under parent from its data; a player
+        /// faces right, a rival left. Its skills come from the data's skills, skill i of type i (0 is
+        /// the ultimate).
         /// </summary>
         public static BattleCharactor Create(CharactorData data, CampType camp, Transform parent)
         {
-            GameObject go = new GameObject(data.heroName);
+            GameObject go = Instantiate(Resources.Load("Battle/Charactor")) as GameObject;
+            go.name = data.heroName;
             go.transform.parent = parent;
-            BattleCharactor ch = go.AddComponent<BattleCharactor>();
+            BattleCharactor ch = go.GetComponent<BattleCharactor>();
             ch.Init(data, camp);
             return ch;
         }
