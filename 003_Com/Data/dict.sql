@@ -31,10 +31,10 @@ CREATE TABLE Dict_Hero_Quality_Equip (HQEId INTEGER PRIMARY KEY, HeroId INTEGER,
 CREATE TABLE Dict_Hero_Quality_Fight_Power (HQFPId INTEGER PRIMARY KEY, HeroId INTEGER, HQId INTEGER, HQFightPower REAL);
 CREATE TABLE Dict_Hero_Quality_Prop (HQPId INTEGER PRIMARY KEY, HeroId INTEGER, HQId INTEGER);
 CREATE TABLE Dict_Hero_Skill (HSId INTEGER PRIMARY KEY, HeroId INTEGER, HSFP INTEGER, HSFL INTEGER);
-CREATE TABLE Dict_Hero_Skill_Buff (HSBId INTEGER PRIMARY KEY, HSRId INTEGER, HSId INTEGER);
+CREATE TABLE Dict_Hero_Skill_Buff (HSBId INTEGER PRIMARY KEY, HSRId INTEGER, HSId INTEGER, BCId INTEGER, DefaultBuffTime REAL, TickTime REAL);
 CREATE TABLE Dict_Hero_Skill_Buff_Factor (HSBFId INTEGER PRIMARY KEY, HSBId INTEGER);
 CREATE TABLE Dict_Hero_Skill_Buff_Factor_Transform (HSBFTId INTEGER PRIMARY KEY, HSBFId INTEGER);
-CREATE TABLE Dict_Hero_Skill_Export (HSEId INTEGER PRIMARY KEY, HSRId INTEGER);
+CREATE TABLE Dict_Hero_Skill_Export (HSEId INTEGER PRIMARY KEY, HSRId INTEGER, SEId INTEGER, DefaultNum REAL, GrowUpNum REAL, ValType TEXT);
 CREATE TABLE Dict_Hero_Skill_Exprot_Transform (HSETId INTEGER PRIMARY KEY, HSEId INTEGER);
 CREATE TABLE Dict_Hero_Skill_Level (HSLId INTEGER PRIMARY KEY, HSId INTEGER, Level INTEGER);
 CREATE TABLE Dict_Hero_Skill_Projectile (HSPId INTEGER PRIMARY KEY, HSRId INTEGER);
@@ -78,9 +78,9 @@ INSERT INTO Dict_Hero_Skill VALUES (101,1,100,20),(102,1,120,25),(201,2,90,18),(
 INSERT INTO Dict_Hero_Skill_Level VALUES (1,101,1),(2,101,2),(3,201,1),(4,301,1);
 INSERT INTO Dict_Hero_Skill_Release VALUES (1011,101,0.5,1,0,0,0,0,0,0,0,1.0,0,2.0,1.0,0,'hit_sword','atk_sword'),(1021,102,0.8,2,0,0,1,0,0,0,0,0.8,0,2.0,1.5,0,'hit_sword','atk_sword'),(2011,201,0.4,1,0,0,0,0,0,0,0,1.0,0,8.0,1.0,0,'hit_arrow','atk_bow'),(3011,301,1.0,1,0,0,0,0,0,0,0,1.0,0,6.0,3.0,2.0,'hit_fire','atk_fire');
 INSERT INTO Dict_Hero_Skill_Select_Target VALUES (1,1011,1,1,1,'num',1,1),(2,2011,1,2,1,'num',1,1),(3,3011,1,3,3,'num',1,3);
-INSERT INTO Dict_Hero_Skill_Export VALUES (1,1011),(2,1021),(3,2011),(4,3011);
+INSERT INTO Dict_Hero_Skill_Export VALUES (1,1011,1,40,0,'attack'),(2,1021,1,60,0,'attack'),(3,2011,1,30,0,'attack'),(4,3011,2,50,0,'attack');
 INSERT INTO Dict_Hero_Skill_Triger VALUES (1,102,1,0.3,'percent');
-INSERT INTO Dict_Hero_Skill_Buff VALUES (1,1021,102);
+INSERT INTO Dict_Hero_Skill_Buff VALUES (1,1021,102,5,1.0,0);
 INSERT INTO Dict_Hero_Skill_Buff_Factor VALUES (1,1);
 INSERT INTO Dict_Hero_Skill_Projectile VALUES (1,2011);
 INSERT INTO Dict_Hero_Star VALUES (1,1,1,2.5,1.5,1.0),(2,2,1,1.5,2.5,1.0),(3,3,1,1.0,1.5,2.5);

@@ -8,13 +8,16 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroSkillBuffDao
 	{
 		private static readonly string cacheKey = "DictHeroSkillBuff";
-		private static readonly string selectSql = "SELECT HSBId,HSRId,HSId FROM Dict_Hero_Skill_Buff";
+		private static readonly string selectSql = "SELECT HSBId,HSRId,HSId,BCId,DefaultBuffTime,TickTime FROM Dict_Hero_Skill_Buff";
 
 		private static DictHeroSkillBuff GenerateModel(SQLiteQuery query) {
 			DictHeroSkillBuff model = new DictHeroSkillBuff() {
 				HSBId = query.GetInteger("HSBId"),
 				HSRId = query.GetInteger("HSRId"),
-				HSId = query.GetInteger("HSId")
+				HSId = query.GetInteger("HSId"),
+				BCId = query.GetInteger("BCId"),
+				DefaultBuffTime = (float)query.GetDouble("DefaultBuffTime"),
+				TickTime = (float)query.GetDouble("TickTime")
 			};
 			return model;
 		}

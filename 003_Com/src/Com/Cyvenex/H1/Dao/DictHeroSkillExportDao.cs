@@ -8,12 +8,16 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroSkillExportDao
 	{
 		private static readonly string cacheKey = "DictHeroSkillExport";
-		private static readonly string selectSql = "SELECT HSEId,HSRId FROM Dict_Hero_Skill_Export";
+		private static readonly string selectSql = "SELECT HSEId,HSRId,SEId,DefaultNum,GrowUpNum,ValType FROM Dict_Hero_Skill_Export";
 
 		private static DictHeroSkillExport GenerateModel(SQLiteQuery query) {
 			DictHeroSkillExport model = new DictHeroSkillExport() {
 				HSEId = query.GetInteger("HSEId"),
-				HSRId = query.GetInteger("HSRId")
+				HSRId = query.GetInteger("HSRId"),
+				SEId = query.GetInteger("SEId"),
+				DefaultNum = (float)query.GetDouble("DefaultNum"),
+				GrowUpNum = (float)query.GetDouble("GrowUpNum"),
+				ValType = query.GetString("ValType")
 			};
 			return model;
 		}
