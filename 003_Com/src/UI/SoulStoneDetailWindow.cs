@@ -42,39 +42,39 @@ namespace UI
         {
             m_nHeroId = heroId;
 
-            UIEquipment kEquip = UIEquipment.GetEquipById(UIHero.GetHeroById(m_nHeroId).m_nSoulStoneEquipId);
+            UIEquipment kEquip = UIEquipment.GetEquipById(UIHero.GetHeroById(m_nHeroId).stoneId);
 
             m_goCraftIcon.GetComponent<EquipCraftIcon>().Init(kEquip, false, false);
 
-            HeroSkinLabel.GetComponent<UILabel>().text = UIHero.GetHeroById(m_nHeroId).m_strName;
+            HeroSkinLabel.GetComponent<UILabel>().text = UIHero.GetHeroById(m_nHeroId).heroName;
 
             // An awake hero compares the count with the soul-stone cost, other heroes with the
             // advance food cost; a count of 0 is shown in red.
             if (UIHero.GetHeroById(m_nHeroId).m_bIsAwake)
             {
-                if (kEquip.m_nCount == 0)
+                if (kEquip.haveCount == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
             }
             else
             {
-                if (kEquip.m_nCount == 0)
+                if (kEquip.haveCount == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.m_nCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
                 }
             }
 
 
-            if (kEquip.m_vCanDuplicateCopies.Count > 0)
+            if (kEquip.copyDropList.Count > 0)
             {
                 m_goIcons.SetActive(true);
                 NoneHint.SetActive(false);
@@ -85,9 +85,9 @@ namespace UI
                 // the icon count are not shown.
                 foreach (GameObject goIcon in m_lstIcons)
                 {
-                    if (kEquip.m_vCanDuplicateCopies.Count > i)
+                    if (kEquip.copyDropList.Count > i)
                     {
-                        goIcon.GetComponent<CopyChooseItem>().Init(kEquip.m_vCanDuplicateCopies[i++], new UIEventListener.VoidDelegate(OnItemClick));
+                        goIcon.GetComponent<CopyChooseItem>().Init(kEquip.copyDropList[i++], new UIEventListener.VoidDelegate(OnItemClick));
                     }
                     else
                     {
@@ -107,21 +107,21 @@ namespace UI
             int i32CopyId = ob.GetComponent<CopyChooseItem>().GetCopyId();
 
             // Stages not yet unlocked show a hint instead of opening.
-            if (StaticData.m_dictCopy[i32CopyId].m_eDifficultType == SubCopyType.ELITE_COPY_UNOPEN || StaticData.m_dictCopy[i32CopyId].m_eDifficultType == SubCopyType.NORMAL_COPY_UNOPEN)
+            if (StaticData.dictCopyDataDic[i32CopyId].m_eDifficultType == SubCopyType.ELITE_COPY_UNOPEN || StaticData.dictCopyDataDic[i32CopyId].m_eDifficultType == SubCopyType.NORMAL_COPY_UNOPEN)
             {
                 BoxManager.CreatePopupTextBox(LanguageTools.GetText(4132));
                 return;
             }
 
             string PageName;
-            int i32ShowId = StaticData.m_dictCopy[i32CopyId].m_dictNormalCopy.m_nCapterId;
+            int i32ShowId = StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.m_nCapterId;
 
             // Only elite and normal level stages can open the map; any other type is ignored.
-            if (StaticData.m_dictCopy[i32CopyId].m_dictNormalCopy.copyType == CopyType.ELITE)
+            if (StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.copyType == CopyType.ELITE)
             {
                 PageName = SelectMap.GetOption(DictClassEnum.EliteCopy, i32ShowId, i32CopyId, false);
             }
-            else if (StaticData.m_dictCopy[i32CopyId].m_dictNormalCopy.copyType == CopyType.LEVEL)
+            else if (StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.copyType == CopyType.LEVEL)
             {
                 PageName = SelectMap.GetOption(DictClassEnum.NormalCopy, i32ShowId, i32CopyId, false);
             }
