@@ -1765,46 +1765,6 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes a CSCheckOrder, which has no fields of its own; exact type only, unknown fields
-    /// appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder), ((object) value).GetType());
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a CSCheckOrder, mirroring Write: the object is created lazily, the last occurrence of
-    /// a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CSCheckOrder Read (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          default:
-          if (value == null)
-          {
-            value = new CSCheckOrder();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new CSCheckOrder();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
     /// Writes a CSAddObject as fields 1 to 4: 1 classId (int), 2 objecId (int), 3 propId (int), 4
     /// valNum (int). Zero numbers, false, null and default values are omitted; exact type only,
     /// unknown fields appended last.
@@ -2268,6 +2228,72 @@ namespace Com.Cyvenex.H1.Communication
       if (value == null)
       {
         value = new ConfigZone();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSCheckOrder as fields 1: 1 orderStr (string). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder), ((object) value).GetType());
+      string orderStr = value.orderStr;
+      switch (orderStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(orderStr, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSCheckOrder, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSCheckOrder Read (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string orderStr = reader.ReadString();
+          if (orderStr != null)
+          {
+            value.orderStr = orderStr;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSCheckOrder();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;

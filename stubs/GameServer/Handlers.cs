@@ -15,8 +15,8 @@ namespace GameServer
 			On<CSRegister>(10006, Register);
 			On<CSLogin>(10008, Login);
 			On<CSCheckSDK>(10012, CheckSDK);
-			// No call site in the client names the order check's code yet.
-			On<CSCheckOrder>(10014, CheckOrder);
+			// The order check's code is the client's NetUrl.CheckOrder (10014 is the game state's).
+			On<CSCheckOrder>(10016, CheckOrder);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game

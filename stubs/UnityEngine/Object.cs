@@ -258,6 +258,7 @@ namespace UnityEngine
     public class Material : Object
     {
         public int renderQueue = 2000;
+        public Texture mainTexture;
     }
 
     public class Transform : Component

@@ -13,6 +13,7 @@ namespace NetWork.Layer
         BeginGame = 10010,         // CSBeginGame
         CheckSDK = 10012,          // CSCheckSDK
         GameState = 10014,         // CSGameState
+        CheckOrder = 10016,        // CSCheckOrder
         AdvanceHero = 10020,       // CSAdvanceHero
         EvolvementHero = 10022,    // CSEvolvementHero
         AddExpToHero = 10024,      // CSAddExpToHero

@@ -15,6 +15,14 @@ public class UISprite : UIWidget
 public class UITexture : UIWidget
 {
     public Texture mainTexture;
+    Material mat;
+
+    /// <summary>The material it draws with, holding its texture.</summary>
+    public Material material
+    {
+        get { if (mat == null) mat = new Material(); mat.mainTexture = mainTexture; return mat; }
+        set { mat = value; }
+    }
 }
 
 public class UIRoot : MonoBehaviour
