@@ -80,7 +80,7 @@ public class ManagerController : MonoBehaviour
 
 
 	public void LoginToBattle() {
-		StaticData.isFristSetForce.SetGuardData();
+		StaticData.battleLevelData.SetGuardData();
 
 		StaticData.loadScene = SceneType.BATTLE;
 

@@ -99,7 +99,7 @@ public class SDKTools{
 			string loginMD5=scCheckSDK.loginmd5;
 			
 			LoginManager.getInstance().m_LoginAccountId=platformUserId;
-			LoginManager.getInstance().m_LoginAccountKey=loginMD5;
+			LoginManager.getInstance().m_Password=loginMD5;
 			ServerToken=token;
 			sdkLoginChecked=true;
 			agreeNextInit=true;
@@ -152,8 +152,8 @@ public class SDKTools{
 				InstPlayer tempPlayer = ProtoToModel.toInstPlayer(scCheckOrder.player);
 				InstPlayerEconomy tempEconomy=
 					ProtoToModel.toInstPlayerEconomy(scCheckOrder.playerEconomy);
-				StaticData.selfInfo.SetData(tempPlayer);
-				StaticData.selfInfo.SetData(tempEconomy);
+				StaticData.userData.SetData(tempPlayer);
+				StaticData.userData.SetData(tempEconomy);
 				BoxManager.CreateOrderSuccess(LanguageTools.GetText(2852));
 
 				if( scCheckOrder.ykExtProp !=  null)
@@ -169,7 +169,7 @@ public class SDKTools{
 							task.state  =1;
 							 DataMessageTool.AddMessage(DataMessage.TAG_CHANGE,4);
 						}
-					   StaticData.selfInfo.oneClickState =itemExtendsPro.valueDouble.Value;
+					   StaticData.userData.oneClickState =itemExtendsPro.valueDouble.Value;
 
 					}
 				}

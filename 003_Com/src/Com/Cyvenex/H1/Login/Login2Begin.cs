@@ -57,7 +57,8 @@ namespace Com.Cyvenex.H1.Login
 
 			CSBeginGame msg = new CSBeginGame();
 			msg.accountId = mgr.m_LoginAccountId;
-			msg.accountKey = mgr.m_LoginAccountKey;
+			// 平台登陆时, 以服务器验证SDK登陆后给的令牌开始
+			msg.accountKey = SDKTools.platformId != 0 ? SDKTools.ServerToken : mgr.m_LoginAccountKey;
 			msg.zoneId = mgr.selectedZone == null ? 0 : mgr.selectedZone.ZoneId;
 
 			NetManager.instance.SendHttp((int)NetUrl.BeginGame, msg, BeginGameDone, true);

@@ -268,9 +268,9 @@ namespace Com.Cyvenex.H1.Login
             {
                 Resources.UnloadAsset(main.login_captain[i].mainTexture);
             }
-            // The scene to load depends on the new-player config type: 0 goes to battle, anything
-            // else to the main UI.
-            if (StaticData.PlayerInit.NewPlayerVo.cfg_newPlayer.type == 0)
+            // The scene to load depends on the player's first guide step: 0 (a new player) goes to
+            // the guard battle, anything else to the main UI.
+            if (StaticData.userData.userguide.steps[0] == 0)
             {
                 ManagerController.instance.LoginToBattle();
             }
