@@ -20,7 +20,6 @@ namespace GameServer
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
-			// No call site in the client names begin game's code yet.
 			On<CSBeginGame>(10010, BeginGame);
 		}
 	}
