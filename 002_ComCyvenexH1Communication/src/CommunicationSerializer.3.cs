@@ -28,6 +28,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 2:
 					Write((ArenaReportItem)value, dest);
 					return;
+				case 6:
+					Write((CodeResult)value, dest);
+					return;
 				case 10:
 					Write((ConfigGameResourceUpdate)value, dest);
 					return;
@@ -37,11 +40,23 @@ namespace Com.Cyvenex.H1.Communication
 				case 35:
 					Write((CSAddObject)value, dest);
 					return;
+				case 41:
+					Write((CSAskBoxList)value, dest);
+					return;
+				case 43:
+					Write((CSAskLevGiftReward)value, dest);
+					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
 					return;
 				case 57:
 					Write((CSBeginGame)value, dest);
+					return;
+				case 62:
+					Write((CSChanageHeadPoto)value, dest);
+					return;
+				case 66:
+					Write((CSChangePlayerName)value, dest);
 					return;
 				case 68:
 					Write((CSCheckOrder)value, dest);
@@ -49,14 +64,35 @@ namespace Com.Cyvenex.H1.Communication
 				case 70:
 					Write((CSCheckSDK)value, dest);
 					return;
+				case 83:
+					Write((CSGamble)value, dest);
+					return;
 				case 85:
 					Write((CSGameVersion)value, dest);
+					return;
+				case 88:
+					Write((CSGetLevReward)value, dest);
+					return;
+				case 90:
+					Write((CSGetMailAccessory)value, dest);
 					return;
 				case 104:
 					Write((CSLogin)value, dest);
 					return;
+				case 106:
+					Write((CSMailReadState)value, dest);
+					return;
 				case 115:
 					Write((CSRegister)value, dest);
+					return;
+				case 124:
+					Write((CSSignIn)value, dest);
+					return;
+				case 130:
+					Write((CSUseActiveCode)value, dest);
+					return;
+				case 267:
+					Write((GambleResult)value, dest);
 					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
@@ -73,6 +109,12 @@ namespace Com.Cyvenex.H1.Communication
 				case 305:
 					Write((InstPlayerMailbox)value, dest);
 					return;
+				case 320:
+					Write((LevGiftItem)value, dest);
+					return;
+				case 321:
+					Write((LevGiftReward)value, dest);
+					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
 					return;
@@ -88,17 +130,35 @@ namespace Com.Cyvenex.H1.Communication
 				case 337:
 					Write((PlatformRechargeLog)value, dest);
 					return;
+				case 338:
+					Write((PlayerBox)value, dest);
+					return;
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
 				case 344:
 					Write((SCAddObject)value, dest);
 					return;
+				case 350:
+					Write((SCAskBoxList)value, dest);
+					return;
+				case 352:
+					Write((SCAskLevGiftReward)value, dest);
+					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
 					return;
+				case 371:
+					Write((SCChanageHeadPoto)value, dest);
+					return;
+				case 375:
+					Write((SCChangePlayerName)value, dest);
+					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 392:
+					Write((SCGamble)value, dest);
 					return;
 				case 394:
 					Write((SCGameVersion)value, dest);
@@ -139,8 +199,17 @@ namespace Com.Cyvenex.H1.Communication
 				case 413:
 					Write((SCLogin)value, dest);
 					return;
+				case 415:
+					Write((SCMailReadState)value, dest);
+					return;
 				case 424:
 					Write((SCRegister)value, dest);
+					return;
+				case 433:
+					Write((SCSignIn)value, dest);
+					return;
+				case 439:
+					Write((SCUseActiveCode)value, dest);
 					return;
 				case 449:
 					Write((UnionReward)value, dest);
@@ -154,26 +223,50 @@ namespace Com.Cyvenex.H1.Communication
 			{
 				case 2:
 					return Read((ArenaReportItem)value, source);
+				case 6:
+					return Read((CodeResult)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 41:
+					return Read((CSAskBoxList)value, source);
+				case 43:
+					return Read((CSAskLevGiftReward)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
 				case 57:
 					return Read((CSBeginGame)value, source);
+				case 62:
+					return Read((CSChanageHeadPoto)value, source);
+				case 66:
+					return Read((CSChangePlayerName)value, source);
 				case 68:
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 83:
+					return Read((CSGamble)value, source);
 				case 85:
 					return Read((CSGameVersion)value, source);
+				case 88:
+					return Read((CSGetLevReward)value, source);
+				case 90:
+					return Read((CSGetMailAccessory)value, source);
 				case 104:
 					return Read((CSLogin)value, source);
+				case 106:
+					return Read((CSMailReadState)value, source);
 				case 115:
 					return Read((CSRegister)value, source);
+				case 124:
+					return Read((CSSignIn)value, source);
+				case 130:
+					return Read((CSUseActiveCode)value, source);
+				case 267:
+					return Read((GambleResult)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
 				case 298:
@@ -184,6 +277,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerMailAccessory)value, source);
 				case 305:
 					return Read((InstPlayerMailbox)value, source);
+				case 320:
+					return Read((LevGiftItem)value, source);
+				case 321:
+					return Read((LevGiftReward)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -194,14 +291,26 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformActivateCodeType)value, source);
 				case 337:
 					return Read((PlatformRechargeLog)value, source);
+				case 338:
+					return Read((PlayerBox)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 350:
+					return Read((SCAskBoxList)value, source);
+				case 352:
+					return Read((SCAskLevGiftReward)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
+				case 371:
+					return Read((SCChanageHeadPoto)value, source);
+				case 375:
+					return Read((SCChangePlayerName)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 392:
+					return Read((SCGamble)value, source);
 				case 394:
 					return Read((SCGameVersion)value, source);
 				case 395:
@@ -228,8 +337,14 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCInitArena)value, source);
 				case 413:
 					return Read((SCLogin)value, source);
+				case 415:
+					return Read((SCMailReadState)value, source);
 				case 424:
 					return Read((SCRegister)value, source);
+				case 433:
+					return Read((SCSignIn)value, source);
+				case 439:
+					return Read((SCUseActiveCode)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
 			}

@@ -2272,5 +2272,1647 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSMailReadState as fields 1: 1 PMId (long). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSMailReadState value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSMailReadState))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSMailReadState), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSMailReadState, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSMailReadState Read (global::Com.Cyvenex.H1.Communication.CSMailReadState value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSMailReadState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSMailReadState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSMailReadState();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCMailReadState, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCMailReadState value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCMailReadState))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCMailReadState), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCMailReadState, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCMailReadState Read (global::Com.Cyvenex.H1.Communication.SCMailReadState value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCMailReadState();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCMailReadState();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSGetMailAccessory as fields 1: 1 PMId (long). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGetMailAccessory value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGetMailAccessory))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGetMailAccessory), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGetMailAccessory, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGetMailAccessory Read (global::Com.Cyvenex.H1.Communication.CSGetMailAccessory value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSGetMailAccessory();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSGetMailAccessory();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGetMailAccessory();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskBoxList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskBoxList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskBoxList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskBoxList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskBoxList, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskBoxList Read (global::Com.Cyvenex.H1.Communication.CSAskBoxList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskBoxList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskBoxList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskBoxList as fields 1: 1 boxes (repeated PlayerBox). Each list entry is its own
+    /// field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskBoxList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskBoxList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskBoxList), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.PlayerBox> boxes = value.boxes;
+      if (boxes != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.PlayerBox boxesItem in boxes)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken boxesToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) boxesItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(boxesItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(boxesToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskBoxList, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskBoxList Read (global::Com.Cyvenex.H1.Communication.SCAskBoxList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskBoxList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.PlayerBox> boxes = value.boxes;
+          if (boxes == null)
+          {
+            boxes = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.PlayerBox>();
+          }
+          int boxesField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken boxesToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            boxes.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.PlayerBox) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(boxesToken, reader);
+          }
+          while (reader.TryReadFieldHeader(boxesField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskBoxList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskBoxList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSGamble as fields 1 to 2: 1 times (int), 2 BTId (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGamble value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGamble))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGamble), ((object) value).GetType());
+      int times = value.times;
+      if (times != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(times, writer);
+      }
+      int btId = value.BTId;
+      if (btId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(btId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGamble, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGamble Read (global::Com.Cyvenex.H1.Communication.CSGamble value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSGamble();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int times = reader.ReadInt32();
+          value.times = times;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSGamble();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int btId = reader.ReadInt32();
+          value.BTId = btId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSGamble();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGamble();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCGamble as fields 1: 1 itemList (repeated GambleResult). Each list entry is its
+    /// own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCGamble value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCGamble))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCGamble), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.GambleResult> itemList = value.itemList;
+      if (itemList != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.GambleResult itemListItem in itemList)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemListToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemListItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemListItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemListToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCGamble, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCGamble Read (global::Com.Cyvenex.H1.Communication.SCGamble value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCGamble();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.GambleResult> itemList = value.itemList;
+          if (itemList == null)
+          {
+            itemList = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.GambleResult>();
+          }
+          int itemListField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemListToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            itemList.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.GambleResult) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemListToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemListField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCGamble();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCGamble();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskLevGiftReward, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskLevGiftReward value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskLevGiftReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskLevGiftReward), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskLevGiftReward, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskLevGiftReward Read (global::Com.Cyvenex.H1.Communication.CSAskLevGiftReward value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskLevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskLevGiftReward();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskLevGiftReward as fields 1 to 3: 1 extProp (a nested InstPlayerExtendsProp), 2
+    /// LevGiftStr (string), 3 item (repeated LevGiftItem). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskLevGiftReward value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskLevGiftReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskLevGiftReward), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp extProp = value.extProp;
+      if (extProp != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken extPropToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) extProp, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(extProp, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(extPropToken, writer);
+      }
+      string levGiftStr = value.LevGiftStr;
+      switch (levGiftStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(levGiftStr, writer);
+        break;
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.LevGiftItem> item = value.item;
+      if (item != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.LevGiftItem itemItem in item)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskLevGiftReward, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskLevGiftReward Read (global::Com.Cyvenex.H1.Communication.SCAskLevGiftReward value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskLevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken extPropToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp extProp = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.extProp, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(extPropToken, reader);
+          if (extProp != null)
+          {
+            value.extProp = extProp;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCAskLevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string levGiftStr = reader.ReadString();
+          if (levGiftStr != null)
+          {
+            value.LevGiftStr = levGiftStr;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCAskLevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.LevGiftItem> item = value.item;
+          if (item == null)
+          {
+            item = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.LevGiftItem>();
+          }
+          int itemField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            item.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.LevGiftItem) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskLevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskLevGiftReward();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSGetLevReward as fields 1: 1 levId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSGetLevReward value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSGetLevReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSGetLevReward), ((object) value).GetType());
+      int levId = value.levId;
+      if (levId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(levId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSGetLevReward, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSGetLevReward Read (global::Com.Cyvenex.H1.Communication.CSGetLevReward value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSGetLevReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int levId = reader.ReadInt32();
+          value.levId = levId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSGetLevReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSGetLevReward();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSUseActiveCode as fields 1: 1 codeNum (string). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSUseActiveCode value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSUseActiveCode))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSUseActiveCode), ((object) value).GetType());
+      string codeNum = value.codeNum;
+      switch (codeNum)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(codeNum, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSUseActiveCode, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSUseActiveCode Read (global::Com.Cyvenex.H1.Communication.CSUseActiveCode value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSUseActiveCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string codeNum = reader.ReadString();
+          if (codeNum != null)
+          {
+            value.codeNum = codeNum;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSUseActiveCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSUseActiveCode();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCUseActiveCode as fields 1: 1 itemList (repeated CodeResult). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCUseActiveCode value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCUseActiveCode))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCUseActiveCode), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CodeResult> itemList = value.itemList;
+      if (itemList != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.CodeResult itemListItem in itemList)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemListToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemListItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemListItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemListToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCUseActiveCode, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCUseActiveCode Read (global::Com.Cyvenex.H1.Communication.SCUseActiveCode value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCUseActiveCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CodeResult> itemList = value.itemList;
+          if (itemList == null)
+          {
+            itemList = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CodeResult>();
+          }
+          int itemListField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemListToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            itemList.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.CodeResult) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemListToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemListField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCUseActiveCode();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCUseActiveCode();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSChangePlayerName as fields 1: 1 randomName (string). A value equal to its default
+    /// (0, false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSChangePlayerName value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSChangePlayerName))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSChangePlayerName), ((object) value).GetType());
+      string randomName = value.randomName;
+      switch (randomName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(randomName, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSChangePlayerName, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSChangePlayerName Read (global::Com.Cyvenex.H1.Communication.CSChangePlayerName value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSChangePlayerName();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string randomName = reader.ReadString();
+          if (randomName != null)
+          {
+            value.randomName = randomName;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSChangePlayerName();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSChangePlayerName();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCChangePlayerName, which has no fields of its own; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCChangePlayerName value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCChangePlayerName))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCChangePlayerName), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCChangePlayerName, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCChangePlayerName Read (global::Com.Cyvenex.H1.Communication.SCChangePlayerName value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCChangePlayerName();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCChangePlayerName();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSChanageHeadPoto as fields 1: 1 HPId (int). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSChanageHeadPoto value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSChanageHeadPoto))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSChanageHeadPoto), ((object) value).GetType());
+      int hpId = value.HPId;
+      if (hpId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(hpId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSChanageHeadPoto, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSChanageHeadPoto Read (global::Com.Cyvenex.H1.Communication.CSChanageHeadPoto value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSChanageHeadPoto();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int hpId = reader.ReadInt32();
+          value.HPId = hpId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSChanageHeadPoto();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSChanageHeadPoto();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCChanageHeadPoto, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCChanageHeadPoto value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCChanageHeadPoto))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCChanageHeadPoto), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCChanageHeadPoto, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCChanageHeadPoto Read (global::Com.Cyvenex.H1.Communication.SCChanageHeadPoto value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCChanageHeadPoto();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCChanageHeadPoto();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSSignIn, which has no fields of its own; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSSignIn value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSSignIn))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSSignIn), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSSignIn, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSSignIn Read (global::Com.Cyvenex.H1.Communication.CSSignIn value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSSignIn();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSSignIn();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCSignIn, which has no fields of its own; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCSignIn value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCSignIn))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCSignIn), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCSignIn, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCSignIn Read (global::Com.Cyvenex.H1.Communication.SCSignIn value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCSignIn();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCSignIn();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlayerBox as fields 1 to 5: 1 FreeCD (long), 2 FreeCount (int), 3 WeekHotHero
+    /// (int), 4 DayHotHeros (repeated int), 5 BTId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlayerBox value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlayerBox))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlayerBox), ((object) value).GetType());
+      long freeCD = value.FreeCD;
+      if (freeCD != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(freeCD, writer);
+      }
+      int freeCount = value.FreeCount;
+      if (freeCount != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(freeCount, writer);
+      }
+      int weekHotHero = value.WeekHotHero;
+      if (weekHotHero != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(weekHotHero, writer);
+      }
+      global::System.Collections.Generic.List<int> dayHotHeros = value.DayHotHeros;
+      if (dayHotHeros != null)
+      {
+        foreach (int dayHotHerosItem in dayHotHeros)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(dayHotHerosItem, writer);
+        }
+      }
+      int btId = value.BTId;
+      if (btId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(btId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerBox, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlayerBox Read (global::Com.Cyvenex.H1.Communication.PlayerBox value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlayerBox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long freeCD = reader.ReadInt64();
+          value.FreeCD = freeCD;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new PlayerBox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int freeCount = reader.ReadInt32();
+          value.FreeCount = freeCount;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new PlayerBox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int weekHotHero = reader.ReadInt32();
+          value.WeekHotHero = weekHotHero;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new PlayerBox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<int> dayHotHeros = value.DayHotHeros;
+          if (dayHotHeros == null)
+          {
+            dayHotHeros = new global::System.Collections.Generic.List<int>();
+          }
+          if (reader.WireType == global::ProtoBuf.WireType.String)
+          {
+            global::ProtoBuf.SubItemToken dayHotHerosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+              dayHotHeros.Add(reader.ReadInt32());
+            global::ProtoBuf.ProtoReader.EndSubItem(dayHotHerosToken, reader);
+            continue;
+          }
+          int dayHotHerosField = reader.FieldNumber;
+          do
+          {
+            dayHotHeros.Add(reader.ReadInt32());
+          }
+          while (reader.TryReadFieldHeader(dayHotHerosField));
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new PlayerBox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int btId = reader.ReadInt32();
+          value.BTId = btId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new PlayerBox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new PlayerBox();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a GambleResult as fields 1 to 3: 1 ClassId (int), 2 ObjId (int), 3 valNum (int). A
+    /// value equal to its default (0, false, null, or the declared [DefaultValue]) is omitted;
+    /// exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.GambleResult value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.GambleResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.GambleResult), ((object) value).GetType());
+      int classId = value.ClassId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int objId = value.ObjId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int valNum = value.valNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a GambleResult, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.GambleResult Read (global::Com.Cyvenex.H1.Communication.GambleResult value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new GambleResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.ClassId = classId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new GambleResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.ObjId = objId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new GambleResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.valNum = valNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new GambleResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new GambleResult();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a LevGiftItem as fields 1 to 2: 1 levId (int), 2 reward (repeated LevGiftReward). A
+    /// value equal to its default (0, false, null, or the declared [DefaultValue]) is omitted;
+    /// exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.LevGiftItem value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.LevGiftItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.LevGiftItem), ((object) value).GetType());
+      int levId = value.levId;
+      if (levId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(levId, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.LevGiftReward> reward = value.reward;
+      if (reward != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.LevGiftReward rewardItem in reward)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken rewardToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) rewardItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(rewardItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(rewardToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a LevGiftItem, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.LevGiftItem Read (global::Com.Cyvenex.H1.Communication.LevGiftItem value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new LevGiftItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int levId = reader.ReadInt32();
+          value.levId = levId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new LevGiftItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.LevGiftReward> reward = value.reward;
+          if (reward == null)
+          {
+            reward = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.LevGiftReward>();
+          }
+          int rewardField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken rewardToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            reward.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.LevGiftReward) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(rewardToken, reader);
+          }
+          while (reader.TryReadFieldHeader(rewardField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new LevGiftItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new LevGiftItem();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CodeResult as fields 1 to 6: 1 ClassId (int), 2 PropId (int), 3 ObjId (int), 4
+    /// valNum (int), 5 hero (a nested InstPlayerHero), 6 heroSkills (repeated InstHeroSkill). A
+    /// value equal to its default (0, false, null, or the declared [DefaultValue]) is omitted;
+    /// exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CodeResult value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CodeResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CodeResult), ((object) value).GetType());
+      int classId = value.ClassId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int propId = value.PropId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      int objId = value.ObjId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int valNum = value.valNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayerHero hero = value.hero;
+      if (hero != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken heroToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) hero, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(hero, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(heroToken, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+      if (heroSkills != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroSkill heroSkillsItem in heroSkills)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroSkillsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroSkillsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroSkillsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CodeResult, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CodeResult Read (global::Com.Cyvenex.H1.Communication.CodeResult value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.ClassId = classId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.PropId = propId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.ObjId = objId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.valNum = valNum;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken heroToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerHero hero = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.hero, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(heroToken, reader);
+          if (hero != null)
+          {
+            value.hero = hero;
+            continue;
+          }
+          else
+            continue;
+          case 6:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> heroSkills = value.heroSkills;
+          if (heroSkills == null)
+          {
+            heroSkills = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill>();
+          }
+          int heroSkillsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroSkillsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroSkills.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroSkill) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroSkillsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroSkillsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CodeResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CodeResult();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a LevGiftReward as fields 1 to 5: 1 classId (int), 2 propId (int), 3 objId (int), 4
+    /// valNum (int), 5 descName (string). A value equal to its default (0, false, null, or the
+    /// declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.LevGiftReward value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.LevGiftReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.LevGiftReward), ((object) value).GetType());
+      int classId = value.classId;
+      if (classId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(classId, writer);
+      }
+      int propId = value.propId;
+      if (propId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(propId, writer);
+      }
+      int objId = value.objId;
+      if (objId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(objId, writer);
+      }
+      int valNum = value.valNum;
+      if (valNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(valNum, writer);
+      }
+      string descName = value.descName;
+      switch (descName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(descName, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a LevGiftReward, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.LevGiftReward Read (global::Com.Cyvenex.H1.Communication.LevGiftReward value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new LevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int classId = reader.ReadInt32();
+          value.classId = classId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new LevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int propId = reader.ReadInt32();
+          value.propId = propId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new LevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int objId = reader.ReadInt32();
+          value.objId = objId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new LevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int valNum = reader.ReadInt32();
+          value.valNum = valNum;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new LevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string descName = reader.ReadString();
+          if (descName != null)
+          {
+            value.descName = descName;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new LevGiftReward();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new LevGiftReward();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

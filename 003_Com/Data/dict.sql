@@ -111,7 +111,7 @@ INSERT INTO Dict_Seller_Talk VALUES (1,1);
 INSERT INTO Dict_VIP_Level VALUES (1,1,100,'VIP1'),(2,2,500,'VIP2'),(3,3,1000,'VIP3');
 INSERT INTO Dict_VIP_Auth VALUES (1,1,0,0,59,1,'num'),(2,2,0,0,59,2,'num'),(3,2,0,0,60,1,'num'),(4,1,0,0,61,1,'num'),(5,3,0,0,62,1,'num');
 INSERT INTO Dict_VIP_Func_Desc VALUES (1,1,'One copy reset a day',1);
-INSERT INTO Dict_Sign_In_Reward VALUES (1,2024,1,1,1001,0,1,'num',0,1,1),(2,2024,1,1,3001,0,2,'num',1,2,2),(3,2024,1,0,0,1,100,'num',0,1,3);
+INSERT INTO Dict_Sign_In_Reward VALUES (1,2024,1,2,1001,0,1,'num',0,1,1),(2,2024,1,2,3001,0,2,'num',1,2,2),(3,2024,1,0,0,1,100,'num',0,1,3);
 INSERT INTO Dict_Task_Type VALUES (1,'Daily','DAILY');
 INSERT INTO Dict_Task VALUES (7,1,'Check in','0',1,0,1,'Check the rewards today.'),(8,1,'Win a battle','0',2,0,2,'Win one copy battle.');
 INSERT INTO Dict_Task_Target VALUES (1,7,0,0,1,1,'num'),(2,8,0,0,2,1,'num');

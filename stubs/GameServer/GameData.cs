@@ -8,7 +8,7 @@ using System.Text.Json;
 
 namespace GameServer
 {
-	public class GameData
+	public partial class GameData
 	{
 		static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
 
@@ -98,7 +98,7 @@ namespace GameServer
 	}
 
 	/// <summary>A player's state: the data file's new player, and each player made from it.</summary>
-	public class PlayerState
+	public partial class PlayerState
 	{
 		public string nickName = "";
 		public int iconHeroId;
@@ -160,7 +160,7 @@ namespace GameServer
 		public int exitNum;
 	}
 
-	public class Mail
+	public partial class Mail
 	{
 		public long id;
 		public string title = "";

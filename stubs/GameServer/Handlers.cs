@@ -22,6 +22,19 @@ namespace GameServer
 			// Game
 			// No call site in the client names begin game's code yet.
 			On<CSBeginGame>(10010, BeginGame);
+			// Pages
+			On<CSChangePlayerName>(10054, ChangePlayerName);
+			On<CSChanageHeadPoto>(10055, ChanageHeadPoto);
+			On<CSMailReadState>(10072, MailReadState);
+			On<CSGetMailAccessory>(10074, GetMailAccessory);
+			On<CSAskBoxList>(10110, AskBoxList);
+			On<CSGamble>(10112, Gamble);
+			// No call site in the client sends the sign-in; 10114 is the free code between the box's
+			// and the sign-in info's.
+			On<CSSignIn>(10114, SignIn);
+			On<CSUseActiveCode>(10156, UseActiveCode);
+			On<CSAskLevGiftReward>(10198, AskLevGiftReward);
+			On<CSGetLevReward>(10200, GetLevReward);
 		}
 	}
 }
