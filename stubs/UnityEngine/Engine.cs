@@ -133,6 +133,8 @@ namespace UnityEngine
                 m.coroutines.RemoveAll(c => c.done);
             }
             foreach (MonoBehaviour m in live) if (Live(m)) Call(m, "LateUpdate", null);
+            foreach (MonoBehaviour m in live) if (Live(m)) Call(m, "OnGUI", null);
+            GUI.EndPass();
             foreach (KeyValuePair<Object, float> d in pendingDestroy.ToArray())
             {
                 if (d.Value > Time.time) continue;

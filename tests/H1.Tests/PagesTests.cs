@@ -39,14 +39,38 @@ namespace H1.Tests
             server.Stop();
         }
 
+        static bool Until(Func<bool> condition)
+        {
+            return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
+        }
+
         /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
         static object Ask(int code, object message)
         {
             bool answered = false;
             object body = null;
             NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
-            Assert.True(Engine.FramesUntil(() => { if (answered) return true; Thread.Sleep(5); return false; }, 2000));
+            Assert.True(Until(() => answered));
             return body;
+        }
+
+        [Fact]
+        public void TreasureBox_ListTheBoxes_OpenOneFreeThenPaid_SeeTheResults()
+        {
+            Host.Scene.MakeUI().OpenPage("TreasureBox", string.Empty);
+            GUI.Click(50, 250);
+            Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("Box ID1"))));
+            Assert.Contains(" FREE COUNT 1", GUI.Drawn.Find(t => t.Contains("Box ID1")));
+
+            GUI.Type(150, 310, "1");
+            GUI.Type(150, 340, "1");
+            GUI.Click(150, 250);
+            Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
+            int money = player.money;
+            GUI.Click(150, 250);
+            Assert.True(Until(() => player.money != money));
+            Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
+            Assert.True(player.money == money - 100 || player.money == money - 50);
         }
 
         [Fact]

@@ -56,7 +56,7 @@ namespace UI
                     break;
             }
             // The count gets an "x" prefix, for example 3 shows as "x3".
-            countLabel.ࡴ = "x" + count;
+            countLabel.text = "x" + count;
         }
     }
 }

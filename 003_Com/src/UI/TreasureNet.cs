@@ -109,7 +109,7 @@ namespace UI
             {
                 // int.Parse throws if either field is empty or not a number, and then no request
                 // is sent.
-                SendOpenBoxRequest(int.Parse(boxId), int.Parse(times));
+                SendOpenBoxRequest(int.Parse(times), int.Parse(boxId));
             }
         }
     }

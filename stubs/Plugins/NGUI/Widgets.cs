@@ -19,6 +19,8 @@ public class UIWidget : MonoBehaviour
 public class UILabel : UIWidget
 {
     public string text = "";
+    /// <summary>The width the text wraps at (0: no wrap); no text is drawn here, so it is only kept.</summary>
+    public int mLineWidth;
 }
 
 /// <summary>Calls its onClick handlers when its object is clicked (the OnClick message), while enabled.</summary>
