@@ -24,7 +24,7 @@ CREATE TABLE Dict_Goods_Desc (GDId INTEGER PRIMARY KEY, GoodsId INTEGER, EQLId I
 CREATE TABLE Dict_Goods_Prop (GPId INTEGER PRIMARY KEY, GoodsId INTEGER, ClassId INTEGER, ObjId INTEGER, PropId INTEGER, LevelProp INTEGER, PropValue REAL);
 CREATE TABLE Dict_Goods_Quality (GoodsId INTEGER PRIMARY KEY, GQuality INTEGER);
 CREATE TABLE Dict_Head_Poto (HPId INTEGER PRIMARY KEY, HPTId INTEGER, ShowOrder INTEGER, ModelId INTEGER, IconName TEXT);
-CREATE TABLE Dict_Head_Poto_Type (HPTId INTEGER PRIMARY KEY);
+CREATE TABLE Dict_Head_Poto_Type (HPTId INTEGER PRIMARY KEY, IconHide TEXT, VipLevel INTEGER, GetWay TEXT, Requirement TEXT);
 CREATE TABLE Dict_Hero (HeroId INTEGER PRIMARY KEY, HType INTEGER, ResourceName TEXT, StarGoodsId INTEGER, TypeClassId INTEGER, ModelId TEXT);
 CREATE TABLE Dict_Hero_Quality (HQId INTEGER PRIMARY KEY, HQExp INTEGER);
 CREATE TABLE Dict_Hero_Quality_Equip (HQEId INTEGER PRIMARY KEY, HeroId INTEGER, HQId INTEGER, GoodsId INTEGER);
@@ -117,3 +117,5 @@ INSERT INTO Dict_Task VALUES (7,1,'Check in','0',1,0,1,'Check the rewards today.
 INSERT INTO Dict_Task_Target VALUES (1,7,0,0,1,1,'num'),(2,8,0,0,2,1,'num');
 INSERT INTO Dict_Task_Reward VALUES (1,7,1,0,0,1,100,'num'),(2,8,2,1,3001,0,1,'num');
 INSERT INTO Dict_Module VALUES (1,'Arena',10),(2,'Mine',15);
+INSERT INTO Dict_Head_Poto_Type VALUES (1,'1',0,'Heroes','own the hero'),(2,'1',0,'Pictures','everyone'),(3,'0',0,'Events','not yet');
+INSERT INTO Dict_Head_Poto VALUES (1,1,1,1,''),(2,1,2,2,''),(3,2,1,0,'head_moon'),(4,2,2,0,'head_sun'),(5,3,1,0,'head_event');

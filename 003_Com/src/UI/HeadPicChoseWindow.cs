@@ -62,7 +62,7 @@ namespace UI
                 }
 
                 //头像类型ID
-                int headTypeId = headType.LType;
+                int headTypeId = headType.HPTId;
                  //头像类型对应的VIP等级限制。
                 int vip = headType.VipLevel.Value;
 
@@ -104,22 +104,22 @@ namespace UI
                     backCellId = string.Empty;
                     // Hero-linked avatars use that hero's frame. All others use their own Gztupian
                     // image.
-                    if(picInfo.HeroId != null && picInfo.HeroId > 0)
+                    if(picInfo.ModelId != null && picInfo.ModelId > 0)
                     {
-                        backCellId = DictHeroDataBlo.GetDictHeroByHeroId(picInfo.HeroId.Value).BackCellId;
+                        backCellId = DictHeroDataBlo.GetDictHeroByHeroId(picInfo.ModelId.Value).ModelId;
                     }
                     else
                     {
-                        backCellId = picInfo.Gztupian;
+                        backCellId = picInfo.IconName;
                     }
-                    if(picInfo.HeroId.HasValue && UIHero.GetHeroById(picInfo.HeroId.Value) != null)
+                    if(picInfo.ModelId.HasValue && UIHero.GetHeroById(picInfo.ModelId.Value) != null)
                     {
                         // A VIP level of 0 means no limit. Otherwise an avatar is hidden while the
                         // owned hero's lvlVip is below the type's level. Avatars without an owned
                         // hero are not checked.
                         if (vip != 0)
                         {
-                            if (UIHero.GetHeroById(picInfo.HeroId.Value).lvlVip < vip)
+                            if (UIHero.GetHeroById(picInfo.ModelId.Value).level < vip)
                             {
                                 continue;
                             }
@@ -136,7 +136,7 @@ namespace UI
                     headPicObject.GetComponent<TemplateIcon>().Init(backCellName, backCellId);
 
                     //go.name保存了实例化的头像的ID.
-                    (headPicObject as Object).name = picInfo.Id.ToString();
+                    (headPicObject as Object).name = picInfo.HPId.ToString();
                     headPicObject.SetActive(true);
 
                     //复制的头像添加到对应的simpleGrid中。

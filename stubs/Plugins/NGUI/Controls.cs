@@ -45,6 +45,13 @@ public class UIGrid : MonoBehaviour
         Reposition();
     }
 
+    /// <summary>Makes trans a child of the grid and lays the grid out again.</summary>
+    public void AddChild(Transform trans)
+    {
+        trans.parent = transform;
+        Reposition();
+    }
+
     public void Reposition()
     {
         List<Transform> list = new List<Transform>();
@@ -109,11 +116,22 @@ public class UIInput : MonoBehaviour
 {
     public static UIInput current;
     public UILabel label;
-    public string defaultText = "";
     public int characterLimit;
     public List<EventDelegate> onSubmit = new List<EventDelegate>();
     public List<EventDelegate> onChange = new List<EventDelegate>();
     string text = "";
+    string defaultString = "";
+
+    /// <summary>Shown in label while nothing is typed.</summary>
+    public string defaultText
+    {
+        get { return defaultString; }
+        set
+        {
+            defaultString = value ?? "";
+            if (label != null && text.Length == 0) label.text = defaultString;
+        }
+    }
 
     public string value
     {

@@ -2,7 +2,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>A handler: a callback, or a method (no parameters) by name on a target script, as the editor wires it.</summary>
+/// <summary>A handler: a callback, or a method (no parameters, or the clicked GameObject) by name on a target script, as the editor wires it.</summary>
 [System.Serializable]
 public class EventDelegate
 {
@@ -25,9 +25,13 @@ public class EventDelegate
     {
         if (callback != null) { callback(); return; }
         if (target == null) return;
-        System.Reflection.MethodInfo m = target.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null);
+        System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+        System.Reflection.MethodInfo m = target.GetType().GetMethod(methodName, flags, null, System.Type.EmptyTypes, null);
+        if (m != null) { m.Invoke(target, null); return; }
+        // A handler taking a GameObject gets the clicked button's object, as the editor binds its parameter.
+        m = target.GetType().GetMethod(methodName, flags, null, new[] { typeof(GameObject) }, null);
         if (m == null) { Debug.LogError("EventDelegate: no " + target.GetType().Name + "." + methodName + "()"); return; }
-        m.Invoke(target, null);
+        m.Invoke(target, new object[] { UIButton.current != null ? UIButton.current.gameObject : null });
     }
 
     public static void Execute(List<EventDelegate> list)

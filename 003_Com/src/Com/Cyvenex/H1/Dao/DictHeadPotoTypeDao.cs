@@ -8,11 +8,15 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeadPotoTypeDao
 	{
 		private static readonly string cacheKey = "DictHeadPotoType";
-		private static readonly string selectSql = "SELECT HPTId FROM Dict_Head_Poto_Type";
+		private static readonly string selectSql = "SELECT HPTId,IconHide,VipLevel,GetWay,Requirement FROM Dict_Head_Poto_Type";
 
 		private static DictHeadPotoType GenerateModel(SQLiteQuery query) {
 			DictHeadPotoType model = new DictHeadPotoType() {
-				HPTId = query.GetInteger("HPTId")
+				HPTId = query.GetInteger("HPTId"),
+				IconHide = query.GetString("IconHide"),
+				VipLevel = query.GetInteger("VipLevel"),
+				GetWay = query.GetString("GetWay"),
+				Requirement = query.GetString("Requirement")
 			};
 			return model;
 		}
