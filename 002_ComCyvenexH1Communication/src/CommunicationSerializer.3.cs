@@ -40,6 +40,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 53:
 					Write((CSAskZoneList)value, dest);
 					return;
+				case 56:
+					Write((CSBeginBattle)value, dest);
+					return;
 				case 57:
 					Write((CSBeginGame)value, dest);
 					return;
@@ -57,6 +60,12 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 115:
 					Write((CSRegister)value, dest);
+					return;
+				case 116:
+					Write((CSResetCopyTimes)value, dest);
+					return;
+				case 154:
+					Write((DictCopyDrop)value, dest);
 					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
@@ -96,6 +105,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
+					return;
+				case 365:
+					Write((SCBeginBattle)value, dest);
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
@@ -142,6 +154,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 424:
 					Write((SCRegister)value, dest);
 					return;
+				case 425:
+					Write((SCResetCopyTimes)value, dest);
+					return;
 				case 449:
 					Write((UnionReward)value, dest);
 					return;
@@ -162,6 +177,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAddObject)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
+				case 56:
+					return Read((CSBeginBattle)value, source);
 				case 57:
 					return Read((CSBeginGame)value, source);
 				case 68:
@@ -174,6 +191,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSLogin)value, source);
 				case 115:
 					return Read((CSRegister)value, source);
+				case 116:
+					return Read((CSResetCopyTimes)value, source);
+				case 154:
+					return Read((DictCopyDrop)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
 				case 298:
@@ -200,6 +221,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAddObject)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
+				case 365:
+					return Read((SCBeginBattle)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
 				case 394:
@@ -230,6 +253,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCLogin)value, source);
 				case 424:
 					return Read((SCRegister)value, source);
+				case 425:
+					return Read((SCResetCopyTimes)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
 			}

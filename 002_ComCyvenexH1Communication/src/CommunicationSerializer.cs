@@ -2272,5 +2272,407 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSBeginBattle as fields 1: 1 copyId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle), ((object) value).GetType());
+      int copyId = value.copyId;
+      if (copyId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSBeginBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSBeginBattle Read (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyId = reader.ReadInt32();
+          value.copyId = copyId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSBeginBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCBeginBattle as fields 1 to 4: 1 drops (repeated DictCopyDrop), 2
+    /// battleRandomSeed (int), 3 displayRandomSeed (int), 4 seed (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
+      if (drops != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.DictCopyDrop dropsItem in drops)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) dropsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(dropsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(dropsToken, writer);
+        }
+      }
+      int battleRandomSeed = value.battleRandomSeed;
+      if (battleRandomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(battleRandomSeed, writer);
+      }
+      int displayRandomSeed = value.displayRandomSeed;
+      if (displayRandomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(displayRandomSeed, writer);
+      }
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCBeginBattle, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCBeginBattle Read (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
+          if (drops == null)
+          {
+            drops = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop>();
+          }
+          int dropsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            drops.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.DictCopyDrop) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(dropsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(dropsField));
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int battleRandomSeed = reader.ReadInt32();
+          value.battleRandomSeed = battleRandomSeed;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int displayRandomSeed = reader.ReadInt32();
+          value.displayRandomSeed = displayRandomSeed;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCBeginBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSResetCopyTimes as fields 1: 1 CId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes), ((object) value).GetType());
+      int cId = value.CId;
+      if (cId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSResetCopyTimes, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int cId = reader.ReadInt32();
+          value.CId = cId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSResetCopyTimes();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCResetCopyTimes, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCResetCopyTimes, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCResetCopyTimes();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a DictCopyDrop as fields 1 to 6: 1 CId (int), 2 BcId (int), 3 HeroId (int), 4 GoodsId
+    /// (int), 5 Source (int), 6 CopyDropTypeId (int). A value equal to its default (0, false, null,
+    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.DictCopyDrop value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.DictCopyDrop))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.DictCopyDrop), ((object) value).GetType());
+      int cId = value.CId;
+      if (cId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
+      }
+      int bcId = value.BcId;
+      if (bcId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(bcId, writer);
+      }
+      int heroId = value.HeroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      int goodsId = value.GoodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int source = value.Source;
+      if (source != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(source, writer);
+      }
+      int copyDropTypeId = value.CopyDropTypeId;
+      if (copyDropTypeId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyDropTypeId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a DictCopyDrop, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.DictCopyDrop Read (global::Com.Cyvenex.H1.Communication.DictCopyDrop value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int cId = reader.ReadInt32();
+          value.CId = cId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int bcId = reader.ReadInt32();
+          value.BcId = bcId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.HeroId = heroId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.GoodsId = goodsId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int source = reader.ReadInt32();
+          value.Source = source;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyDropTypeId = reader.ReadInt32();
+          value.CopyDropTypeId = copyDropTypeId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new DictCopyDrop();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

@@ -157,7 +157,10 @@ namespace GameServer
 	{
 		public int copyId;
 		public int maxScore;
+		/// <summary>The attempts used since the last reset.</summary>
 		public int exitNum;
+		/// <summary>The resets bought.</summary>
+		public int buyTimes;
 	}
 
 	public class Mail

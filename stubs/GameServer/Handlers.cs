@@ -22,6 +22,9 @@ namespace GameServer
 			// Game
 			// No call site in the client names begin game's code yet.
 			On<CSBeginGame>(10010, BeginGame);
+			// Battle
+			On<CSBeginBattle>(10030, BeginBattle);
+			On<CSResetCopyTimes>(10086, ResetCopyTimes);
 		}
 	}
 }

@@ -1,0 +1,118 @@
+// Stands in for the game's server: the way into a battle. Begin battle (a copy open to the player,
+// with attempts and power left: the seeds, the drops, the cost taken) and reset copy attempts (the
+// ruby cost of Dict_Copy_Re_Cost_Rule, as many resets a day as the VIP level grants), computed from
+// the player it holds and the dictionary database.
+using System;
+using System.Collections.Generic;
+using Com.Cyvenex.H1.Communication;
+
+namespace GameServer
+{
+	public partial class Server
+	{
+		/// <summary>Dict_VIP_Auth's PropId (ClassId 0) for the copy resets a VIP level grants.</summary>
+		const int ResetCopyTimesProp = 59;
+
+		readonly Random seeds = new Random();
+
+		SCBeginBattle BeginBattle(Request request, CSBeginBattle ask)
+		{
+			Player player = PlayerOf(request);
+			Dictionary<string, object> dict = DictCopy(ask.copyId);
+			if (!CopyOpen(player, ask.copyId))
+				throw new Refusal("copy " + ask.copyId + " is locked");
+			Copy copy = CopyOf(player, ask.copyId);
+			int maxTimes = Convert.ToInt32(dict["ExitNum"]);
+			if (maxTimes > 0 && copy.exitNum >= maxTimes)
+				throw new Refusal("no attempts left at copy " + ask.copyId);
+			int cost = Convert.ToInt32(dict["Cost"]);
+			if (player.power < cost)
+				throw new Refusal("not enough power");
+			// A sixth of the copy's cost (rounded up) is taken as the battle begins, as the client
+			// takes it.
+			player.power -= (cost + 5) / 6;
+			copy.exitNum++;
+			SCBeginBattle reply = new SCBeginBattle();
+			reply.battleRandomSeed = seeds.Next();
+			reply.displayRandomSeed = seeds.Next();
+			reply.seed = seeds.Next();
+			foreach (Dictionary<string, object> row in Dict.Rows("SELECT GoodsId, HeroId, Source, CopyDropTypeId FROM Dict_Copy_Drop WHERE CId = $1 ORDER BY CDId", ask.copyId))
+			{
+				DictCopyDrop drop = new DictCopyDrop();
+				drop.CId = ask.copyId;
+				drop.BcId = Convert.ToInt32(dict["BCId"]);
+				drop.GoodsId = Convert.ToInt32(row["GoodsId"]);
+				drop.HeroId = Convert.ToInt32(row["HeroId"]);
+				drop.Source = Convert.ToInt32(row["Source"]);
+				drop.CopyDropTypeId = Convert.ToInt32(row["CopyDropTypeId"]);
+				reply.drops.Add(drop);
+			}
+			return reply;
+		}
+
+		SCResetCopyTimes ResetCopyTimes(Request request, CSResetCopyTimes ask)
+		{
+			Player player = PlayerOf(request);
+			Dictionary<string, object> dict = DictCopy(ask.CId);
+			Copy copy = CopyOf(player, ask.CId);
+			int maxTimes = Convert.ToInt32(dict["ExitNum"]);
+			if (copy.exitNum < maxTimes)
+				throw new Refusal("attempts are left at copy " + ask.CId);
+			int allowed = 0;
+			foreach (Dictionary<string, object> row in Dict.Rows("SELECT a.ValNum FROM Dict_VIP_Auth a JOIN Dict_VIP_Level l ON a.VLId = l.VLId WHERE l.LevNum = $1 AND a.ClassId = 0 AND a.PropId = $2", player.vipLevel, ResetCopyTimesProp))
+				allowed = Convert.ToInt32(row["ValNum"]);
+			if (copy.buyTimes >= allowed)
+				throw new Refusal("VIP level " + player.vipLevel + " allows " + allowed + " resets");
+			int cost = 0;
+			foreach (Dictionary<string, object> row in Dict.Rows("SELECT Cost FROM Dict_Copy_Re_Cost_Rule WHERE ReCount = $1 ORDER BY CRCRId LIMIT 1", copy.buyTimes + 1))
+				cost = Convert.ToInt32(row["Cost"]);
+			if (player.ruby < cost)
+				throw new Refusal("not enough ruby");
+			player.ruby -= cost;
+			copy.buyTimes++;
+			copy.exitNum = 0;
+			return new SCResetCopyTimes();
+		}
+
+		Dictionary<string, object> DictCopy(int copyId)
+		{
+			List<Dictionary<string, object>> rows = Dict.Rows("SELECT * FROM Dict_Copy WHERE CId = $1", copyId);
+			if (rows.Count == 0)
+				throw new Refusal("no copy " + copyId);
+			return rows[0];
+		}
+
+		/// <summary>The player's record of a copy, made when first asked for.</summary>
+		static Copy CopyOf(Player player, int copyId)
+		{
+			Copy copy = player.copies.Find(c => c.copyId == copyId);
+			if (copy == null)
+			{
+				copy = new Copy { copyId = copyId };
+				player.copies.Add(copy);
+			}
+			return copy;
+		}
+
+		/// <summary>
+		/// A copy is open when the player's level reaches each level limit of Dict_Copy_Limit
+		/// (LimitType 0) and each copy named as coming before it (LimitType 3) has been passed.
+		/// </summary>
+		bool CopyOpen(Player player, int copyId)
+		{
+			foreach (Dictionary<string, object> row in Dict.Rows("SELECT LimitType, NextCId, C2 FROM Dict_Copy_Limit WHERE CId = $1", copyId))
+			{
+				int type = Convert.ToInt32(row["LimitType"]);
+				if (type == 0 && player.level < Convert.ToInt32(row["C2"]))
+					return false;
+				if (type == 3)
+				{
+					Copy before = player.copies.Find(c => c.copyId == Convert.ToInt32(row["NextCId"]));
+					if (before == null || before.maxScore <= 0)
+						return false;
+				}
+			}
+			return true;
+		}
+	}
+}
