@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Blo;
-using Com.Cyvenex.H1.DBManager;
 
 namespace UI
 {

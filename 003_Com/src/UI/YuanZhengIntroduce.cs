@@ -1,5 +1,4 @@
 using UnityEngine;
-using Com.Cyvenex.H1.DBManager;
 
 namespace UI
 {

@@ -26,6 +26,8 @@ public class UIButton : MonoBehaviour
 {
     public static UIButton current;
     public bool isEnabled = true;
+    public string normalSprite;
+    public string hoverSprite;
     public List<EventDelegate> onClick = new List<EventDelegate>();
 
     void OnClick()
@@ -177,4 +179,12 @@ public class UIEventListener : MonoBehaviour
     {
         return go.GetComponent<UIEventListener>() ?? go.AddComponent<UIEventListener>();
     }
+}
+
+/// <summary>Calls its onClick handlers when its object is clicked (the OnClick message).</summary>
+public class UIEventTrigger : MonoBehaviour
+{
+    public List<EventDelegate> onClick = new List<EventDelegate>();
+
+    void OnClick() { EventDelegate.Execute(onClick); }
 }
