@@ -37,6 +37,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 35:
 					Write((CSAddObject)value, dest);
 					return;
+				case 38:
+					Write((CSArenaAttack)value, dest);
+					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
 					return;
@@ -66,6 +69,12 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 154:
 					Write((DictCopyDrop)value, dest);
+					return;
+				case 269:
+					Write((HeroInfo)value, dest);
+					return;
+				case 284:
+					Write((InstHeroEquip)value, dest);
 					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
@@ -97,11 +106,17 @@ namespace Com.Cyvenex.H1.Communication
 				case 337:
 					Write((PlatformRechargeLog)value, dest);
 					return;
+				case 339:
+					Write((PlayerFightingObj)value, dest);
+					return;
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
 				case 344:
 					Write((SCAddObject)value, dest);
+					return;
+				case 347:
+					Write((SCArenaAttack)value, dest);
 					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
@@ -175,6 +190,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ConfigZone)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 38:
+					return Read((CSArenaAttack)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
 				case 56:
@@ -195,6 +212,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSResetCopyTimes)value, source);
 				case 154:
 					return Read((DictCopyDrop)value, source);
+				case 269:
+					return Read((HeroInfo)value, source);
+				case 284:
+					return Read((InstHeroEquip)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
 				case 298:
@@ -215,10 +236,14 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformActivateCodeType)value, source);
 				case 337:
 					return Read((PlatformRechargeLog)value, source);
+				case 339:
+					return Read((PlayerFightingObj)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 347:
+					return Read((SCArenaAttack)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
 				case 365:

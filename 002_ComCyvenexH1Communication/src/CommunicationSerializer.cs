@@ -2674,5 +2674,570 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSArenaAttack as fields 1 to 3: 1 heroIds (repeated int), 2 PId (long), 3 rankNum
+    /// (int). A value equal to its default (0, false, null, or the declared [DefaultValue]) is
+    /// omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSArenaAttack value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSArenaAttack))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSArenaAttack), ((object) value).GetType());
+      global::System.Collections.Generic.List<int> heroIds = value.heroIds;
+      if (heroIds != null)
+      {
+        foreach (int heroIdsItem in heroIds)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(heroIdsItem, writer);
+        }
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int rankNum = value.rankNum;
+      if (rankNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(rankNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSArenaAttack, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSArenaAttack Read (global::Com.Cyvenex.H1.Communication.CSArenaAttack value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<int> heroIds = value.heroIds;
+          if (heroIds == null)
+          {
+            heroIds = new global::System.Collections.Generic.List<int>();
+          }
+          if (reader.WireType == global::ProtoBuf.WireType.String)
+          {
+            global::ProtoBuf.SubItemToken heroIdsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+              heroIds.Add(reader.ReadInt32());
+            global::ProtoBuf.ProtoReader.EndSubItem(heroIdsToken, reader);
+            continue;
+          }
+          int heroIdsField = reader.FieldNumber;
+          do
+          {
+            heroIds.Add(reader.ReadInt32());
+          }
+          while (reader.TryReadFieldHeader(heroIdsField));
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int rankNum = reader.ReadInt32();
+          value.rankNum = rankNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSArenaAttack();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCArenaAttack as fields 1 to 3: 1 seed (int), 2 randomSeed (int), 3
+    /// playerArenReport (a nested PlayerFightingObj). A value equal to its default (0, false, null,
+    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack), ((object) value).GetType());
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      int randomSeed = value.randomSeed;
+      if (randomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = value.playerArenReport;
+      if (playerArenReport != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerArenReport, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerArenReport, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerArenReportToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCArenaAttack, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCArenaAttack Read (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int randomSeed = reader.ReadInt32();
+          value.randomSeed = randomSeed;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerArenReport, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerArenReportToken, reader);
+          if (playerArenReport != null)
+          {
+            value.playerArenReport = playerArenReport;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCArenaAttack();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlayerFightingObj as fields 1: 1 heroInfos (repeated HeroInfo). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+      if (heroInfos != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.HeroInfo heroInfosItem in heroInfos)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroInfosItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroInfosItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroInfosToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerFightingObj, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlayerFightingObj Read (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlayerFightingObj();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+          if (heroInfos == null)
+          {
+            heroInfos = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo>();
+          }
+          int heroInfosField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroInfos.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.HeroInfo) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroInfosToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroInfosField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new PlayerFightingObj();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new PlayerFightingObj();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a HeroInfo as fields 1 to 5: 1 instPlayerHeros (a nested InstPlayerHero), 2
+    /// instHeroEquips (repeated InstHeroEquip), 3 instHeroSkills (repeated InstHeroSkill), 4
+    /// spareHP (float), 5 sparePower (float). A value equal to its default (0, false, null, or the
+    /// declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.HeroInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.HeroInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.HeroInfo), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.InstPlayerHero instPlayerHeros = value.instPlayerHeros;
+      if (instPlayerHeros != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken instPlayerHerosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instPlayerHeros, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instPlayerHeros, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(instPlayerHerosToken, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip> instHeroEquips = value.instHeroEquips;
+      if (instHeroEquips != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroEquip instHeroEquipsItem in instHeroEquips)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken instHeroEquipsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instHeroEquipsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instHeroEquipsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(instHeroEquipsToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> instHeroSkills = value.instHeroSkills;
+      if (instHeroSkills != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroSkill instHeroSkillsItem in instHeroSkills)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken instHeroSkillsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instHeroSkillsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instHeroSkillsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(instHeroSkillsToken, writer);
+        }
+      }
+      float spareHP = value.spareHP;
+      if ((double) spareHP != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(spareHP, writer);
+      }
+      float sparePower = value.sparePower;
+      if ((double) sparePower != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(sparePower, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a HeroInfo, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.HeroInfo Read (global::Com.Cyvenex.H1.Communication.HeroInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken instPlayerHerosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerHero instPlayerHeros = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.instPlayerHeros, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(instPlayerHerosToken, reader);
+          if (instPlayerHeros != null)
+          {
+            value.instPlayerHeros = instPlayerHeros;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip> instHeroEquips = value.instHeroEquips;
+          if (instHeroEquips == null)
+          {
+            instHeroEquips = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip>();
+          }
+          int instHeroEquipsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken instHeroEquipsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            instHeroEquips.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroEquip) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(instHeroEquipsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(instHeroEquipsField));
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> instHeroSkills = value.instHeroSkills;
+          if (instHeroSkills == null)
+          {
+            instHeroSkills = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill>();
+          }
+          int instHeroSkillsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken instHeroSkillsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            instHeroSkills.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroSkill) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(instHeroSkillsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(instHeroSkillsField));
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float spareHP = reader.ReadSingle();
+          value.spareHP = spareHP;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float sparePower = reader.ReadSingle();
+          value.sparePower = sparePower;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new HeroInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstHeroEquip as fields 1 to 6: 1 HeroId (int), 2 GoodsId (int), 3 EquipPosition
+    /// (int), 4 EquipStone (int), 5 AddLevel (int), 6 EquipQuality (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstHeroEquip value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstHeroEquip))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstHeroEquip), ((object) value).GetType());
+      int heroId = value.HeroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      int goodsId = value.GoodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int equipPosition = value.EquipPosition;
+      if (equipPosition != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(equipPosition, writer);
+      }
+      int equipStone = value.EquipStone;
+      if (equipStone != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(equipStone, writer);
+      }
+      int addLevel = value.AddLevel;
+      if (addLevel != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(addLevel, writer);
+      }
+      int equipQuality = value.EquipQuality;
+      if (equipQuality != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(equipQuality, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstHeroEquip, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstHeroEquip Read (global::Com.Cyvenex.H1.Communication.InstHeroEquip value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.HeroId = heroId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.GoodsId = goodsId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int equipPosition = reader.ReadInt32();
+          value.EquipPosition = equipPosition;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int equipStone = reader.ReadInt32();
+          value.EquipStone = equipStone;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int addLevel = reader.ReadInt32();
+          value.AddLevel = addLevel;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int equipQuality = reader.ReadInt32();
+          value.EquipQuality = equipQuality;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstHeroEquip();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstHeroEquip();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

@@ -22,6 +22,8 @@ namespace GameServer
 		public string appUrl = "";
 		public List<Zone> zones = new List<Zone>();
 		public PlayerState newPlayer = new PlayerState();
+		/// <summary>The arena's ladder: the rivals standing at its ranks.</summary>
+		public List<ArenaRival> arena = new List<ArenaRival>();
 
 		public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
 		public readonly List<Player> Players = new List<Player>();
@@ -122,6 +124,13 @@ namespace GameServer
 		public long accountId;
 		public int zoneId;
 		public long registerTime;
+	}
+
+	public class ArenaRival
+	{
+		public int rank;
+		public string nickName = "";
+		public List<Hero> heroes = new List<Hero>();
 	}
 
 	public class Hero

@@ -74,6 +74,37 @@ namespace GameServer
 			return new SCResetCopyTimes();
 		}
 
+		SCArenaAttack ArenaAttack(Request request, CSArenaAttack ask)
+		{
+			Player player = PlayerOf(request);
+			if (ask.heroIds.Count == 0 || ask.heroIds.Count > 5)
+				throw new Refusal("a team has one to five heroes");
+			foreach (int heroId in ask.heroIds)
+				if (player.heroes.Find(h => h.heroId == heroId) == null)
+					throw new Refusal("no hero " + heroId);
+			ArenaRival rival = Data.arena.Find(r => r.rank == ask.rankNum);
+			if (rival == null)
+				throw new Refusal("no rival at rank " + ask.rankNum);
+			SCArenaAttack reply = new SCArenaAttack();
+			reply.seed = seeds.Next();
+			reply.randomSeed = seeds.Next();
+			reply.playerArenReport = new PlayerFightingObj();
+			foreach (Hero hero in rival.heroes)
+				reply.playerArenReport.heroInfos.Add(FightingHero(hero));
+			return reply;
+		}
+
+		static HeroInfo FightingHero(Hero hero)
+		{
+			HeroInfo info = new HeroInfo();
+			info.instPlayerHeros = new InstPlayerHero { HeroId = hero.heroId, LevelExp = hero.levelExp, QuailtyId = hero.qualityId, StarId = hero.starId, SoulStone = hero.soulStone };
+			foreach (HeroEquip equip in hero.equips)
+				info.instHeroEquips.Add(new InstHeroEquip { HeroId = hero.heroId, GoodsId = equip.goodsId, EquipPosition = equip.position });
+			foreach (HeroSkill skill in hero.skills)
+				info.instHeroSkills.Add(new InstHeroSkill { HeroId = hero.heroId, SkillId = skill.skillId, SkillLevel = skill.level });
+			return info;
+		}
+
 		Dictionary<string, object> DictCopy(int copyId)
 		{
 			List<Dictionary<string, object>> rows = Dict.Rows("SELECT * FROM Dict_Copy WHERE CId = $1", copyId);

@@ -25,6 +25,7 @@ namespace GameServer
 			// Battle
 			On<CSBeginBattle>(10030, BeginBattle);
 			On<CSResetCopyTimes>(10086, ResetCopyTimes);
+			On<CSArenaAttack>(10090, ArenaAttack);
 		}
 	}
 }

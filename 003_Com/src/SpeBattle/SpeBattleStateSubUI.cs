@@ -28,7 +28,7 @@ namespace SpeBattle
             // SetChapterData or OpenSubUI before entry.
             control.m_StateSubUIEnter();
 
-            ((SpeBattleControl)fsm).Database.m_SubUIControl.InitUI(((SpeBattleControl)fsm).ChapterData);
+            ((SpeBattleControl)fsm).Database.mBeforeUI.InitUI(((SpeBattleControl)fsm).ChapterData);
 
             //处理共有逻辑
             base.Enter();
@@ -50,7 +50,7 @@ namespace SpeBattle
         //更新
         public override void Update(float timer)
         {
-            ((SpeBattleControl)fsm).Database.m_SubUIControl.UIUpdate(timer);
+            ((SpeBattleControl)fsm).Database.mBeforeUI.UIUpdate(timer);
 
             SpeBattleControl control = (SpeBattleControl)fsm;
 

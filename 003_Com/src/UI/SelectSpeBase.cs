@@ -55,9 +55,9 @@ namespace UI
         private void InitLogic(int _pts, bool _isSub)
         {
             mSpeControl = new SpeBattleControl(this, _pts, _isSub);
-            mSpeControl.closeBefore = CloseBeforeUI;
-            mSpeControl.openBefore = OpenBeforeUI;
-            mSpeControl.openMain = Close;
+            mSpeControl.m_StateMainEnter = CloseBeforeUI;
+            mSpeControl.m_StateSubUIEnter = OpenBeforeUI;
+            mSpeControl.m_StateExitEnter = Close;
         }
 
         //关闭开启前UI

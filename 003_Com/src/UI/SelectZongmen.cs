@@ -57,7 +57,7 @@ namespace UI
 
             if (ct.m_State)
             {
-                this.m_Database.OpenSubUI(ct);
+                mSpeControl.OpenSubUI(ct);
             }
             else
             {
@@ -71,7 +71,7 @@ namespace UI
 
             if (ct.m_State)
             {
-                this.m_Database.OpenSubUI(ct);
+                mSpeControl.OpenSubUI(ct);
             }
             else
             {
@@ -85,7 +85,7 @@ namespace UI
 
             if (ct.m_State)
             {
-                this.m_Database.OpenSubUI(ct);
+                mSpeControl.OpenSubUI(ct);
             }
             else
             {
