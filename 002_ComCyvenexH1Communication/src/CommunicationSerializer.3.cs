@@ -34,6 +34,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 30:
 					Write((ConfigZone)value, dest);
 					return;
+				case 33:
+					Write((CopyDropItem)value, dest);
+					return;
 				case 35:
 					Write((CSAddObject)value, dest);
 					return;
@@ -57,6 +60,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 85:
 					Write((CSGameVersion)value, dest);
+					return;
+				case 100:
+					Write((CSJumpBattle)value, dest);
 					return;
 				case 104:
 					Write((CSLogin)value, dest);
@@ -90,6 +96,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 305:
 					Write((InstPlayerMailbox)value, dest);
+					return;
+				case 319:
+					Write((JumpCopyResult)value, dest);
 					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
@@ -163,6 +172,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 405:
 					Write((SCInitArena)value, dest);
 					return;
+				case 409:
+					Write((SCJumpBattle)value, dest);
+					return;
 				case 413:
 					Write((SCLogin)value, dest);
 					return;
@@ -188,6 +200,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
+				case 33:
+					return Read((CopyDropItem)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
 				case 38:
@@ -204,6 +218,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSCheckSDK)value, source);
 				case 85:
 					return Read((CSGameVersion)value, source);
+				case 100:
+					return Read((CSJumpBattle)value, source);
 				case 104:
 					return Read((CSLogin)value, source);
 				case 115:
@@ -226,6 +242,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerMailAccessory)value, source);
 				case 305:
 					return Read((InstPlayerMailbox)value, source);
+				case 319:
+					return Read((JumpCopyResult)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -274,6 +292,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCGoodsCompound)value, source);
 				case 405:
 					return Read((SCInitArena)value, source);
+				case 409:
+					return Read((SCJumpBattle)value, source);
 				case 413:
 					return Read((SCLogin)value, source);
 				case 424:

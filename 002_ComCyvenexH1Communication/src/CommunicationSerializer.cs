@@ -3239,5 +3239,291 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSJumpBattle as fields 1 to 2: 1 copyId (int), 2 times (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSJumpBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSJumpBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSJumpBattle), ((object) value).GetType());
+      int copyId = value.copyId;
+      if (copyId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
+      }
+      int times = value.times;
+      if (times != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(times, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSJumpBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSJumpBattle Read (global::Com.Cyvenex.H1.Communication.CSJumpBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyId = reader.ReadInt32();
+          value.copyId = copyId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int times = reader.ReadInt32();
+          value.times = times;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSJumpBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCJumpBattle as fields 1: 1 results (repeated JumpCopyResult). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
+      if (results != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.JumpCopyResult resultsItem in results)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) resultsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(resultsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(resultsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCJumpBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCJumpBattle Read (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
+          if (results == null)
+          {
+            results = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult>();
+          }
+          int resultsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            results.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.JumpCopyResult) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(resultsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(resultsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCJumpBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a JumpCopyResult as fields 1: 1 items (repeated CopyDropItem). Each list entry is its
+    /// own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
+      if (items != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.CopyDropItem itemsItem in items)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a JumpCopyResult, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.JumpCopyResult Read (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new JumpCopyResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
+          if (items == null)
+          {
+            items = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem>();
+          }
+          int itemsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            items.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.CopyDropItem) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new JumpCopyResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new JumpCopyResult();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CopyDropItem as fields 1 to 2: 1 goodsId (int), 2 goodsNum (int). A value equal to
+    /// its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem), ((object) value).GetType());
+      int goodsId = value.goodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int goodsNum = value.goodsNum;
+      if (goodsNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CopyDropItem, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CopyDropItem Read (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.goodsId = goodsId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsNum = reader.ReadInt32();
+          value.goodsNum = goodsNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CopyDropItem();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

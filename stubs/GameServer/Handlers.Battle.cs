@@ -1,5 +1,7 @@
 // Stands in for the game's server: the way into a battle. Begin battle (a copy open to the player,
-// with attempts and power left: the seeds, the drops, the cost taken) and reset copy attempts (the
+// with attempts and power left: the seeds, the drops, the cost taken), sweep (a copy passed with three
+// stars fought times over at once: each run's drops, paid with sweep scrolls or else a ruby a run;
+// more than one run at a time as the VIP level grants), reset copy attempts (the
 // ruby cost of Dict_Copy_Re_Cost_Rule, as many resets a day as the VIP level grants), computed from
 // the player it holds and the dictionary database.
 using System;
@@ -10,8 +12,12 @@ namespace GameServer
 {
 	public partial class Server
 	{
-		/// <summary>Dict_VIP_Auth's PropId (ClassId 0) for the copy resets a VIP level grants.</summary>
+		/// <summary>Dict_VIP_Auth's PropIds (ClassId 0) for the copy resets a VIP level grants, and
+		/// whether it may sweep more than once at a time.</summary>
 		const int ResetCopyTimesProp = 59;
+		const int SweepTenProp = 60;
+		/// <summary>Dict_Goods.Type of the sweep scroll.</summary>
+		const int SweepScrollType = 6;
 
 		readonly Random seeds = new Random();
 
@@ -50,6 +56,54 @@ namespace GameServer
 			return reply;
 		}
 
+		SCJumpBattle JumpBattle(Request request, CSJumpBattle ask)
+		{
+			Player player = PlayerOf(request);
+			Dictionary<string, object> dict = DictCopy(ask.copyId);
+			Copy copy = CopyOf(player, ask.copyId);
+			if (ask.times <= 0)
+				throw new Refusal("no runs asked for");
+			if (copy.maxScore < 3)
+				throw new Refusal("copy " + ask.copyId + " is not passed with three stars");
+			if (ask.times > 1 && VipGrants(player, SweepTenProp) <= 0)
+				throw new Refusal("VIP level " + player.vipLevel + " sweeps once at a time");
+			int maxTimes = Convert.ToInt32(dict["ExitNum"]);
+			if (maxTimes > 0 && copy.exitNum + ask.times > maxTimes)
+				throw new Refusal("not enough attempts left at copy " + ask.copyId);
+			int cost = Convert.ToInt32(dict["Cost"]) * ask.times;
+			if (player.power < cost)
+				throw new Refusal("not enough power");
+			Goods scrolls = null;
+			foreach (Dictionary<string, object> row in Dict.Rows("SELECT GoodsId FROM Dict_Goods WHERE Type = $1", SweepScrollType))
+				scrolls = scrolls ?? player.goods.Find(g => g.goodsId == Convert.ToInt32(row["GoodsId"]));
+			if (scrolls != null && scrolls.num >= ask.times)
+				scrolls.num -= ask.times;
+			else if (player.ruby >= ask.times)
+				player.ruby -= ask.times;
+			else
+				throw new Refusal("not enough ruby");
+			player.power -= cost;
+			copy.exitNum += ask.times;
+			SCJumpBattle reply = new SCJumpBattle();
+			for (int i = 0; i < ask.times; i++)
+			{
+				JumpCopyResult result = new JumpCopyResult();
+				foreach (Dictionary<string, object> row in Dict.Rows("SELECT GoodsId FROM Dict_Copy_Drop WHERE CId = $1 AND GoodsId > 0 ORDER BY CDId", ask.copyId))
+				{
+					CopyDropItem item = new CopyDropItem();
+					item.goodsId = Convert.ToInt32(row["GoodsId"]);
+					item.goodsNum = 1;
+					result.items.Add(item);
+					Goods goods = player.goods.Find(g => g.goodsId == item.goodsId);
+					if (goods == null)
+						player.goods.Add(goods = new Goods { goodsId = item.goodsId });
+					goods.num += item.goodsNum;
+				}
+				reply.results.Add(result);
+			}
+			return reply;
+		}
+
 		SCResetCopyTimes ResetCopyTimes(Request request, CSResetCopyTimes ask)
 		{
 			Player player = PlayerOf(request);
@@ -58,9 +112,7 @@ namespace GameServer
 			int maxTimes = Convert.ToInt32(dict["ExitNum"]);
 			if (copy.exitNum < maxTimes)
 				throw new Refusal("attempts are left at copy " + ask.CId);
-			int allowed = 0;
-			foreach (Dictionary<string, object> row in Dict.Rows("SELECT a.ValNum FROM Dict_VIP_Auth a JOIN Dict_VIP_Level l ON a.VLId = l.VLId WHERE l.LevNum = $1 AND a.ClassId = 0 AND a.PropId = $2", player.vipLevel, ResetCopyTimesProp))
-				allowed = Convert.ToInt32(row["ValNum"]);
+			int allowed = VipGrants(player, ResetCopyTimesProp);
 			if (copy.buyTimes >= allowed)
 				throw new Refusal("VIP level " + player.vipLevel + " allows " + allowed + " resets");
 			int cost = 0;
@@ -103,6 +155,14 @@ namespace GameServer
 			foreach (HeroSkill skill in hero.skills)
 				info.instHeroSkills.Add(new InstHeroSkill { HeroId = hero.heroId, SkillId = skill.skillId, SkillLevel = skill.level });
 			return info;
+		}
+
+		/// <summary>What the player's VIP level grants for a PropId of Dict_VIP_Auth; 0 nothing.</summary>
+		int VipGrants(Player player, int propId)
+		{
+			foreach (Dictionary<string, object> row in Dict.Rows("SELECT a.ValNum FROM Dict_VIP_Auth a JOIN Dict_VIP_Level l ON a.VLId = l.VLId WHERE l.LevNum = $1 AND a.ClassId = 0 AND a.PropId = $2", player.vipLevel, propId))
+				return Convert.ToInt32(row["ValNum"]);
+			return 0;
 		}
 
 		Dictionary<string, object> DictCopy(int copyId)

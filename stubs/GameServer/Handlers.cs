@@ -24,6 +24,7 @@ namespace GameServer
 			On<CSBeginGame>(10010, BeginGame);
 			// Battle
 			On<CSBeginBattle>(10030, BeginBattle);
+			On<CSJumpBattle>(10032, JumpBattle);
 			On<CSResetCopyTimes>(10086, ResetCopyTimes);
 			On<CSArenaAttack>(10090, ArenaAttack);
 		}

@@ -17,6 +17,7 @@ namespace NetWork.Layer
         EvolvementHero = 10022,    // CSEvolvementHero
         AddExpToHero = 10024,      // CSAddExpToHero
         GS_BATTLE = 10030,         // CSBeginBattle
+        JumpBattle = 10032,        // CSJumpBattle
         ChangePlayerName = 10054,  // CSChangePlayerName
         ChanageHeadPoto = 10055,   // CSChanageHeadPoto
         AddObject = 10060,         // CSAddObject
