@@ -43,6 +43,15 @@ namespace Com.Cyvenex.H1.Communication
 				case 38:
 					Write((CSArenaAttack)value, dest);
 					return;
+				case 49:
+					Write((CSAskSignInPlayerInfo)value, dest);
+					return;
+				case 50:
+					Write((CSAskTaskList)value, dest);
+					return;
+				case 52:
+					Write((CSAskUnionInfo)value, dest);
+					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
 					return;
@@ -58,11 +67,20 @@ namespace Com.Cyvenex.H1.Communication
 				case 70:
 					Write((CSCheckSDK)value, dest);
 					return;
+				case 84:
+					Write((CSGameState)value, dest);
+					return;
 				case 85:
 					Write((CSGameVersion)value, dest);
 					return;
+				case 89:
+					Write((CSGetMail)value, dest);
+					return;
 				case 100:
 					Write((CSJumpBattle)value, dest);
+					return;
+				case 103:
+					Write((CSLeaveUnion)value, dest);
 					return;
 				case 104:
 					Write((CSLogin)value, dest);
@@ -76,8 +94,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 154:
 					Write((DictCopyDrop)value, dest);
 					return;
+				case 232:
+					Write((DictSignInReward)value, dest);
+					return;
 				case 269:
 					Write((HeroInfo)value, dest);
+					return;
+				case 283:
+					Write((InstGameConfig)value, dest);
 					return;
 				case 284:
 					Write((InstHeroEquip)value, dest);
@@ -85,8 +109,20 @@ namespace Com.Cyvenex.H1.Communication
 				case 285:
 					Write((InstHeroSkill)value, dest);
 					return;
+				case 288:
+					Write((InstPlayer)value, dest);
+					return;
+				case 295:
+					Write((InstPlayerCopy)value, dest);
+					return;
+				case 297:
+					Write((InstPlayerEconomy)value, dest);
+					return;
 				case 298:
 					Write((InstPlayerExtendsProp)value, dest);
+					return;
+				case 299:
+					Write((InstPlayerGoods)value, dest);
 					return;
 				case 300:
 					Write((InstPlayerHero)value, dest);
@@ -96,6 +132,12 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 305:
 					Write((InstPlayerMailbox)value, dest);
+					return;
+				case 310:
+					Write((InstPlayerTask)value, dest);
+					return;
+				case 311:
+					Write((InstPlayerUserGuide)value, dest);
 					return;
 				case 319:
 					Write((JumpCopyResult)value, dest);
@@ -121,11 +163,26 @@ namespace Com.Cyvenex.H1.Communication
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
+				case 342:
+					Write((ReChargeList)value, dest);
+					return;
 				case 344:
 					Write((SCAddObject)value, dest);
 					return;
 				case 347:
 					Write((SCArenaAttack)value, dest);
+					return;
+				case 357:
+					Write((SCAskSignInInfo)value, dest);
+					return;
+				case 358:
+					Write((SCAskSignInPlayerInfo)value, dest);
+					return;
+				case 359:
+					Write((SCAskTaskList)value, dest);
+					return;
+				case 361:
+					Write((SCAskUnionInfo)value, dest);
 					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
@@ -133,8 +190,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 365:
 					Write((SCBeginBattle)value, dest);
 					return;
+				case 366:
+					Write((SCBeginGame)value, dest);
+					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 393:
+					Write((SCGameState)value, dest);
 					return;
 				case 394:
 					Write((SCGameVersion)value, dest);
@@ -175,6 +238,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 409:
 					Write((SCJumpBattle)value, dest);
 					return;
+				case 412:
+					Write((SCLeaveUnion)value, dest);
+					return;
 				case 413:
 					Write((SCLogin)value, dest);
 					return;
@@ -183,6 +249,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 425:
 					Write((SCResetCopyTimes)value, dest);
+					return;
+				case 447:
+					Write((UnionInfo)value, dest);
 					return;
 				case 449:
 					Write((UnionReward)value, dest);
@@ -206,6 +275,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAddObject)value, source);
 				case 38:
 					return Read((CSArenaAttack)value, source);
+				case 49:
+					return Read((CSAskSignInPlayerInfo)value, source);
+				case 50:
+					return Read((CSAskTaskList)value, source);
+				case 52:
+					return Read((CSAskUnionInfo)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
 				case 56:
@@ -216,10 +291,16 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 84:
+					return Read((CSGameState)value, source);
 				case 85:
 					return Read((CSGameVersion)value, source);
+				case 89:
+					return Read((CSGetMail)value, source);
 				case 100:
 					return Read((CSJumpBattle)value, source);
+				case 103:
+					return Read((CSLeaveUnion)value, source);
 				case 104:
 					return Read((CSLogin)value, source);
 				case 115:
@@ -228,20 +309,36 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSResetCopyTimes)value, source);
 				case 154:
 					return Read((DictCopyDrop)value, source);
+				case 232:
+					return Read((DictSignInReward)value, source);
 				case 269:
 					return Read((HeroInfo)value, source);
+				case 283:
+					return Read((InstGameConfig)value, source);
 				case 284:
 					return Read((InstHeroEquip)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
+				case 288:
+					return Read((InstPlayer)value, source);
+				case 295:
+					return Read((InstPlayerCopy)value, source);
+				case 297:
+					return Read((InstPlayerEconomy)value, source);
 				case 298:
 					return Read((InstPlayerExtendsProp)value, source);
+				case 299:
+					return Read((InstPlayerGoods)value, source);
 				case 300:
 					return Read((InstPlayerHero)value, source);
 				case 304:
 					return Read((InstPlayerMailAccessory)value, source);
 				case 305:
 					return Read((InstPlayerMailbox)value, source);
+				case 310:
+					return Read((InstPlayerTask)value, source);
+				case 311:
+					return Read((InstPlayerUserGuide)value, source);
 				case 319:
 					return Read((JumpCopyResult)value, source);
 				case 333:
@@ -258,16 +355,30 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlayerFightingObj)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
+				case 342:
+					return Read((ReChargeList)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
 				case 347:
 					return Read((SCArenaAttack)value, source);
+				case 357:
+					return Read((SCAskSignInInfo)value, source);
+				case 358:
+					return Read((SCAskSignInPlayerInfo)value, source);
+				case 359:
+					return Read((SCAskTaskList)value, source);
+				case 361:
+					return Read((SCAskUnionInfo)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
 				case 365:
 					return Read((SCBeginBattle)value, source);
+				case 366:
+					return Read((SCBeginGame)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 393:
+					return Read((SCGameState)value, source);
 				case 394:
 					return Read((SCGameVersion)value, source);
 				case 395:
@@ -294,12 +405,16 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCInitArena)value, source);
 				case 409:
 					return Read((SCJumpBattle)value, source);
+				case 412:
+					return Read((SCLeaveUnion)value, source);
 				case 413:
 					return Read((SCLogin)value, source);
 				case 424:
 					return Read((SCRegister)value, source);
 				case 425:
 					return Read((SCResetCopyTimes)value, source);
+				case 447:
+					return Read((UnionInfo)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
 			}

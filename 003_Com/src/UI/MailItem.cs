@@ -35,7 +35,7 @@ namespace UI
         {
             //初始化邮件内容
             mailid = id;
-			mailInfo= StaticData.mailData[id];
+			mailInfo= StaticData.mailbox[id];
 
 			// Title precedence: the mail's own title wins. System mails fall back to text 1041
 			// only when the title is null or empty, because the later check overwrites it.
@@ -129,7 +129,7 @@ namespace UI
 	                }
 					else if(annex.type==2)
 					{
-						UIEquipment ueqip = StaticData.allEquipment[annex.itemId];
+						UIEquipment ueqip = StaticData.equipList_Handle[annex.itemId];
 						if (equipmentIcon != null)
 	                    {
 	                        if (smallIcons.Count != 0)
@@ -144,20 +144,20 @@ namespace UI
 	                            smallIcons.Clear();
 	                        }
 	                        //显示装备icon
-	                        if (ueqip.type != EquipmentType.SOUL_STONE)
+	                        if (ueqip.equipType != EquipmentType.SOUL_STONE)
 	                        {
 	                            UISprite item = NGUITools.AddSprite(this.equipmentIcon.gameObject, EquipmentAtlas, ueqip.icon);
 	                            item.SetDimensions(108, 108);
 	                            smallIcons.Add(item);
 	                        }
 	                        string spriteName = string.Empty;
-	                        if (ueqip.type == EquipmentType.ROULEAU_FRAGMEN || ueqip.type == EquipmentType.EQUIP_FRAGMEN)
+	                        if (ueqip.equipType == EquipmentType.ROULEAU_FRAGMEN || ueqip.equipType == EquipmentType.EQUIP_FRAGMEN)
 	                        {
 	                            // The frame sprite name carries the grade number, e.g. grade 4
 	                            // gives "UI_suipian_kuang_4".
 	                            spriteName = "UI_suipian_kuang_" + (int)ueqip.levelGrade;
 	                        }
-	                        else if (ueqip.type == EquipmentType.SOUL_STONE)
+	                        else if (ueqip.equipType == EquipmentType.SOUL_STONE)
 	                        {
 	                            spriteName = "UI_hunpo_kuang";
 	                            UISprite soul = NGUITools.AddSprite(this.equipmentIcon.gameObject, mailIcon, ueqip.icon);

@@ -81,16 +81,16 @@ namespace UI
             {
                 // Child sprites are added over the placeholders, which are then disabled so only
                 // the new icon and frame draw.
-                NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIHero.GetHeroById(sign.IconId).HeadResource).SetDimensions(51, 51);
+                NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIHero.GetHeroById(sign.IconId).heroPic).SetDimensions(51, 51);
                 m_sprLefIcon.enabled = false;
                 NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_hero_kuang_1").SetDimensions(52, 52);
                 m_sprLefBg.enabled = false;
-                m_labelActionContentVip.text = UIHero.GetHeroById(sign.IconId).HeroName;
+                m_labelActionContentVip.text = UIHero.GetHeroById(sign.IconId).heroName;
             }
             if (sign.IconType == 2)//装备卡片
             {
                 UIEquipment currentEquip = UIEquipment.GetEquipById(sign.IconId);
-                if (currentEquip.EquipType == EquipmentType.SOUL_STONE)
+                if (currentEquip.equipType == EquipmentType.SOUL_STONE)
                 {
                     NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIEquipment.GetEquipById(sign.IconId).EquipmentRes).SetDimensions(51, 51);
                 }
@@ -100,11 +100,11 @@ namespace UI
                 }
                 m_sprLefIcon.enabled = false;
 
-                if (currentEquip.EquipType == EquipmentType.SOUL_STONE)
+                if (currentEquip.equipType == EquipmentType.SOUL_STONE)
                 {
                     NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_hunpo_kuang").SetDimensions(52, 52);
                 }
-                else if (currentEquip.EquipType == EquipmentType.EQUIP_FRAGMEN || currentEquip.EquipType == EquipmentType.ROULEAU_FRAGMEN)
+                else if (currentEquip.equipType == EquipmentType.EQUIP_FRAGMEN || currentEquip.equipType == EquipmentType.ROULEAU_FRAGMEN)
                 {
                     // Frame sprite names end in the quality number, e.g. quality 3 gives
                     // "UI_suipian_kuang_3".
