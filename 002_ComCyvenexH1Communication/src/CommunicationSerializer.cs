@@ -7387,5 +7387,1126 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSArenaAttack as fields 1 to 3: 1 heroIds (repeated int), 2 PId (long), 3 rankNum
+    /// (int). A value equal to its default (0, false, null, or the declared [DefaultValue]) is
+    /// omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSArenaAttack value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSArenaAttack))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSArenaAttack), ((object) value).GetType());
+      global::System.Collections.Generic.List<int> heroIds = value.heroIds;
+      if (heroIds != null)
+      {
+        foreach (int heroIdsItem in heroIds)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(heroIdsItem, writer);
+        }
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int rankNum = value.rankNum;
+      if (rankNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(rankNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSArenaAttack, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSArenaAttack Read (global::Com.Cyvenex.H1.Communication.CSArenaAttack value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<int> heroIds = value.heroIds;
+          if (heroIds == null)
+          {
+            heroIds = new global::System.Collections.Generic.List<int>();
+          }
+          if (reader.WireType == global::ProtoBuf.WireType.String)
+          {
+            global::ProtoBuf.SubItemToken heroIdsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+              heroIds.Add(reader.ReadInt32());
+            global::ProtoBuf.ProtoReader.EndSubItem(heroIdsToken, reader);
+            continue;
+          }
+          int heroIdsField = reader.FieldNumber;
+          do
+          {
+            heroIds.Add(reader.ReadInt32());
+          }
+          while (reader.TryReadFieldHeader(heroIdsField));
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int rankNum = reader.ReadInt32();
+          value.rankNum = rankNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSArenaAttack();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSBeginBattle as fields 1: 1 copyId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle), ((object) value).GetType());
+      int copyId = value.copyId;
+      if (copyId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSBeginBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSBeginBattle Read (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyId = reader.ReadInt32();
+          value.copyId = copyId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSBeginBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSJumpBattle as fields 1 to 2: 1 copyId (int), 2 times (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSJumpBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSJumpBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSJumpBattle), ((object) value).GetType());
+      int copyId = value.copyId;
+      if (copyId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
+      }
+      int times = value.times;
+      if (times != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(times, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSJumpBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSJumpBattle Read (global::Com.Cyvenex.H1.Communication.CSJumpBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyId = reader.ReadInt32();
+          value.copyId = copyId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int times = reader.ReadInt32();
+          value.times = times;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSJumpBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSResetCopyTimes as fields 1: 1 CId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes), ((object) value).GetType());
+      int cId = value.CId;
+      if (cId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSResetCopyTimes, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int cId = reader.ReadInt32();
+          value.CId = cId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSResetCopyTimes();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CopyDropItem as fields 1 to 2: 1 goodsId (int), 2 goodsNum (int). A value equal to
+    /// its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem), ((object) value).GetType());
+      int goodsId = value.goodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int goodsNum = value.goodsNum;
+      if (goodsNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CopyDropItem, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CopyDropItem Read (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.goodsId = goodsId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsNum = reader.ReadInt32();
+          value.goodsNum = goodsNum;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CopyDropItem();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a DictCopyDrop as fields 1 to 6: 1 CId (int), 2 BcId (int), 3 HeroId (int), 4 GoodsId
+    /// (int), 5 Source (int), 6 CopyDropTypeId (int). A value equal to its default (0, false, null,
+    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.DictCopyDrop value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.DictCopyDrop))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.DictCopyDrop), ((object) value).GetType());
+      int cId = value.CId;
+      if (cId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
+      }
+      int bcId = value.BcId;
+      if (bcId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(bcId, writer);
+      }
+      int heroId = value.HeroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      int goodsId = value.GoodsId;
+      if (goodsId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int source = value.Source;
+      if (source != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(source, writer);
+      }
+      int copyDropTypeId = value.CopyDropTypeId;
+      if (copyDropTypeId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyDropTypeId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a DictCopyDrop, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.DictCopyDrop Read (global::Com.Cyvenex.H1.Communication.DictCopyDrop value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int cId = reader.ReadInt32();
+          value.CId = cId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int bcId = reader.ReadInt32();
+          value.BcId = bcId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.HeroId = heroId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int goodsId = reader.ReadInt32();
+          value.GoodsId = goodsId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int source = reader.ReadInt32();
+          value.Source = source;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyDropTypeId = reader.ReadInt32();
+          value.CopyDropTypeId = copyDropTypeId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new DictCopyDrop();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new DictCopyDrop();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a HeroInfo as fields 1 to 5: 1 instPlayerHeros (a nested InstPlayerHero), 2
+    /// instHeroEquips (repeated InstHeroEquip), 3 instHeroSkills (repeated InstHeroSkill), 4
+    /// spareHP (float), 5 sparePower (float). A value equal to its default (0, false, null, or the
+    /// declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.HeroInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.HeroInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.HeroInfo), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.InstPlayerHero instPlayerHeros = value.instPlayerHeros;
+      if (instPlayerHeros != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken instPlayerHerosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instPlayerHeros, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instPlayerHeros, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(instPlayerHerosToken, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip> instHeroEquips = value.instHeroEquips;
+      if (instHeroEquips != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroEquip instHeroEquipsItem in instHeroEquips)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken instHeroEquipsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instHeroEquipsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instHeroEquipsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(instHeroEquipsToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> instHeroSkills = value.instHeroSkills;
+      if (instHeroSkills != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstHeroSkill instHeroSkillsItem in instHeroSkills)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken instHeroSkillsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) instHeroSkillsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(instHeroSkillsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(instHeroSkillsToken, writer);
+        }
+      }
+      float spareHP = value.spareHP;
+      if ((double) spareHP != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(spareHP, writer);
+      }
+      float sparePower = value.sparePower;
+      if ((double) sparePower != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(sparePower, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a HeroInfo, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.HeroInfo Read (global::Com.Cyvenex.H1.Communication.HeroInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken instPlayerHerosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerHero instPlayerHeros = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.instPlayerHeros, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(instPlayerHerosToken, reader);
+          if (instPlayerHeros != null)
+          {
+            value.instPlayerHeros = instPlayerHeros;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip> instHeroEquips = value.instHeroEquips;
+          if (instHeroEquips == null)
+          {
+            instHeroEquips = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroEquip>();
+          }
+          int instHeroEquipsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken instHeroEquipsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            instHeroEquips.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroEquip) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(instHeroEquipsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(instHeroEquipsField));
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill> instHeroSkills = value.instHeroSkills;
+          if (instHeroSkills == null)
+          {
+            instHeroSkills = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstHeroSkill>();
+          }
+          int instHeroSkillsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken instHeroSkillsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            instHeroSkills.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstHeroSkill) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(instHeroSkillsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(instHeroSkillsField));
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float spareHP = reader.ReadSingle();
+          value.spareHP = spareHP;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float sparePower = reader.ReadSingle();
+          value.sparePower = sparePower;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new HeroInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new HeroInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a JumpCopyResult as fields 1: 1 items (repeated CopyDropItem). Each list entry is its
+    /// own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
+      if (items != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.CopyDropItem itemsItem in items)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a JumpCopyResult, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.JumpCopyResult Read (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new JumpCopyResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
+          if (items == null)
+          {
+            items = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem>();
+          }
+          int itemsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            items.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.CopyDropItem) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new JumpCopyResult();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new JumpCopyResult();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlayerFightingObj as fields 1: 1 heroInfos (repeated HeroInfo). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+      if (heroInfos != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.HeroInfo heroInfosItem in heroInfos)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroInfosItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroInfosItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroInfosToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerFightingObj, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlayerFightingObj Read (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlayerFightingObj();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+          if (heroInfos == null)
+          {
+            heroInfos = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo>();
+          }
+          int heroInfosField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroInfos.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.HeroInfo) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroInfosToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroInfosField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new PlayerFightingObj();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new PlayerFightingObj();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCArenaAttack as fields 1 to 3: 1 seed (int), 2 randomSeed (int), 3
+    /// playerArenReport (a nested PlayerFightingObj). A value equal to its default (0, false, null,
+    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack), ((object) value).GetType());
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      int randomSeed = value.randomSeed;
+      if (randomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = value.playerArenReport;
+      if (playerArenReport != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerArenReport, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerArenReport, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerArenReportToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCArenaAttack, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCArenaAttack Read (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int randomSeed = reader.ReadInt32();
+          value.randomSeed = randomSeed;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerArenReport, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerArenReportToken, reader);
+          if (playerArenReport != null)
+          {
+            value.playerArenReport = playerArenReport;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCArenaAttack();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCBeginBattle as fields 1 to 4: 1 drops (repeated DictCopyDrop), 2
+    /// battleRandomSeed (int), 3 displayRandomSeed (int), 4 seed (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
+      if (drops != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.DictCopyDrop dropsItem in drops)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) dropsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(dropsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(dropsToken, writer);
+        }
+      }
+      int battleRandomSeed = value.battleRandomSeed;
+      if (battleRandomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(battleRandomSeed, writer);
+      }
+      int displayRandomSeed = value.displayRandomSeed;
+      if (displayRandomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(displayRandomSeed, writer);
+      }
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCBeginBattle, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCBeginBattle Read (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
+          if (drops == null)
+          {
+            drops = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop>();
+          }
+          int dropsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            drops.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.DictCopyDrop) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(dropsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(dropsField));
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int battleRandomSeed = reader.ReadInt32();
+          value.battleRandomSeed = battleRandomSeed;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int displayRandomSeed = reader.ReadInt32();
+          value.displayRandomSeed = displayRandomSeed;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCBeginBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCJumpBattle as fields 1: 1 results (repeated JumpCopyResult). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
+      if (results != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.JumpCopyResult resultsItem in results)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) resultsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(resultsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(resultsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCJumpBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCJumpBattle Read (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
+          if (results == null)
+          {
+            results = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult>();
+          }
+          int resultsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            results.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.JumpCopyResult) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(resultsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(resultsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCJumpBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCResetCopyTimes, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCResetCopyTimes, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCResetCopyTimes();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

@@ -22,6 +22,8 @@ namespace GameServer
 		public string appUrl = "";
 		public List<Zone> zones = new List<Zone>();
 		public PlayerState newPlayer = new PlayerState();
+		/// <summary>The arena's ladder: the rivals standing at its ranks.</summary>
+		public List<ArenaRival> arena = new List<ArenaRival>();
 
 		public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
 		public readonly List<Player> Players = new List<Player>();
@@ -124,6 +126,13 @@ namespace GameServer
 		public long registerTime;
 	}
 
+	public class ArenaRival
+	{
+		public int rank;
+		public string nickName = "";
+		public List<Hero> heroes = new List<Hero>();
+	}
+
 	public class Hero
 	{
 		public int heroId;
@@ -157,7 +166,10 @@ namespace GameServer
 	{
 		public int copyId;
 		public int maxScore;
+		/// <summary>The attempts used since the last reset.</summary>
 		public int exitNum;
+		/// <summary>The resets bought.</summary>
+		public int buyTimes;
 	}
 
 	public partial class Mail

@@ -40,6 +40,11 @@ namespace GameServer
 			On<CSUseActiveCode>(10156, UseActiveCode);
 			On<CSAskLevGiftReward>(10198, AskLevGiftReward);
 			On<CSGetLevReward>(10200, GetLevReward);
+			// Battle
+			On<CSBeginBattle>(10030, BeginBattle);
+			On<CSJumpBattle>(10032, JumpBattle);
+			On<CSResetCopyTimes>(10086, ResetCopyTimes);
+			On<CSArenaAttack>(10090, ArenaAttack);
 		}
 	}
 }
