@@ -47,7 +47,9 @@ public class UserData
         skillPoint = player.SkillPointNum;
         vipLevel = player.VLId;
         headPhotoId = player.HPId;
-        spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.HPId);
+        // HPId 0: no head photo chosen yet.
+        if (player.HPId != 0)
+            spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.HPId);
     }
 
     public void SetData(InstPlayerEconomy economy)

@@ -10,7 +10,9 @@ using Xunit;
 
 namespace H1.Tests
 {
-    [Collection("data")]
+    /// <summary>The cache, the database folder and StaticData are shared with the game-state and
+    /// engine tests, so these run in their collection, one at a time.</summary>
+    [Collection("engine")]
     public class DataLayerTests
     {
         internal static readonly string Folder = BuildDatabase();

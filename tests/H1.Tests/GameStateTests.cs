@@ -78,7 +78,7 @@ namespace H1.Tests
     }
 
     /// <summary>The game-state rules on the dictionary database built from dict.sql.</summary>
-    [Collection("data")]
+    [Collection("engine")]
     public class GameRuleTests
     {
         public GameRuleTests()
