@@ -52,27 +52,30 @@ public static class StaticData
     public static string sweepTips;
     public static ExpeditionInfo expeditionInfo;
 
-    public static string server_ip = "http://ios-api.example/h1webserver/api";
+    /// <summary>
+    /// The server's addresses are settings: they start empty, and the start (or a test) sets them.
+    /// </summary>
+    public static string server_ip = string.Empty;
 
     /// <summary>
     /// 使用字符串Domain(域名字符串)不会被替换
     /// </summary>
-    public static string ZeroDomain = "android-api.example";
+    public static string ZeroDomain = string.Empty;
 
     /// <summary>
     /// 默认服务器地址
     /// </summary>
-    public static string DefaultServerIP = "http://203.0.113.10/h1webserver/api";
+    public static string DefaultServerIP = string.Empty;
 
     /// <summary>
     /// 备用服务器域名
     /// </summary>
-    public static string BackupServerDomain = "ios-api.example";
+    public static string BackupServerDomain = string.Empty;
 
     /// <summary>
     /// 平台服务器地址
     /// </summary>
-    public static string PingTaiServerIp = "http://203.0.113.20/h1webserver/api";
+    public static string PingTaiServerIp = string.Empty;
 
     public static string serial_server = "http://{0}/h1webserver/api";
 
