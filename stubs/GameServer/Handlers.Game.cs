@@ -26,7 +26,8 @@ namespace GameServer
 			foreach (Copy copy in player.copies)
 			{
 				InstPlayerCopy inst = new InstPlayerCopy();
-				inst.BcId = Convert.ToInt32(Dict.Rows("SELECT BCId FROM Dict_Copy WHERE CId = $1", copy.copyId)[0]["BCId"]);
+				// BcId is the copy's own id (Dict_Copy.CId): StaticData.InitCopys finds the copy by it.
+				inst.BcId = copy.copyId;
 				inst.MaxScore = copy.maxScore;
 				inst.ExitNum = copy.exitNum;
 				reply.playerCopys.Add(inst);

@@ -64,6 +64,71 @@ namespace H1.Tests
             }
         }
 
+        class Runner : MonoBehaviour { }
+
+        static List<T> Values<T>(OrderDictionary<int, T> dictionary)
+        {
+            T[] values = new T[dictionary.Count];
+            dictionary.CopyTo(values, 0);
+            return values.ToList();
+        }
+
+        [Fact]
+        public void AfterTheServersBeginGame_AsycInitBaseDataFillsThePlayersStateToTheEnd()
+        {
+            Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            int port = FreePort();
+            GameServer.Server server = GameServer.Server.Start(port);
+            try
+            {
+                NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+                object reply = null;
+                HttpHandler keep = (p, success) => { reply = success ? p.Body : "failed"; };
+                NetManager.instance.SendHttp((int)NetUrl.Register, new CSRegister { username = "bea", password = "pw", deviceKey = "d" }, keep);
+                Assert.True(Until(() => reply != null));
+                SCRegister registered = Assert.IsType<SCRegister>(reply);
+                reply = null;
+                NetManager.instance.SendHttp((int)NetUrl.AskZoneList, new CSAskZoneList(), keep);
+                Assert.True(Until(() => reply != null));
+                int zoneId = Assert.IsType<SCAskZoneList>(reply).zoneList[0].ZoneId;
+                reply = null;
+                NetManager.instance.SendHttp((int)NetUrl.BeginGame, new CSBeginGame { accountId = registered.accountInfo.AccountId, accountKey = registered.accountKey, zoneId = zoneId }, keep);
+                Assert.True(Until(() => reply != null));
+                SCBeginGame begin = Assert.IsType<SCBeginGame>(reply);
+
+                StaticData.ResetSdyncInit();
+                new GameObject("Init").AddComponent<Runner>().StartCoroutine(StaticData.AsycInitBaseData(begin));
+                Assert.True(Engine.FramesUntil(() => StaticData.sdyncInitStep == 0, 100));
+
+                Assert.Equal(begin.playerBaseInfo.NickName, StaticData.userData.name);
+                Assert.Equal(begin.playerBaseInfo.PLId, StaticData.userData.level);
+                Assert.NotEmpty(begin.playerHeros);
+                foreach (InstPlayerHero inst in begin.playerHeros)
+                {
+                    UIHero hero = UIHero.GetHeroById(inst.HeroId);
+                    Assert.True(hero.isGain);
+                    Assert.Equal(inst.QuailtyId, hero.quality);
+                    Assert.Equal(inst.StarId, hero.star);
+                    Assert.True(hero.hp > 0);
+                    Assert.Equal(begin.heroSkills.Count(k => k.HeroId == inst.HeroId), Values(hero.uiSkill).Count(k => k.hasGot));
+                    foreach (InstHeroEquip equip in begin.heroEquip.Where(e => e.HeroId == inst.HeroId))
+                        Assert.Equal(EquipmentState.HAD_DRESS, hero.uiEquip[equip.EquipPosition].equipState);
+                }
+                foreach (InstPlayerGoods goods in begin.playerGoods)
+                    Assert.Equal(goods.GoodsNum, UIEquipment.GetEquipById(goods.GoodsId).haveCount);
+                foreach (InstPlayerCopy copy in begin.playerCopys.Where(c => c.MaxScore > 0))
+                    Assert.Equal(SubCopyType.NORMAL_COPY_PASS, StaticData.dictCopyDataDic[copy.BcId].subType);
+                Assert.Equal(begin.playerMailboxs.Count, StaticData.mailbox.Count);
+                Assert.Contains(Values(StaticData.mailbox), m => m.hasAnnex);
+                Assert.Equal(begin.rewardItem.Count, StaticData.sign.Count);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
         [Fact]
         public void ARequestToAPortWhereNothingListensCallsTheHandlerWithFailure()
         {
