@@ -126,6 +126,7 @@ namespace H1.Tests
             finally
             {
                 server.Stop();
+                DataMessageTool.CleanAllHandler();
             }
         }
 
