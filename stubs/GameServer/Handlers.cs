@@ -15,12 +15,31 @@ namespace GameServer
 			On<CSRegister>(10006, Register);
 			On<CSLogin>(10008, Login);
 			On<CSCheckSDK>(10012, CheckSDK);
-			// No call site in the client names the order check's code yet (NetUrl has none).
+			// The order check's code is the client's NetUrl.CheckOrder (10014 is the game state's).
 			On<CSCheckOrder>(10016, CheckOrder);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
 			On<CSBeginGame>(10010, BeginGame);
+			// Town
+			On<CSGameState>(10014, GameState);
+			// Heroes
+			On<CSAdvanceHero>(10020, AdvanceHero);
+			On<CSEvolvementHero>(10022, EvolvementHero);
+			On<CSAddExpToHero>(10024, AddExpToHero);
+			// Pages
+			On<CSChangePlayerName>(10054, ChangePlayerName);
+			On<CSChanageHeadPoto>(10055, ChanageHeadPoto);
+			On<CSMailReadState>(10072, MailReadState);
+			On<CSGetMailAccessory>(10074, GetMailAccessory);
+			On<CSAskBoxList>(10110, AskBoxList);
+			On<CSGamble>(10112, Gamble);
+			// No call site in the client sends the sign-in; 10114 is the free code between the box's
+			// and the sign-in info's.
+			On<CSSignIn>(10114, SignIn);
+			On<CSUseActiveCode>(10156, UseActiveCode);
+			On<CSAskLevGiftReward>(10198, AskLevGiftReward);
+			On<CSGetLevReward>(10200, GetLevReward);
 		}
 	}
 }
