@@ -19,6 +19,8 @@ public class UIWidget : MonoBehaviour
 public class UILabel : UIWidget
 {
     public string text = "";
+    /// <summary>The width the text wraps at (0: no wrap); no text is drawn here, so it is only kept.</summary>
+    public int mLineWidth;
 }
 
 /// <summary>Calls its onClick handlers when its object is clicked (the OnClick message), while enabled.</summary>
@@ -26,6 +28,8 @@ public class UIButton : MonoBehaviour
 {
     public static UIButton current;
     public bool isEnabled = true;
+    public string normalSprite;
+    public string hoverSprite;
     public List<EventDelegate> onClick = new List<EventDelegate>();
 
     void OnClick()
@@ -177,4 +181,12 @@ public class UIEventListener : MonoBehaviour
     {
         return go.GetComponent<UIEventListener>() ?? go.AddComponent<UIEventListener>();
     }
+}
+
+/// <summary>Calls its onClick handlers when its object is clicked (the OnClick message).</summary>
+public class UIEventTrigger : MonoBehaviour
+{
+    public List<EventDelegate> onClick = new List<EventDelegate>();
+
+    void OnClick() { EventDelegate.Execute(onClick); }
 }
