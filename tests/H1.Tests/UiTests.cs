@@ -231,8 +231,8 @@ namespace H1.Tests
                 NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
                 NetManager.instance.userId = player.pid;
                 var worn = new List<Com.Cyvenex.H1.DbModel.InstHeroEquip> {
-                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 1, GoodsId = 1001, EquipPosition = 0 },
-                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 2, GoodsId = 1002, EquipPosition = 0 } };
+                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 1, GoodsId = 1001, EquipPosition = 1 },
+                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 2, GoodsId = 1002, EquipPosition = 1 } };
                 Heroes(worn, new[] { 1, 1, 1 }, new[] { 2, 1, 1 });
                 UIHero h1 = UIHero.GetHeroById(1), h2 = UIHero.GetHeroById(2);
                 h1.stone = 12;
