@@ -1,5 +1,6 @@
 // Stands in for the game's server: begin game, from the player it holds for the account and zone
-// (made from the data file's new player on the first begin).
+// (made from the data file's new player on the first begin), and the player's sign-in state and
+// red points asked for after it.
 using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
@@ -23,10 +24,12 @@ namespace GameServer
 			reply.serverTime = GameData.Now();
 			reply.playerBaseInfo = PlayerInfo(player, account);
 			reply.playerEconomy = new InstPlayerEconomy();
+			reply.playerEconomy.Gold = player.money;
+			reply.playerEconomy.Ruby = player.ruby;
 			foreach (Copy copy in player.copies)
 			{
 				InstPlayerCopy inst = new InstPlayerCopy();
-				inst.BcId = Convert.ToInt32(Dict.Rows("SELECT BCId FROM Dict_Copy WHERE CId = $1", copy.copyId)[0]["BCId"]);
+				inst.BcId = copy.copyId;
 				inst.MaxScore = copy.maxScore;
 				inst.ExitNum = copy.exitNum;
 				reply.playerCopys.Add(inst);
@@ -35,6 +38,7 @@ namespace GameServer
 			{
 				InstPlayerGoods inst = new InstPlayerGoods();
 				inst.GoodsId = goods.goodsId;
+				inst.GoodsNum = goods.num;
 				reply.playerGoods.Add(inst);
 			}
 			foreach (Hero hero in player.heroes)
@@ -67,6 +71,10 @@ namespace GameServer
 			{
 				InstPlayerMailbox inst = new InstPlayerMailbox();
 				inst.PMId = mail.id;
+				inst.Title = mail.title;
+				inst.Content = mail.text;
+				inst.ReadState = mail.read ? 1 : 0;
+				inst.SendTime = mail.time;
 				reply.playerMailboxs.Add(inst);
 				foreach (Annex annex in mail.annex)
 				{
@@ -87,6 +95,26 @@ namespace GameServer
 			reply.union = new UnionInfo();
 			reply.guide = new InstPlayerUserGuide();
 			reply.urlPath = request.BaseUrl + "/";
+			return reply;
+		}
+
+		/// <summary>Today's sign-in: State 0 may sign, 2 has signed; Times signed this month.</summary>
+		SCAskSignInPlayerInfo AskSignInPlayerInfo(Request request, CSAskSignInPlayerInfo ask)
+		{
+			Player player = PlayerOf(request);
+			SCAskSignInPlayerInfo reply = new SCAskSignInPlayerInfo();
+			reply.info = new SCAskSignInInfo();
+			reply.info.State = player.signIn.signedToday ? "2" : "0";
+			reply.info.Times = player.signIn.times;
+			return reply;
+		}
+
+		/// <summary>The town's red points: an unread mail shows the mail's.</summary>
+		SCGameState GameState(Request request, CSGameState ask)
+		{
+			Player player = PlayerOf(request);
+			SCGameState reply = new SCGameState();
+			reply.isShowMail = player.mails.Exists(m => !m.read) ? 1 : 0;
 			return reply;
 		}
 

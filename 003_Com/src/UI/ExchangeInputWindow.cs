@@ -81,7 +81,7 @@ namespace UI
                     {
                         // A hero not yet unlocked is built from the proto data in the reply. For
                         // one already owned, null data is passed instead.
-                        if(!UIHero.GetHeroById(objId).hasUnlock)
+                        if(!UIHero.GetHeroById(objId).isGain)
                         {
                             InstPlayerHero instPlayerHero = ProtoToModel.toInstPlayerHero(result.hero);
                             List<InstHeroSkill> listInstHeroSkill = ProtoToModel.toInstHeroSkills(result.heroSkills);                                
@@ -123,8 +123,8 @@ namespace UI
 
                 // Currency is added to local state before the result window opens, so the numbers
                 // already include the reward.
-                StaticData.PlayerInfo.AddMoney(totalMonster_soul);
-                StaticData.PlayerInfo.AddRuby(totalUranium);
+                StaticData.userData.AddMoney(totalMonster_soul);
+                StaticData.userData.AddRuby(totalUranium);
                 StaticData.AddEquipment(dictEquipment);
                 ResultWindow.GetComponent<ExchangeResultWindow>().Init(totalMonster_soul, totalUranium, dictEquipment, listHeroIds);
                 ResultWindow.SetActive(true);
