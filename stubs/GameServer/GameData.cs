@@ -102,6 +102,8 @@ namespace GameServer
 	{
 		public string nickName = "";
 		public int iconHeroId;
+		/// <summary>A Dict_Head_Poto row.</summary>
+		public int headPhotoId;
 		public int level;
 		public int exp;
 		public int power;

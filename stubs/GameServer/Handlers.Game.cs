@@ -134,6 +134,7 @@ namespace GameServer
 			info.CurrentPower = player.power;
 			info.SkillPointNum = player.skillPoints;
 			info.VLId = player.vipLevel;
+			info.HPId = player.headPhotoId;
 			return info;
 		}
 
