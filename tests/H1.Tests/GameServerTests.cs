@@ -81,9 +81,13 @@ namespace H1.Tests
             using (var db = new SqliteConnection("Data Source=" + Path.Combine(folder, "H1") + ";Pooling=False"))
             {
                 db.Open();
-                var count = db.CreateCommand();
-                count.CommandText = "SELECT COUNT(*) FROM Dict_Hero";
-                Assert.Equal(3L, count.ExecuteScalar());
+                var tables = db.CreateCommand();
+                tables.CommandText = "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name LIKE 'Dict%'";
+                int created = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "dict.sql")).Split("CREATE TABLE Dict_").Length - 1;
+                Assert.Equal((long)created, tables.ExecuteScalar());
+                var heroes = db.CreateCommand();
+                heroes.CommandText = "SELECT COUNT(*) FROM Dict_Hero";
+                Assert.Equal(3L, heroes.ExecuteScalar());
             }
             Directory.Delete(folder, true);
         }
