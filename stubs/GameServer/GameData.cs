@@ -8,7 +8,7 @@ using System.Text.Json;
 
 namespace GameServer
 {
-	public class GameData
+	public partial class GameData
 	{
 		static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
 
@@ -22,6 +22,8 @@ namespace GameServer
 		public string appUrl = "";
 		public List<Zone> zones = new List<Zone>();
 		public PlayerState newPlayer = new PlayerState();
+		/// <summary>The arena's ladder: the rivals standing at its ranks.</summary>
+		public List<ArenaRival> arena = new List<ArenaRival>();
 
 		public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
 		public readonly List<Player> Players = new List<Player>();
@@ -98,12 +100,10 @@ namespace GameServer
 	}
 
 	/// <summary>A player's state: the data file's new player, and each player made from it.</summary>
-	public class PlayerState
+	public partial class PlayerState
 	{
 		public string nickName = "";
 		public int iconHeroId;
-		/// <summary>A Dict_Head_Poto row.</summary>
-		public int headPhotoId;
 		public int level;
 		public int exp;
 		public int power;
@@ -124,6 +124,13 @@ namespace GameServer
 		public long accountId;
 		public int zoneId;
 		public long registerTime;
+	}
+
+	public class ArenaRival
+	{
+		public int rank;
+		public string nickName = "";
+		public List<Hero> heroes = new List<Hero>();
 	}
 
 	public class Hero
@@ -160,10 +167,13 @@ namespace GameServer
 	{
 		public int copyId;
 		public int maxScore;
+		/// <summary>The attempts used since the last reset.</summary>
 		public int exitNum;
+		/// <summary>The resets bought.</summary>
+		public int buyTimes;
 	}
 
-	public class Mail
+	public partial class Mail
 	{
 		public long id;
 		public string title = "";

@@ -1,6 +1,6 @@
 // Stands in for the game's server: begin game, from the player it holds for the account and zone
-// (made from the data file's new player on the first begin), and the player's sign-in state and
-// red points asked for after it.
+// (made from the data file's new player on the first begin), and the player's sign-in state asked
+// for after it.
 using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
@@ -29,6 +29,7 @@ namespace GameServer
 			foreach (Copy copy in player.copies)
 			{
 				InstPlayerCopy inst = new InstPlayerCopy();
+				// BcId is the copy's own id (Dict_Copy.CId): StaticData.InitCopys finds the copy by it.
 				inst.BcId = copy.copyId;
 				inst.MaxScore = copy.maxScore;
 				inst.ExitNum = copy.exitNum;
@@ -106,15 +107,6 @@ namespace GameServer
 			reply.info = new SCAskSignInInfo();
 			reply.info.State = player.signIn.signedToday ? "2" : "0";
 			reply.info.Times = player.signIn.times;
-			return reply;
-		}
-
-		/// <summary>The town's red points: an unread mail shows the mail's.</summary>
-		SCGameState GameState(Request request, CSGameState ask)
-		{
-			Player player = PlayerOf(request);
-			SCGameState reply = new SCGameState();
-			reply.isShowMail = player.mails.Exists(m => !m.read) ? 1 : 0;
 			return reply;
 		}
 
