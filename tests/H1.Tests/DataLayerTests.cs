@@ -54,7 +54,7 @@ namespace H1.Tests
         {
             Assert.Equal(new[] { 3, 2 }, DictCopyEnemyBlo.GetCopyEnemysByCopyLev(1011).Select(e => e.HeroId));
             Assert.Equal(new[] { 101, 102 }, DictHeroSkillBlo.GetAll("1").Select(s => s.HSId));
-            Assert.Equal(new[] { 1011 }, DictHeroSkillSelectTargetBlo.GetAll("1011,1021").Select(t => t.HSRId));
+            Assert.Equal(new[] { 1011, 1021 }, DictHeroSkillSelectTargetBlo.GetAll("1011,1021").Select(t => t.HSRId));
         }
 
         [Fact]

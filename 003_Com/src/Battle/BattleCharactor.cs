@@ -52,7 +52,6 @@ namespace Battle
         /// Anger is counted in balls of 1000; the ultimate (skill 0) needs every ball full.
         /// </summary>
         public const float ANGER_PER_BALL = 1000f;
-        public const float DEFAULT_MAX_ANGER = 1000f;
         /// <summary>
         /// Anger a character gains from losing its whole HP; a hit for a tenth of max HP gives 100.
         /// </summary>
@@ -189,15 +188,17 @@ namespace Battle
         public void Init(CharactorData data, CampType camp)
         {
             mHeroDB = data;
-            mHeroTypeId = data.uid;
+            mHeroTypeId = data.heroId;
             mName = data.heroName;
             mCamp = camp;
             mLevel = data.level;
             mAttribute = data.att;
             mOriginalMaxHp = data.hp;
-            mHp = data.hp;
-            mMaxAnger = DEFAULT_MAX_ANGER;
-            mAnger = 0;
+            mHp = data.curHp;
+            mMaxAnger = data.maxAnger;
+            mAnger = data.curAnger;
+            // Accuracy is a percent bonus on a sure hit before the target's dodge.
+            mAccuracy = 1f + data.accuracy * CharactorData.PERCENT;
             mAttack = data.attack;
             mDefense = data.defense;
             mPhysicalDef = data.physicalDEF;

@@ -48,9 +48,11 @@ namespace Battle
         MAGIC_IMMUNE,
     }
 
+    /// <summary>
+    /// Dict_Hero.TypeClassId: the hero's main attribute.
+    /// </summary>
     public enum AttributeType
     {
-        NONE,
         STRENGTH,
         AGILITY,
         INTELLIGENCE,
@@ -64,14 +66,15 @@ namespace Battle
     }
 
     /// <summary>
-    /// The skill class a skill row names; SkillFactory makes the matching BattleSkill subclass.
+    /// Dict_Hero_Skill.SCId: the skill class a skill row names; SkillFactory makes the matching
+    /// BattleSkill subclass. Before-battle skills only add to the hero's stats.
     /// </summary>
     public enum SkillClassId
     {
-        IMMEDIATE,
+        IMMEDIATE = 1,
+        MULTI_IMMEDIATE,
         SINGLE_PROJECT,
         MULTI_PROJECT,
-        MULTI_IMMEDIATE,
         PROJECT_AOE,
         MULTI_PROJECT_AOE,
         PIERCE,
@@ -91,7 +94,7 @@ namespace Battle
         REVIVE,
         JUDGEMENT,
         PASSITIVE,
-        BEFORE_BATTLE_SKILL,
+        BEFORE_BATTLE_SKILL = 100,
     }
 
     /// <summary>
@@ -104,6 +107,9 @@ namespace Battle
         TARGET_DEAD,
     }
 
+    /// <summary>
+    /// Dict_Hero_Skill_Select_Target.STId: whom a strike is for.
+    /// </summary>
     public enum TargetType
     {
         NONE,
@@ -113,9 +119,12 @@ namespace Battle
         ALL,
     }
 
+    /// <summary>
+    /// Dict_Hero_Skill_Select_Target.SSTId: how a strike picks its targets.
+    /// </summary>
     public enum SelectTargetStrategy
     {
-        NEAREST,
+        NEAREST = 1,
         HP_RATIO_LEAST,
         HP_LEAST,
         RANDOM,

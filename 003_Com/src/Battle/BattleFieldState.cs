@@ -359,8 +359,9 @@ namespace Battle
     }
 
     /// <summary>
-    /// Works out the result, records it in the level data and sends it with BATTLE_OVER; after
-    /// the result has been shown the battle ends.
+    /// Works out the result, records its stars in the level data (StaticData.battleLevelData) and
+    /// sends it with BATTLE_OVER, whose handlers read the level data; after the result has been
+    /// shown the battle ends.
     /// </summary>
     public class ResultState : BattleFieldState
     {
@@ -394,7 +395,7 @@ namespace Battle
             result.round = mBattleManager.mCopyLv;
             result.casts = new List<SkillRelease>(mBattleManager.mCastList);
             mResult = result;
-            StaticData.battleLevelData.目标星级 = result.star;
+            StaticData.battleLevelData.i_StarLevel = result.star;
             mBattleManager.mUIMgr.ShowResult(result);
             DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, result);
         }

@@ -738,7 +738,7 @@ namespace Battle
 
         public void DropBoxById(BattleCharactor deadCharactor)
         {
-            List<DictCopyDrop> drops = Com.Cyvenex.H1.Blo.DictCopyDropBlo.GetCopyDropByCEId((int)deadCharactor.mHeroTypeId);
+            List<DictCopyDrop> drops = StaticData.dropGoodsKit.GetHeroDrops((int)deadCharactor.mHeroTypeId);
             if (drops == null || drops.Count <= 0)
                 return;
             // Boxes are spread in a row from a random start, one step of 80 to 115 apart.

@@ -322,7 +322,7 @@ namespace Battle
 				for (int j = 0; j < copyEnemys.Count; j++) {
 					DictCopyEnemy copyEnemy = copyEnemys[j];
 					// Add throws if two enemies across all waves share a pos.
-					英雄复活偏移位置.Add(copyEnemy.BattleOrder,copyEnemy.DropMoney);
+					英雄复活偏移位置.Add(copyEnemy.HeroId,copyEnemy.DropMoney);
 					初始星星+=copyEnemy.DropMoney;
 					UI.UIHero hero = UI.UIHero.GetHeroInfo(copyEnemy);
 					

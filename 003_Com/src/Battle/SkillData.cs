@@ -38,6 +38,11 @@ namespace Battle
 		public float attackTime;
 		public float actionTime;
 		public float cooldown;//技能冷却时间
+		public float firstCooldown;//开场冷却时间
+		public float frontTime;//前摇时间
+		public float afterTime;//后摇时间
+		public float castRange;//施放距离
+		public bool dodgeable;//可被闪避
 		public List<OnceCast> oneList;
 		public bool 是否会中断;
 		public string effect_Stay;     //滞留特效
