@@ -37,7 +37,7 @@ CREATE TABLE Dict_Hero_Skill_Buff_Factor_Transform (HSBFTId INTEGER PRIMARY KEY,
 CREATE TABLE Dict_Hero_Skill_Export (HSEId INTEGER PRIMARY KEY, HSRId INTEGER, SEId INTEGER, DefaultNum REAL, GrowUpNum REAL, ValType TEXT);
 CREATE TABLE Dict_Hero_Skill_Exprot_Transform (HSETId INTEGER PRIMARY KEY, HSEId INTEGER);
 CREATE TABLE Dict_Hero_Skill_Level (HSLId INTEGER PRIMARY KEY, HSId INTEGER, Level INTEGER, SkillType INTEGER, SkillClassId INTEGER, TriggerRate REAL);
-CREATE TABLE Dict_Hero_Skill_Projectile (HSPId INTEGER PRIMARY KEY, HSRId INTEGER);
+CREATE TABLE Dict_Hero_Skill_Projectile (HSPId INTEGER PRIMARY KEY, HSRId INTEGER, Speed REAL, CollideRadius REAL, CurveSpeed REAL, Born INTEGER, Offset1 REAL, Offset2 REAL, Curve1 REAL, Curve2 REAL, CurveType INTEGER, CollideType INTEGER);
 CREATE TABLE Dict_Hero_Skill_Release (HSRId INTEGER PRIMARY KEY, HSId INTEGER, ReleaseTime REAL, NeedSkillLevel INTEGER, SelfSOId INTEGER, TargetSOId INTEGER, IsBreak INTEGER, ProjectileARId INTEGER, TerrainARId INTEGER, BeHitARId INTEGER, SBALId INTEGER, BuffHitPercent REAL, BuffHitPercentCorrect INTEGER, EffectDistance REAL, EffectRange REAL, BoomRadius REAL, BeHitAudio TEXT, AttackAudio TEXT);
 CREATE TABLE Dict_Hero_Skill_Select_Target (HSSTId INTEGER PRIMARY KEY, HSRId INTEGER, STId INTEGER, SSTId INTEGER, SelectNum REAL, ValType TEXT, IsMaster INTEGER, TargetNum INTEGER);
 CREATE TABLE Dict_Hero_Skill_Triger (HSTId INTEGER PRIMARY KEY, HSId INTEGER, STId INTEGER, TigerNum REAL, ValType TEXT);
@@ -76,7 +76,7 @@ CREATE TABLE Dict_Sign_In_Reward (SRId INTEGER PRIMARY KEY, Year INTEGER, Month 
 INSERT INTO Dict_Hero VALUES (1,1,'hero_swordsman',2001,0,'hero_swordsman'),(2,2,'hero_archer',2002,0,'hero_archer'),(3,3,'hero_mage',2003,0,'hero_mage');
 INSERT INTO Dict_Head_Poto_Type VALUES (1);
 INSERT INTO Dict_Head_Poto VALUES (1,1,1,0,'head_default'),(2,1,2,1,'');
-INSERT INTO Dict_Hero_Skill VALUES (101,1,100,20,1,1,'Slash',0.6,0.3,3,'atk_sword',10,1,'','hit_sword',0,0,0,1,1.0,5,0,100),(102,1,120,25,1,2,'Whirl',0.8,0.5,2,'skill_sword',6,2,'','hit_sword',0,0,0,1,1.5,3,0,100),(201,2,90,18,1,1,'Shot',0.5,0.3,3,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(301,3,110,22,1,1,'Bolt',0.7,0.4,4,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.2,5,0,100),(202,2,60,12,1,1,'Quick Shot',0.5,0.3,1.5,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(302,3,60,12,1,1,'Spark',0.5,0.3,1.5,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.0,5,0,100);
+INSERT INTO Dict_Hero_Skill VALUES (101,1,100,20,1,1,'Slash',0.6,0.3,3,'atk_sword',10,1,'','hit_sword',0,0,0,1,1.0,5,0,100),(102,1,120,25,1,2,'Whirl',0.8,0.5,2,'skill_sword',6,2,'','hit_sword',0,0,0,1,1.5,3,0,100),(201,2,90,18,1,3,'Shot',0.5,0.3,3,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(301,3,110,22,1,1,'Bolt',0.7,0.4,4,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.2,5,0,100),(202,2,60,12,1,3,'Quick Shot',0.5,0.3,1.5,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(302,3,60,12,1,1,'Spark',0.5,0.3,1.5,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.0,5,0,100);
 INSERT INTO Dict_Hero_Skill_Level VALUES (1,101,1,0,0,0),(2,101,2,0,0,0),(3,201,1,0,0,0),(4,301,1,0,0,0);
 INSERT INTO Dict_Hero_Skill_Release VALUES (1011,101,0.5,1,0,0,0,0,0,0,0,1.0,0,150,100,0,'hit_sword','atk_sword'),(1021,102,0.8,2,0,0,1,0,0,0,0,0.8,0,150,150,0,'hit_sword','atk_sword'),(2011,201,0.4,1,0,0,0,0,0,0,0,1.0,0,600,100,0,'hit_arrow','atk_bow'),(3011,301,0.6,1,0,0,0,0,0,0,0,1.0,0,450,300,2.0,'hit_fire','atk_fire'),(2021,202,0.3,1,0,0,0,0,0,0,0,1.0,0,600,100,0,'hit_arrow','atk_bow'),(3021,302,0.3,1,0,0,0,0,0,0,0,1.0,0,450,100,0,'hit_fire','atk_fire');
 INSERT INTO Dict_Hero_Skill_Select_Target VALUES (1,1011,1,1,1,'num',1,1),(2,2011,1,2,1,'num',1,1),(3,3011,1,3,3,'num',1,3),(4,1021,1,1,1,'num',1,1),(5,2021,1,1,1,'num',1,1),(6,3021,1,1,1,'num',1,1);
@@ -84,7 +84,7 @@ INSERT INTO Dict_Hero_Skill_Export VALUES (1,1011,1,40,0,'attack'),(2,1021,1,60,
 INSERT INTO Dict_Hero_Skill_Triger VALUES (1,102,1,0.3,'percent');
 INSERT INTO Dict_Hero_Skill_Buff VALUES (1,1021,102,5,1.0,0);
 INSERT INTO Dict_Hero_Skill_Buff_Factor VALUES (1,1,0,0,0);
-INSERT INTO Dict_Hero_Skill_Projectile VALUES (1,2011);
+INSERT INTO Dict_Hero_Skill_Projectile VALUES (1,2011,1200,10,0,0,30,60,0,0,0,0),(2,2021,1200,10,0,0,30,60,0,0,0,0);
 INSERT INTO Dict_Hero_Star VALUES (1,1,1,2.5,1.5,1.0),(2,2,1,1.5,2.5,1.0),(3,3,1,1.0,1.5,2.5),(4,1,2,3.5,2.0,1.5);
 INSERT INTO Dict_Hero_Quality_Prop VALUES (1,1,1,100,20,10),(2,1,2,150,30,15),(3,2,1,90,24,8),(4,3,1,80,28,6);
 INSERT INTO Dict_Star VALUES (1,10,100,1000,5),(2,30,300,3000,15),(3,80,800,8000,40);

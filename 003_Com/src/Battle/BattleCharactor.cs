@@ -260,7 +260,6 @@ namespace Battle
         /// </summary>
         public void Load()
         {
-            BattleManager bm = BattleManager.GetInstance();
             foreach (BattleSkill skill in mSkills)
             {
                 skill.Load();

@@ -51,7 +51,9 @@ namespace Battle
         /// BuffHitPercentCorrect. Its targets come from the release's Dict_Hero_Skill_Select_Target
         /// row; what it does from its Dict_Hero_Skill_Export row (SEId the attack type, DefaultNum
         /// the amount, ValType "attack" adding the caster's attack). The first release's
-        /// EffectDistance is the skill's cast range. A release with no target row is left out.
+        /// EffectDistance is the skill's cast range. A release with a Dict_Hero_Skill_Projectile row
+        /// flies (its speed, start offset, curve and collide type). A release with no target row
+        /// is left out.
         /// </summary>
         public static void SetOnceCasts(SkillData skill)
         {
@@ -85,6 +87,12 @@ namespace Battle
                     data.duration = buff.DefaultBuffTime;
                     data.interval = buff.TickTime;
                     once.onceBuffs.Add(data);
+                }
+                DictHeroSkillProjectile projectile = DictHeroSkillProjectileBlo.GetProjectileBySkillReleaseId(release.HSRId);
+                if (projectile != null)
+                {
+                    once.projectData = new ProjectData(projectile);
+                    once.projectile = new EffectData(release.ProjectileARId.ToString(), 0, false);
                 }
                 casts.Add(once);
             }

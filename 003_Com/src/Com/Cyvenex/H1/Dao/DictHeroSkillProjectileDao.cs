@@ -8,12 +8,22 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictHeroSkillProjectileDao
 	{
 		private static readonly string cacheKey = "DictHeroSkillProjectile";
-		private static readonly string selectSql = "SELECT HSPId,HSRId FROM Dict_Hero_Skill_Projectile";
+		private static readonly string selectSql = "SELECT HSPId,HSRId,Speed,CollideRadius,CurveSpeed,Born,Offset1,Offset2,Curve1,Curve2,CurveType,CollideType FROM Dict_Hero_Skill_Projectile";
 
 		private static DictHeroSkillProjectile GenerateModel(SQLiteQuery query) {
 			DictHeroSkillProjectile model = new DictHeroSkillProjectile() {
 				HSPId = query.GetInteger("HSPId"),
-				HSRId = query.GetInteger("HSRId")
+				HSRId = query.GetInteger("HSRId"),
+				Speed = (float)query.GetDouble("Speed"),
+				CollideRadius = (float)query.GetDouble("CollideRadius"),
+				进入曲线的速度 = query.GetDouble("CurveSpeed"),
+				born = query.GetInteger("Born"),
+				偏移1 = query.GetDouble("Offset1"),
+				偏移2 = query.GetDouble("Offset2"),
+				曲线系数1 = query.GetDouble("Curve1"),
+				曲线系数2 = query.GetDouble("Curve2"),
+				曲线类型 = query.GetInteger("CurveType"),
+				projCollideType = query.GetInteger("CollideType")
 			};
 			return model;
 		}
