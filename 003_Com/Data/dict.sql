@@ -24,7 +24,7 @@ CREATE TABLE Dict_Goods_Desc (GDId INTEGER PRIMARY KEY, GoodsId INTEGER, EQLId I
 CREATE TABLE Dict_Goods_Prop (GPId INTEGER PRIMARY KEY, GoodsId INTEGER, ClassId INTEGER, ObjId INTEGER, PropId INTEGER, LevelProp INTEGER, PropValue REAL, BasicMaxValue REAL);
 CREATE TABLE Dict_Goods_Quality (GoodsId INTEGER PRIMARY KEY, GQuality INTEGER);
 CREATE TABLE Dict_Head_Poto (HPId INTEGER PRIMARY KEY, HPTId INTEGER, ShowOrder INTEGER, ModelId INTEGER, IconName TEXT);
-CREATE TABLE Dict_Head_Poto_Type (HPTId INTEGER PRIMARY KEY);
+CREATE TABLE Dict_Head_Poto_Type (HPTId INTEGER PRIMARY KEY, IconHide TEXT, VipLevel INTEGER, GetWay TEXT, Requirement TEXT);
 CREATE TABLE Dict_Hero (HeroId INTEGER PRIMARY KEY, HType INTEGER, ResourceName TEXT, StarGoodsId INTEGER, TypeClassId INTEGER, ModelId TEXT);
 CREATE TABLE Dict_Hero_Quality (HQId INTEGER PRIMARY KEY, HQExp INTEGER);
 CREATE TABLE Dict_Hero_Quality_Equip (HQEId INTEGER PRIMARY KEY, HeroId INTEGER, HQId INTEGER, GoodsId INTEGER, EquipPosition INTEGER);
@@ -74,8 +74,8 @@ CREATE TABLE Dict_VIP_Level (VLId INTEGER PRIMARY KEY, LevNum INTEGER, LevUpExp 
 CREATE TABLE Dict_Sign_In_Reward (SRId INTEGER PRIMARY KEY, Year INTEGER, Month INTEGER, ClassId INTEGER, ObjId INTEGER, PropId INTEGER, ValNum REAL, ValType TEXT, VLId INTEGER, MultipleNum INTEGER, DayNum INTEGER);
 
 INSERT INTO Dict_Hero VALUES (1,1,'hero_swordsman',2001,0,'hero_swordsman'),(2,2,'hero_archer',2002,0,'hero_archer'),(3,3,'hero_mage',2003,0,'hero_mage');
-INSERT INTO Dict_Head_Poto_Type VALUES (1);
-INSERT INTO Dict_Head_Poto VALUES (1,1,1,0,'head_default'),(2,1,2,1,'');
+INSERT INTO Dict_Head_Poto_Type VALUES (1,'1',0,'Start','everyone'),(2,'1',0,'Pictures','everyone'),(3,'0',0,'Events','not yet');
+INSERT INTO Dict_Head_Poto VALUES (1,1,1,0,'head_default'),(2,1,2,1,''),(3,2,1,0,'head_moon'),(4,2,2,0,'head_sun'),(5,3,1,0,'head_event');
 INSERT INTO Dict_Hero_Skill VALUES (101,1,100,20,1,1,'Slash',0.6,0.3,3,'atk_sword',10,1,'','hit_sword',0,0,0,1,1.0,5,0,100),(102,1,120,25,1,2,'Whirl',0.8,0.5,2,'skill_sword',6,2,'','hit_sword',0,0,0,1,1.5,3,0,100),(201,2,90,18,1,3,'Shot',0.5,0.3,3,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(301,3,110,22,1,1,'Bolt',0.7,0.4,4,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.2,5,0,100),(202,2,60,12,1,3,'Quick Shot',0.5,0.3,1.5,'atk_bow',10,1,'','hit_arrow',0,0,0,1,1.0,5,0,100),(302,3,60,12,1,1,'Spark',0.5,0.3,1.5,'atk_staff',10,1,'','hit_magic',0,0,0,1,1.0,5,0,100);
 INSERT INTO Dict_Hero_Skill_Level VALUES (1,101,1,0,0,0),(2,101,2,0,0,0),(3,201,1,0,0,0),(4,301,1,0,0,0);
 INSERT INTO Dict_Hero_Skill_Release VALUES (1011,101,0.5,1,0,0,0,0,0,0,0,1.0,0,150,100,0,'hit_sword','atk_sword'),(1021,102,0.8,2,0,0,1,0,0,0,0,0.8,0,150,150,0,'hit_sword','atk_sword'),(2011,201,0.4,1,0,0,0,0,0,0,0,1.0,0,600,100,0,'hit_arrow','atk_bow'),(3011,301,0.6,1,0,0,0,0,0,0,0,1.0,0,450,300,2.0,'hit_fire','atk_fire'),(2021,202,0.3,1,0,0,0,0,0,0,0,1.0,0,600,100,0,'hit_arrow','atk_bow'),(3021,302,0.3,1,0,0,0,0,0,0,0,1.0,0,450,100,0,'hit_fire','atk_fire');
@@ -89,7 +89,7 @@ INSERT INTO Dict_Hero_Star VALUES (1,1,1,2.5,1.5,1.0),(2,2,1,1.5,2.5,1.0),(3,3,1
 INSERT INTO Dict_Hero_Quality_Prop VALUES (1,1,1,100,20,10),(2,1,2,150,30,15),(3,2,1,90,24,8),(4,3,1,80,28,6);
 INSERT INTO Dict_Star VALUES (1,10,100,1000,5),(2,30,300,3000,15),(3,80,800,8000,40);
 INSERT INTO Dict_Hero_Quality VALUES (1,0),(2,100),(3,300);
-INSERT INTO Dict_Hero_Quality_Equip VALUES (1,1,1,1001,0),(2,2,1,1002,0),(3,3,1,1001,0);
+INSERT INTO Dict_Hero_Quality_Equip VALUES (1,1,1,1001,1),(2,2,1,1002,1),(3,3,1,1001,1);
 INSERT INTO Dict_Level VALUES (1,10,10,0,100),(2,20,20,100,300),(3,30,30,300,600);
 INSERT INTO Dict_Player_Level VALUES (1,3),(2,4),(3,5);
 INSERT INTO Dict_Gold_Finger VALUES (1,1,10,1.0),(2,2,20,0.8);
@@ -114,7 +114,7 @@ INSERT INTO Dict_Seller_Talk VALUES (1,1);
 INSERT INTO Dict_VIP_Level VALUES (1,1,100,'VIP1'),(2,2,500,'VIP2'),(3,3,1000,'VIP3');
 INSERT INTO Dict_VIP_Auth VALUES (1,1,0,0,59,1,'num'),(2,2,0,0,59,2,'num'),(3,2,0,0,60,1,'num'),(4,1,0,0,61,1,'num'),(5,3,0,0,62,1,'num');
 INSERT INTO Dict_VIP_Func_Desc VALUES (1,1,'One copy reset a day',1);
-INSERT INTO Dict_Sign_In_Reward VALUES (1,2024,1,1,1001,0,1,'num',0,1,1),(2,2024,1,1,3001,0,2,'num',1,2,2),(3,2024,1,0,0,1,100,'num',0,1,3);
+INSERT INTO Dict_Sign_In_Reward VALUES (1,2024,1,2,1001,0,1,'num',0,1,1),(2,2024,1,2,3001,0,2,'num',1,2,2),(3,2024,1,0,0,1,100,'num',0,1,3);
 INSERT INTO Dict_Task_Type VALUES (1,'Daily','DAILY');
 INSERT INTO Dict_Task VALUES (7,1,'Check in','0',1,0,1,'Check the rewards today.'),(8,1,'Win a battle','0',2,0,2,'Win one copy battle.');
 INSERT INTO Dict_Task_Target VALUES (1,7,0,0,1,1,'num'),(2,8,0,0,2,1,'num');

@@ -99,7 +99,7 @@ public class SDKTools{
 			string loginMD5=scCheckSDK.loginmd5;
 			
 			LoginManager.getInstance().m_LoginAccountId=platformUserId;
-			LoginManager.getInstance().m_LoginAccountKey=loginMD5;
+			LoginManager.getInstance().m_Password=loginMD5;
 			ServerToken=token;
 			sdkLoginChecked=true;
 			agreeNextInit=true;

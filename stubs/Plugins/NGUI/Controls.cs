@@ -15,6 +15,14 @@ public class UISprite : UIWidget
 public class UITexture : UIWidget
 {
     public Texture mainTexture;
+    Material mat;
+
+    /// <summary>The material it draws with, holding its texture.</summary>
+    public Material material
+    {
+        get { if (mat == null) mat = new Material(); mat.mainTexture = mainTexture; return mat; }
+        set { mat = value; }
+    }
 }
 
 public class UIRoot : MonoBehaviour
@@ -42,6 +50,13 @@ public class UIGrid : MonoBehaviour
     {
         if (!repositionNow) return;
         repositionNow = false;
+        Reposition();
+    }
+
+    /// <summary>Makes trans a child of the grid and lays the grid out again.</summary>
+    public void AddChild(Transform trans)
+    {
+        trans.parent = transform;
         Reposition();
     }
 
@@ -109,11 +124,22 @@ public class UIInput : MonoBehaviour
 {
     public static UIInput current;
     public UILabel label;
-    public string defaultText = "";
     public int characterLimit;
     public List<EventDelegate> onSubmit = new List<EventDelegate>();
     public List<EventDelegate> onChange = new List<EventDelegate>();
     string text = "";
+    string defaultString = "";
+
+    /// <summary>Shown in label while nothing is typed.</summary>
+    public string defaultText
+    {
+        get { return defaultString; }
+        set
+        {
+            defaultString = value ?? "";
+            if (label != null && text.Length == 0) label.text = defaultString;
+        }
+    }
 
     public string value
     {
