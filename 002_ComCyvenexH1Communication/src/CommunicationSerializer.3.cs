@@ -37,6 +37,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 35:
 					Write((CSAddObject)value, dest);
 					return;
+				case 45:
+					Write((CSAskReChargeList)value, dest);
+					return;
 				case 49:
 					Write((CSAskSignInPlayerInfo)value, dest);
 					return;
@@ -142,6 +145,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 344:
 					Write((SCAddObject)value, dest);
 					return;
+				case 354:
+					Write((SCAskReChargeList)value, dest);
+					return;
 				case 357:
 					Write((SCAskSignInInfo)value, dest);
 					return;
@@ -232,6 +238,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ConfigZone)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 45:
+					return Read((CSAskReChargeList)value, source);
 				case 49:
 					return Read((CSAskSignInPlayerInfo)value, source);
 				case 50:
@@ -302,6 +310,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ReChargeList)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 354:
+					return Read((SCAskReChargeList)value, source);
 				case 357:
 					return Read((SCAskSignInInfo)value, source);
 				case 358:

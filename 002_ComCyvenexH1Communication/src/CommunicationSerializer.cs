@@ -5322,5 +5322,117 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSAskReChargeList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskReChargeList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskReChargeList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskReChargeList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskReChargeList, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskReChargeList Read (global::Com.Cyvenex.H1.Communication.CSAskReChargeList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskReChargeList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskReChargeList as fields 1: 1 chargeList (repeated ReChargeList). Each list
+    /// entry is its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskReChargeList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskReChargeList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskReChargeList), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList> chargeList = value.chargeList;
+      if (chargeList != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.ReChargeList chargeListItem in chargeList)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken chargeListToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) chargeListItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(chargeListItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(chargeListToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskReChargeList, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskReChargeList Read (global::Com.Cyvenex.H1.Communication.SCAskReChargeList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList> chargeList = value.chargeList;
+          if (chargeList == null)
+          {
+            chargeList = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList>();
+          }
+          int chargeListField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken chargeListToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            chargeList.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.ReChargeList) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(chargeListToken, reader);
+          }
+          while (reader.TryReadFieldHeader(chargeListField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskReChargeList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

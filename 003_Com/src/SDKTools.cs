@@ -6,6 +6,7 @@ using Com.Cyvenex.H1.Communication;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Login;
 using Com.Cyvenex.H1.Common;
+using UI;
 using Com.Cyvenex.H1.Communication.Model;
 using InstPlayer = Com.Cyvenex.H1.DbModel.InstPlayer;
 using InstPlayerEconomy = Com.Cyvenex.H1.DbModel.InstPlayerEconomy;
@@ -159,7 +160,7 @@ public class SDKTools{
 				if( scCheckOrder.ykExtProp !=  null)
 				{
 					InstPlayerExtendsProp itemExtendsPro = ProtoToModel.toInstPlayerExtendsProp( scCheckOrder.ykExtProp );
-				    if(itemExtendsPro != null && itemExtendsPro.propertyCode =="1")
+				    if(itemExtendsPro != null && itemExtendsPro.PropType == 1)
 					{
 						//一键属性
 						UITask task  =    UITask.GetPlayerTaskByTaskId(7);
@@ -169,7 +170,7 @@ public class SDKTools{
 							task.state  =1;
 							 DataMessageTool.AddMessage(DataMessage.TAG_CHANGE,4);
 						}
-					   StaticData.userData.oneClickState =itemExtendsPro.valueDouble.Value;
+					   StaticData.userData.oneClickState =itemExtendsPro.PropNumber.Value;
 
 					}
 				}

@@ -17,6 +17,7 @@ namespace GameServer
 			On<CSCheckSDK>(10012, CheckSDK);
 			// The order check's code is the client's NetUrl.CheckOrder (10014 is the game state's).
 			On<CSCheckOrder>(10016, CheckOrder);
+			On<CSAskReChargeList>(10018, AskReChargeList);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game

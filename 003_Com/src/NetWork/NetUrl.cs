@@ -14,6 +14,7 @@ namespace NetWork.Layer
         CheckSDK = 10012,          // CSCheckSDK
         GameState = 10014,         // CSGameState
         CheckOrder = 10016,        // CSCheckOrder
+        AskReChargeList = 10018,   // CSAskReChargeList
         AdvanceHero = 10020,       // CSAdvanceHero
         EvolvementHero = 10022,    // CSEvolvementHero
         AddExpToHero = 10024,      // CSAddExpToHero

@@ -342,6 +342,14 @@ namespace UI
         }
 
         /// <summary>
+        /// Exp given to this hero (EXP pills, a GM grant).
+        /// </summary>
+        public void AddHeroExp(int exp)
+        {
+            experience += exp;
+        }
+
+        /// <summary>
         /// The heroes of the team just fought share the level's exp.
         /// </summary>
         public static void OnBattleOverHandler(object message)
