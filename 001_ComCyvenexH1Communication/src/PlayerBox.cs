@@ -40,6 +40,15 @@ namespace Com.Cyvenex.H1.Communication
       get { return _DayHotHeros; }
     }
 
+		private int _BTId = default(int);
+    [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name="BTId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int BTId
+    {
+			get { return _BTId; }
+      set { _BTId = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -25,8 +25,14 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					Write((AddExpToHeroItem)value, dest);
+					return;
 				case 2:
 					Write((ArenaReportItem)value, dest);
+					return;
+				case 6:
+					Write((CodeResult)value, dest);
 					return;
 				case 10:
 					Write((ConfigGameResourceUpdate)value, dest);
@@ -34,8 +40,26 @@ namespace Com.Cyvenex.H1.Communication
 				case 30:
 					Write((ConfigZone)value, dest);
 					return;
+				case 33:
+					Write((CopyDropItem)value, dest);
+					return;
+				case 34:
+					Write((CSAddExpToHero)value, dest);
+					return;
 				case 35:
 					Write((CSAddObject)value, dest);
+					return;
+				case 36:
+					Write((CSAdvanceHero)value, dest);
+					return;
+				case 38:
+					Write((CSArenaAttack)value, dest);
+					return;
+				case 41:
+					Write((CSAskBoxList)value, dest);
+					return;
+				case 43:
+					Write((CSAskLevGiftReward)value, dest);
 					return;
 				case 45:
 					Write((CSAskReChargeList)value, dest);
@@ -52,8 +76,17 @@ namespace Com.Cyvenex.H1.Communication
 				case 53:
 					Write((CSAskZoneList)value, dest);
 					return;
+				case 56:
+					Write((CSBeginBattle)value, dest);
+					return;
 				case 57:
 					Write((CSBeginGame)value, dest);
+					return;
+				case 62:
+					Write((CSChanageHeadPoto)value, dest);
+					return;
+				case 66:
+					Write((CSChangePlayerName)value, dest);
 					return;
 				case 68:
 					Write((CSCheckOrder)value, dest);
@@ -61,14 +94,29 @@ namespace Com.Cyvenex.H1.Communication
 				case 70:
 					Write((CSCheckSDK)value, dest);
 					return;
+				case 79:
+					Write((CSEvolvementHero)value, dest);
+					return;
+				case 83:
+					Write((CSGamble)value, dest);
+					return;
 				case 84:
 					Write((CSGameState)value, dest);
 					return;
 				case 85:
 					Write((CSGameVersion)value, dest);
 					return;
+				case 88:
+					Write((CSGetLevReward)value, dest);
+					return;
 				case 89:
 					Write((CSGetMail)value, dest);
+					return;
+				case 90:
+					Write((CSGetMailAccessory)value, dest);
+					return;
+				case 100:
+					Write((CSJumpBattle)value, dest);
 					return;
 				case 103:
 					Write((CSLeaveUnion)value, dest);
@@ -76,11 +124,32 @@ namespace Com.Cyvenex.H1.Communication
 				case 104:
 					Write((CSLogin)value, dest);
 					return;
+				case 106:
+					Write((CSMailReadState)value, dest);
+					return;
 				case 115:
 					Write((CSRegister)value, dest);
 					return;
+				case 116:
+					Write((CSResetCopyTimes)value, dest);
+					return;
+				case 124:
+					Write((CSSignIn)value, dest);
+					return;
+				case 130:
+					Write((CSUseActiveCode)value, dest);
+					return;
+				case 154:
+					Write((DictCopyDrop)value, dest);
+					return;
 				case 232:
 					Write((DictSignInReward)value, dest);
+					return;
+				case 267:
+					Write((GambleResult)value, dest);
+					return;
+				case 269:
+					Write((HeroInfo)value, dest);
 					return;
 				case 283:
 					Write((InstGameConfig)value, dest);
@@ -121,6 +190,15 @@ namespace Com.Cyvenex.H1.Communication
 				case 311:
 					Write((InstPlayerUserGuide)value, dest);
 					return;
+				case 319:
+					Write((JumpCopyResult)value, dest);
+					return;
+				case 320:
+					Write((LevGiftItem)value, dest);
+					return;
+				case 321:
+					Write((LevGiftReward)value, dest);
+					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
 					return;
@@ -136,14 +214,35 @@ namespace Com.Cyvenex.H1.Communication
 				case 337:
 					Write((PlatformRechargeLog)value, dest);
 					return;
+				case 338:
+					Write((PlayerBox)value, dest);
+					return;
+				case 339:
+					Write((PlayerFightingObj)value, dest);
+					return;
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
 				case 342:
 					Write((ReChargeList)value, dest);
 					return;
+				case 343:
+					Write((SCAddExpToHero)value, dest);
+					return;
 				case 344:
 					Write((SCAddObject)value, dest);
+					return;
+				case 345:
+					Write((SCAdvanceHero)value, dest);
+					return;
+				case 347:
+					Write((SCArenaAttack)value, dest);
+					return;
+				case 350:
+					Write((SCAskBoxList)value, dest);
+					return;
+				case 352:
+					Write((SCAskLevGiftReward)value, dest);
 					return;
 				case 354:
 					Write((SCAskReChargeList)value, dest);
@@ -163,11 +262,29 @@ namespace Com.Cyvenex.H1.Communication
 				case 362:
 					Write((SCAskZoneList)value, dest);
 					return;
+				case 365:
+					Write((SCBeginBattle)value, dest);
+					return;
 				case 366:
 					Write((SCBeginGame)value, dest);
 					return;
+				case 371:
+					Write((SCChanageHeadPoto)value, dest);
+					return;
+				case 375:
+					Write((SCChangePlayerName)value, dest);
+					return;
+				case 377:
+					Write((SCCheckOrder)value, dest);
+					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 388:
+					Write((SCEvolvementHero)value, dest);
+					return;
+				case 392:
+					Write((SCGamble)value, dest);
 					return;
 				case 393:
 					Write((SCGameState)value, dest);
@@ -208,14 +325,29 @@ namespace Com.Cyvenex.H1.Communication
 				case 405:
 					Write((SCInitArena)value, dest);
 					return;
+				case 409:
+					Write((SCJumpBattle)value, dest);
+					return;
 				case 412:
 					Write((SCLeaveUnion)value, dest);
 					return;
 				case 413:
 					Write((SCLogin)value, dest);
 					return;
+				case 415:
+					Write((SCMailReadState)value, dest);
+					return;
 				case 424:
 					Write((SCRegister)value, dest);
+					return;
+				case 425:
+					Write((SCResetCopyTimes)value, dest);
+					return;
+				case 433:
+					Write((SCSignIn)value, dest);
+					return;
+				case 439:
+					Write((SCUseActiveCode)value, dest);
 					return;
 				case 447:
 					Write((UnionInfo)value, dest);
@@ -230,14 +362,30 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					return Read((AddExpToHeroItem)value, source);
 				case 2:
 					return Read((ArenaReportItem)value, source);
+				case 6:
+					return Read((CodeResult)value, source);
 				case 10:
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
+				case 33:
+					return Read((CopyDropItem)value, source);
+				case 34:
+					return Read((CSAddExpToHero)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 36:
+					return Read((CSAdvanceHero)value, source);
+				case 38:
+					return Read((CSArenaAttack)value, source);
+				case 41:
+					return Read((CSAskBoxList)value, source);
+				case 43:
+					return Read((CSAskLevGiftReward)value, source);
 				case 45:
 					return Read((CSAskReChargeList)value, source);
 				case 49:
@@ -248,26 +396,56 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskUnionInfo)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
+				case 56:
+					return Read((CSBeginBattle)value, source);
 				case 57:
 					return Read((CSBeginGame)value, source);
+				case 62:
+					return Read((CSChanageHeadPoto)value, source);
+				case 66:
+					return Read((CSChangePlayerName)value, source);
 				case 68:
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 79:
+					return Read((CSEvolvementHero)value, source);
+				case 83:
+					return Read((CSGamble)value, source);
 				case 84:
 					return Read((CSGameState)value, source);
 				case 85:
 					return Read((CSGameVersion)value, source);
+				case 88:
+					return Read((CSGetLevReward)value, source);
 				case 89:
 					return Read((CSGetMail)value, source);
+				case 90:
+					return Read((CSGetMailAccessory)value, source);
+				case 100:
+					return Read((CSJumpBattle)value, source);
 				case 103:
 					return Read((CSLeaveUnion)value, source);
 				case 104:
 					return Read((CSLogin)value, source);
+				case 106:
+					return Read((CSMailReadState)value, source);
 				case 115:
 					return Read((CSRegister)value, source);
+				case 116:
+					return Read((CSResetCopyTimes)value, source);
+				case 124:
+					return Read((CSSignIn)value, source);
+				case 130:
+					return Read((CSUseActiveCode)value, source);
+				case 154:
+					return Read((DictCopyDrop)value, source);
 				case 232:
 					return Read((DictSignInReward)value, source);
+				case 267:
+					return Read((GambleResult)value, source);
+				case 269:
+					return Read((HeroInfo)value, source);
 				case 283:
 					return Read((InstGameConfig)value, source);
 				case 284:
@@ -294,6 +472,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerTask)value, source);
 				case 311:
 					return Read((InstPlayerUserGuide)value, source);
+				case 319:
+					return Read((JumpCopyResult)value, source);
+				case 320:
+					return Read((LevGiftItem)value, source);
+				case 321:
+					return Read((LevGiftReward)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -304,12 +488,26 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformActivateCodeType)value, source);
 				case 337:
 					return Read((PlatformRechargeLog)value, source);
+				case 338:
+					return Read((PlayerBox)value, source);
+				case 339:
+					return Read((PlayerFightingObj)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
 				case 342:
 					return Read((ReChargeList)value, source);
+				case 343:
+					return Read((SCAddExpToHero)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 345:
+					return Read((SCAdvanceHero)value, source);
+				case 347:
+					return Read((SCArenaAttack)value, source);
+				case 350:
+					return Read((SCAskBoxList)value, source);
+				case 352:
+					return Read((SCAskLevGiftReward)value, source);
 				case 354:
 					return Read((SCAskReChargeList)value, source);
 				case 357:
@@ -322,10 +520,22 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskUnionInfo)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
+				case 365:
+					return Read((SCBeginBattle)value, source);
 				case 366:
 					return Read((SCBeginGame)value, source);
+				case 371:
+					return Read((SCChanageHeadPoto)value, source);
+				case 375:
+					return Read((SCChangePlayerName)value, source);
+				case 377:
+					return Read((SCCheckOrder)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 388:
+					return Read((SCEvolvementHero)value, source);
+				case 392:
+					return Read((SCGamble)value, source);
 				case 393:
 					return Read((SCGameState)value, source);
 				case 394:
@@ -352,12 +562,22 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCGoodsCompound)value, source);
 				case 405:
 					return Read((SCInitArena)value, source);
+				case 409:
+					return Read((SCJumpBattle)value, source);
 				case 412:
 					return Read((SCLeaveUnion)value, source);
 				case 413:
 					return Read((SCLogin)value, source);
+				case 415:
+					return Read((SCMailReadState)value, source);
 				case 424:
 					return Read((SCRegister)value, source);
+				case 425:
+					return Read((SCResetCopyTimes)value, source);
+				case 433:
+					return Read((SCSignIn)value, source);
+				case 439:
+					return Read((SCUseActiveCode)value, source);
 				case 447:
 					return Read((UnionInfo)value, source);
 				case 449:
