@@ -61,6 +61,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 43:
 					Write((CSAskLevGiftReward)value, dest);
 					return;
+				case 45:
+					Write((CSAskReChargeList)value, dest);
+					return;
 				case 49:
 					Write((CSAskSignInPlayerInfo)value, dest);
 					return;
@@ -241,6 +244,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 352:
 					Write((SCAskLevGiftReward)value, dest);
 					return;
+				case 354:
+					Write((SCAskReChargeList)value, dest);
+					return;
 				case 357:
 					Write((SCAskSignInInfo)value, dest);
 					return;
@@ -380,6 +386,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskBoxList)value, source);
 				case 43:
 					return Read((CSAskLevGiftReward)value, source);
+				case 45:
+					return Read((CSAskReChargeList)value, source);
 				case 49:
 					return Read((CSAskSignInPlayerInfo)value, source);
 				case 50:
@@ -500,6 +508,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskBoxList)value, source);
 				case 352:
 					return Read((SCAskLevGiftReward)value, source);
+				case 354:
+					return Read((SCAskReChargeList)value, source);
 				case 357:
 					return Read((SCAskSignInInfo)value, source);
 				case 358:
