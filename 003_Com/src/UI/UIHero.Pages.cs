@@ -85,19 +85,6 @@ namespace UI
             return uiSkill.ContainsKey(skillId) ? uiSkill[skillId] : null;
         }
 
-        /// <summary>Experience gained: the level follows the Dict_Level rows the total reaches.</summary>
-        public void AddHeroExp(int exp)
-        {
-            experience += exp;
-            foreach (DictLevel row in DictHeroLevelDataBlo.GetAllHeroLevel())
-            {
-                if (row.LevelExp > experience) break;
-                level = row.LevelId;
-                maxExperience = row.NextLevelExp;
-            }
-            RefreshHeroAttribute();
-        }
-
         /// <summary>The advance the server granted: the dressed goods are used up, the quality rises and
         /// its slots ask for the next quality's goods.</summary>
         public void AdvanceHero()

@@ -342,11 +342,19 @@ namespace UI
         }
 
         /// <summary>
-        /// Exp given to this hero (EXP pills, a GM grant).
+        /// Exp given to this hero (EXP pills, a GM grant); the level follows the Dict_Level rows the
+        /// total reaches.
         /// </summary>
         public void AddHeroExp(int exp)
         {
             experience += exp;
+            foreach (DictLevel row in DictHeroLevelDataBlo.GetAllHeroLevel())
+            {
+                if (row.LevelExp > experience) break;
+                level = row.LevelId;
+                maxExperience = row.NextLevelExp;
+            }
+            RefreshHeroAttribute();
         }
 
         /// <summary>
