@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace UI
+namespace Com.Cyvenex.H1.UI
 {
 	/// <summary>
 	/// An experience bar that runs smoothly to percent, a count of whole levels plus the fraction
