@@ -259,6 +259,23 @@ namespace UnityEngine
         public Vector3 size = Vector3.one;
     }
 
+    /// <summary>The project's layers by name, as Unity's built-in ones are numbered; -1 for another name.</summary>
+    public static class LayerMask
+    {
+        public static int NameToLayer(string layerName)
+        {
+            switch (layerName)
+            {
+                case "Default": return 0;
+                case "TransparentFX": return 1;
+                case "Ignore Raycast": return 2;
+                case "Water": return 4;
+                case "UI": return 5;
+                default: return -1;
+            }
+        }
+    }
+
     public class Material : Object
     {
         public int renderQueue = 2000;

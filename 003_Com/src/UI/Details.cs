@@ -87,7 +87,7 @@ namespace UI
             int d = 0;
             foreach (DictGoodsCompoundRule rule in items)
             {
-                mEquipmentIconDic.Add(d++, new UIEquipment(DictGoodsBlo.GetGoodById(rule.goodsId)));
+                mEquipmentIconDic.Add(d++, new UIEquipment(DictGoodsBlo.GetGoodById(rule.GoodsId)));
             }
 
             //武将的数据
@@ -95,10 +95,10 @@ namespace UI
             List<DictHeroQualityEquip> entry = DictGoodsBlo.GetHeroEquipByGoodsId(mEquipTypeId);
             foreach (DictHeroQualityEquip e in entry)
             {
-                UIHero hero = UIHero.GetHeroById(e.heroId);
+                UIHero hero = UIHero.GetHeroById(e.HeroId);
                 SimpleHeroInfo info = new SimpleHeroInfo();
                 info.icon = hero.heroPic;
-                info.quality = e.quality;
+                info.quality = e.HQId;
                 info.frame = hero.qualityFrame;
                 info.isCanClick = true;
                 info.heroName = hero.heroName;
@@ -118,11 +118,11 @@ namespace UI
                 {
                     continue;
                 }
-                else if (mCopys.Contains(data.parentId))
+                else if (mCopys.Contains(data.WDId))
                 {
                     continue;
                 }
-                mCopys.Add(data.parentId);
+                mCopys.Add(data.WDId);
                 mCopyIconDic.Add(d++, data);
             }
         }
@@ -200,7 +200,7 @@ namespace UI
                 // The frame index comes from the item's quality cast to int, e.g. quality 3 gives
                 // UI_weapon_kuang_3.
                 temp.Init("UI_weapon_kuang_" + (int)mEquipmentIconDic[i].quality, mEquipmentIconDic[i].icon, false, false);
-                temp.SetName(mEquipmentIconDic[i].App_Name);
+                temp.SetName(mEquipmentIconDic[i].equipCaption);
 
                 mEquipmentGrid.AddChild(temp.transform);
                 // The tween scales from zero to 0.6 in 0.01 s, so icons appear almost at once at
@@ -323,17 +323,17 @@ namespace UI
                 temp.transform.localPosition = Vector3.zero;
                 temp.gameObject.layer = LayerMask.NameToLayer("UI");
 
-                Debug.Log("Level Copy Icon " + mCopyIconDic[i].texture);
+                Debug.Log("Level Copy Icon " + mCopyIconDic[i].pic);
                 Debug.Log("Copy Limits " + mCopyIconDic[i].copyType);
 
                 // copyType 3 stages get a red suffix using text 2002.
                 if (mCopyIconDic[i].copyType == 3)
                 {
-                    temp.Init(mCopyIconDic[i].texture, "[000000]" + mCopyIconDic[i].name + "[-][ff0000] (" + LanguageTools.GetText(2002) + ")[-]");
+                    temp.Init(mCopyIconDic[i].pic, "[000000]" + mCopyIconDic[i].copyName + "[-][ff0000] (" + LanguageTools.GetText(2002) + ")[-]");
                 }
                 else
                 {
-                    temp.Init(mCopyIconDic[i].texture, "[000000]" + mCopyIconDic[i].name + "[-]");
+                    temp.Init(mCopyIconDic[i].pic, "[000000]" + mCopyIconDic[i].copyName + "[-]");
                 }
                 mCopyGrid.AddChild(temp.transform);
                 TweenScale componet = temp.gameObject.AddComponent<TweenScale>();

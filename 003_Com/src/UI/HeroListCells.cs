@@ -102,13 +102,21 @@ namespace UI
 
 		public void Init(UIHero hero, bool showLevel, bool showStar, bool isGrey)
 		{
-			Init("UI_hero_kuang_" + hero.quality, hero.heroPic);
+			Init(hero.qualityFrame, hero.heroPic);
 			levelLabel.gameObject.SetActive(showLevel);
 			SetLevel(hero.level);
 			starLevel.gameObject.SetActive(showStar);
 			starLevel.Init(hero.star);
 			grey = isGrey;
 			uiTexture.color = isGrey ? Color.gray : Color.white;
+		}
+
+		/// <summary>A hero as a list shows it: frame and picture (heroName names the picture here).</summary>
+		public void Init(SimpleHeroInfo info)
+		{
+			Init(info.frame, info.heroName);
+			BoxCollider box = GetComponent<BoxCollider>();
+			if (box != null) box.enabled = info.isCanClick;
 		}
 
 		public void SetLevel(int level)

@@ -10,6 +10,17 @@ namespace UI
     {
         public int heroId;
         public bool isBoss;
+        /// <summary>As an icon shows it: its name, picture, quality and the frame of that quality;
+        /// isCanClick: a press on the icon shows the hero.</summary>
+        public string heroName;
+        public string icon;
+        public int quality;
+        public string frame;
+        public bool isCanClick;
+
+        public SimpleHeroInfo()
+        {
+        }
 
         public SimpleHeroInfo(DictCopyEnemy enemy)
         {

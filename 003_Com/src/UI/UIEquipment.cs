@@ -48,6 +48,10 @@ namespace UI
         public List<int> needGoodsNumList = new List<int>();
         public List<int> copyDropList = new List<int>();
 
+        /// <summary>The goods' quality (Dict_Goods_Quality) and the name of its picture.</summary>
+        public int quality { get { return Com.Cyvenex.H1.Blo.DictGoodsQualityBlo.GetQualityByGoodsID(equipId); } }
+        public string icon { get { return "equip_" + equipId; } }
+
         public UIEquipment(DictGoods dictGoods)
         {
             equipId = dictGoods.GoodsId;

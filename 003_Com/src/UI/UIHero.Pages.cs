@@ -17,6 +17,9 @@ namespace UI
 
         public int m_nAdvanceLevel { get { return quality; } }
 
+        /// <summary>The frame of the hero's quality.</summary>
+        public string qualityFrame { get { return "UI_hero_kuang_" + quality; } }
+
         public int m_nMaxAdvanceLevel { get { return DictHeroQualityBlo.GetHeorQualityMax(); } }
 
         /// <summary>Every slot the hero's quality asks for is dressed.</summary>
