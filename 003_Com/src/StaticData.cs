@@ -729,9 +729,9 @@ public static class StaticData
             if (equipList_Handle.ContainsKey((int)item.GoodsId))
             {
                 // Each copy is listed at most once per item.
-                if (!equipList_Handle[(int)item.GoodsId].copyDropList.Contains(item.BcId))
+                if (!equipList_Handle[(int)item.GoodsId].copyDropList.Contains(item.CId))
                 {
-                    equipList_Handle[(int)item.GoodsId].copyDropList.Add(item.BcId);
+                    equipList_Handle[(int)item.GoodsId].copyDropList.Add(item.CId);
                 }
             }
         }

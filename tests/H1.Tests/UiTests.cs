@@ -301,5 +301,34 @@ namespace H1.Tests
             }
             finally { server.Stop(); NetManager.ResetNet(); DataMessageTool.CleanAllHandler(); }
         }
+    
+        static string[] Labels(string path)
+        {
+            List<string> texts = new List<string>();
+            foreach (UILabel l in GameObject.Find(path).GetComponentsInChildren<UILabel>()) if (l.name == "nameLabel") texts.Add(l.text);
+            return texts.ToArray();
+        }
+
+        [Fact]
+        public void ItemSourcesListTheHeroesThatNeedItTheCopiesThatDropItAndWhatItMakes()
+        {
+            Heroes(new[] { 1, 1, 1 });
+            StaticData.InitCopys(new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            StaticData.InitEquips();
+            pages.OpenPage("Details", "id=1001&quality=1&icon=equip_1001");
+            Engine.Frames(2);
+            Assert.Equal(new[] { "[000000]hero_swordsman", "[000000]hero_mage" }, Labels("Details/_HerolistContainer"));
+            Assert.Equal(new[] { "[000000]Forest Road[-]" }, Labels("Details/_CopyContainer"));
+            Assert.Empty(Labels("Details/_EquipmentContainer"));
+
+            pages.OpenPage("Details", "id=4001&quality=1&icon=equip_4001");
+            Engine.Frames(2);
+            Assert.Single(Labels("Details/_EquipmentContainer"));
+            Assert.Empty(Labels("Details/_HerolistContainer"));
+            UICamera.Click(GameObject.Find("Details/close"));
+            Engine.Frames(40);
+            Assert.Equal(new[] { "Details" }, pages.PageNames.ToArray());
+            Assert.Equal("id=1001&quality=1&icon=equip_1001", pages.CurrentPage.creatParam);
+        }
     }
 }

@@ -107,7 +107,7 @@ namespace UI
 
             //副本数据
             d = 0;
-            // Throws if the item id is not present in mConfigGoods.
+            // Throws if the item id is not present in equipList_Handle.
             List<int> copies = StaticData.equipList_Handle[mEquipTypeId].copyDropList;
             List<int> mCopys = new List<int>();
             foreach (int copyId in copies)
