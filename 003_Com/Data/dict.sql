@@ -18,7 +18,7 @@ CREATE TABLE Dict_Equip_Quality_Level (EQLId INTEGER PRIMARY KEY, GQId INTEGER, 
 CREATE TABLE Dict_Family_Name (FNId INTEGER PRIMARY KEY, Name TEXT);
 CREATE TABLE Dict_Frist_Name (FNId INTEGER PRIMARY KEY, Name TEXT);
 CREATE TABLE Dict_Gold_Finger (GFId INTEGER PRIMARY KEY, UseNum INTEGER, CostRuby INTEGER, Odds REAL);
-CREATE TABLE Dict_Goods (GoodsId INTEGER PRIMARY KEY, Type INTEGER, ObjId INTEGER, MaxStorage INTEGER);
+CREATE TABLE Dict_Goods (GoodsId INTEGER PRIMARY KEY, Type INTEGER, ObjId INTEGER, MaxStorage INTEGER, Name TEXT, Icon TEXT);
 CREATE TABLE Dict_Goods_Compound_Rule (GCRId INTEGER PRIMARY KEY, GoodsId INTEGER, NeedGoodsId INTEGER, NumberNeed INTEGER);
 CREATE TABLE Dict_Goods_Desc (GDId INTEGER PRIMARY KEY, GoodsId INTEGER, EQLId INTEGER, Desc TEXT);
 CREATE TABLE Dict_Goods_Prop (GPId INTEGER PRIMARY KEY, GoodsId INTEGER, ClassId INTEGER, ObjId INTEGER, PropId INTEGER, LevelProp INTEGER, PropValue REAL, BasicMaxValue REAL);
@@ -47,7 +47,7 @@ CREATE TABLE Dict_Level (LevelId INTEGER PRIMARY KEY, LevelLimited INTEGER, Hero
 CREATE TABLE Dict_Mineral (MId INTEGER PRIMARY KEY, mineralDefenderCount INTEGER, resource1 INTEGER, resource2 INTEGER, resource3 INTEGER, resource4 INTEGER, resource5 INTEGER, itemId INTEGER, name TEXT);
 CREATE TABLE Dict_Module (MId INTEGER PRIMARY KEY, ModuleName TEXT, LevelLimit INTEGER, VipLevelLimit INTEGER, OpenLevel INTEGER, OpenVipLevel INTEGER);
 CREATE TABLE Dict_Module_Cooling (MCId INTEGER PRIMARY KEY, Cooling INTEGER);
-CREATE TABLE Dict_Player_Level (LevNum INTEGER PRIMARY KEY, GoldFinger INTEGER);
+CREATE TABLE Dict_Player_Level (LevNum INTEGER PRIMARY KEY, GoldFinger INTEGER, LevUpExp INTEGER);
 CREATE TABLE Dict_Prop (PropId INTEGER PRIMARY KEY, TypeName TEXT);
 CREATE TABLE Dict_Search_Cost (SCId INTEGER PRIMARY KEY, STimes INTEGER, DimCost INTEGER);
 CREATE TABLE Dict_Seller_Talk (STId INTEGER PRIMARY KEY, SSId INTEGER);
@@ -91,9 +91,9 @@ INSERT INTO Dict_Star VALUES (1,10,100,1000,5),(2,30,300,3000,15),(3,80,800,8000
 INSERT INTO Dict_Hero_Quality VALUES (1,0),(2,100),(3,300);
 INSERT INTO Dict_Hero_Quality_Equip VALUES (1,1,1,1001,0),(2,2,1,1002,0),(3,3,1,1001,0);
 INSERT INTO Dict_Level VALUES (1,10,10,0,100),(2,20,20,100,300),(3,30,30,300,600);
-INSERT INTO Dict_Player_Level VALUES (1,3),(2,4),(3,5);
+INSERT INTO Dict_Player_Level VALUES (1,3,100),(2,4,200),(3,5,400);
 INSERT INTO Dict_Gold_Finger VALUES (1,1,10,1.0),(2,2,20,0.8);
-INSERT INTO Dict_Goods VALUES (1001,1,0,999),(1002,1,0,999),(2001,2,1,999),(2002,2,2,999),(3001,5,0,999),(4001,3,0,999);
+INSERT INTO Dict_Goods VALUES (1001,1,0,999,'Iron Sword','icon_sword'),(1002,1,0,999,'Leather Cap','icon_cap'),(2001,2,1,999,'Swordsman Stone','icon_stone_1'),(2002,2,2,999,'Archer Stone','icon_stone_2'),(3001,5,0,999,'Exp Potion','icon_potion'),(4001,3,0,999,'Sword Shard','icon_shard');
 INSERT INTO Dict_Goods_Quality VALUES (1001,1),(1002,2),(2001,1),(2002,1),(3001,1);
 INSERT INTO Dict_Goods_Prop VALUES (1,1001,1,-1,5,0,12,0),(2,1002,1,-1,6,0,15,0),(3,3001,1,-1,30,0,100,0);
 INSERT INTO Dict_Goods_Compound_Rule VALUES (1,1,2001,10),(2,1001,4001,5);
@@ -120,3 +120,5 @@ INSERT INTO Dict_Task VALUES (7,1,'Check in','0',1,0,1,'Check the rewards today.
 INSERT INTO Dict_Task_Target VALUES (1,7,0,0,1,1,'num'),(2,8,0,0,2,1,'num');
 INSERT INTO Dict_Task_Reward VALUES (1,7,1,0,0,1,100,'num'),(2,8,2,1,3001,0,1,'num');
 INSERT INTO Dict_Module VALUES (1,'Arena',10,0,10,0),(2,'Mine',15,0,15,0);
+INSERT INTO Dict_Family_Name VALUES (1,'Iron'),(2,'Silver');
+INSERT INTO Dict_Frist_Name VALUES (1,'Wolves'),(2,'Hawks');

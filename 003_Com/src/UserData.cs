@@ -37,6 +37,19 @@ public class UserData
     public List<int> buySkillCost = new List<int>();
     public int buySkillPointPerNum;
 
+    /// <summary>The heroes the player has.</summary>
+    public int heroCount
+    {
+        get
+        {
+            int count = 0;
+            foreach (UIHero hero in StaticData.heroList_Handle)
+                if (hero.isGain)
+                    count++;
+            return count;
+        }
+    }
+
     public void SetData(InstPlayer player)
     {
         playerId = player.PId;

@@ -3,7 +3,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.Blo;
 using NetWork.Layer;
+using UI;
 using UnityEngine;
 using Xunit;
 
@@ -44,6 +46,28 @@ namespace H1.Tests
             return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
         }
 
+        /// <summary>The game state the pages read, as begin game leaves it, from the player the
+        /// server made; the dictionary from dict.sql.</summary>
+        void LoadPlayer()
+        {
+            Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            StaticData.userData = new UserData { playerId = player.pid, name = player.nickName, level = player.level, exp = player.exp, vipLevel = player.vipLevel, gold = player.money, ruby = player.ruby, headPhotoId = player.headPhotoId };
+            StaticData.userData.spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.headPhotoId);
+            StaticData.InitHeros();
+            foreach (GameServer.Hero hero in player.heroes)
+                StaticData.heroList_Handle[hero.heroId].isGain = true;
+            StaticData.InitEquips();
+            foreach (GameServer.Goods goods in player.goods)
+                StaticData.equipList_Handle[goods.goodsId].haveCount = goods.num;
+            StaticData.unionData = new UnionData();
+            GameObject audio = new GameObject("AudioManager");
+            audio.tag = "AudioManager";
+            audio.AddComponent<Battle.AudioManager>().bg = audio.AddComponent<AudioSource>();
+        }
+
+        static GameObject Child(Component page, string path) { return page.transform.Find(path).gameObject; }
+
         /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
         static object Ask(int code, object message)
         {
@@ -71,6 +95,46 @@ namespace H1.Tests
             Assert.True(Until(() => player.money != money));
             Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
             Assert.True(player.money == money - 100 || player.money == money - 50);
+        }
+
+        [Fact]
+        public void UserSetting_ShowsThePlayer_RenamesTheTeam_EmptyNameNotSent_ChoosesAHeadPicture()
+        {
+            LoadPlayer();
+            UserSetting page = (UserSetting)Host.Scene.MakeUI().OpenPage("UserSetting", string.Empty);
+            Engine.Frames(1);
+            Assert.Equal(player.pid.ToString(), page.ActorIDLabel.text);
+            Assert.Equal("0/100", page.ExpLabel.text);
+            Assert.Equal("3", page.HeroListLabel.text);
+            Assert.Equal("50", page.AccountLabel.text);
+            Assert.Equal("head_default", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
+            Assert.False(page.UnionInfoPanel.activeSelf);
+
+            UICamera.Click(Child(page, "changeName"));
+            UIInput input = page.ChangeNameWindow.GetComponentInChildren<UIInput>();
+            Assert.NotEqual("", input.label.text);
+            input.value = "Red Team";
+            UICamera.Click(Child(page, "ChangeNameWindow/confirmButton"));
+            Assert.True(Until(() => !page.ChangeNameWindow.activeSelf));
+            Assert.Equal("Red Team", player.nickName);
+            Assert.Equal("Red Team", page.ActorNameLabel.text);
+
+            UICamera.Click(Child(page, "changeName"));
+            input.value = string.Empty;
+            input.defaultText = string.Empty;
+            UICamera.Click(Child(page, "ChangeNameWindow/confirmButton"));
+            Engine.Frames(30);
+            Assert.True(page.ChangeNameWindow.activeSelf);
+            Assert.Equal("Red Team", player.nickName);
+
+            UICamera.Click(Child(page, "changeHeadPic"));
+            HeadPicChoseWindow pictures = page.HeadPicChoseWindow.GetComponent<HeadPicChoseWindow>();
+            Assert.Equal(new[] { "1", "2" }, pictures.listGrid[0].dataList.ConvertAll(g => g.name).ToArray());
+            Assert.Equal(new[] { "3", "4" }, pictures.listGrid[1].dataList.ConvertAll(g => g.name).ToArray());
+            UICamera.Click(pictures.listGrid[1].dataList[0]);
+            Assert.True(Until(() => !page.HeadPicChoseWindow.activeSelf));
+            Assert.Equal(3, player.headPhotoId);
+            Assert.Equal("head_moon", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Com.Cyvenex.H1.Communication;
-using Com.Cyvenex.H1.DBManager;
 using Com.Cyvenex.H1.DbModel;
 using NetWork.Layer;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Com.Cyvenex.H1.DBManager;
 using Com.Cyvenex.H1.Communication;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication.Model;

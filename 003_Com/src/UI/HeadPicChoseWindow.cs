@@ -4,6 +4,7 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
 using NetWork.Layer;
 using System.Collections.Generic;
+using DictHeadPoto = Com.Cyvenex.H1.DbModel.DictHeadPoto;
 
 namespace UI
 {

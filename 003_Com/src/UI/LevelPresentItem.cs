@@ -3,7 +3,6 @@ namespace UI
 	using UnityEngine;
 	using System.Collections.Generic;
 	using Com.Cyvenex.H1.Communication;
-	using Com.Cyvenex.H1.Const.Utility;
 	
 	/// <summary>
 	/// 物品领取Item
@@ -154,7 +153,7 @@ namespace UI
 				btnReceive.SetActive(false);
 				btnDone.SetActive(false);
 				
-				LvIcon1.GetComponent<UILabel>().text = string.Format("{0}/{1}", StaticData.PlayerInit.level, levItem.levId);
+				LvIcon1.GetComponent<UILabel>().text = string.Format("{0}/{1}", StaticData.userData.level, levItem.levId);
 				LvIcon2.GetComponent<UILabel>().text = string.Format(LanguageTools.GetText(4206),levItem.levId);
 			}
 			else if(itemData.state == 1)

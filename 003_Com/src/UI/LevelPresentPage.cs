@@ -6,8 +6,8 @@ using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
-using Com.Cyvenex.H1.Const.Utility;
 using NetWork.Layer;
+using InstPlayerExtendsProp = Com.Cyvenex.H1.DbModel.InstPlayerExtendsProp;
 
 public class LevelPresentPage : Page
 {
@@ -76,7 +76,7 @@ public class LevelPresentPage : Page
 		// 4. A level not in the list gets the bit just past the last entry. The string must parse
 		// as integers, or Convert throws.
 		string[] strArr = str.Split('|');
-		int num = prop.extProp.Value;
+		int num = prop.PropNumber.Value;
 		foreach (LevelPresentItemData data in data_list)
 		{
 			int index = 0;
@@ -99,7 +99,7 @@ public class LevelPresentPage : Page
 			}
             // The level check runs before the bit test, so an unreached level always shows as
             // locked, whatever its bit holds.
-            if (StaticData.PlayerInit.level < data.item.levId) {
+            if (StaticData.userData.level < data.item.levId) {
 				data.state = 0;
 				continue;
 			}
@@ -231,7 +231,7 @@ public class LevelPresentPage : Page
 			// This is the same bit mapping as UpdateState, applied to each reward the server
 			// returns.
 			string[] arr = sc.LevGiftStr.Split('|');
-			int num = prop.extProp.Value;
+			int num = prop.PropNumber.Value;
 			foreach (LevGiftItem item in sc.item)
 			{
 				LevelPresentItemData data = new LevelPresentItemData();
@@ -255,7 +255,7 @@ public class LevelPresentPage : Page
 					}
 				}
 				
-                if (StaticData.PlayerInit.level < item.levId) {
+                if (StaticData.userData.level < item.levId) {
 					data.state = 0;
 				}
 				else

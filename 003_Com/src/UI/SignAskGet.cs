@@ -61,13 +61,13 @@ namespace UI
             int equalDay = dayOffset;
             int bsTime = 1;
 
-            // SignDay is 1-based and indexes SignData; day 1 reads entry 0.
-            int vipLimit = DictVIPDataBlo.GetVIPLevelById(StaticData.SignData[sign.SignDay - 1].Vip_Id);
+            // The VIP level the day asks for is its own row's (VLId).
+            int vipLimit = DictVIPDataBlo.GetVIPLevelById(sign.vipLevelId);
             // The multiplier applies only when the day has a VIP requirement and the player meets
             // it; otherwise it stays 1.
-            if (vipLimit > 0 && StaticData.baseGuideData.VipLevel >= vipLimit)
+            if (vipLimit > 0 && StaticData.userData.vipLevel >= vipLimit)
             {
-                bsTime = sign.Vip_Num - equalDay;
+                bsTime = sign.multipleNum - equalDay;
             }
             else
             {
@@ -77,26 +77,26 @@ namespace UI
             m_labelActionContentVip.gameObject.SetActive(true);
 
             //物品类型，0为普通物品，1为英雄，2为装备
-            if (sign.IconType == 1)//英雄卡片
+            if (sign.classId == 1)//英雄卡片
             {
                 // Child sprites are added over the placeholders, which are then disabled so only
                 // the new icon and frame draw.
-                NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIHero.GetHeroById(sign.IconId).heroPic).SetDimensions(51, 51);
+                NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIHero.GetHeroById(sign.objId).heroPic).SetDimensions(51, 51);
                 m_sprLefIcon.enabled = false;
                 NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_hero_kuang_1").SetDimensions(52, 52);
                 m_sprLefBg.enabled = false;
-                m_labelActionContentVip.text = UIHero.GetHeroById(sign.IconId).heroName;
+                m_labelActionContentVip.text = UIHero.GetHeroById(sign.objId).heroName;
             }
-            if (sign.IconType == 2)//装备卡片
+            if (sign.classId == 2)//装备卡片
             {
-                UIEquipment currentEquip = UIEquipment.GetEquipById(sign.IconId);
+                UIEquipment currentEquip = UIEquipment.GetEquipById(sign.objId);
                 if (currentEquip.equipType == EquipmentType.SOUL_STONE)
                 {
-                    NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIEquipment.GetEquipById(sign.IconId).EquipmentRes).SetDimensions(51, 51);
+                    NGUITools.AddSprite(m_sprLefIcon.gameObject, res_Material, UIEquipment.GetEquipById(sign.objId).icon).SetDimensions(51, 51);
                 }
                 else
                 {
-                    NGUITools.AddSprite(m_sprLefIcon.gameObject, hero_equip_Material, UIEquipment.GetEquipById(sign.IconId).EquipmentRes).SetDimensions(51, 51);
+                    NGUITools.AddSprite(m_sprLefIcon.gameObject, hero_equip_Material, UIEquipment.GetEquipById(sign.objId).icon).SetDimensions(51, 51);
                 }
                 m_sprLefIcon.enabled = false;
 
@@ -108,32 +108,32 @@ namespace UI
                 {
                     // Frame sprite names end in the quality number, e.g. quality 3 gives
                     // "UI_suipian_kuang_3".
-                    NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_suipian_kuang_" + (int)currentEquip.Quality).SetDimensions(52, 52);
+                    NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_suipian_kuang_" + (int)currentEquip.quality).SetDimensions(52, 52);
                 }
                 else
                 {
-                    NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_weapon_kuang_" + (int)currentEquip.Quality).SetDimensions(52, 52);
+                    NGUITools.AddSprite(m_sprLefBg.gameObject, hero_equip_Material, "UI_weapon_kuang_" + (int)currentEquip.quality).SetDimensions(52, 52);
                 }
 
 
                 // Shown amount is base amount times multiplier, e.g. 5 with multiplier 2 shows
                 // "x10".
-                m_labelActionContentVip.text = currentEquip.EquipName + "x" + sign.IconAoumt * bsTime;
+                m_labelActionContentVip.text = currentEquip.name + "x" + sign.valNum * bsTime;
                 m_sprLefBg.enabled = false;
             }
-            if (sign.IconType == 0 && sign.IconSubType == 2)
+            if (sign.classId == 0 && sign.propId == 2)
             {
                 NGUITools.AddSprite(m_sprLefIcon.gameObject, hunShi_Material, "UI_chongzhi_04").SetDimensions(51, 51);
 
                 m_sprLefIcon.enabled = false;
                 m_sprLefBg.enabled = false;
-                m_labelActionContentVip.text = " x " + sign.IconAoumt * bsTime;
+                m_labelActionContentVip.text = " x " + sign.valNum * bsTime;
                 m_labelActionContentVip.gameObject.SetActive(true);
             }
             m_labelDayNum.text = string.Format(LanguageTools.GetText(1061), sign.SignDay);
             // Runs last and overwrites the day label set just above with the VIP level value, or
             // hides it when that is zero.
-            Init(DictVIPDataBlo.GetVIPLevelById(sign.Vip_Id));
+            Init(DictVIPDataBlo.GetVIPLevelById(sign.vipLevelId));
         }
     }
 }

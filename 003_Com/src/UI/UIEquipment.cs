@@ -31,7 +31,7 @@ namespace UI
     /// One goods of the table with the count the player holds, where it drops and what it is made
     /// of.
     /// </summary>
-    public class UIEquipment
+    public partial class UIEquipment
     {
         public int equipId;
         public EquipmentType equipType;

@@ -11,7 +11,7 @@ namespace UI
     /// and star, its skills and the equipment of its quality, and the stats RefreshHeroAttribute
     /// works out from them.
     /// </summary>
-    public class UIHero
+    public partial class UIHero
     {
         /// <summary>
         /// Equipment slots of a hero (Dict_Hero_Quality_Equip.EquipPosition 0 to 5).

@@ -65,7 +65,7 @@ namespace UI
             UnkonwStatusLabel.GetComponent<UILabel>().text = LanguageTools.GetText(4264);
             // The sound label and sprite are set once here from the saved state; after that only
             // OnVolumeButtonClick changes them, and it keeps both in step with the flag.
-            if (AudioManager.Instance.isVolumeOn)
+            if (AudioManager.Instance.bg_play)
             {
                 VolumeLabel.text = LanguageTools.GetText(3003);
                 VolumeSprite.spriteName = ST_VOLUME_ON;
@@ -121,15 +121,15 @@ namespace UI
         public void Refresh()
         {            
             ActorIDLabel.text = StaticData.userData.playerId.ToString();
-            if (StaticData.PlayerInfo.gameId < StaticData.PlayerInfo.MaxLevel)
+            if (StaticData.userData.level < DictPlayerLevelBlo.GetPlayerMaxLevel())
             {
-                ExpLabel.text = StaticData.userData.exp.ToString() + "/" + StaticData.PlayerInfo.ExpUpgrade;
+                ExpLabel.text = StaticData.userData.exp.ToString() + "/" + DictPlayerLevelBlo.GetPlayerLevelData(StaticData.userData.level).LevUpExp;
             }
             else
             {
                 ExpLabel.text = "MAX";
             }
-            HeroListLabel.text = StaticData.PlayerInfo.HeroCount.ToString();
+            HeroListLabel.text = StaticData.userData.heroCount.ToString();
             AccountLabel.text = StaticData.userData.ruby.ToString();
             ActorNameLabel.text = StaticData.userData.name;
             HeadPicSprite.GetComponent<UISprite>().spriteName = StaticData.userData.spriteName;
@@ -137,8 +137,8 @@ namespace UI
             // labels keep their old text.
             if (StaticData.unionData.hasUnion)
             {
-                UnionNameLabel.text = StaticData.unionData.unionInfo.Name;
-                UnionIdLabel.text = StaticData.unionData.unionInfo.Id.ToString();
+                UnionNameLabel.text = StaticData.unionData.unionInfo.unionName;
+                UnionIdLabel.text = StaticData.unionData.unionInfo.unionId.ToString();
             }
             else
             {
@@ -173,15 +173,15 @@ namespace UI
         /// </summary>
         public void OnVolumeButtonClick()
         {
-            if (AudioManager.Instance.isVolumeOn)
+            if (AudioManager.Instance.bg_play)
             {
-                AudioManager.Instance.isVolumeOn = false;
+                AudioManager.Instance.bg_play = false;
                 VolumeLabel.text = LanguageTools.GetText(3004);
                 VolumeSprite.spriteName = ST_VOLUME_OFF;
             }
             else
             {
-                AudioManager.Instance.isVolumeOn = true;
+                AudioManager.Instance.bg_play = true;
                 VolumeLabel.text = LanguageTools.GetText(3003);
                 VolumeSprite.spriteName = ST_VOLUME_ON;
             }          

@@ -8,14 +8,16 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictGoodsDao
 	{
 		private static readonly string cacheKey = "DictGoods";
-		private static readonly string selectSql = "SELECT GoodsId,Type,ObjId,MaxStorage FROM Dict_Goods";
+		private static readonly string selectSql = "SELECT GoodsId,Type,ObjId,MaxStorage,Name,Icon FROM Dict_Goods";
 
 		private static DictGoods GenerateModel(SQLiteQuery query) {
 			DictGoods model = new DictGoods() {
 				GoodsId = query.GetInteger("GoodsId"),
 				Type = query.GetInteger("Type"),
 				ObjId = query.GetInteger("ObjId"),
-				MaxStorage = query.GetInteger("MaxStorage")
+				MaxStorage = query.GetInteger("MaxStorage"),
+				Name = query.GetString("Name"),
+				Icon = query.GetString("Icon")
 			};
 			return model;
 		}

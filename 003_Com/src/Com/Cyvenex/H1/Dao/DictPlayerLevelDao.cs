@@ -8,12 +8,13 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictPlayerLevelDao
 	{
 		private static readonly string cacheKey = "DictPlayerLevel";
-		private static readonly string selectSql = "SELECT LevNum,GoldFinger FROM Dict_Player_Level";
+		private static readonly string selectSql = "SELECT LevNum,GoldFinger,LevUpExp FROM Dict_Player_Level";
 
 		private static DictPlayerLevel GenerateModel(SQLiteQuery query) {
 			DictPlayerLevel model = new DictPlayerLevel() {
 				LevNum = query.GetInteger("LevNum"),
-				GoldFinger = query.GetInteger("GoldFinger")
+				GoldFinger = query.GetInteger("GoldFinger"),
+				LevUpExp = query.GetInteger("LevUpExp")
 			};
 			return model;
 		}

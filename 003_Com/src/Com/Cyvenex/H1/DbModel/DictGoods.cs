@@ -9,6 +9,8 @@ public class DictGoods
     private int type__;
     private int objId__;
     private int maxStorage__;
+    private string name__;
+    private string icon__;
 
     public int GoodsId
     {
@@ -29,6 +31,16 @@ public class DictGoods
     {
         set { maxStorage__ = value; }
         get { return maxStorage__; }
+    }
+    public string Name
+    {
+        set { name__ = value; }
+        get { return name__; }
+    }
+    public string Icon
+    {
+        set { icon__ = value; }
+        get { return icon__; }
     }
 }
 }

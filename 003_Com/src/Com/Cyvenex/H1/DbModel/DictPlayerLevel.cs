@@ -7,6 +7,7 @@ public class DictPlayerLevel
 {
     private int levNum__;
     private int? goldFinger__;
+    private int levUpExp__;
 
     public int LevNum
     {
@@ -17,6 +18,12 @@ public class DictPlayerLevel
     {
         set { goldFinger__ = value; }
         get { return goldFinger__; }
+    }
+    /// <summary>The experience a player of this level needs to reach the next.</summary>
+    public int LevUpExp
+    {
+        set { levUpExp__ = value; }
+        get { return levUpExp__; }
     }
 }
 }
