@@ -25,6 +25,9 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					Write((AddExpToHeroItem)value, dest);
+					return;
 				case 2:
 					Write((ArenaReportItem)value, dest);
 					return;
@@ -37,8 +40,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 30:
 					Write((ConfigZone)value, dest);
 					return;
+				case 34:
+					Write((CSAddExpToHero)value, dest);
+					return;
 				case 35:
 					Write((CSAddObject)value, dest);
+					return;
+				case 36:
+					Write((CSAdvanceHero)value, dest);
 					return;
 				case 41:
 					Write((CSAskBoxList)value, dest);
@@ -72,6 +81,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 70:
 					Write((CSCheckSDK)value, dest);
+					return;
+				case 79:
+					Write((CSEvolvementHero)value, dest);
 					return;
 				case 83:
 					Write((CSGamble)value, dest);
@@ -184,8 +196,14 @@ namespace Com.Cyvenex.H1.Communication
 				case 342:
 					Write((ReChargeList)value, dest);
 					return;
+				case 343:
+					Write((SCAddExpToHero)value, dest);
+					return;
 				case 344:
 					Write((SCAddObject)value, dest);
+					return;
+				case 345:
+					Write((SCAdvanceHero)value, dest);
 					return;
 				case 350:
 					Write((SCAskBoxList)value, dest);
@@ -219,6 +237,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 388:
+					Write((SCEvolvementHero)value, dest);
 					return;
 				case 392:
 					Write((SCGamble)value, dest);
@@ -293,6 +314,8 @@ namespace Com.Cyvenex.H1.Communication
 		{
 			switch (key)
 			{
+				case 0:
+					return Read((AddExpToHeroItem)value, source);
 				case 2:
 					return Read((ArenaReportItem)value, source);
 				case 6:
@@ -301,8 +324,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
+				case 34:
+					return Read((CSAddExpToHero)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
+				case 36:
+					return Read((CSAdvanceHero)value, source);
 				case 41:
 					return Read((CSAskBoxList)value, source);
 				case 43:
@@ -325,6 +352,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 79:
+					return Read((CSEvolvementHero)value, source);
 				case 83:
 					return Read((CSGamble)value, source);
 				case 84:
@@ -399,8 +428,12 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlayerInfoItem)value, source);
 				case 342:
 					return Read((ReChargeList)value, source);
+				case 343:
+					return Read((SCAddExpToHero)value, source);
 				case 344:
 					return Read((SCAddObject)value, source);
+				case 345:
+					return Read((SCAdvanceHero)value, source);
 				case 350:
 					return Read((SCAskBoxList)value, source);
 				case 352:
@@ -423,6 +456,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCChangePlayerName)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 388:
+					return Read((SCEvolvementHero)value, source);
 				case 392:
 					return Read((SCGamble)value, source);
 				case 393:

@@ -15,13 +15,18 @@ namespace GameServer
 			On<CSRegister>(10006, Register);
 			On<CSLogin>(10008, Login);
 			On<CSCheckSDK>(10012, CheckSDK);
-			// No call site in the client names the order check's code yet.
-			On<CSCheckOrder>(10014, CheckOrder);
+			// The order check's code is the client's NetUrl.CheckOrder (10014 is the game state's).
+			On<CSCheckOrder>(10016, CheckOrder);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
-			// No call site in the client names begin game's code yet.
 			On<CSBeginGame>(10010, BeginGame);
+			// Town
+			On<CSGameState>(10014, GameState);
+			// Heroes
+			On<CSAdvanceHero>(10020, AdvanceHero);
+			On<CSEvolvementHero>(10022, EvolvementHero);
+			On<CSAddExpToHero>(10024, AddExpToHero);
 			// Pages
 			On<CSChangePlayerName>(10054, ChangePlayerName);
 			On<CSChanageHeadPoto>(10055, ChanageHeadPoto);
