@@ -18,6 +18,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly GameServer.Player player;
+        readonly System.Collections.Generic.List<string> answers = new System.Collections.Generic.List<string>();
 
         public PagesTests()
         {
@@ -28,6 +29,7 @@ namespace H1.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = GameServer.Server.Start(port);
+            server.Log = line => { lock (answers) answers.Add(line); };
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
             SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "pat", password = "pw", deviceKey = "d" });
             Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
@@ -64,6 +66,13 @@ namespace H1.Tests
             GameObject audio = new GameObject("AudioManager");
             audio.tag = "AudioManager";
             audio.AddComponent<Battle.AudioManager>().bg = audio.AddComponent<AudioSource>();
+        }
+
+        /// <summary>Runs frames until the server has answered n requests in all, and the client heard the last.</summary>
+        void Answered(int n)
+        {
+            Assert.True(Until(() => { lock (answers) return answers.Count >= n; }));
+            for (int i = 0; i < 10; i++) { Thread.Sleep(5); Engine.Frame(); }
         }
 
         static GameObject Child(Component page, string path) { return page.transform.Find(path).gameObject; }
@@ -135,6 +144,43 @@ namespace H1.Tests
             Assert.True(Until(() => !page.HeadPicChoseWindow.activeSelf));
             Assert.Equal(3, player.headPhotoId);
             Assert.Equal("head_moon", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
+        }
+
+        [Fact]
+        public void ExchangeCode_AWrongCodeGivesNothing_TheCodeGivesItsRewardsOnBothSides_Once()
+        {
+            LoadPlayer();
+            UserSetting page = (UserSetting)Host.Scene.MakeUI().OpenPage("UserSetting", string.Empty);
+            Engine.Frames(1);
+            int begun;
+            lock (answers) begun = answers.Count;
+            UICamera.Click(Child(page, "exchange"));
+            UIInput code = page.ExchangeWindow.GetComponentInChildren<UIInput>();
+            Assert.Equal("Enter redeem code", code.label.text);
+            GameObject results = Child(page, "ExchangeWindow/ResultWindow");
+
+            code.value = "NOPE";
+            UICamera.Click(Child(page, "ExchangeWindow/confirm"));
+            Answered(begun + 1);
+            Assert.False(results.activeSelf);
+
+            int money = player.money, gold = StaticData.userData.gold, stones = StaticData.equipList_Handle[2001].haveCount;
+            code.value = "WELCOME2024";
+            UICamera.Click(Child(page, "ExchangeWindow/confirm"));
+            Assert.True(Until(() => results.activeSelf));
+            Engine.Frames(1);
+            RewardListItem[] rows = results.GetComponentsInChildren<RewardListItem>();
+            Assert.Equal(new[] { "Gold x500", "Rubies x20", "Swordsman Stone x2", StaticData.heroList_Handle[1].heroName + " x1" },
+                System.Array.ConvertAll(rows, r => r.nameLabel.text + " " + r.countLabel.text));
+            Assert.Equal(money + 500, player.money);
+            Assert.Equal(gold + 500, StaticData.userData.gold);
+            Assert.Equal(stones + 2, StaticData.equipList_Handle[2001].haveCount);
+
+            UICamera.Click(Child(page, "ExchangeWindow/ResultWindow/confirm"));
+            UICamera.Click(Child(page, "ExchangeWindow/confirm"));
+            Answered(begun + 3);
+            Assert.False(results.activeSelf);
+            Assert.Equal(money + 500, player.money);
         }
 
         [Fact]

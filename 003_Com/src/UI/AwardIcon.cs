@@ -80,7 +80,7 @@ namespace UI
                     break;
             }
             // The count is shown bare, for example 250 shows as "250" and -5 as "-5".
-            countLabel.ࡴ = (string.Empty + count);
+            countLabel.text = (string.Empty + count);
         }
 
         void OnDisable()

@@ -4,6 +4,8 @@ using NetWork.Layer;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using System.Collections.Generic;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 
 namespace UI
 {
