@@ -40,6 +40,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 30:
 					Write((ConfigZone)value, dest);
 					return;
+				case 33:
+					Write((CopyDropItem)value, dest);
+					return;
 				case 34:
 					Write((CSAddExpToHero)value, dest);
 					return;
@@ -48,6 +51,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 36:
 					Write((CSAdvanceHero)value, dest);
+					return;
+				case 38:
+					Write((CSArenaAttack)value, dest);
 					return;
 				case 41:
 					Write((CSAskBoxList)value, dest);
@@ -66,6 +72,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
+					return;
+				case 56:
+					Write((CSBeginBattle)value, dest);
 					return;
 				case 57:
 					Write((CSBeginGame)value, dest);
@@ -103,6 +112,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 90:
 					Write((CSGetMailAccessory)value, dest);
 					return;
+				case 100:
+					Write((CSJumpBattle)value, dest);
+					return;
 				case 103:
 					Write((CSLeaveUnion)value, dest);
 					return;
@@ -115,17 +127,26 @@ namespace Com.Cyvenex.H1.Communication
 				case 115:
 					Write((CSRegister)value, dest);
 					return;
+				case 116:
+					Write((CSResetCopyTimes)value, dest);
+					return;
 				case 124:
 					Write((CSSignIn)value, dest);
 					return;
 				case 130:
 					Write((CSUseActiveCode)value, dest);
 					return;
+				case 154:
+					Write((DictCopyDrop)value, dest);
+					return;
 				case 232:
 					Write((DictSignInReward)value, dest);
 					return;
 				case 267:
 					Write((GambleResult)value, dest);
+					return;
+				case 269:
+					Write((HeroInfo)value, dest);
 					return;
 				case 283:
 					Write((InstGameConfig)value, dest);
@@ -166,6 +187,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 311:
 					Write((InstPlayerUserGuide)value, dest);
 					return;
+				case 319:
+					Write((JumpCopyResult)value, dest);
+					return;
 				case 320:
 					Write((LevGiftItem)value, dest);
 					return;
@@ -190,6 +214,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 338:
 					Write((PlayerBox)value, dest);
 					return;
+				case 339:
+					Write((PlayerFightingObj)value, dest);
+					return;
 				case 340:
 					Write((PlayerInfoItem)value, dest);
 					return;
@@ -204,6 +231,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 345:
 					Write((SCAdvanceHero)value, dest);
+					return;
+				case 347:
+					Write((SCArenaAttack)value, dest);
 					return;
 				case 350:
 					Write((SCAskBoxList)value, dest);
@@ -225,6 +255,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
+					return;
+				case 365:
+					Write((SCBeginBattle)value, dest);
 					return;
 				case 366:
 					Write((SCBeginGame)value, dest);
@@ -283,6 +316,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 405:
 					Write((SCInitArena)value, dest);
 					return;
+				case 409:
+					Write((SCJumpBattle)value, dest);
+					return;
 				case 412:
 					Write((SCLeaveUnion)value, dest);
 					return;
@@ -294,6 +330,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 424:
 					Write((SCRegister)value, dest);
+					return;
+				case 425:
+					Write((SCResetCopyTimes)value, dest);
 					return;
 				case 433:
 					Write((SCSignIn)value, dest);
@@ -324,12 +363,16 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((ConfigGameResourceUpdate)value, source);
 				case 30:
 					return Read((ConfigZone)value, source);
+				case 33:
+					return Read((CopyDropItem)value, source);
 				case 34:
 					return Read((CSAddExpToHero)value, source);
 				case 35:
 					return Read((CSAddObject)value, source);
 				case 36:
 					return Read((CSAdvanceHero)value, source);
+				case 38:
+					return Read((CSArenaAttack)value, source);
 				case 41:
 					return Read((CSAskBoxList)value, source);
 				case 43:
@@ -342,6 +385,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskUnionInfo)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
+				case 56:
+					return Read((CSBeginBattle)value, source);
 				case 57:
 					return Read((CSBeginGame)value, source);
 				case 62:
@@ -366,6 +411,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSGetMail)value, source);
 				case 90:
 					return Read((CSGetMailAccessory)value, source);
+				case 100:
+					return Read((CSJumpBattle)value, source);
 				case 103:
 					return Read((CSLeaveUnion)value, source);
 				case 104:
@@ -374,14 +421,20 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSMailReadState)value, source);
 				case 115:
 					return Read((CSRegister)value, source);
+				case 116:
+					return Read((CSResetCopyTimes)value, source);
 				case 124:
 					return Read((CSSignIn)value, source);
 				case 130:
 					return Read((CSUseActiveCode)value, source);
+				case 154:
+					return Read((DictCopyDrop)value, source);
 				case 232:
 					return Read((DictSignInReward)value, source);
 				case 267:
 					return Read((GambleResult)value, source);
+				case 269:
+					return Read((HeroInfo)value, source);
 				case 283:
 					return Read((InstGameConfig)value, source);
 				case 284:
@@ -408,6 +461,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerTask)value, source);
 				case 311:
 					return Read((InstPlayerUserGuide)value, source);
+				case 319:
+					return Read((JumpCopyResult)value, source);
 				case 320:
 					return Read((LevGiftItem)value, source);
 				case 321:
@@ -424,6 +479,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((PlatformRechargeLog)value, source);
 				case 338:
 					return Read((PlayerBox)value, source);
+				case 339:
+					return Read((PlayerFightingObj)value, source);
 				case 340:
 					return Read((PlayerInfoItem)value, source);
 				case 342:
@@ -434,6 +491,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAddObject)value, source);
 				case 345:
 					return Read((SCAdvanceHero)value, source);
+				case 347:
+					return Read((SCArenaAttack)value, source);
 				case 350:
 					return Read((SCAskBoxList)value, source);
 				case 352:
@@ -448,6 +507,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskUnionInfo)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
+				case 365:
+					return Read((SCBeginBattle)value, source);
 				case 366:
 					return Read((SCBeginGame)value, source);
 				case 371:
@@ -486,6 +547,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCGoodsCompound)value, source);
 				case 405:
 					return Read((SCInitArena)value, source);
+				case 409:
+					return Read((SCJumpBattle)value, source);
 				case 412:
 					return Read((SCLeaveUnion)value, source);
 				case 413:
@@ -494,6 +557,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCMailReadState)value, source);
 				case 424:
 					return Read((SCRegister)value, source);
+				case 425:
+					return Read((SCResetCopyTimes)value, source);
 				case 433:
 					return Read((SCSignIn)value, source);
 				case 439:
