@@ -67,6 +67,17 @@ namespace GameServer
 			return new SCSignIn();
 		}
 
+		/// <summary>The day's sign-in state: "0" not signed yet today, "2" signed; and the days signed.</summary>
+		SCAskSignInPlayerInfo AskSignInPlayerInfo(Request request, CSAskSignInPlayerInfo ask)
+		{
+			Player player = PlayerOf(request);
+			SCAskSignInPlayerInfo reply = new SCAskSignInPlayerInfo();
+			reply.info = new SCAskSignInInfo();
+			reply.info.State = player.signIn.signedToday ? "2" : "0";
+			reply.info.Times = player.signIn.times;
+			return reply;
+		}
+
 		SCAskBoxList AskBoxList(Request request, CSAskBoxList ask)
 		{
 			Player player = PlayerOf(request);

@@ -37,6 +37,7 @@ namespace GameServer
 			// No call site in the client sends the sign-in; 10114 is the free code between the box's
 			// and the sign-in info's.
 			On<CSSignIn>(10114, SignIn);
+			On<CSAskSignInPlayerInfo>(10118, AskSignInPlayerInfo);
 			On<CSUseActiveCode>(10156, UseActiveCode);
 			On<CSAskLevGiftReward>(10198, AskLevGiftReward);
 			On<CSGetLevReward>(10200, GetLevReward);

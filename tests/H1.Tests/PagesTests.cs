@@ -184,6 +184,31 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void SignIn_TheDaysRewardShowsDoubledForVip_SigningGivesItOnceADay_TheStateFollows()
+        {
+            LoadPlayer();
+            SignAskGet day = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/SignAskGet"))).GetComponent<SignAskGet>();
+            day.gameObject.SetActive(true);
+            // Day 2 of dict.sql's month: 2 exp potions, twice for VIP level 1.
+            day.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
+            Assert.Equal("Exp Potionx4", day.m_labelActionContentVip.text);
+            Assert.Equal("VIP 1 bonus", day.m_labelDayNum.text);
+
+            StaticData.ResetSign();
+            StaticData.AskTodaySignInfo();
+            Assert.True(Until(() => StaticData.signState == 0));
+            Assert.NotNull(Ask(10114, new CSSignIn()));
+            player.signIn.signedToday = false;
+            int potions = player.goods.Find(g => g.goodsId == 3001).num;
+            Assert.NotNull(Ask(10114, new CSSignIn()));
+            Assert.Equal(potions + 4, player.goods.Find(g => g.goodsId == 3001).num);
+            Assert.Null(Ask(10114, new CSSignIn()));
+            StaticData.AskTodaySignInfo();
+            Assert.True(Until(() => StaticData.signState == 2));
+            Assert.Equal(2, StaticData.signTimes);
+        }
+
+        [Fact]
         public void ServerRules_AnnexOnce_GiftBitsAndLevel_CodeOnce_NameAndPictureChecked()
         {
             GameServer.Mail mail = player.mails[0];
@@ -213,7 +238,7 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void ServerRules_BoxFreeThenPaid_ShortRefused_SignInDoubledForVipOnce()
+        public void ServerRules_BoxFreeThenPaid_ShortRefused()
         {
             SCAskBoxList boxes = (SCAskBoxList)Ask(10110, new CSAskBoxList());
             Assert.Equal(new[] { 1, 0 }, boxes.boxes.ConvertAll(b => b.FreeCount).ToArray());
@@ -227,13 +252,6 @@ namespace H1.Tests
             Assert.Null(Ask(10112, new CSGamble { BTId = 2, times = 1 }));
             Assert.Equal(19, player.ruby);
 
-            // Day 1 (hero 1001's row, no VIP level) once; day 2 goods 3001 x2, doubled from VIP 1.
-            Assert.NotNull(Ask(10114, new CSSignIn()));
-            Assert.Null(Ask(10114, new CSSignIn()));
-            player.signIn.signedToday = false;
-            int stones = player.goods.Find(g => g.goodsId == 3001).num;
-            Assert.NotNull(Ask(10114, new CSSignIn()));
-            Assert.Equal(stones + 4, player.goods.Find(g => g.goodsId == 3001).num);
         }
     }
 }
