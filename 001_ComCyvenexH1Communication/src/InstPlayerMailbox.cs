@@ -51,6 +51,15 @@ namespace Com.Cyvenex.H1.Communication
       set { _SendTime = value; }
     }
 
+		private int _MailType = default(int);
+    [global::ProtoBuf.ProtoMember(6, IsRequired=false, Name="MailType", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+    public int MailType
+    {
+			get { return _MailType; }
+      set { _MailType = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

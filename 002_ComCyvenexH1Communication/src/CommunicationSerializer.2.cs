@@ -932,37 +932,6 @@ namespace Com.Cyvenex.H1.Communication
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 		}
-		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerMailbox obj, ProtoBuf.ProtoWriter writer) {
-			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerMailbox)) {
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerMailbox), ((object)obj).GetType());
-			}
-			long v0 = obj.PMId;
-			if (v0 != 0L) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(v0, writer);
-			}
-			string v1 = obj.Title;
-			if (v1 != null && !(v1 == "")) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(v1, writer);
-			}
-			string v2 = obj.Content;
-			if (v2 != null && !(v2 == "")) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-				ProtoBuf.ProtoWriter.WriteString(v2, writer);
-			}
-			int v3 = obj.ReadState;
-			if (v3 != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(v3, writer);
-			}
-			long v4 = obj.SendTime;
-			if (v4 != 0L) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt64(v4, writer);
-			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
-		}
 		private static void Write(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory obj, ProtoBuf.ProtoWriter writer) {
 			if ((object)((object)obj).GetType() != (object)typeof(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory)) {
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory), ((object)obj).GetType());
@@ -1205,79 +1174,6 @@ namespace Com.Cyvenex.H1.Communication
 				ProtoBuf.ProtoWriter.WriteString(v6, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
-		}
-		private static Com.Cyvenex.H1.Communication.InstPlayerMailbox Read(Com.Cyvenex.H1.Communication.InstPlayerMailbox obj, ProtoBuf.ProtoReader reader) {
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0) {
-				switch (num) {
-					case 1: {
-						if ((object)obj == null) {
-							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							obj = created;
-						}
-						obj.PMId = reader.ReadInt64();
-						break;
-					}
-					case 2: {
-						if ((object)obj == null) {
-							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							obj = created;
-						}
-						string text = reader.ReadString();
-						if (text != null) {
-							obj.Title = text;
-						}
-						break;
-					}
-					case 3: {
-						if ((object)obj == null) {
-							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							obj = created;
-						}
-						string text = reader.ReadString();
-						if (text != null) {
-							obj.Content = text;
-						}
-						break;
-					}
-					case 4: {
-						if ((object)obj == null) {
-							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							obj = created;
-						}
-						obj.ReadState = reader.ReadInt32();
-						break;
-					}
-					case 5: {
-						if ((object)obj == null) {
-							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							obj = created;
-						}
-						obj.SendTime = reader.ReadInt64();
-						break;
-					}
-					default: {
-						if ((object)obj == null) {
-							Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-							ProtoBuf.ProtoReader.NoteObject(created, reader);
-							obj = created;
-						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
-						break;
-					}
-				}
-			}
-			if ((object)obj == null) {
-				Com.Cyvenex.H1.Communication.InstPlayerMailbox created = new Com.Cyvenex.H1.Communication.InstPlayerMailbox();
-				ProtoBuf.ProtoReader.NoteObject(created, reader);
-				obj = created;
-			}
-			return obj;
 		}
 		private static Com.Cyvenex.H1.Communication.InstPlayerMailAccessory Read(Com.Cyvenex.H1.Communication.InstPlayerMailAccessory obj, ProtoBuf.ProtoReader reader) {
 			int num;

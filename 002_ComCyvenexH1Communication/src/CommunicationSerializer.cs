@@ -8508,5 +8508,157 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes an InstPlayerMailbox as fields 1 to 6: 1 PMId (long), 2 Title (string), 3 Content
+    /// (string), 4 ReadState (int), 5 SendTime (long), 6 MailType (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      string title = value.Title;
+      switch (title)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(title, writer);
+        break;
+      }
+      string content = value.Content;
+      switch (content)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(content, writer);
+        break;
+      }
+      int readState = value.ReadState;
+      if (readState != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(readState, writer);
+      }
+      long sendTime = value.SendTime;
+      if (sendTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(sendTime, writer);
+      }
+      int mailType = value.MailType;
+      if (mailType != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mailType, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerMailbox, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerMailbox Read (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string title = reader.ReadString();
+          if (title != null)
+          {
+            value.Title = title;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string content = reader.ReadString();
+          if (content != null)
+          {
+            value.Content = content;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int readState = reader.ReadInt32();
+          value.ReadState = readState;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long sendTime = reader.ReadInt64();
+          value.SendTime = sendTime;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int mailType = reader.ReadInt32();
+          value.MailType = mailType;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerMailbox();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

@@ -46,7 +46,7 @@ public class MailContentSuccess : Page
 		jsonStrArray=ParseMailContent(mailInfo.content);
 		count = jsonStrArray.Length;
 		// Only the first annex count is shown, so a mail with no annexes throws here.
-		itemIcon.InitData((AwardIcon.AwardType)int.Parse(jsonStrArray[0]),mailInfo.annexes[0].count);	//title
+		itemIcon.InitData((AwardIcon.AwardType)int.Parse(jsonStrArray[0]),mailInfo.annexList[0].count);	//title
 		letterContent.InitData("[994400]"+jsonStrArray[1]+"[-][010101]"+LanguageTools.GetText(1044)+"[-]");		//content
 		equipNameLable.text=LanguageTools.GetText(4021);						//button lable
 		headName.text="[000000]"+LanguageTools.GetText(1049)+"[-]";				//icon lable
@@ -128,24 +128,24 @@ public class MailContentSuccess : Page
 			// Annexes are applied locally only on a successful reply. Type 0 entries are currency
 			// by resType (0 exp, 1 money, 2 ruby, 24 power), and other resTypes are skipped.
 			StaticData.mailbox[mailInfo.id].hasAnnex=false;
-            for (int j = 0; j < mailInfo.annexes.Count; j++)
+            for (int j = 0; j < mailInfo.annexList.Count; j++)
             {
-                if (StaticData.mailbox[mailInfo.id].annexes[j].type == 0)
+                if (StaticData.mailbox[mailInfo.id].annexList[j].type == 0)
                 {                  
-					switch(StaticData.mailbox[mailInfo.id].annexes[j].resType)
+					switch(StaticData.mailbox[mailInfo.id].annexList[j].resType)
 					{
 					case 1:
-						StaticData.userData.AddMoney(StaticData.mailbox[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddMoney(StaticData.mailbox[mailInfo.id].annexList[j].count);
 						break;
 					
 					case 24:
-						StaticData.userData.AddPower(StaticData.mailbox[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddPower(StaticData.mailbox[mailInfo.id].annexList[j].count);
 						break;
 					case 2:
-						StaticData.userData.AddRuby(StaticData.mailbox[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddRuby(StaticData.mailbox[mailInfo.id].annexList[j].count);
 						break;
 					case 0:
-						StaticData.userData.AddExp(StaticData.mailbox[mailInfo.id].annexes[j].count);
+						StaticData.userData.AddExp(StaticData.mailbox[mailInfo.id].annexList[j].count);
 						break;
 					}
                 }
@@ -153,9 +153,9 @@ public class MailContentSuccess : Page
             // Type 2 annexes are summed per item id before being granted, e.g. two annexes of item
             // 7 with counts 3 and 2 add 5 in one call.
             Dictionary<int, int> getData = new Dictionary<int, int>();
-            for (int j = 0; j < mailInfo.annexes.Count; j++)
+            for (int j = 0; j < mailInfo.annexList.Count; j++)
             {
-                UIAnnex annexinfo = StaticData.mailbox[mailInfo.id].annexes[j];
+                UIAnnex annexinfo = StaticData.mailbox[mailInfo.id].annexList[j];
                 if (annexinfo.type == 2)
                 {
                     if (getData.ContainsKey(annexinfo.itemId))

@@ -81,7 +81,7 @@ namespace UI
 				}
 	            // Only the first hero or equipment annex is drawn, because each branch ends in
 	            // break. Type 0 annexes fall through to the next one.
-	            foreach(UIAnnex  annex in  mailInfo.annexes)
+	            foreach(UIAnnex  annex in  mailInfo.annexList)
 	            {
 	                if(annex.type==1)
 	                {

@@ -8,7 +8,7 @@ namespace UI
     /// <summary>
     /// One mail of the player's mailbox, with its annexes.
     /// </summary>
-    public class UIMail
+    public partial class UIMail
     {
         public int id;
         public string title;
@@ -16,6 +16,7 @@ namespace UI
         public bool unread;
         bool annexTaken;
         public long sendTime;
+        public int mailType;
         public List<UIAnnex> annexList = new List<UIAnnex>();
 
         /// <summary>
@@ -37,6 +38,7 @@ namespace UI
             content = mailbox.Content;
             unread = mailbox.ReadState == 0;
             sendTime = mailbox.SendTime;
+            mailType = mailbox.MailType;
         }
 
         /// <summary>

@@ -324,6 +324,7 @@ namespace Com.Cyvenex.H1.Communication.Model
                 Content = a.Content,
                 ReadState = a.ReadState,
                 SendTime = a.SendTime,
+                MailType = a.MailType,
             };
         }
 
