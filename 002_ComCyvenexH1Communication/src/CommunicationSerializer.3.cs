@@ -61,6 +61,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 57:
 					Write((CSBeginGame)value, dest);
 					return;
+				case 67:
+					Write((CSChangeUserGuide)value, dest);
+					return;
 				case 68:
 					Write((CSCheckOrder)value, dest);
 					return;
@@ -193,6 +196,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 366:
 					Write((SCBeginGame)value, dest);
 					return;
+				case 376:
+					Write((SCChangeUserGuide)value, dest);
+					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
 					return;
@@ -287,6 +293,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSBeginBattle)value, source);
 				case 57:
 					return Read((CSBeginGame)value, source);
+				case 67:
+					return Read((CSChangeUserGuide)value, source);
 				case 68:
 					return Read((CSCheckOrder)value, source);
 				case 70:
@@ -375,6 +383,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCBeginBattle)value, source);
 				case 366:
 					return Read((SCBeginGame)value, source);
+				case 376:
+					return Read((SCChangeUserGuide)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
 				case 393:

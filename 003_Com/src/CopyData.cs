@@ -25,6 +25,7 @@ public class CopyData
     public int maxScore;
     public int multiple;//打过的次数
     public int cost;//每次消耗
+    public int mBuyTimes;//resets of the attempts bought
     public int WDId;//所属战役
     public float attackSpeedUp = 1f;//游戏攻击加速
     public float skillSpeedUp = 1f;//技能攻击加速

@@ -20,6 +20,10 @@ public static class StaticData
     public static OrderDictionary<int, ChapterData> chapterKeyList;
     public static OrderDictionary<int, CopyData> dictCopyDataDic;
     public static int sweepMultiple;
+    public static int gSweepCopyRubyCost;//rubies the sweep asked for costs
+    public static int battleRandomSeed;//the battle's rolls (BattleRandom)
+    public static int displayRandomSeed;//what is only shown (BattleRandom.OtherRange)
+    public static int seed;
     public static int switchSweepTenVipLevel;
     public static Dictionary<int, int> buyPowerDic;
     public static Dictionary<int, int> buyPvpCountDic;

@@ -116,6 +116,8 @@ namespace GameServer
 		public List<Copy> copies = new List<Copy>();
 		public List<Mail> mails = new List<Mail>();
 		public SignIn signIn = new SignIn();
+		/// <summary>How far the player is in each of the four guides.</summary>
+		public List<int> guideSteps = new List<int> { 0, 0, 0, 0 };
 	}
 
 	public class Player : PlayerState

@@ -2,8 +2,10 @@
 // with attempts and power left: the seeds, the drops, the cost taken), sweep (a copy passed with three
 // stars fought times over at once: each run's drops, paid with sweep scrolls or else a ruby a run;
 // more than one run at a time as the VIP level grants), reset copy attempts (the
-// ruby cost of Dict_Copy_Re_Cost_Rule, as many resets a day as the VIP level grants), computed from
-// the player it holds and the dictionary database.
+// ruby cost of Dict_Copy_Re_Cost_Rule, as many resets a day as the VIP level grants), arena attack (a
+// team of the player's own heroes against the rival at a rank of the data file's ladder: the seeds and
+// the rival's team) and the guide's steps the before-battle pages send, computed from the player it
+// holds and the dictionary database.
 using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
@@ -163,6 +165,15 @@ namespace GameServer
 			foreach (Dictionary<string, object> row in Dict.Rows("SELECT a.ValNum FROM Dict_VIP_Auth a JOIN Dict_VIP_Level l ON a.VLId = l.VLId WHERE l.LevNum = $1 AND a.ClassId = 0 AND a.PropId = $2", player.vipLevel, propId))
 				return Convert.ToInt32(row["ValNum"]);
 			return 0;
+		}
+
+		SCChangeUserGuide ChangeUserGuide(Request request, CSChangeUserGuide ask)
+		{
+			Player player = PlayerOf(request);
+			if (ask.userGuide == null)
+				throw new Refusal("no guide steps");
+			player.guideSteps = new List<int> { ask.userGuide.Step0, ask.userGuide.Step1, ask.userGuide.Step2, ask.userGuide.Step3 };
+			return new SCChangeUserGuide();
 		}
 
 		Dictionary<string, object> DictCopy(int copyId)

@@ -27,6 +27,7 @@ namespace GameServer
 			On<CSJumpBattle>(10032, JumpBattle);
 			On<CSResetCopyTimes>(10086, ResetCopyTimes);
 			On<CSArenaAttack>(10090, ArenaAttack);
+			On<CSChangeUserGuide>(10050, ChangeUserGuide);
 		}
 	}
 }

@@ -19,6 +19,7 @@ namespace NetWork.Layer
         AddExpToHero = 10024,      // CSAddExpToHero
         GS_BATTLE = 10030,         // CSBeginBattle
         JumpBattle = 10032,        // CSJumpBattle
+        ChangeUserGuide = 10050,   // CSChangeUserGuide
         ChangePlayerName = 10054,  // CSChangePlayerName
         ChanageHeadPoto = 10055,   // CSChanageHeadPoto
         AddObject = 10060,         // CSAddObject

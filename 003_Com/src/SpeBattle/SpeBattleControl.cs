@@ -126,7 +126,7 @@ namespace SpeBattle
                 case DictPropEnum.FemaleWarlord://宗门试炼
                     foreach(ChapterData ct in StaticData.chapterKeyList)
                     {
-					    if (ct.m_SpeType == m_TowerType)
+					    if (ct.ctType == m_TowerType)
 						{
 							m_ChapterData = ct;
 							break;

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.DictEnum;
 
 namespace UI
 {
@@ -36,7 +37,7 @@ namespace UI
 			refreshTime = 0;
 
 			//新手引导
-			if (!StaticData.playerData.guideData.guides [0]) 
+			if (!StaticData.userData.userguide.IsDone [0]) 
 			{
 				GuideManager.Instance.ShowGuide (new Vector3 (410, -240, 0), string.Empty, new Vector3 (-160f, -320f), false, true);
 			}
@@ -45,7 +46,7 @@ namespace UI
 				GuideManager.Instance.HideGuide();
 			}
 
-			if (StaticData.playerData.guideData.needUpdate) 
+			if (StaticData.userData.userguide.needUpdate) 
 			{
 				GuideManager.Instance.UpdateLevelIdToServer();	
 			}
@@ -60,7 +61,7 @@ namespace UI
 			if (refreshTime >= 1) {
 				refreshTime = 0;
 				UI.RefreshSweepCount ();
-				UI.RefreshLimitTimes(m_CopyData.ridLeftTimes,m_CopyData.maxTimes,m_CopyData.chapter.id);
+				UI.RefreshLimitTimes(m_CopyData.surplusExitNum,m_CopyData.maxCount,m_CopyData.copyData.type);
 			}
 			refreshTime += Time.deltaTime;
 		}
@@ -91,12 +92,12 @@ namespace UI
 				bool tempCount=int.Parse(options["Slid"])==1?true:false;
 				if(tempCount)
 				{
-					parentView.rightBg.Show();
+					mPageManager.siderBar.Show();
 				}
 				else
 				{
 					//右侧背景图
-					parentView.rightBg.Hide();
+					mPageManager.siderBar.Hide();
 				}
 				if (StaticData.dictCopyDataDic.ContainsKey (subId)) {
 					m_CopyData = StaticData.dictCopyDataDic [subId];
@@ -138,7 +139,7 @@ namespace UI
 			yield return null; 
 			DateTime now = DateTime.Now; 
 			TimeSpan interval;//单帧间隔的时间差 
-			for (int i =0; i < m_CopyData.record.Count; i++) {
+			for (int i =0; i < m_CopyData.enemyList.Count; i++) {
 				interval = DateTime.Now - now;  
 				if (interval.TotalMilliseconds > 33)  
 				{  
@@ -150,10 +151,10 @@ namespace UI
 				go.name = i.ToString ();
 				UI.AddHero (go);
 				BattleBeforeHero one = go.GetComponent<BattleBeforeHero> ();
-				one.InitHero (m_CopyData.record [i]);
+				one.InitHero (m_CopyData.enemyList [i]);
 			}
 			
-			for (int i = 0; i < m_CopyData.items.Count; i++) {
+			for (int i = 0; i < m_CopyData.AwardIdList.Count; i++) {
 				interval = DateTime.Now - now;  
 				if (interval.TotalMilliseconds > 33)  
 				{  
@@ -162,7 +163,7 @@ namespace UI
 					now = DateTime.Now;  
 				}  
 				GameObject go = Instantiate (itemPrefab) as GameObject;
-				go.GetComponent<BattleBeforeItem> ().InitItem (m_CopyData.items [i]);
+				go.GetComponent<BattleBeforeItem> ().InitItem (m_CopyData.AwardIdList [i]);
 				go.name = i.ToString ();
 				UI.AddItem (go); 
 			}
@@ -175,13 +176,13 @@ namespace UI
 		{
 			// A maxTimes of 0 or less means no daily limit. Otherwise ridLeftTimes counts attempts
 			// already used, not attempts remaining.
-			if ((m_CopyData.maxTimes <= 0 || m_CopyData.ridLeftTimes < m_CopyData.maxTimes)
-			    && m_CopyData.consumeVit <= StaticData.userData.vit) {
+			if ((m_CopyData.maxCount <= 0 || m_CopyData.surplusExitNum < m_CopyData.maxCount)
+			    && m_CopyData.cost <= StaticData.userData.vit) {
 			
-				parentView.OpenPage ("SelectHero", SelectHeroCtrl.GetOption (m_CopyData.chapter.type, m_CopyData.copyId));
+				mPageManager.OpenPage ("SelectHero", SelectHeroCtrl.GetOption (m_CopyData.copyData.dictClass, m_CopyData.copyId));
 				return;
 			}
-			if(m_CopyData.consumeVit > StaticData.userData.vit)
+			if(m_CopyData.cost > StaticData.userData.vit)
 			{
 				if(BuyPower.CouldBuyPower())
 					PageManager.GetInstance().OpenPage("BuyPower",string.Empty);
@@ -198,7 +199,7 @@ namespace UI
 		{
 			// One more sweep must not go past maxTimes, e.g. 3 used of 3 is refused. A maxTimes of
 			// 0 means no limit.
-			if (m_CopyData.ridLeftTimes + 1 > m_CopyData.maxTimes && m_CopyData.maxTimes != 0)
+			if (m_CopyData.surplusExitNum + 1 > m_CopyData.maxCount && m_CopyData.maxCount != 0)
 			{
 				BoxManager.CreatePopupTextBox(LanguageTools.GetText(4286));
 				return;
@@ -210,22 +211,22 @@ namespace UI
 		{
 			// Multi-sweep needs the top VIP level, so any lower level is sent to the VIP offer
 			// instead.
-			if (StaticData.userData.vipLevel < StaticData.max_vip_level) {
-				BoxManager.CreateMessageBoxWithCofirmAndCancelButton (string.Format (LanguageTools.GetText (4121), StaticData.max_vip_level), LanguageTools.GetText (4270), LanguageTools.GetText (4001), ToVIP);
+			if (StaticData.userData.vipLevel < StaticData.switchSweepTenVipLevel) {
+				BoxManager.CreateMessageBoxWithCofirmAndCancelButton (string.Format (LanguageTools.GetText (4121), StaticData.switchSweepTenVipLevel), LanguageTools.GetText (4270), LanguageTools.GetText (4001), ToVIP);
 				return;
 			}
 			int sweepCount=0;
 			// Chapter type 22 sweeps a fixed 10 times. Type 20 sweeps all remaining attempts, e.g.
 			// max 5 and used 2 gives 3. Other types stay at 0.
-			if(m_CopyData.chapter.type==22)
+			if(m_CopyData.copyData.dictClass==(int)DictClassEnum.NormalCopy)
 			{
 				sweepCount=10;
 			}
-			else if(m_CopyData.chapter.type==20)
+			else if(m_CopyData.copyData.dictClass==(int)DictClassEnum.EliteCopy)
 			{
-				sweepCount=m_CopyData.maxTimes-m_CopyData.ridLeftTimes;
+				sweepCount=m_CopyData.maxCount-m_CopyData.surplusExitNum;
 			}
-			if (sweepCount <= 0 && m_CopyData.maxTimes != 0)
+			if (sweepCount <= 0 && m_CopyData.maxCount != 0)
 			{
 				BoxManager.CreatePopupTextBox(LanguageTools.GetText(4286));
 				return;
@@ -264,9 +265,9 @@ namespace UI
 			}
 			if (onceCount >= count) 
 			{
-				if(StaticData.userData.vit>=StaticData.dictCopyDataDic[copyId].consumeVit*count)
+				if(StaticData.userData.vit>=StaticData.dictCopyDataDic[copyId].cost*count)
 				{
-					parentView.OpenPage ("SweepResult", SweepControl.GetOptions(copyId, count));
+					mPageManager.OpenPage ("SweepResult", SweepControl.GetOptions(copyId, count));
 				}
 				else
 				{
@@ -284,7 +285,7 @@ namespace UI
 				int rubyCost = resetTimes;
 				if (StaticData.userData.ruby >= rubyCost) {
 					StaticData.gSweepCopyRubyCost = rubyCost;
-					parentView.OpenPage ("SweepResult", SweepControl.GetOptions(tempSweepOneCount, resetTimes));
+					mPageManager.OpenPage ("SweepResult", SweepControl.GetOptions(tempSweepOneCount, resetTimes));
 					
 					BoxManager.CleanAllBox ();
 				} else {
@@ -307,12 +308,12 @@ namespace UI
 		{
 			
 			// Only chapter type 20 can be reset, and only once every attempt is used.
-			if (m_CopyData.chapter.type != 20) {
+			if (m_CopyData.copyData.dictClass != (int)DictClassEnum.EliteCopy) {
 				BoxManager.CreateMsgBox (LanguageTools.GetText (2027));
 				return;
 			}
 			
-			if (m_CopyData.ridLeftTimes < m_CopyData.maxTimes) {
+			if (m_CopyData.surplusExitNum < m_CopyData.maxCount) {
 				BoxManager.CreateMsgBox (LanguageTools.GetText (2028));
 				return;
 			}
@@ -357,7 +358,7 @@ namespace UI
 				m_CopyData.mBuyTimes++;
 				
 				
-				m_CopyData.ridLeftTimes = 0;
+				m_CopyData.surplusExitNum = 0;
 				int rubyCost = DictCopyRecostRuleBlo.GetRecostNumByRecount (m_CopyData.mBuyTimes);
 				bool enough = StaticData.userData.AddRuby (-rubyCost);
 				// If AddRuby reports false, the ruby balance is still reduced directly when it

@@ -71,7 +71,7 @@ namespace UI
 
             // The background name goes in the sprite slot and the icon sprite in the name slot of
             // the base Init.
-            Init(_simpleHeroInfo.bg, _simpleHeroInfo.iconSpr, _simpleHeroInfo.mainHero, _simpleHeroInfo.star, _simpleHeroInfo.skillHero);
+            Init(_simpleHeroInfo.bg, _simpleHeroInfo.iconSpr, _simpleHeroInfo.isBoss, _simpleHeroInfo.star, _simpleHeroInfo.skillHero);
             SetDescPos();
         }
 

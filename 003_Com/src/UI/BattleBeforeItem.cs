@@ -16,7 +16,7 @@ namespace UI
         public virtual void InitItem(int _pos)
         {
             // _pos has to be a valid team-bar index; that entry is kept for the tooltip.
-            mEquipment = StaticData.TeamBar[_pos];
+            mEquipment = StaticData.equipList_Handle[_pos];
 
             //灵魂石会有边框所以需要移除
             if (mEquipment.equipType == EquipmentType.SOUL_STONE)

@@ -1,5 +1,6 @@
 using UnityEngine;
 using Com.Cyvenex.H1.DictEnum;
+using Battle;
 
 namespace UI
 {
@@ -49,14 +50,14 @@ namespace UI
             }
             mCopyData = _copyData;
             //设置UI
-            LBTitle.text = _copyData.parentData.name + "-" + _copyData.showId;
+            LBTitle.text = _copyData.copyData.orderId + "-" + _copyData.seq;
             LBTitle.MakePixelPerfect();
-            LBSpeTitle.text = _copyData.name;
+            LBSpeTitle.text = _copyData.copyName;
             LBSpeTitle.MakePixelPerfect();
-            LBStarDesc.text = _copyData.describe.ToString();
+            LBStarDesc.text = _copyData.description;
             LBStarDesc.MakePixelPerfect();
             //判断扫荡券限制
-            DictClassEnum _copyType = (DictClassEnum)_copyData.parentData.dictClass;
+            DictClassEnum _copyType = (DictClassEnum)_copyData.copyData.dictClass;
             // Class values outside the listed cases leave the limit, star and sweep widgets as
             // they were.
             switch (_copyType)
@@ -66,13 +67,13 @@ namespace UI
                     // well as its labels.
                     goCountLimit.SetActive(false);
                     HideCountLimit();
-                    StarLimit(_copyData.star);
+                    StarLimit(_copyData.maxScore);
                     ShowSweep(_copyData);
                     break;
                 case DictClassEnum.EliteCopy:
                     goCountLimit.SetActive(true);
-                    CountLimitCtrl(_copyData.limitTimes,_copyData.unUsedTime);
-                    StarLimit(_copyData.star);
+                    CountLimitCtrl(_copyData.maxCount,_copyData.surplusExitNum);
+                    StarLimit(_copyData.maxScore);
                     ShowSweep(_copyData);
                     break;
                 case DictClassEnum.LongCopy:
@@ -218,7 +219,7 @@ namespace UI
         private void ShowSweep(CopyData _copyData)
         {
             // Sweeping needs a 3-star clear; fewer stars hide the sweep row.
-            if (_copyData.star < 3)
+            if (_copyData.maxScore < 3)
             {
                 HideSweep();
                 return;
@@ -226,7 +227,7 @@ namespace UI
             int _rouleau = 0;
             // Shows the count of the first sweep-ticket entry in the team bar, or 0 when there is
             // none.
-            foreach (UIEquipment _equipment in StaticData.TeamBar)
+            foreach (UIEquipment _equipment in StaticData.equipList_Handle)
             {
                 if (_equipment.equipType == EquipmentType.SWEEP_ROULEAU)
                 {
@@ -237,16 +238,16 @@ namespace UI
             LBSweepSoul.text = _rouleau.ToString();
             goSweep.SetActive(true);
             //判断扫荡生命之泉
-            if (_copyData.parentData.dictClass == (int)DictClassEnum.LongCopy)
+            if (_copyData.copyData.dictClass == (int)DictClassEnum.LongCopy)
             {
                 LBSweepHint.text = string.Format(LanguageTools.GetText(2009), 10);
                 sweepCount = 10;
             }
-            else if (_copyData.parentData.dictClass == (int)DictClassEnum.EliteCopy)
+            else if (_copyData.copyData.dictClass == (int)DictClassEnum.EliteCopy)
             {
                 // For elite stages the sweep count equals the remaining entries and is not
                 // clamped, so it can be negative when used exceeds the limit.
-                int _times = _copyData.limitTimes - _copyData.unUsedTime;
+                int _times = _copyData.maxCount - _copyData.surplusExitNum;
                 LBSweepHint.text = string.Format(LanguageTools.GetText(2009), _times);
                 sweepCount = _times;
             }
@@ -268,7 +269,7 @@ namespace UI
             if (goSweep.activeSelf)
             {
                 int _rouleau = 0;
-                foreach (UIEquipment _equipment in StaticData.TeamBar)
+                foreach (UIEquipment _equipment in StaticData.equipList_Handle)
                 {
                     if (_equipment.equipType == EquipmentType.SWEEP_ROULEAU)
                     {
@@ -278,9 +279,9 @@ namespace UI
                 }
                 LBSweepSoul.text = _rouleau.ToString();
                 // Only the hint text is refreshed here; sweepCount keeps the value set in Init.
-                if (mCopyData.parentData.dictClass == (int)DictClassEnum.EliteCopy)
+                if (mCopyData.copyData.dictClass == (int)DictClassEnum.EliteCopy)
                 {
-                    int _times = mCopyData.limitTimes - mCopyData.unUsedTime;
+                    int _times = mCopyData.maxCount - mCopyData.surplusExitNum;
                     LBSweepHint.text = string.Format(LanguageTools.GetText(2009), _times);
                 }
             }

@@ -82,7 +82,7 @@ namespace UI
         private string GetCdTime()
         {
             DateTime _time = ServerTimerTool.Java2CSTime(mChapterData.resetTime);
-            DateTime now = ServerTimerTool.serverTime;
+            DateTime now = ServerTimerTool.mgTimeNow;
             var _space = now - _time;
             // The cooldown runs for 600 seconds after the reset time; it also ends when the reset
             // time is still ahead of server time.
@@ -122,20 +122,20 @@ namespace UI
             InitTimes();
 
             int count = 0;
-            foreach (CopyData copyData in _chapter.copys)
+            foreach (CopyData copyData in _chapter.originCopyList)
             {
                 //1 按钮
                 if (count < UICopys.Length)
                 {
                     // The button's object name carries the stage id; ToSelectHero parses it back.
-                    UICopys[count].gameObject.name = copyData.id.ToString();
+                    UICopys[count].gameObject.name = copyData.copyId.ToString();
                 }
                 //2 星星和锁
                 if (count < GOStars.Length && count < GOLocks.Length)
                 {
                     // This block indexes UICopys without checking its length, so UICopys needs at
                     // least as many slots as GOStars and GOLocks.
-                    if (copyData.isOpened)
+                    if (copyData.isOpen)
                     {
                         // A locked stage disables the button component and shows its lock instead
                         // of stars.
@@ -153,7 +153,7 @@ namespace UI
                 //3 关卡Id
                 if (count < LBCopyId.Length)
                 {
-                    LBCopyId[count].text = copyData.describe.ToString();
+                    LBCopyId[count].text = copyData.description;
                 }
 
                 count++;

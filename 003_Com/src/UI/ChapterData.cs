@@ -29,6 +29,11 @@ namespace UI
         public bool isBuy;
         public int buyType;
         public int buyCopyId;
+        /// <summary>
+        /// When the chapter's tries were last reset (ms since 1970); entering waits ten minutes
+        /// after it.
+        /// </summary>
+        public long resetTime;
 
         public ChapterData(DictBigCopy dictBigCopy)
         {
@@ -58,6 +63,66 @@ namespace UI
         public Battle.CopyType type
         {
             get { return copyType == (int)DictCopyTypeEnum.ELITE_COPY ? Battle.CopyType.ELITE : Battle.CopyType.LEVEL; }
+        }
+
+        /// <summary>
+        /// The class of the chapter's copies as the team choice and the map take it.
+        /// </summary>
+        public int dictClass
+        {
+            get { return (int)(type == Battle.CopyType.ELITE ? DictClassEnum.EliteCopy : DictClassEnum.NormalCopy); }
+        }
+
+        /// <summary>
+        /// The map the chapter is drawn on (under UI/Map/): a story chapter and the elite chapter
+        /// of the same order share it.
+        /// </summary>
+        public string mapPath
+        {
+            get { return "map_" + orderId; }
+        }
+
+        /// <summary>
+        /// A chapter is open once one of its copies is.
+        /// </summary>
+        public bool isOpened
+        {
+            get
+            {
+                foreach (CopyData copy in originCopyList)
+                {
+                    if (copy.isOpen)
+                        return true;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The tries a day at the chapter: those of its first copy.
+        /// </summary>
+        public int limitTimes
+        {
+            get
+            {
+                foreach (CopyData copy in originCopyList)
+                    return copy.maxCount;
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The tries used at the chapter: those used at its copies.
+        /// </summary>
+        public int unUsedTime
+        {
+            get
+            {
+                int used = 0;
+                foreach (CopyData copy in originCopyList)
+                    used += copy.surplusExitNum;
+                return used;
+            }
         }
     }
 }

@@ -1,4 +1,6 @@
 using UnityEngine;
+using NetWork.Layer;
+using Com.Cyvenex.H1.Communication;
 
 namespace UI
 {
@@ -46,6 +48,15 @@ namespace UI
 			cover.Hide();
 			mobjTalkArrow.SetActive(false);
 			waitingTargetClickCompleted = false;
+		}
+
+		/// <summary>Sends how far the player is in each guide (CSChangeUserGuide).</summary>
+		public void UpdateLevelIdToServer()
+		{
+			UIUserGuide guide = StaticData.userData.userguide;
+			CSChangeUserGuide ask = new CSChangeUserGuide();
+			ask.userGuide = new InstPlayerUserGuide { Step0 = guide.steps[0], Step1 = guide.steps[1], Step2 = guide.steps[2], Step3 = guide.steps[3] };
+			NetManager.instance.SendHttp((int)NetUrl.ChangeUserGuide, ask, (packet, success) => { if (success) guide.needUpdate = false; }, false);
 		}
 
 		/// <summary>Shows the cover panel again, over everything else.</summary>

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Com.Cyvenex.H1.ProtoEnum;
+using Battle;
+using Com.Cyvenex.H1.DictEnum;
 
 namespace UI
 {
@@ -16,8 +17,8 @@ namespace UI
         /// <summary>
         /// Values of ChapterData.m_Type; any other value stops Refresh before drawing.
         /// </summary>
-        private const int ChapterTypeNormal = 22;
-        private const int ChapterTypeElite = 20;
+        private const int ChapterTypeNormal = (int)DictClassEnum.NormalCopy;
+        private const int ChapterTypeElite = (int)DictClassEnum.EliteCopy;
 
         public MapType m_MapType;
 
@@ -52,11 +53,11 @@ namespace UI
             m_CurData = cData;
 
             //设置章节类型
-            if (m_CurData.m_Type == ChapterTypeNormal)
+            if (m_CurData.dictClass == ChapterTypeNormal)
             {
                 m_MapType = MapType.Normal;
             }
-            else if (m_CurData.m_Type == ChapterTypeElite)
+            else if (m_CurData.dictClass == ChapterTypeElite)
             {
                 m_MapType = MapType.Elite;
             }
@@ -118,18 +119,18 @@ namespace UI
         void ClickBtn(GameObject go)
         {
             // go.name must be a numeric config id; int.Parse throws otherwise.
-            foreach(CopyData cData in m_CurData.m_ListSubCopy)
+            foreach(CopyData cData in m_CurData.originCopyList)
             {
-                if(cData.m_IdInConfig == int.Parse(go.name))
+                if(cData.copyId == int.Parse(go.name))
                 {
                     // State 0 or lower always opens; otherwise the copy must be a new or passed
                     // elite copy, or a new normal copy.
-                    if (cData.m_State <= 0 || 
-                        (cData.m_bCopyType == SubCopyType.ELITE_COPY_NEW && cData.m_lCopy.m_CopyType == CopyType.ELITE) ||
-                        (cData.m_bCopyType == SubCopyType.ELITE_COPY_PASS && cData.m_lCopy.m_CopyType == CopyType.ELITE) ||
-                        (cData.m_bCopyType == SubCopyType.NORMAL_COPY_NEW && cData.m_lCopy.m_CopyType == CopyType.LEVEL))
+                    if (cData.copyStatus <= 0 || 
+                        (cData.subType == SubCopyType.ELITE_COPY_NEW && cData.copyData.type == CopyType.ELITE) ||
+                        (cData.subType == SubCopyType.ELITE_COPY_PASS && cData.copyData.type == CopyType.ELITE) ||
+                        (cData.subType == SubCopyType.NORMAL_COPY_NEW && cData.copyData.type == CopyType.LEVEL))
                     {
-                        m_Database.OpenBattleBefore(m_CurData.m_Id, int.Parse(go.name));
+                        m_Database.OpenBattleBefore(m_CurData.ChapterId, int.Parse(go.name));
                     }
 
                     break;
@@ -147,9 +148,9 @@ namespace UI
             // Looks up the copy by id in the global list, not in the current chapter.
             CopyData cData = StaticData.dictCopyDataDic[copyId];
 
-            if(cData.m_lCopy.m_CopyType == CopyType.ELITE)
+            if(cData.copyData.type == CopyType.ELITE)
             {
-                if(cData.m_bCopyType != SubCopyType.ELITE_COPY_UNOPEN)
+                if(cData.subType != SubCopyType.ELITE_COPY_UNOPEN)
                 {
                     if(m_PrefabIndicateIns != null)
                     {
@@ -163,9 +164,9 @@ namespace UI
                     m_PrefabIndicateIns.transform.localPosition = cData.GetIconPosition() + m_PassPosNor;
                 }
             }
-            else if(cData.m_lCopy.m_CopyType == CopyType.LEVEL)
+            else if(cData.copyData.type == CopyType.LEVEL)
             {
-                if (cData.m_bCopyType != SubCopyType.ELITE_COPY_UNOPEN)
+                if (cData.subType != SubCopyType.ELITE_COPY_UNOPEN)
                 {
                     if(m_PrefabIndicateIns != null)
                     {
@@ -178,7 +179,7 @@ namespace UI
                     m_PrefabIndicateIns.transform.localScale = Vector3.one;
                     // Example: icon at (100, 200) gets the indicator at (100, 240) with state 0 or
                     // lower, else at (100, 230).
-                    if(cData.m_State <= 0)
+                    if(cData.copyStatus <= 0)
                         m_PrefabIndicateIns.transform.localPosition = cData.GetIconPosition() + m_PassPosNor;
                     else
                     {
@@ -214,7 +215,7 @@ namespace UI
         {
 	        // Path is relative to a Resources folder; Resources.Load returns null if it is
 	        // missing, leaving the texture empty.
-	        string str = "UI/Map/" + m_CurData.m_MapPath;
+	        string str = "UI/Map/" + m_CurData.mapPath;
 
             Texture bg = Resources.Load(str, typeof(Texture)) as Texture;
 
@@ -228,21 +229,21 @@ namespace UI
         /// </summary>
         void MapUINormal()
         {   
-            foreach (CopyData cData in m_CurData.m_ListSubCopy)
+            foreach (CopyData cData in m_CurData.originCopyList)
             {
                 // Copies with state 0 get a button icon; other states get only a pass, lock or new
                 // marker.
-                if (cData.m_State == 0)
+                if (cData.copyStatus == 0)
                 {
                     GameObject iconGo = Instantiate(m_PrefabIcon) as GameObject;
                     iconGo.transform.parent = this.transform;
                     iconGo.transform.localScale = Vector3.one;
                     iconGo.transform.localPosition = cData.GetIconPosition();
                     UIButton btn = iconGo.GetComponent<UIButton>();
-                    btn.normalSprite = cData.m_IconComp;
-                    btn.hoverSprite = "hui_" + cData.m_IconComp;
+                    btn.normalSprite = cData.pic;
+                    btn.hoverSprite = "hui_" + cData.pic;
 
-                    iconGo.name = cData.m_IdInConfig.ToString();
+                    iconGo.name = cData.copyId.ToString();
 
                     // m_CopyGo is kept across refreshes, so only the first state-0 icon ever built
                     // gets this trigger.
@@ -259,11 +260,11 @@ namespace UI
 
                     // Each new copy replaces the indicator, so it ends on the last new copy in the
                     // list.
-                    if (cData.m_bCopyType == SubCopyType.NORMAL_COPY_NEW)
+                    if (cData.subType == SubCopyType.NORMAL_COPY_NEW)
                     {
                         btn.isEnabled = true;
 
-                        iconGo.GetComponent<CopyItemUI>().Show(cData.m_StarCurCount);
+                        iconGo.GetComponent<CopyItemUI>().Show(cData.maxScore);
 
                         //flash
                         if(m_PrefabIndicateIns != null)
@@ -278,11 +279,11 @@ namespace UI
                         m_PrefabIndicateIns.transform.localPosition = cData.GetIconPosition() + m_PassPosNor;
                     }
 
-                    else if(cData.m_bCopyType == SubCopyType.NORMAL_COPY_PASS)
+                    else if(cData.subType == SubCopyType.NORMAL_COPY_PASS)
                     {
                         btn.isEnabled = true;
 
-                        iconGo.GetComponent<CopyItemUI>().Show(cData.m_StarCurCount);
+                        iconGo.GetComponent<CopyItemUI>().Show(cData.maxScore);
                     }
 
                     else
@@ -298,34 +299,34 @@ namespace UI
                     m_CopyGoList.Add(iconGo);
                 }
 
-                else if(cData.m_bCopyType == SubCopyType.NORMAL_COPY_PASS)
+                else if(cData.subType == SubCopyType.NORMAL_COPY_PASS)
                 {
                     GameObject go = Instantiate(m_PrefabPass) as GameObject;
                     go.transform.parent = this.transform;
                     go.transform.localScale = Vector3.one;
                     go.transform.localPosition = cData.GetIconPosition();
 
-                    go.name = cData.m_IdInConfig.ToString();
+                    go.name = cData.copyId.ToString();
                 }
 
-                else if(cData.m_bCopyType == SubCopyType.NORMAL_COPY_UNOPEN)
+                else if(cData.subType == SubCopyType.NORMAL_COPY_UNOPEN)
                 {
                     GameObject go = Instantiate(m_PrefabLock) as GameObject;
                     go.transform.parent = this.transform;
                     go.transform.localScale = Vector3.one;
                     go.transform.localPosition = cData.GetIconPosition();
 
-                    go.name = cData.m_IdInConfig.ToString();
+                    go.name = cData.copyId.ToString();
                 }
 
-                else if(cData.m_bCopyType == SubCopyType.NORMAL_COPY_NEW)
+                else if(cData.subType == SubCopyType.NORMAL_COPY_NEW)
                 {
                     GameObject go = Instantiate(m_PrefabNew) as GameObject;
                     go.transform.parent = this.transform;
                     go.transform.localScale = Vector3.one;
                     go.transform.localPosition = cData.GetIconPosition();
 
-                    go.name = cData.m_IdInConfig.ToString();
+                    go.name = cData.copyId.ToString();
 
                     // Only this marker type is clickable and can be found by PointToCopy.
                     UIEventListener.Get(go).onClick = ClickBtn;
@@ -353,7 +354,7 @@ namespace UI
         /// </summary>
         void MapUIElite()
         {
-            foreach (CopyData cData in m_CurData.m_ListSubCopy)
+            foreach (CopyData cData in m_CurData.originCopyList)
             {
                 // In elite maps every copy gets a button icon regardless of state.
                 GameObject iconGo = Instantiate(m_PrefabIcon) as GameObject;
@@ -361,15 +362,15 @@ namespace UI
                 iconGo.transform.localScale = Vector3.one;
                 iconGo.transform.localPosition = cData.GetIconPosition();
                 UIButton btn = iconGo.GetComponent<UIButton>();
-                btn.normalSprite = cData.m_IconComp;
-                btn.hoverSprite = "hui_" + cData.m_IconComp;
+                btn.normalSprite = cData.pic;
+                btn.hoverSprite = "hui_" + cData.pic;
 
-                iconGo.name = cData.m_IdInConfig.ToString();
+                iconGo.name = cData.copyId.ToString();
 
-                if (cData.m_bCopyType == SubCopyType.ELITE_COPY_NEW)
+                if (cData.subType == SubCopyType.ELITE_COPY_NEW)
                 {
                     btn.isEnabled = true;
-                    iconGo.GetComponent<CopyItemUI>().Show(cData.m_StarCurCount);
+                    iconGo.GetComponent<CopyItemUI>().Show(cData.maxScore);
 
                     if (m_PrefabIndicateIns != null)
                     {
@@ -383,10 +384,10 @@ namespace UI
                     m_PrefabIndicateIns.transform.localPosition = cData.GetIconPosition() + m_PassPosNor;
                 }
 
-                else if(cData.m_bCopyType == SubCopyType.ELITE_COPY_PASS)
+                else if(cData.subType == SubCopyType.ELITE_COPY_PASS)
                 {
                     btn.isEnabled = true;
-                    iconGo.GetComponent<CopyItemUI>().Show(cData.m_StarCurCount);
+                    iconGo.GetComponent<CopyItemUI>().Show(cData.maxScore);
                 }
 
                 else
@@ -406,7 +407,7 @@ namespace UI
 
             foreach (ChapterData cData in StaticData.chapterNormalList)
             {
-                if (cData.m_MapPath == m_CurData.m_MapPath)
+                if (cData.mapPath == m_CurData.mapPath)
                 {
                     newChapter = cData;
                     break;
@@ -418,11 +419,11 @@ namespace UI
                 return;
 
             //Normal
-            foreach (CopyData cData in newChapter.m_ListSubCopy)
+            foreach (CopyData cData in newChapter.originCopyList)
             {
                 // Pass markers from the normal chapter go under the elite icons, but they are not
                 // named or stored.
-                if (cData.m_State > 0)
+                if (cData.copyStatus > 0)
                 {
                     GameObject go = Instantiate(m_PrefabPass) as GameObject;
                     go.transform.parent = this.transform;

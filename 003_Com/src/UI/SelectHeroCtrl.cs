@@ -4,10 +4,14 @@ using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using Com.Cyvenex.H1.Communication;
 using System.Collections.Generic;
-using Com.Cyvenex.H1.DictHelper;
 using Com.Cyvenex.H1.DictEnum;
+using Battle;
 using Com.Cyvenex.H1.Constant;
 using Com.Cyvenex.H1.Blo;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
+using InstHeroEquip = Com.Cyvenex.H1.DbModel.InstHeroEquip;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
+using DictCopyDrop = Com.Cyvenex.H1.DbModel.DictCopyDrop;
 
 namespace UI
 {
@@ -28,7 +32,7 @@ namespace UI
             // re-adds only the matching items, hides the rest, then repositions.
             if (HeroUIType.all == curType) return;
             selectHeroUI.ShowToggle(0);
-            selectHeroUI.grid.ehp.Clear();
+            selectHeroUI.grid.dataList.Clear();
             foreach (GameObject item in selectHeroUI.itemList)
             {
 				item.SetActive(true);
@@ -42,7 +46,7 @@ namespace UI
         {
             if (HeroUIType.qian == curType) return;
             selectHeroUI.ShowToggle(1);
-            selectHeroUI.grid.ehp.Clear();
+            selectHeroUI.grid.dataList.Clear();
             foreach (GameObject item in selectHeroUI.itemList)
             {
                 SelectHeroItem hero = item.GetComponent<SelectHeroItem>();
@@ -64,7 +68,7 @@ namespace UI
         {
             if (HeroUIType.zhong == curType) return;
             selectHeroUI.ShowToggle(2);
-            selectHeroUI.grid.ehp.Clear();
+            selectHeroUI.grid.dataList.Clear();
             foreach (GameObject item in selectHeroUI.itemList)
             {
                 SelectHeroItem hero = item.GetComponent<SelectHeroItem>();
@@ -86,7 +90,7 @@ namespace UI
         {
             if (HeroUIType.hou == curType) return;
             selectHeroUI.ShowToggle(3);
-            selectHeroUI.grid.ehp.Clear();
+            selectHeroUI.grid.dataList.Clear();
             foreach (GameObject item in selectHeroUI.itemList)
             {
                 SelectHeroItem hero = item.GetComponent<SelectHeroItem>();
@@ -163,8 +167,8 @@ namespace UI
         {
             CSArenaAttack sendmsg = new CSArenaAttack();
             sendmsg.heroIds.AddRange(GetCurList());
-            sendmsg.PId = StaticData.localPlayer.id;
-            sendmsg.rankNum = StaticData.localPlayer.rank;
+            sendmsg.PId = StaticData.userData.playerId;
+            sendmsg.rankNum = StaticData.arenaRank;
 
             NetManager.instance.SendHttp((int)NetUrl.GS_ARENA_ATTACK, sendmsg, AttackRivalCallback);
 
@@ -177,7 +181,7 @@ namespace UI
                 // GS_ARENA_ATTACK always answering with that message.
                 SCArenaAttack data = (SCArenaAttack)rev.Body;
                 //pvp 打斗随机种子设置
-                StaticData.arenaSeed = data.seed;
+                StaticData.seed = data.seed;
                 StaticData.battleRandomSeed= data.randomSeed;
                 // PvP fills both the battle seed and the display seed from the same randomSeed.
                 // Stage battles get them as separate fields.
@@ -193,12 +197,12 @@ namespace UI
                 // applied before RefreshHeroAttribute, so the computed attributes include them.
                 foreach (var item in herolist)
                 {
-                   InstPlayerHero instPlayerHero=Model.ProtoToModel.toInstPlayerHero(item.instPlayerHeros);
-                   List<InstHeroEquip> InstHeroEquips= Model.ProtoToModel.toInstHeroEquips(item.instHeroEquips);
-                   List<InstHeroSkill> instHeroSkill=Model.ProtoToModel.toInstHeroSkills(item.instHeroSkills);
+                   InstPlayerHero instPlayerHero=ProtoToModel.toInstPlayerHero(item.instPlayerHeros);
+                   List<InstHeroEquip> InstHeroEquips= ProtoToModel.toInstHeroEquips(item.instHeroEquips);
+                   List<InstHeroSkill> instHeroSkill=ProtoToModel.toInstHeroSkills(item.instHeroSkills);
                    
-                   UIHero uphero=new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(instPlayerHero.dictHeroId));
-                   uphero.SetHeroData(instPlayerHero);
+                   UIHero uphero=new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(instPlayerHero.HeroId));
+                   uphero.SetMineralEnemyData(instPlayerHero);
 
                    foreach (var equip in InstHeroEquips)
                    {
@@ -217,7 +221,7 @@ namespace UI
                 // battle view is entered.
                 StaticData.PrepairPlayerHeros(GetCurList());
 
-                StaticData.localBattle.SetPvpData(pvperlist);
+                StaticData.battleLevelData.SetPvpData(pvperlist);
 
                 ManagerController.instance.UIToBattle();
             }else
@@ -235,12 +239,12 @@ namespace UI
                 // 体力减去
                 List<DictCopyDrop> list;
 
-                list =Model.ProtoToModel.toDictCopyDrops(data.drops);
+                list =ProtoToModel.toDictCopyDrops(data.drops);
                 // Spends one sixth of the copy's cost, rounded up. For example, a costPower of 12
                 // gives 2, and 13 gives 3.
-                StaticData.userData.vit -= Mathf.CeilToInt(copyData.costPower / 6f);
-                StaticData.copyDataId = copyData.copyId;
-                StaticData.localBattle.copyId = copyData.copyId;
+                StaticData.userData.vit -= Mathf.CeilToInt(copyData.cost / 6f);
+                StaticData.battleLevelData.copyId = copyData.copyId;
+                StaticData.battleLevelData.copyId = copyData.copyId;
 				// Both seeds come from the server reply. They must be stored before the battle is
 				// loaded so the fight uses them.
 				StaticData.battleRandomSeed= data.battleRandomSeed;
@@ -250,8 +254,8 @@ namespace UI
                 // The chosen hero ids are read again here, after the reply, so they must still
                 // match what was sent.
                 StaticData.PrepairPlayerHeros(GetCurList());
-                StaticData.localBattle.SetData(copyData);
-                StaticData.localBattleDrop.SetData(list);
+                StaticData.battleLevelData.SetData(copyData);
+                StaticData.dropGoodsKit.SetData(list);
                 ManagerController.instance.UIToBattle();
             }
             else 
@@ -277,10 +281,10 @@ namespace UI
  			int copyId = int.Parse(options["CopyId"]);
 			// Only non-PvP, non-Race entries read copy data. Race goes on with copyData and
 			// copyType left as before.
-			if(type != (int)DictClassEnum.PVP && type != (int)DictClassEnum.Race && StaticData.localPlayer.GetAllCopyDic().ContainsKey(copyId))
+			if(type != (int)DictClassEnum.PVP && type != (int)DictClassEnum.Race && StaticData.dictCopyDataDic.ContainsKey(copyId))
 			{
-				copyData = StaticData.localPlayer.GetAllCopyDic()[copyId];
-				copyType = StaticData.localPlayer.GetAllCopyDic()[copyId].copy.copyType;
+				copyData = StaticData.dictCopyDataDic[copyId];
+				copyType = StaticData.dictCopyDataDic[copyId].copyType;
 			}
 			else if(type != (int)DictClassEnum.PVP)
 			{
@@ -308,7 +312,7 @@ namespace UI
             ShowAll();
             selectHeroUI.ComScore();
 
-            if (!StaticData.localPlayer.newbieGuideProcess.IsDone[0])
+            if (!StaticData.userData.userguide.IsDone[0])
             {
                 // A hint about adding a hero shows only while fewer than five are picked and
                 // unpicked heroes remain. Otherwise the guide points to the battle button area.
@@ -347,7 +351,7 @@ namespace UI
                 }
 
             }
-            else if(!StaticData.localPlayer.newbieGuideProcess.IsDone[4]&&StaticData.localPlayer.newbieGuideProcess.IsDone[0])
+            else if(!StaticData.userData.userguide.IsDone[4]&&StaticData.userData.userguide.IsDone[0])
             {
                 if (selectHeroUI.heroList.Count < 5 && selectHeroUI.heroList.Count < selectHeroUI.itemList.Count)
                 {
@@ -394,7 +398,7 @@ namespace UI
         {
             MyHeroList.Clear();
 
-            foreach (UIHero hero in StaticData.localPlayer.GetHeroList())
+            foreach (UIHero hero in StaticData.heroList_Handle)
             {
                 if (hero.isGain)
                 {
@@ -403,7 +407,7 @@ namespace UI
                         MyHeroList.Add(hero);
                     }
                     //英雄副本只要不是火神试练战
-                    else if (!(StaticData.localPlayer.GetAllCopyDic()[copyId].copy.dictCopyId ==
+                    else if (!(StaticData.dictCopyDataDic[copyId].copyId ==
                         (int)DictKaiMenPK.Flame))
                     {
                         MyHeroList.Add(hero);
@@ -421,28 +425,28 @@ namespace UI
             switch (dictType)
             {
                 case DictClassEnum.NormalCopy:
-                    StaticData.localBattle.model = CopyType.LEVEL;
+                    StaticData.battleLevelData.副本类型 = CopyType.LEVEL;
                     break;
                 case DictClassEnum.EliteCopy:
-                    StaticData.localBattle.model = CopyType.ELITE;
+                    StaticData.battleLevelData.副本类型 = CopyType.ELITE;
                     break;
                 case DictClassEnum.PVP:
-                    StaticData.localBattle.model = CopyType.PVP;
+                    StaticData.battleLevelData.副本类型 = CopyType.PVP;
                     break;
                 case DictClassEnum.TimeCopy:
-                    StaticData.localBattle.model = CopyType.CAVERN;
+                    StaticData.battleLevelData.副本类型 = CopyType.CAVERN;
                     break;
                 case DictClassEnum.HeroCopy:
-                    StaticData.localBattle.model = CopyType.TRIAL;
+                    StaticData.battleLevelData.副本类型 = CopyType.TRIAL;
                     break;
                 case DictClassEnum.LongCopy:
-                    StaticData.localBattle.model = CopyType.CRUSADE;
+                    StaticData.battleLevelData.副本类型 = CopyType.CRUSADE;
                     break;
                 case DictClassEnum.Mineral:
-                    StaticData.localBattle.model = CopyType.TREASURE;
+                    StaticData.battleLevelData.副本类型 = CopyType.TREASURE;
                     break;
                 default:
-                    StaticData.localBattle.model = CopyType.LEVEL;
+                    StaticData.battleLevelData.副本类型 = CopyType.LEVEL;
                     break;
             }
             
@@ -524,23 +528,23 @@ namespace UI
                 case DictClassEnum.NormalCopy: // 正常副本
                 case DictClassEnum.EliteCopy: // 精英副本
                 case DictClassEnum.TimeCopy: // 离线矿山
-                    return StaticData.copyList;
+                    return StaticData.normalCamp;
                 case DictClassEnum.HeroCopy:  // 武神殿
                     if (copyType == (int)DictCopyType.Shinto)
                     {
-                        return StaticData.waterList;
+                        return StaticData.magicCamp;
                     }
                     else if (copyType == (int)DictCopyType.Budo)
                     {
-                        return StaticData.fireList;
+                        return StaticData.physicsCamp;
                     }
                     else if(copyType==(int)DictCopyType.Budo1)
                     {
-                        return StaticData.hundunList;
+                        return StaticData.girlCamp;
                     }
                     return null;
                 case DictClassEnum.PVP: // 武道会
-                    return StaticData.pvpList;
+                    return StaticData.pvpCamp;
                 case DictClassEnum.LongCopy: // 门     
                     return null;
                 default:

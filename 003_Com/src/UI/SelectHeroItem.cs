@@ -1,5 +1,6 @@
 using UnityEngine;
 using Com.Cyvenex.H1.DictEnum;
+using Battle;
 
 namespace UI
 {

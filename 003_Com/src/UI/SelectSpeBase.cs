@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using SpeBattle;
 using Com.Cyvenex.H1.DictEnum;
+using Battle;
 
 namespace UI
 {
@@ -89,7 +90,7 @@ namespace UI
             // this page with prop 0 and not as a sub view.
             SetUIOptions(0, false);
 
-            int _showNum = GetChapterData(_pts).showNum;
+            int _showNum = GetChapterData(_pts).orderId;
 
             mPageManager.OpenPage("SpeBattleDesc", SpeBattleDesc.GetOption(_showNum));
         }
@@ -109,7 +110,7 @@ namespace UI
                 case DictPropEnum.FemaleWarlord:
                     foreach (ChapterData _chapter in StaticData.chapterKeyList)
                     {
-                        if (_chapter.dictPropId == (int)_pts)
+                        if (_chapter.ctType == (int)_pts)
                         {
                             return _chapter;
                         }
@@ -140,7 +141,7 @@ namespace UI
             }
             // Loading runs asynchronously; the coroutine waits frame by frame until it completes
             // before playing.
-            _anim.LoadResource(UIHero.GetHeroById(_proId).dongHuaBianHao, actions);
+            _anim.LoadResource(UIHero.GetHeroById(_proId).heroPic, actions);
 
             while (!_anim.LoadComplete())
             {
@@ -177,28 +178,28 @@ namespace UI
             int _id = int.Parse(_button.name);
             CopyData _copyData = StaticData.dictCopyDataDic[_id];
             // Tries used at or beyond the chapter limit block entry before the open check.
-            if (_copyData.parentData.unUsedTime >= _copyData.parentData.limitTimes)
+            if (_copyData.copyData.unUsedTime >= _copyData.copyData.limitTimes)
             {
                 BoxManager.CreateMsgBox(LanguageTools.GetText(2014));
                 return;
             }
-            if (_copyData.isOpened)
+            if (_copyData.isOpen)
             {
                 // Entry is refused while the reset cooldown is showing.
                 if (!mBeforeUI.showResetTime)
                 {
                     string option = "";
-                    if (_copyData.parentData.type == CopyType.CAVERN)
+                    if (_copyData.copyData.type == CopyType.CAVERN)
                     {
-                        option = BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.cavern, _copyData.parentData.showNum, _copyData.id, true);
+                        option = BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.cavern, _copyData.copyData.orderId, _copyData.copyId, true);
                     }
-                    else if (_copyData.parentData.type == CopyType.TRIAL)
+                    else if (_copyData.copyData.type == CopyType.TRIAL)
                     {
-                        option = BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.trial, _copyData.parentData.showNum, _copyData.id, true);
+                        option = BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.trial, _copyData.copyData.orderId, _copyData.copyId, true);
                     }
 
                     // Saved so coming back reopens this chapter's sub view.
-                    SetUIOptions(_copyData.parentData.dictPropId, true);
+                    SetUIOptions(_copyData.copyData.ctType, true);
                     mPageManager.OpenPage("BattleBefore", option);
 
                     // The chapter figures are destroyed once the next page has been opened.

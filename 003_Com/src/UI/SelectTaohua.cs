@@ -27,7 +27,7 @@ namespace UI
             // GetChapterData returns null when no chapter matches, so these handlers expect the
             // chapter to exist.
             ChapterData _chapter = GetChapterData(DictPropEnum.Dwarf);
-            Debug.Log(_chapter.showNum);
+            Debug.Log(_chapter.orderId);
 
             // An opened chapter goes to its stage panel; a locked one opens the description page
             // instead.
@@ -44,7 +44,7 @@ namespace UI
         public void CallTaohuaZhen()
         {
             ChapterData _chapter = GetChapterData(DictPropEnum.Temple);
-            Debug.Log(_chapter.showNum);
+            Debug.Log(_chapter.orderId);
 
             if (_chapter.isOpened)
             {
@@ -87,9 +87,9 @@ namespace UI
             Debug.Log("spe open");
             base.DoOpen();
             // Guide step 9 is marked as shown when this page opens.
-            if (StaticData.userDriveData.guideData.isShowed[9] == false)
+            if (StaticData.userData.userguide.isShowed[9] == false)
             {
-                StaticData.userDriveData.guideData.SetIsShowed(9);
+                StaticData.userData.userguide.SetIsShowed(9);
             }
         }
 
@@ -101,7 +101,7 @@ namespace UI
             taohuaFlash.GetComponent<FightingAnimation>().UnloadResource();
             Destroy(furemuFlash);
             Destroy(taohuaFlash);
-            if (StaticData.userDriveData.guideData.isPopTip)
+            if (StaticData.userData.userguide.needUpdate)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -55,7 +55,7 @@ namespace UI
         {
             ChapterData ct = GetChapterData(DictPropEnum.Curse);
 
-            if (ct.m_State)
+            if (ct.isOpened)
             {
                 mSpeControl.OpenSubUI(ct);
             }
@@ -69,7 +69,7 @@ namespace UI
         {
             ChapterData ct = GetChapterData(DictPropEnum.Halberd);
 
-            if (ct.m_State)
+            if (ct.isOpened)
             {
                 mSpeControl.OpenSubUI(ct);
             }
@@ -83,7 +83,7 @@ namespace UI
         {
             ChapterData ct = GetChapterData(DictPropEnum.FemaleWarlord);
 
-            if (ct.m_State)
+            if (ct.isOpened)
             {
                 mSpeControl.OpenSubUI(ct);
             }
@@ -99,9 +99,9 @@ namespace UI
         /// </summary>
         protected override void InitUI()
         {
-            m_IsCurseOpen = GetChapterData(DictPropEnum.Curse).m_State;
-            m_IsHalberdOpen = GetChapterData(DictPropEnum.Halberd).m_State;
-            m_IsFmOpen = GetChapterData(DictPropEnum.FemaleWarlord).m_State;
+            m_IsCurseOpen = GetChapterData(DictPropEnum.Curse).isOpened;
+            m_IsHalberdOpen = GetChapterData(DictPropEnum.Halberd).isOpened;
+            m_IsFmOpen = GetChapterData(DictPropEnum.FemaleWarlord).isOpened;
 
             // Unity's == null is also true for a destroyed object, so after DoClose or
             // DestroyFlash the character is rebuilt here on the next InitUI.
@@ -145,9 +145,9 @@ namespace UI
 
             // Entry 11 is marked shown only the first time; the check skips repeat SetIsShowed
             // calls.
-            if (!StaticData.m_PlayerSceneData.bInfo.m_IsShowed[11])
+            if (!StaticData.userData.userguide.isShowed[11])
             {
-                StaticData.m_PlayerSceneData.bInfo.SetIsShowed(11);
+                StaticData.userData.userguide.SetIsShowed(11);
             }
         }
 
@@ -168,7 +168,7 @@ namespace UI
             Destroy(m_GwzGo);
 
             // Level progress is sent to the server only while the guide is active.
-            if (StaticData.m_PlayerSceneData.bInfo.m_Guide)
+            if (StaticData.userData.userguide.needUpdate)
             {
                 GuideManager.Instance.UpdateLevelIdToServer();
             }

@@ -10,11 +10,24 @@ namespace UI
     {
         public int heroId;
         public bool isBoss;
+        /// <summary>The frame, picture and stars of the hero as its icon shows it.</summary>
+        public string bg;
+        public string iconSpr;
+        public int star;
+        /// <summary>A skill shown in a hero's place (its icon is in the skill atlas).</summary>
+        public bool skillHero;
 
         public SimpleHeroInfo(DictCopyEnemy enemy)
         {
             heroId = enemy.HeroId;
             isBoss = enemy.IsBoss != 0;
+            UIHero hero = UIHero.GetHeroById(heroId);
+            if (hero != null)
+            {
+                bg = hero.HeroFrame;
+                iconSpr = hero.heroPic;
+                star = hero.star;
+            }
         }
     }
 }

@@ -109,6 +109,14 @@ namespace UI
         /// <summary>
         /// Gained heroes first, then by star, quality and level, highest first; then by id.
         /// </summary>
+        /// <summary>
+        /// The frame sprite of the hero's quality (as the hero widgets name it).
+        /// </summary>
+        public string HeroFrame
+        {
+            get { return "UI_hero_kuang_" + quality; }
+        }
+
         public static int Comparetor(UIHero a, UIHero b)
         {
             if (a.isGain != b.isGain)

@@ -45,6 +45,13 @@ public class UIGrid : MonoBehaviour
         Reposition();
     }
 
+    /// <summary>Makes trans a child of the grid and lays the grid out again.</summary>
+    public void AddChild(Transform trans)
+    {
+        trans.parent = transform;
+        Reposition();
+    }
+
     public void Reposition()
     {
         List<Transform> list = new List<Transform>();

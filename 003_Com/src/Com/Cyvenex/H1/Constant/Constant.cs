@@ -1,0 +1,22 @@
+namespace Com.Cyvenex.H1.Constant
+{
+	/// <summary>
+	/// Dict_Copy.Type of the hero copies (the hall of the war gods), each fought with its own team;
+	/// numbered after the types DictCopyEnumCopyRange names.
+	/// </summary>
+	public enum DictCopyType
+	{
+		Shinto = 9,
+		Budo = 10,
+		Budo1 = 11
+	}
+
+	/// <summary>
+	/// The hero copies of the open-gate challenge that take no heroes of the player's own: Flame,
+	/// the fire god's trial (its Dict_Copy.CId).
+	/// </summary>
+	public enum DictKaiMenPK
+	{
+		Flame = 12
+	}
+}
