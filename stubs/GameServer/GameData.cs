@@ -8,7 +8,7 @@ using System.Text.Json;
 
 namespace GameServer
 {
-	public class GameData
+	public partial class GameData
 	{
 		static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true };
 
@@ -100,7 +100,7 @@ namespace GameServer
 	}
 
 	/// <summary>A player's state: the data file's new player, and each player made from it.</summary>
-	public class PlayerState
+	public partial class PlayerState
 	{
 		public string nickName = "";
 		public int iconHeroId;
@@ -174,7 +174,7 @@ namespace GameServer
 		public int buyTimes;
 	}
 
-	public class Mail
+	public partial class Mail
 	{
 		public long id;
 		public string title = "";
@@ -190,7 +190,7 @@ namespace GameServer
 		public int classId;
 		public int objId;
 		public int propId;
-		public double valNum;
+		public int valNum;
 		public string valType = "num";
 	}
 
