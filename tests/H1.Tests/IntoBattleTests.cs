@@ -1,0 +1,103 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Com.Cyvenex.H1.Communication;
+using NetWork.Layer;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests
+{
+    /// <summary>The way into a battle (map, before-battle, team, special battles, arena, sweep)
+    /// against the stand-in server on a loopback port, as a new player who has begun a game.</summary>
+    [Collection("engine")]
+    public class IntoBattleTests : IDisposable
+    {
+        readonly GameServer.Server server;
+        readonly GameServer.Player player;
+
+        public IntoBattleTests()
+        {
+            Engine.Clear();
+            NetManager.ResetNet();
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = GameServer.Server.Start(port);
+            NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+            SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "kim", password = "pw", deviceKey = "d" });
+            Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
+            player = server.Data.Players[0];
+            NetManager.instance.userId = player.pid;
+        }
+
+        public void Dispose()
+        {
+            NetManager.ResetNet();
+            server.Stop();
+        }
+
+        static bool Until(Func<bool> condition)
+        {
+            return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
+        }
+
+        /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
+        static object Ask(int code, object message)
+        {
+            bool answered = false;
+            object body = null;
+            NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
+            Assert.True(Until(() => answered));
+            return body;
+        }
+
+        GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
+
+        [Fact]
+        public void ServerRules_BeginOnAnOpenCopyWithAttemptsLeft_ResetsByTheReCostRuleUpToTheVipLimit_SweepThreeStars_ArenaTeams()
+        {
+            // 102 wants level 2 and 101 passed; 101 is open to a new player and costs a sixth of 6 power.
+            Assert.Null(Ask(10030, new CSBeginBattle { copyId = 102 }));
+            int power = player.power;
+            SCBeginBattle begun = (SCBeginBattle)Ask(10030, new CSBeginBattle { copyId = 101 });
+            Assert.Equal(power - 1, player.power);
+            Assert.Equal(new[] { 1001, 3001 }, begun.drops.ConvertAll(d => d.GoodsId).ToArray());
+            Assert.Equal(1, Copy(101).exitNum);
+
+            // Ten attempts a day; a reset only once they are used: 20 rubies, then VIP 1 allows no more, VIP 2 a second at 40.
+            Assert.Null(Ask(10086, new CSResetCopyTimes { CId = 101 }));
+            Copy(101).exitNum = 10;
+            Assert.Null(Ask(10030, new CSBeginBattle { copyId = 101 }));
+            int ruby = player.ruby = 100;
+            Assert.NotNull(Ask(10086, new CSResetCopyTimes { CId = 101 }));
+            Assert.Equal(ruby - 20, player.ruby);
+            Assert.Equal(0, Copy(101).exitNum);
+            Copy(101).exitNum = 10;
+            Assert.Null(Ask(10086, new CSResetCopyTimes { CId = 101 }));
+            player.vipLevel = 2;
+            Assert.NotNull(Ask(10086, new CSResetCopyTimes { CId = 101 }));
+            Assert.Equal(ruby - 60, player.ruby);
+
+            // Sweep: three stars needed; more than one run from VIP 2; no scrolls, so a ruby a run; each run's drops given.
+            Assert.Null(Ask(10032, new CSJumpBattle { copyId = 102, times = 1 }));
+            int stones = player.goods.Find(g => g.goodsId == 3001).num;
+            SCJumpBattle swept = (SCJumpBattle)Ask(10032, new CSJumpBattle { copyId = 101, times = 3 });
+            Assert.Equal(3, swept.results.Count);
+            Assert.Equal(stones + 3, player.goods.Find(g => g.goodsId == 3001).num);
+            Assert.Equal(ruby - 63, player.ruby);
+            Assert.Equal(3, Copy(101).exitNum);
+            player.vipLevel = 1;
+            Assert.Null(Ask(10032, new CSJumpBattle { copyId = 101, times = 2 }));
+
+            // Arena: one to five of the player's own heroes against the rival at a rank of the ladder.
+            SCArenaAttack attack = (SCArenaAttack)Ask(10090, new CSArenaAttack { rankNum = 1, heroIds = { 1, 2 } });
+            Assert.Equal(new[] { 1, 3 }, attack.playerArenReport.heroInfos.ConvertAll(h => h.instPlayerHeros.HeroId).ToArray());
+            Assert.Null(Ask(10090, new CSArenaAttack { rankNum = 1, heroIds = { 9 } }));
+            Assert.Null(Ask(10090, new CSArenaAttack { rankNum = 1 }));
+            Assert.Null(Ask(10090, new CSArenaAttack { rankNum = 7, heroIds = { 1 } }));
+        }
+    }
+}
