@@ -7389,277 +7389,6 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes a CSBeginBattle as fields 1: 1 copyId (int). A value equal to its default (0, false,
-    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
-    /// last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle), ((object) value).GetType());
-      int copyId = value.copyId;
-      if (copyId != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a CSBeginBattle, mirroring Write: the object is created lazily, the last occurrence of
-    /// a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CSBeginBattle Read (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new CSBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int copyId = reader.ReadInt32();
-          value.copyId = copyId;
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new CSBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new CSBeginBattle();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes an SCBeginBattle as fields 1 to 4: 1 drops (repeated DictCopyDrop), 2
-    /// battleRandomSeed (int), 3 displayRandomSeed (int), 4 seed (int). A value equal to its
-    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
-    /// unknown fields appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle), ((object) value).GetType());
-      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
-      if (drops != null)
-      {
-        foreach (global::Com.Cyvenex.H1.Communication.DictCopyDrop dropsItem in drops)
-        {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) dropsItem, writer);
-          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(dropsItem, writer);
-          global::ProtoBuf.ProtoWriter.EndSubItem(dropsToken, writer);
-        }
-      }
-      int battleRandomSeed = value.battleRandomSeed;
-      if (battleRandomSeed != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(battleRandomSeed, writer);
-      }
-      int displayRandomSeed = value.displayRandomSeed;
-      if (displayRandomSeed != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(displayRandomSeed, writer);
-      }
-      int seed = value.seed;
-      if (seed != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads an SCBeginBattle, mirroring Write: the object is created lazily, the last occurrence
-    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
-    /// null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCBeginBattle Read (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new SCBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
-          if (drops == null)
-          {
-            drops = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop>();
-          }
-          int dropsField = reader.FieldNumber;
-          do
-          {
-            global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            drops.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.DictCopyDrop) null, reader));
-            global::ProtoBuf.ProtoReader.EndSubItem(dropsToken, reader);
-          }
-          while (reader.TryReadFieldHeader(dropsField));
-          continue;
-          case 2:
-          if (value == null)
-          {
-            value = new SCBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int battleRandomSeed = reader.ReadInt32();
-          value.battleRandomSeed = battleRandomSeed;
-          continue;
-          case 3:
-          if (value == null)
-          {
-            value = new SCBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int displayRandomSeed = reader.ReadInt32();
-          value.displayRandomSeed = displayRandomSeed;
-          continue;
-          case 4:
-          if (value == null)
-          {
-            value = new SCBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int seed = reader.ReadInt32();
-          value.seed = seed;
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new SCBeginBattle();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new SCBeginBattle();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes a CSResetCopyTimes as fields 1: 1 CId (int). A value equal to its default (0, false,
-    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
-    /// last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes), ((object) value).GetType());
-      int cId = value.CId;
-      if (cId != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a CSResetCopyTimes, mirroring Write: the object is created lazily, the last occurrence
-    /// of a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CSResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new CSResetCopyTimes();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int cId = reader.ReadInt32();
-          value.CId = cId;
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new CSResetCopyTimes();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new CSResetCopyTimes();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes an SCResetCopyTimes, which has no fields of its own; exact type only, unknown fields
-    /// appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes), ((object) value).GetType());
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads an SCResetCopyTimes, mirroring Write: the object is created lazily, the last
-    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          default:
-          if (value == null)
-          {
-            value = new SCResetCopyTimes();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new SCResetCopyTimes();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
     /// Writes a CSArenaAttack as fields 1 to 3: 1 heroIds (repeated int), 2 PId (long), 3 rankNum
     /// (int). A value equal to its default (0, false, null, or the declared [DefaultValue]) is
     /// omitted; exact type only, unknown fields appended last.
@@ -7767,42 +7496,28 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes an SCArenaAttack as fields 1 to 3: 1 seed (int), 2 randomSeed (int), 3
-    /// playerArenReport (a nested PlayerFightingObj). A value equal to its default (0, false, null,
-    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// Writes a CSBeginBattle as fields 1: 1 copyId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
     /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoWriter writer)
     {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack), ((object) value).GetType());
-      int seed = value.seed;
-      if (seed != 0)
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginBattle), ((object) value).GetType());
+      int copyId = value.copyId;
+      if (copyId != 0)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
-      }
-      int randomSeed = value.randomSeed;
-      if (randomSeed != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
-      }
-      global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = value.playerArenReport;
-      if (playerArenReport != null)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerArenReport, writer);
-        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerArenReport, writer);
-        global::ProtoBuf.ProtoWriter.EndSubItem(playerArenReportToken, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyId, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
 
     /// <summary>
-    /// Reads an SCArenaAttack, mirroring Write: the object is created lazily, the last occurrence
-    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// Reads a CSBeginBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
     /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCArenaAttack Read (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoReader reader)
+    private static global::Com.Cyvenex.H1.Communication.CSBeginBattle Read (global::Com.Cyvenex.H1.Communication.CSBeginBattle value, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
@@ -7812,41 +7527,16 @@ namespace Com.Cyvenex.H1.Communication
           case 1:
           if (value == null)
           {
-            value = new SCArenaAttack();
+            value = new CSBeginBattle();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
-          int seed = reader.ReadInt32();
-          value.seed = seed;
+          int copyId = reader.ReadInt32();
+          value.copyId = copyId;
           continue;
-          case 2:
-          if (value == null)
-          {
-            value = new SCArenaAttack();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int randomSeed = reader.ReadInt32();
-          value.randomSeed = randomSeed;
-          continue;
-          case 3:
-          if (value == null)
-          {
-            value = new SCArenaAttack();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerArenReport, reader);
-          global::ProtoBuf.ProtoReader.EndSubItem(playerArenReportToken, reader);
-          if (playerArenReport != null)
-          {
-            value.playerArenReport = playerArenReport;
-            continue;
-          }
-          else
-            continue;
           default:
           if (value == null)
           {
-            value = new SCArenaAttack();
+            value = new CSBeginBattle();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
@@ -7855,7 +7545,7 @@ namespace Com.Cyvenex.H1.Communication
       }
       if (value == null)
       {
-        value = new SCArenaAttack();
+        value = new CSBeginBattle();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;
@@ -7933,33 +7623,28 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes an SCJumpBattle as fields 1: 1 results (repeated JumpCopyResult). Each list entry is
-    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// Writes a CSResetCopyTimes as fields 1: 1 CId (int). A value equal to its default (0, false,
+    /// null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended
+    /// last.
     /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
     {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle), ((object) value).GetType());
-      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
-      if (results != null)
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes), ((object) value).GetType());
+      int cId = value.CId;
+      if (cId != 0)
       {
-        foreach (global::Com.Cyvenex.H1.Communication.JumpCopyResult resultsItem in results)
-        {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) resultsItem, writer);
-          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(resultsItem, writer);
-          global::ProtoBuf.ProtoWriter.EndSubItem(resultsToken, writer);
-        }
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
 
     /// <summary>
-    /// Reads an SCJumpBattle, mirroring Write: the object is created lazily, the last occurrence of
-    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
-    /// null.
+    /// Reads a CSResetCopyTimes, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
     /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCJumpBattle Read (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoReader reader)
+    private static global::Com.Cyvenex.H1.Communication.CSResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.CSResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
@@ -7969,27 +7654,16 @@ namespace Com.Cyvenex.H1.Communication
           case 1:
           if (value == null)
           {
-            value = new SCJumpBattle();
+            value = new CSResetCopyTimes();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
-          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
-          if (results == null)
-          {
-            results = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult>();
-          }
-          int resultsField = reader.FieldNumber;
-          do
-          {
-            global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            results.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.JumpCopyResult) null, reader));
-            global::ProtoBuf.ProtoReader.EndSubItem(resultsToken, reader);
-          }
-          while (reader.TryReadFieldHeader(resultsField));
+          int cId = reader.ReadInt32();
+          value.CId = cId;
           continue;
           default:
           if (value == null)
           {
-            value = new SCJumpBattle();
+            value = new CSResetCopyTimes();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
@@ -7998,37 +7672,41 @@ namespace Com.Cyvenex.H1.Communication
       }
       if (value == null)
       {
-        value = new SCJumpBattle();
+        value = new CSResetCopyTimes();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;
     }
 
     /// <summary>
-    /// Writes a CSChangeUserGuide as fields 1: 1 userGuide (a nested InstPlayerUserGuide). A value
-    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
-    /// only, unknown fields appended last.
+    /// Writes a CopyDropItem as fields 1 to 2: 1 goodsId (int), 2 goodsNum (int). A value equal to
+    /// its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
     /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoWriter writer)
     {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide), ((object) value).GetType());
-      global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide userGuide = value.userGuide;
-      if (userGuide != null)
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem), ((object) value).GetType());
+      int goodsId = value.goodsId;
+      if (goodsId != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken userGuideToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) userGuide, writer);
-        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(userGuide, writer);
-        global::ProtoBuf.ProtoWriter.EndSubItem(userGuideToken, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
+      }
+      int goodsNum = value.goodsNum;
+      if (goodsNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
 
     /// <summary>
-    /// Reads a CSChangeUserGuide, mirroring Write: the object is created lazily, the last
-    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// Reads a CopyDropItem, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
     /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CSChangeUserGuide Read (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide value, global::ProtoBuf.ProtoReader reader)
+    private static global::Com.Cyvenex.H1.Communication.CopyDropItem Read (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
@@ -8038,23 +7716,25 @@ namespace Com.Cyvenex.H1.Communication
           case 1:
           if (value == null)
           {
-            value = new CSChangeUserGuide();
+            value = new CopyDropItem();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
-          global::ProtoBuf.SubItemToken userGuideToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-          global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide userGuide = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.userGuide, reader);
-          global::ProtoBuf.ProtoReader.EndSubItem(userGuideToken, reader);
-          if (userGuide != null)
+          int goodsId = reader.ReadInt32();
+          value.goodsId = goodsId;
+          continue;
+          case 2:
+          if (value == null)
           {
-            value.userGuide = userGuide;
-            continue;
+            value = new CopyDropItem();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
-          else
-            continue;
+          int goodsNum = reader.ReadInt32();
+          value.goodsNum = goodsNum;
+          continue;
           default:
           if (value == null)
           {
-            value = new CSChangeUserGuide();
+            value = new CopyDropItem();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
@@ -8063,47 +7743,7 @@ namespace Com.Cyvenex.H1.Communication
       }
       if (value == null)
       {
-        value = new CSChangeUserGuide();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes an SCChangeUserGuide, which has no fields of its own; exact type only, unknown fields
-    /// appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide), ((object) value).GetType());
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads an SCChangeUserGuide, mirroring Write: the object is created lazily, the last
-    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCChangeUserGuide Read (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          default:
-          if (value == null)
-          {
-            value = new SCChangeUserGuide();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new SCChangeUserGuide();
+        value = new CopyDropItem();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;
@@ -8235,150 +7875,6 @@ namespace Com.Cyvenex.H1.Communication
       if (value == null)
       {
         value = new DictCopyDrop();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes a PlayerFightingObj as fields 1: 1 heroInfos (repeated HeroInfo). Each list entry is
-    /// its own field, in list order; exact type only, unknown fields appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj), ((object) value).GetType());
-      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
-      if (heroInfos != null)
-      {
-        foreach (global::Com.Cyvenex.H1.Communication.HeroInfo heroInfosItem in heroInfos)
-        {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroInfosItem, writer);
-          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroInfosItem, writer);
-          global::ProtoBuf.ProtoWriter.EndSubItem(heroInfosToken, writer);
-        }
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a PlayerFightingObj, mirroring Write: the object is created lazily, the last
-    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
-    /// result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.PlayerFightingObj Read (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new PlayerFightingObj();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
-          if (heroInfos == null)
-          {
-            heroInfos = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo>();
-          }
-          int heroInfosField = reader.FieldNumber;
-          do
-          {
-            global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            heroInfos.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.HeroInfo) null, reader));
-            global::ProtoBuf.ProtoReader.EndSubItem(heroInfosToken, reader);
-          }
-          while (reader.TryReadFieldHeader(heroInfosField));
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new PlayerFightingObj();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new PlayerFightingObj();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
-    /// Writes a JumpCopyResult as fields 1: 1 items (repeated CopyDropItem). Each list entry is its
-    /// own field, in list order; exact type only, unknown fields appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult), ((object) value).GetType());
-      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
-      if (items != null)
-      {
-        foreach (global::Com.Cyvenex.H1.Communication.CopyDropItem itemsItem in items)
-        {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemsItem, writer);
-          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemsItem, writer);
-          global::ProtoBuf.ProtoWriter.EndSubItem(itemsToken, writer);
-        }
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a JumpCopyResult, mirroring Write: the object is created lazily, the last occurrence
-    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
-    /// null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.JumpCopyResult Read (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new JumpCopyResult();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
-          if (items == null)
-          {
-            items = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem>();
-          }
-          int itemsField = reader.FieldNumber;
-          do
-          {
-            global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            items.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.CopyDropItem) null, reader));
-            global::ProtoBuf.ProtoReader.EndSubItem(itemsToken, reader);
-          }
-          while (reader.TryReadFieldHeader(itemsField));
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new JumpCopyResult();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new JumpCopyResult();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;
@@ -8544,34 +8040,33 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes a CopyDropItem as fields 1 to 2: 1 goodsId (int), 2 goodsNum (int). A value equal to
-    /// its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
-    /// unknown fields appended last.
+    /// Writes a JumpCopyResult as fields 1: 1 items (repeated CopyDropItem). Each list entry is its
+    /// own field, in list order; exact type only, unknown fields appended last.
     /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoWriter writer)
+    private static void Write (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoWriter writer)
     {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CopyDropItem), ((object) value).GetType());
-      int goodsId = value.goodsId;
-      if (goodsId != 0)
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.JumpCopyResult), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
+      if (items != null)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(goodsId, writer);
-      }
-      int goodsNum = value.goodsNum;
-      if (goodsNum != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(goodsNum, writer);
+        foreach (global::Com.Cyvenex.H1.Communication.CopyDropItem itemsItem in items)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) itemsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(itemsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(itemsToken, writer);
+        }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
     }
 
     /// <summary>
-    /// Reads a CopyDropItem, mirroring Write: the object is created lazily, the last occurrence of
-    /// a field wins, unknown fields are kept, and the result is never null.
+    /// Reads a JumpCopyResult, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
     /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CopyDropItem Read (global::Com.Cyvenex.H1.Communication.CopyDropItem value, global::ProtoBuf.ProtoReader reader)
+    private static global::Com.Cyvenex.H1.Communication.JumpCopyResult Read (global::Com.Cyvenex.H1.Communication.JumpCopyResult value, global::ProtoBuf.ProtoReader reader)
     {
       int field;
       while ((field = reader.ReadFieldHeader()) > 0)
@@ -8581,25 +8076,27 @@ namespace Com.Cyvenex.H1.Communication
           case 1:
           if (value == null)
           {
-            value = new CopyDropItem();
+            value = new JumpCopyResult();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
-          int goodsId = reader.ReadInt32();
-          value.goodsId = goodsId;
-          continue;
-          case 2:
-          if (value == null)
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem> items = value.items;
+          if (items == null)
           {
-            value = new CopyDropItem();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+            items = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.CopyDropItem>();
           }
-          int goodsNum = reader.ReadInt32();
-          value.goodsNum = goodsNum;
+          int itemsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken itemsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            items.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.CopyDropItem) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(itemsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(itemsField));
           continue;
           default:
           if (value == null)
           {
-            value = new CopyDropItem();
+            value = new JumpCopyResult();
             global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
           }
           reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
@@ -8608,7 +8105,510 @@ namespace Com.Cyvenex.H1.Communication
       }
       if (value == null)
       {
-        value = new CopyDropItem();
+        value = new JumpCopyResult();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a PlayerFightingObj as fields 1: 1 heroInfos (repeated HeroInfo). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.PlayerFightingObj), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+      if (heroInfos != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.HeroInfo heroInfosItem in heroInfos)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroInfosItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroInfosItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroInfosToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerFightingObj, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.PlayerFightingObj Read (global::Com.Cyvenex.H1.Communication.PlayerFightingObj value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new PlayerFightingObj();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+          if (heroInfos == null)
+          {
+            heroInfos = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo>();
+          }
+          int heroInfosField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroInfos.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.HeroInfo) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroInfosToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroInfosField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new PlayerFightingObj();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new PlayerFightingObj();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCArenaAttack as fields 1 to 3: 1 seed (int), 2 randomSeed (int), 3
+    /// playerArenReport (a nested PlayerFightingObj). A value equal to its default (0, false, null,
+    /// or the declared [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCArenaAttack), ((object) value).GetType());
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      int randomSeed = value.randomSeed;
+      if (randomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = value.playerArenReport;
+      if (playerArenReport != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerArenReport, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerArenReport, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerArenReportToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCArenaAttack, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCArenaAttack Read (global::Com.Cyvenex.H1.Communication.SCArenaAttack value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int randomSeed = reader.ReadInt32();
+          value.randomSeed = randomSeed;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerArenReportToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.PlayerFightingObj playerArenReport = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerArenReport, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerArenReportToken, reader);
+          if (playerArenReport != null)
+          {
+            value.playerArenReport = playerArenReport;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCArenaAttack();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCArenaAttack();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCBeginBattle as fields 1 to 4: 1 drops (repeated DictCopyDrop), 2
+    /// battleRandomSeed (int), 3 displayRandomSeed (int), 4 seed (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCBeginBattle), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
+      if (drops != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.DictCopyDrop dropsItem in drops)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) dropsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(dropsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(dropsToken, writer);
+        }
+      }
+      int battleRandomSeed = value.battleRandomSeed;
+      if (battleRandomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(battleRandomSeed, writer);
+      }
+      int displayRandomSeed = value.displayRandomSeed;
+      if (displayRandomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(displayRandomSeed, writer);
+      }
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCBeginBattle, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCBeginBattle Read (global::Com.Cyvenex.H1.Communication.SCBeginBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop> drops = value.drops;
+          if (drops == null)
+          {
+            drops = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.DictCopyDrop>();
+          }
+          int dropsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken dropsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            drops.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.DictCopyDrop) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(dropsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(dropsField));
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int battleRandomSeed = reader.ReadInt32();
+          value.battleRandomSeed = battleRandomSeed;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int displayRandomSeed = reader.ReadInt32();
+          value.displayRandomSeed = displayRandomSeed;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCBeginBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCBeginBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCJumpBattle as fields 1: 1 results (repeated JumpCopyResult). Each list entry is
+    /// its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCJumpBattle), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
+      if (results != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.JumpCopyResult resultsItem in results)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) resultsItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(resultsItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(resultsToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCJumpBattle, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCJumpBattle Read (global::Com.Cyvenex.H1.Communication.SCJumpBattle value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult> results = value.results;
+          if (results == null)
+          {
+            results = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.JumpCopyResult>();
+          }
+          int resultsField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken resultsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            results.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.JumpCopyResult) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(resultsToken, reader);
+          }
+          while (reader.TryReadFieldHeader(resultsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCJumpBattle();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCJumpBattle();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCResetCopyTimes, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCResetCopyTimes, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCResetCopyTimes Read (global::Com.Cyvenex.H1.Communication.SCResetCopyTimes value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCResetCopyTimes();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCResetCopyTimes();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSChangeUserGuide as fields 1: 1 userGuide (a nested InstPlayerUserGuide). A value
+    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide userGuide = value.userGuide;
+      if (userGuide != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken userGuideToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) userGuide, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(userGuide, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(userGuideToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSChangeUserGuide, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSChangeUserGuide Read (global::Com.Cyvenex.H1.Communication.CSChangeUserGuide value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSChangeUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken userGuideToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerUserGuide userGuide = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.userGuide, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(userGuideToken, reader);
+          if (userGuide != null)
+          {
+            value.userGuide = userGuide;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSChangeUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSChangeUserGuide();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCChangeUserGuide, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCChangeUserGuide, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCChangeUserGuide Read (global::Com.Cyvenex.H1.Communication.SCChangeUserGuide value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCChangeUserGuide();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCChangeUserGuide();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;

@@ -21,12 +21,6 @@ namespace GameServer
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
 			On<CSBeginGame>(10010, BeginGame);
-			// Battle
-			On<CSBeginBattle>(10030, BeginBattle);
-			On<CSJumpBattle>(10032, JumpBattle);
-			On<CSResetCopyTimes>(10086, ResetCopyTimes);
-			On<CSArenaAttack>(10090, ArenaAttack);
-			On<CSChangeUserGuide>(10050, ChangeUserGuide);
 			// Town
 			On<CSGameState>(10014, GameState);
 			// Heroes
@@ -46,6 +40,12 @@ namespace GameServer
 			On<CSUseActiveCode>(10156, UseActiveCode);
 			On<CSAskLevGiftReward>(10198, AskLevGiftReward);
 			On<CSGetLevReward>(10200, GetLevReward);
+			// Battle
+			On<CSBeginBattle>(10030, BeginBattle);
+			On<CSJumpBattle>(10032, JumpBattle);
+			On<CSResetCopyTimes>(10086, ResetCopyTimes);
+			On<CSArenaAttack>(10090, ArenaAttack);
+			On<CSChangeUserGuide>(10050, ChangeUserGuide);
 		}
 	}
 }
