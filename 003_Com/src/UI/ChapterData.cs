@@ -58,11 +58,25 @@ namespace UI
         }
 
         /// <summary>
-        /// Story chapters fight level copies, elite chapters elite copies.
+        /// Story chapters fight level copies, elite chapters elite copies; of the special chapters,
+        /// the temple's and the dwarfs' are caverns, the sects' trials.
         /// </summary>
         public Battle.CopyType type
         {
-            get { return copyType == (int)DictCopyTypeEnum.ELITE_COPY ? Battle.CopyType.ELITE : Battle.CopyType.LEVEL; }
+            get
+            {
+                switch ((DictPropEnum)ctType)
+                {
+                    case DictPropEnum.Temple:
+                    case DictPropEnum.Dwarf:
+                        return Battle.CopyType.CAVERN;
+                    case DictPropEnum.Halberd:
+                    case DictPropEnum.Curse:
+                    case DictPropEnum.FemaleWarlord:
+                        return Battle.CopyType.TRIAL;
+                }
+                return copyType == (int)DictCopyTypeEnum.ELITE_COPY ? Battle.CopyType.ELITE : Battle.CopyType.LEVEL;
+            }
         }
 
         /// <summary>
@@ -70,7 +84,19 @@ namespace UI
         /// </summary>
         public int dictClass
         {
-            get { return (int)(type == Battle.CopyType.ELITE ? DictClassEnum.EliteCopy : DictClassEnum.NormalCopy); }
+            get
+            {
+                switch (type)
+                {
+                    case Battle.CopyType.ELITE:
+                        return (int)DictClassEnum.EliteCopy;
+                    case Battle.CopyType.CAVERN:
+                        return (int)DictClassEnum.TimeCopy;
+                    case Battle.CopyType.TRIAL:
+                        return (int)DictClassEnum.HeroCopy;
+                }
+                return (int)DictClassEnum.NormalCopy;
+            }
         }
 
         /// <summary>
