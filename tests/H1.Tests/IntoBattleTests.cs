@@ -101,3 +101,55 @@ namespace H1.Tests
         }
     }
 }
+
+namespace H1.Tests
+{
+    /// <summary>The rules the way into battle rests on, on the dictionary database built from dict.sql.</summary>
+    [Collection("data")]
+    public class IntoBattleRuleTests
+    {
+        public IntoBattleRuleTests()
+        {
+            UnityEngine.Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            StaticData.userData = new UserData();
+            StaticData.userData.level = 1;
+        }
+
+        [Fact]
+        public void Chapters_StoryOrSpecial_OpenWithACopy_TriesAreTheFirstCopysAndUsedAtAll()
+        {
+            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>
+            {
+                new Com.Cyvenex.H1.DbModel.InstPlayerCopy { BcId = 301, MaxScore = 1, ExitNum = 2 },
+            }, true);
+            UI.ChapterData story = StaticData.chapterKeyList[1], dwarfs = StaticData.chapterKeyList[3], temple = StaticData.chapterKeyList[4];
+            Assert.Equal((int)Com.Cyvenex.H1.DictEnum.DictClassEnum.NormalCopy, story.dictClass);
+            Assert.Equal(Battle.CopyType.CAVERN, dwarfs.type);
+            Assert.Equal((int)Com.Cyvenex.H1.DictEnum.DictClassEnum.TimeCopy, dwarfs.dictClass);
+            Assert.True(story.isOpened);
+            Assert.False(StaticData.chapterKeyList[2].isOpened);
+            Assert.Equal(3, dwarfs.limitTimes);
+            Assert.Equal(2, dwarfs.unUsedTime);
+            Assert.Equal(0, temple.unUsedTime);
+        }
+
+        [Fact]
+        public void LotteryBoxCooldownLabels_CountDownInHoursOrMinutes_ThenFreeDrawsOrReady()
+        {
+            ServerTimerTool.CorrectTime(DateTimeOffset.UtcNow.ToUnixTimeMilliseconds());
+            LotteryBoxData box = new LotteryBoxData(new Com.Cyvenex.H1.DbModel.DictBoxType { ID = 1, ContinusCount = 10, BroadcastMsgType = 5, InfoName = "", BoxGetName = "" });
+            box.Update(new PlayerBox { FreeCD = 3725000, FreeCount = 2 });
+            Assert.Matches(@"^Free in 1:02:0[45]$", box.GetMoneyCountLabel());
+            Assert.Equal(box.抽将一次成本.ToString(), box.GetMoneyCostLabel());
+            box.Update(new PlayerBox { FreeCD = 90000, FreeCount = 2 });
+            Assert.Matches(@"^Free in 01:(29|30)$", box.GetGoldCountLabel());
+            box.Update(new PlayerBox { FreeCD = 0, FreeCount = 2 });
+            Assert.Equal("Free draws: 2/5", box.GetMoneyCountLabel());
+            Assert.Equal("Free", box.GetMoneyCostLabel());
+            box.Update(new PlayerBox { FreeCD = 0, FreeCount = 0 });
+            Assert.Equal("Ready to draw", box.GetMoneyCountLabel());
+            Assert.Equal("Free draws: 1/1", box.GetGoldCountLabel());
+        }
+    }
+}

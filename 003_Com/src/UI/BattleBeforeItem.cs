@@ -21,13 +21,13 @@ namespace UI
             //灵魂石会有边框所以需要移除
             if (mEquipment.equipType == EquipmentType.SOUL_STONE)
             {
-                this.uiIcon.spriteName = mEquipment.sprIconName;
-                this.SoulSprite.spriteName = mEquipment.sprQualityName;
+                this.uiIcon.spriteName = mEquipment.icon;
+                this.SoulSprite.spriteName = mEquipment.iconAtlas;
                 this.uiTexture.gameObject.SetActive(false);
             }
             else
             {
-                Init(mEquipment.sprIconName, mEquipment.sprQualityName);
+                Init(mEquipment.icon, mEquipment.iconAtlas);
                 this.SoulSprite.gameObject.SetActive(false);
             }
 
