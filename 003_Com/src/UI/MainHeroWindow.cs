@@ -271,7 +271,7 @@ namespace UI
 
             // Equip guide: while guide step 1 is still open for this hero, point at the first slot
             // that can be dressed and whose item is in stock.
-            if (!StaticData.userData.userguide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
+            if (!StaticData.userData.userguide.IsDone[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
             {
                 GameObject kGuideTarget = null;
                 for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
@@ -312,7 +312,7 @@ namespace UI
 
             // Skin guide runs only after guide index 7, while step 5 is open, and not when the
             // skill view is showing.
-            if (!StaticData.userData.userguide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.userData.userguide.m_nGuideIndex >= 7)//引导换肤
+            if (!StaticData.userData.userguide.IsDone[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.userData.userguide.steps[0] >= 7)//引导换肤
             {
                 GameObject kGuideTarget = null;
                 if (PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)
@@ -443,7 +443,7 @@ namespace UI
 
             bool bIsShowArrow = false;
 
-            if (!StaticData.userData.userguide.m_vActives[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
+            if (!StaticData.userData.userguide.IsDone[1] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId)
             {
                 GameObject kGuideTarget = null;
                 for (int i = 0; i < UIHero.GetHeroById(m_nHeroId).uiEquip.Length; i++)//给装备
@@ -479,7 +479,7 @@ namespace UI
                 }
             }
 
-            if (!StaticData.userData.userguide.m_vActives[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.userData.userguide.m_nGuideIndex >= 7)//引导换肤
+            if (!StaticData.userData.userguide.IsDone[5] && GuideManager.Instance.m_guideTargetHeroId == m_nHeroId && StaticData.userData.userguide.steps[0] >= 7)//引导换肤
             {
                 GameObject kGuideTarget = null;
                 if (PageManager.GetInstance().CurrentPage.GetComponent<HeroInfoWindow>().m_eStatus != HeroInfoWindow.HeroInfoWindowStatus.ENUM_SKILL)

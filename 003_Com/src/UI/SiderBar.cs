@@ -69,7 +69,7 @@ namespace UI
         {
             bool hasEquip = false;
             // Every branch also needs OpenFlag to equal 7; otherwise that guide is skipped.
-            if (!StaticData.userData.userguide.m_vActives[1] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[1] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 // Only called heroes (isGain) count, and only equipment that can be worn and is in
                 // stock (Num above zero).
@@ -107,7 +107,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData.userData.userguide.m_vActives[3] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[3] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UITask.HaveDailyMissionCanGetReward;
                 if (hasEquip)
@@ -129,7 +129,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData.userData.userguide.m_vActives[2] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[2] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UIHero.HeroCanSummonIdList().Count > 0 && true;
                 if (hasEquip)
@@ -151,7 +151,7 @@ namespace UI
             }
             // The else below belongs to guide 5 only, so a closed guide 5 always ends by hiding
             // the marker.
-            if (!StaticData.userData.userguide.m_vActives[5] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[5] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 // Needs player level 8 or more and at least one hero.
                 if (StaticData.userData.level > 7 && UIHero.GainedCount() > 0)
@@ -192,7 +192,7 @@ namespace UI
         public void JudgeShowGuideAtChild()
         {
             bool hasEquip = false;
-            if (!StaticData.userData.userguide.m_vActives[1] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[1] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 foreach (var hero in UIHero.GetAllHeroData())
                 {
@@ -226,7 +226,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData.userData.userguide.m_vActives[3] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[3] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UITask.HaveDailyMissionCanGetReward;
                 if (hasEquip)
@@ -246,7 +246,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData.userData.userguide.m_vActives[2] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[2] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 hasEquip = UIHero.HeroCanSummonIdList().Count > 0 && true;
                 if (hasEquip)
@@ -266,7 +266,7 @@ namespace UI
                     HideGuide();
                 }
             }
-            if (!StaticData.userData.userguide.m_vActives[5] && StaticData.userData.userguide.OpenFlag == 7)
+            if (!StaticData.userData.userguide.IsDone[5] && StaticData.userData.userguide.OpenFlag == 7)
             {
                 if (StaticData.userData.level > 7 && UIHero.GainedCount() > 0)
                 {
