@@ -1,10 +1,11 @@
 using UnityEngine;
-using Com.Cyvenex.H1.DBManager;
 using Com.Cyvenex.H1.Communication;
 using NetWork.Layer;
 using Com.Cyvenex.H1.Communication.Model;
 using Com.Cyvenex.H1.DbModel;
 using System.Collections.Generic;
+using InstPlayerHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
+using InstHeroSkill = Com.Cyvenex.H1.DbModel.InstHeroSkill;
 
 namespace UI
 {

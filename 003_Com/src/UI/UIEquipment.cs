@@ -31,7 +31,7 @@ namespace UI
     /// One goods of the table with the count the player holds, where it drops and what it is made
     /// of.
     /// </summary>
-    public class UIEquipment
+    public partial class UIEquipment
     {
         public int equipId;
         public EquipmentType equipType;
@@ -47,10 +47,6 @@ namespace UI
         public List<int> needGoodsIdList = new List<int>();
         public List<int> needGoodsNumList = new List<int>();
         public List<int> copyDropList = new List<int>();
-
-        /// <summary>The goods' quality (Dict_Goods_Quality) and the name of its picture.</summary>
-        public int quality { get { return Com.Cyvenex.H1.Blo.DictGoodsQualityBlo.GetQualityByGoodsID(equipId); } }
-        public string icon { get { return "equip_" + equipId; } }
 
         public UIEquipment(DictGoods dictGoods)
         {
