@@ -1,5 +1,5 @@
 // The first scene's UI: "UI Root" with the PageManager that opens the pages under it, the side bar
-// beside the pages (hidden until the UI shows) and the guide.
+// beside the pages (hidden until the UI shows), the tooltips and the guide.
 using UI;
 using UnityEngine;
 
@@ -7,7 +7,7 @@ namespace Host
 {
     public static partial class Scene
     {
-        /// <summary>Makes "UI Root" with its PageManager, the side bar and the guide (from their layouts) under it.</summary>
+        /// <summary>Makes "UI Root" with its PageManager, the side bar, the tooltips and the guide (from their layouts) under it.</summary>
         public static PageManager MakeUI()
         {
             GameObject root = new GameObject("UI Root");
@@ -21,6 +21,9 @@ namespace Host
             bar.SetActive(false);
             bar.transform.SetParent(root.transform, false);
             pages.siderBar = bar.GetComponent<SiderBar>();
+            GameObject desc = Object.Instantiate(Resources.Load("UI/Desc")) as GameObject;
+            desc.name = "Desc";
+            desc.transform.SetParent(root.transform, false);
             return pages;
         }
     }

@@ -325,6 +325,10 @@ namespace H1.Tests
             Engine.Frames(2);
             Assert.Single(Labels("Details/_EquipmentContainer"));
             Assert.Empty(Labels("Details/_HerolistContainer"));
+            GameObject icon = GameObject.Find("Details/_EquipmentContainer").GetComponentInChildren<Com.Cyvenex.H1.Layer.ItemIcon>().gameObject;
+            DescManager.Instance.CallItemDesc(icon.transform, Vector3.zero, UIEquipment.GetEquipById(1001));
+            Assert.Equal(UIEquipment.GetEquipById(1001).name, GameObject.Find("Desc/itemDesc/LBTitle").GetComponent<UILabel>().text);
+            DescManager.Instance.HideDesc();
             UICamera.Click(GameObject.Find("Details/close"));
             Engine.Frames(40);
             Assert.Equal(new[] { "Details" }, pages.PageNames.ToArray());

@@ -50,6 +50,15 @@ namespace UI
 			waitingTargetClickCompleted = false;
 		}
 
+		/// <summary>A page of the hub opens: guide progress not sent yet goes to the server, and the guide
+		/// shows only while it still waits for its target.</summary>
+		public void ActionGuide()
+		{
+			UIUserGuide guide = StaticData.userData.userguide;
+			if (guide != null && guide.needUpdate) UpdateLevelIdToServer();
+			if (!waitingTargetClickCompleted) HideGuide();
+		}
+
 		/// <summary>Sends how far the player is in each guide (CSChangeUserGuide).</summary>
 		public void UpdateLevelIdToServer()
 		{

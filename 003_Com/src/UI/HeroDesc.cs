@@ -24,8 +24,8 @@ namespace UI
                 this.uiTexture.atlas = Atlas;
                         
             Init(_simpleHeroInfo.bg,_simpleHeroInfo.iconSpr);
-            // The star marks the lead hero.
-            Star.SetActive(_simpleHeroInfo.mainHero);
+            // The star marks the lead hero (the boss).
+            Star.SetActive(_simpleHeroInfo.isBoss);
             LBLocation.text = _simpleHeroInfo.pos.ToString();
             LBRank.text = _simpleHeroInfo.level;
             LBProfess.text = _simpleHeroInfo.professName;

@@ -24,14 +24,14 @@ namespace UI
             // the other kind before.
             if (_eq.equipType == EquipmentType.SOUL_STONE)
             {
-                this.uiIcon.spriteName = _eq.sprIconName;
-                this.SoulSpr.spriteName = _eq.sprQualityName;
+                this.uiIcon.spriteName = _eq.icon;
+                this.SoulSpr.spriteName = _eq.iconAtlas;
                 this.SoulSpr.gameObject.SetActive(true);
                 this.uiTexture.gameObject.SetActive(false);
             }
             else
             {
-                Init(_eq.sprIconName, _eq.sprQualityName);
+                Init(_eq.icon, _eq.iconAtlas);
                 this.uiTexture.gameObject.SetActive(true);
                 this.SoulSpr.gameObject.SetActive(false);
             }

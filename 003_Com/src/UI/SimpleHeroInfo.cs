@@ -23,6 +23,10 @@ namespace UI
         public int quality;
         public string frame;
         public bool isCanClick;
+        /// <summary>As a tooltip tells it: the row it stands in, its level and its kind.</summary>
+        public Battle.PositionType pos;
+        public string level;
+        public string professName;
 
         public SimpleHeroInfo()
         {
@@ -38,7 +42,10 @@ namespace UI
                 bg = hero.HeroFrame;
                 iconSpr = hero.heroPic;
                 star = hero.star;
+                pos = hero.position;
+                professName = hero.att.ToString();
             }
+            level = enemy.Level.ToString();
         }
     }
 }
