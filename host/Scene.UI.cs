@@ -1,5 +1,6 @@
 // The first scene's UI: "UI Root" with the PageManager that opens the pages under it, the side bar
-// beside the pages (hidden until the UI shows), the tooltips and the guide.
+// beside the pages (hidden until the UI shows), the tooltips and the guide; the tagged ResourceManager
+// the pages load with, when the scene has none yet.
 using UI;
 using UnityEngine;
 
@@ -10,6 +11,12 @@ namespace Host
         /// <summary>Makes "UI Root" with its PageManager, the side bar, the tooltips and the guide (from their layouts) under it.</summary>
         public static PageManager MakeUI()
         {
+            if (GameObject.FindWithTag("ResourceManager") == null)
+            {
+                GameObject resource = new GameObject("ResourceManager");
+                resource.tag = "ResourceManager";
+                resource.AddComponent<ResourceManager>();
+            }
             GameObject root = new GameObject("UI Root");
             root.AddComponent<UIRoot>();
             PageManager pages = root.AddComponent<PageManager>();

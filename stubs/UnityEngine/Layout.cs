@@ -9,7 +9,8 @@
 //                     the line's own object, '..' its parent), in order;
 //   field=value       a plain value the editor would have set (number, bool, text, enum, x,y[,z]);
 //   onClick=S.Method  a handler wired in the editor: calls Method on the nearest S at or above the line.
-// A line whose name starts with '-' makes an object that starts inactive; '#' starts a comment line.
+// A name in double quotes may hold spaces; a name starting with '-' makes an object that starts inactive;
+// '#' starts a comment line.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -40,7 +41,9 @@ namespace UnityEngine
                 string line = lines[n];
                 if (line.Trim().Length == 0 || line.TrimStart().StartsWith("#")) continue;
                 int depth = (line.Length - line.TrimStart(' ').Length) / 2;
-                string[] tokens = line.Trim().Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                List<string> tokens = new List<string>();
+                foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(line.Trim(), "\"[^\"]*\"|\\S+"))
+                    tokens.Add(m.Value.StartsWith("\"") ? m.Value.Substring(1, m.Value.Length - 2) : m.Value);
                 if (depth > stack.Count || (depth == 0 && root != null))
                     throw new FormatException(file + ":" + (n + 1) + ": indentation does not follow one root and its children");
                 bool inactive = tokens[0].StartsWith("-");
@@ -52,7 +55,7 @@ namespace UnityEngine
                 stack.Add(go);
                 List<Component> own = new List<Component>();
                 List<string> sets = new List<string>();
-                for (int i = 1; i < tokens.Length; i++)
+                for (int i = 1; i < tokens.Count; i++)
                 {
                     if (tokens[i].Contains("=")) { sets.Add(tokens[i]); continue; }
                     Type t = FindType(tokens[i]);

@@ -334,5 +334,26 @@ namespace H1.Tests
             Assert.Equal(new[] { "Details" }, pages.PageNames.ToArray());
             Assert.Equal("id=1001&quality=1&icon=equip_1001", pages.CurrentPage.creatParam);
         }
+    
+        [Fact]
+        public void FieldGuideListsEquipmentByLevel_ATabListsWhatAddsToItsAttribute()
+        {
+            Heroes(new[] { 1, 1, 1 });
+            StaticData.InitCopys(new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            StaticData.InitEquips();
+            StaticData.userData.level = 1;
+            pages.OpenPage("FieldGuide", "");
+            Engine.Frames(3);
+            UILabel name0 = GameObject.Find("FieldGuide/cells/Goods View 1-1/playActionObject0/itemName0").GetComponent<UILabel>();
+            UILabel name1 = GameObject.Find("FieldGuide/cells/Goods View 1-2/playActionObject1/itemName1").GetComponent<UILabel>();
+            Assert.Equal("Iron Sword", name0.text);
+            Assert.StartsWith("Lv.5 ", name1.text);
+            Assert.Equal("1/1", GameObject.Find("FieldGuide/currentPageNumber").GetComponent<UILabel>().text);
+
+            UICamera.Click(GameObject.Find("FieldGuide/tabs/R-2-Armor"));
+            Engine.Frames(3);
+            Assert.Equal("Lv.5 ", name0.text.Substring(0, 5));
+            Assert.False(name1.gameObject.activeSelf);
+        }
     }
 }

@@ -1,6 +1,6 @@
 namespace UI
 {
-    using Com.Cyvenex.H1;
+    using DictEnum = Com.Cyvenex.H1.DictEnum;
     using System.Collections;
     using System.Collections.Generic;
     using UnityEngine;
@@ -58,10 +58,10 @@ namespace UI
             {
                 UIEquipment equipment = this.longItemEquipmentList[num];
                 this.displaySprite[index].gameObject.SetActive(true);
-                this.displaySprite[index].spriteName = equipment.equipmentPhoto;
-                this.itemName[index].text = equipment.equipmentName;
+                this.displaySprite[index].spriteName = equipment.icon;
+                this.itemName[index].text = equipment.name;
                 this.itemName[index].gameObject.SetActive(true);
-                this.equipmentFrameSprite[index].spriteName = "UI_weapon_kuang_" + ((int) equipment.equipmentQuality);
+                this.equipmentFrameSprite[index].spriteName = "UI_weapon_kuang_" + equipment.quality;
                 this.equipmentFrameSprite[index].gameObject.SetActive(true);
                 // selectItemID holds the player level (see Init). An item that needs a higher
                 // level shows its required level instead of its name, and its lock icon is shown.
@@ -135,7 +135,7 @@ namespace UI
         public void InitData()
         {
             this.longItemEquipmentList.Clear();
-            foreach (UIEquipment equipment in StaticData.playerEquipList)
+            foreach (UIEquipment equipment in StaticData.equipList_Handle)
             {
                 if (equipment.equipType == EquipmentType.EQUIPMENT)
                 {
@@ -249,10 +249,10 @@ namespace UI
 
         public void Init()
         {
-            // InitData fills the list and the page first. The delayed ToDisplayCell_ then plays
-            // the fade-in after 0.1 seconds.
-            this.InitData();
+            // The player's level is taken before InitData fills the list and the page, which
+            // compare with it. The delayed ToDisplayCell_ then plays the fade-in after 0.1 seconds.
             this.selectItemID = StaticData.userData.level;
+            this.InitData();
             base.Invoke("ToDisplayCell_", 0.1f);
         }
 
@@ -365,13 +365,13 @@ namespace UI
                     break;
 
                 case "L-5-Life":
-                    ResourceManager.GetInstance().StartCoroutine(this._ReloadData(DictEnum.DictPropEnum.HP));
+                    ResourceManager.GetInstance().StartCoroutine(this._ReloadData(DictEnum.DictPropEnum.Hp));
                     this.toggleLabels[4].gameObject.SetActive(false);
                     this.toggleIndex = 4;
                     break;
 
                 case "L-6-Physics Power ":
-                    ResourceManager.GetInstance().StartCoroutine(this._ReloadData(DictEnum.DictPropEnum.PhyATK));
+                    ResourceManager.GetInstance().StartCoroutine(this._ReloadData(DictEnum.DictPropEnum.Attack));
                     this.toggleLabels[5].gameObject.SetActive(false);
                     this.toggleIndex = 5;
                     break;
@@ -383,7 +383,7 @@ namespace UI
                     break;
 
                 case "R-2-Armor":
-                    ResourceManager.GetInstance().StartCoroutine(this._ReloadData(DictEnum.DictPropEnum.PhyDEF, DictEnum.DictPropEnum.MagDEF));
+                    ResourceManager.GetInstance().StartCoroutine(this._ReloadData(DictEnum.DictPropEnum.Defense, DictEnum.DictPropEnum.MagDEF));
                     this.toggleLabels[7].gameObject.SetActive(false);
                     this.toggleIndex = 7;
                     break;

@@ -11,6 +11,7 @@ public class DictGoods
     private int maxStorage__;
     private string name__;
     private string icon__;
+    private int levelLimit__;
 
     public int GoodsId
     {
@@ -41,6 +42,12 @@ public class DictGoods
     {
         set { icon__ = value; }
         get { return icon__; }
+    }
+    /// <summary>The player level an equipment asks for; -1 for goods the field guide leaves out.</summary>
+    public int LevelLimit
+    {
+        set { levelLimit__ = value; }
+        get { return levelLimit__; }
     }
 }
 }

@@ -63,9 +63,19 @@ namespace Com.Cyvenex.H1.DictEnum
 	/// </summary>
 	public enum DictPropEnum
 	{
+		STR = 1,
+		AGI = 2,
+		INT = 3,
 		Hp = 4,
 		Attack = 5,
 		Defense = 6,
+		MagATK = 7,
+		MagDEF = 8,
+		PhyCrit = 9,
+		MagCrit = 10,
+		HPResotre = 11,
+		EnergyResotre = 12,
+		TreatUp = 13,
 		BuyMoney = 40,
 		Temple = 41,
 		Dwarf = 42,
