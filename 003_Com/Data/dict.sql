@@ -18,7 +18,7 @@ CREATE TABLE Dict_Equip_Quality_Level (EQLId INTEGER PRIMARY KEY, GQId INTEGER, 
 CREATE TABLE Dict_Family_Name (FNId INTEGER PRIMARY KEY, Name TEXT);
 CREATE TABLE Dict_Frist_Name (FNId INTEGER PRIMARY KEY, Name TEXT);
 CREATE TABLE Dict_Gold_Finger (GFId INTEGER PRIMARY KEY, UseNum INTEGER, CostRuby INTEGER, Odds REAL);
-CREATE TABLE Dict_Goods (GoodsId INTEGER PRIMARY KEY, Type INTEGER, ObjId INTEGER, MaxStorage INTEGER, Name TEXT, Icon TEXT, LevelLimit INTEGER);
+CREATE TABLE Dict_Goods (GoodsId INTEGER PRIMARY KEY, Type INTEGER, ObjId INTEGER, MaxStorage INTEGER, Name TEXT, Icon TEXT, LevelLimit INTEGER, Price INTEGER);
 CREATE TABLE Dict_Goods_Compound_Rule (GCRId INTEGER PRIMARY KEY, GoodsId INTEGER, NeedGoodsId INTEGER, NumberNeed INTEGER);
 CREATE TABLE Dict_Goods_Desc (GDId INTEGER PRIMARY KEY, GoodsId INTEGER, EQLId INTEGER, Desc TEXT);
 CREATE TABLE Dict_Goods_Prop (GPId INTEGER PRIMARY KEY, GoodsId INTEGER, ClassId INTEGER, ObjId INTEGER, PropId INTEGER, LevelProp INTEGER, PropValue REAL, BasicMaxValue REAL);
@@ -93,7 +93,7 @@ INSERT INTO Dict_Hero_Quality_Equip VALUES (1,1,1,1001,1),(2,2,1,1002,1),(3,3,1,
 INSERT INTO Dict_Level VALUES (1,10,10,0,100),(2,20,20,100,300),(3,30,30,300,600);
 INSERT INTO Dict_Player_Level VALUES (1,3,100),(2,4,200),(3,5,400);
 INSERT INTO Dict_Gold_Finger VALUES (1,1,10,1.0),(2,2,20,0.8);
-INSERT INTO Dict_Goods VALUES (1001,1,0,999,'Iron Sword','icon_sword',1),(1002,1,0,999,'Leather Cap','icon_cap',5),(2001,2,1,999,'Swordsman Stone','icon_stone_1',-1),(2002,2,2,999,'Archer Stone','icon_stone_2',-1),(3001,5,0,999,'Exp Potion','icon_potion',-1),(4001,3,0,999,'Sword Shard','icon_shard',-1);
+INSERT INTO Dict_Goods VALUES (1001,1,0,999,'Iron Sword','icon_sword',1,100),(1002,1,0,999,'Leather Cap','icon_cap',5,120),(2001,2,1,999,'Swordsman Stone','icon_stone_1',-1,10),(2002,2,2,999,'Archer Stone','icon_stone_2',-1,10),(3001,5,0,999,'Exp Potion','icon_potion',-1,50),(4001,3,0,999,'Sword Shard','icon_shard',-1,20);
 INSERT INTO Dict_Goods_Quality VALUES (1001,1),(1002,2),(2001,1),(2002,1),(3001,1);
 INSERT INTO Dict_Goods_Prop VALUES (1,1001,1,-1,5,0,12,0),(2,1002,1,-1,6,0,15,0),(3,3001,1,-1,30,0,100,0);
 INSERT INTO Dict_Goods_Compound_Rule VALUES (1,1,2001,10),(2,1001,4001,5);
@@ -123,3 +123,4 @@ INSERT INTO Dict_Module VALUES (1,'Arena',10,0,10,0),(2,'Mine',15,0,15,0);
 INSERT INTO Dict_Prop VALUES (1,'STR'),(2,'AGI'),(3,'INT'),(4,'HP'),(5,'Attack'),(6,'Defense'),(7,'MagATK'),(8,'MagDEF'),(9,'PhyCrit'),(10,'MagCrit'),(11,'HPResotre'),(12,'EnergyResotre'),(13,'TreatUp');
 INSERT INTO Dict_Family_Name VALUES (1,'Iron'),(2,'Silver');
 INSERT INTO Dict_Frist_Name VALUES (1,'Wolves'),(2,'Hawks');
+INSERT INTO Dict_Goods_Desc VALUES (1,1001,0,'A plain sword. Dropped in Forest Road.'),(2,1002,0,'A leather cap. Dropped in Old Bridge.'),(3,2001,0,'Soul stone of the swordsman.'),(4,2002,0,'Soul stone of the archer.'),(5,3001,0,'A hero drinks it for experience. Dropped in Forest Road.'),(6,4001,0,'Five make an Iron Sword.');

@@ -60,6 +60,9 @@ public abstract class UITweener : MonoBehaviour
         Sample(tweenFactor);
     }
 
+    /// <summary>How long playing back from where the tween stands to its start takes.</summary>
+    public float reverseTime { get { return tweenFactor * duration; } }
+
     public void PlayForward() { Play(true); }
     public void PlayReverse() { Play(false); }
     public void Play(bool forward)

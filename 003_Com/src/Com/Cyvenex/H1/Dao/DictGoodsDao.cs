@@ -8,7 +8,7 @@ namespace Com.Cyvenex.H1.Dao{
 	public class DictGoodsDao
 	{
 		private static readonly string cacheKey = "DictGoods";
-		private static readonly string selectSql = "SELECT GoodsId,Type,ObjId,MaxStorage,Name,Icon,LevelLimit FROM Dict_Goods";
+		private static readonly string selectSql = "SELECT GoodsId,Type,ObjId,MaxStorage,Name,Icon,LevelLimit,Price FROM Dict_Goods";
 
 		private static DictGoods GenerateModel(SQLiteQuery query) {
 			DictGoods model = new DictGoods() {
@@ -18,7 +18,8 @@ namespace Com.Cyvenex.H1.Dao{
 				MaxStorage = query.GetInteger("MaxStorage"),
 				Name = query.GetString("Name"),
 				Icon = query.GetString("Icon"),
-				LevelLimit = query.GetInteger("LevelLimit")
+				LevelLimit = query.GetInteger("LevelLimit"),
+				Price = query.GetInteger("Price")
 			};
 			return model;
 		}

@@ -12,6 +12,7 @@ public class DictGoods
     private string name__;
     private string icon__;
     private int levelLimit__;
+    private int price__;
 
     public int GoodsId
     {
@@ -48,6 +49,12 @@ public class DictGoods
     {
         set { levelLimit__ = value; }
         get { return levelLimit__; }
+    }
+    /// <summary>What the goods sells for.</summary>
+    public int Price
+    {
+        set { price__ = value; }
+        get { return price__; }
     }
 }
 }
