@@ -17,8 +17,8 @@ namespace Host
                 resource.tag = "ResourceManager";
                 resource.AddComponent<ResourceManager>();
             }
-            GameObject root = new GameObject("UI Root");
-            root.AddComponent<UIRoot>();
+            GameObject root = GameObject.Find("UI Root") ?? new GameObject("UI Root");
+            if (root.GetComponent<UIRoot>() == null) root.AddComponent<UIRoot>();
             PageManager pages = root.AddComponent<PageManager>();
             GameObject guide = Object.Instantiate(Resources.Load("UI/Guide")) as GameObject;
             guide.name = "Guide";
