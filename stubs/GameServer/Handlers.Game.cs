@@ -23,9 +23,7 @@ namespace GameServer
 			SCBeginGame reply = new SCBeginGame();
 			reply.serverTime = GameData.Now();
 			reply.playerBaseInfo = PlayerInfo(player, account);
-			reply.playerEconomy = new InstPlayerEconomy();
-			reply.playerEconomy.Gold = player.money;
-			reply.playerEconomy.Ruby = player.ruby;
+			reply.playerEconomy = Economy(player);
 			foreach (Copy copy in player.copies)
 			{
 				InstPlayerCopy inst = new InstPlayerCopy();
@@ -108,6 +106,14 @@ namespace GameServer
 			reply.info.State = player.signIn.signedToday ? "2" : "0";
 			reply.info.Times = player.signIn.times;
 			return reply;
+		}
+
+		static InstPlayerEconomy Economy(Player player)
+		{
+			InstPlayerEconomy economy = new InstPlayerEconomy();
+			economy.Gold = player.money;
+			economy.Ruby = player.ruby;
+			return economy;
 		}
 
 		static InstPlayer PlayerInfo(Player player, Account account)

@@ -94,11 +94,21 @@ namespace GameServer
 			return reply;
 		}
 
-		/// <summary>Billing stands in as unpaid: no order is ever confirmed.</summary>
+		/// <summary>
+		/// Billing stands in as unpaid: of the orders the client lists (comma-separated), only those
+		/// a test has put in PaidOrders are confirmed, with the player's state.
+		/// </summary>
 		SCCheckOrder CheckOrder(Request request, CSCheckOrder ask)
 		{
+			Player player = PlayerOf(request);
+			List<string> paid = new List<string>();
+			foreach (string order in ask.orderStr.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+				if (PaidOrders.Contains(order))
+					paid.Add(order);
 			SCCheckOrder reply = new SCCheckOrder();
-			reply.successOrder = "";
+			reply.successOrder = string.Join(",", paid);
+			reply.player = PlayerInfo(player, Data.AccountById(player.accountId));
+			reply.playerEconomy = Economy(player);
 			return reply;
 		}
 

@@ -40,6 +40,8 @@ namespace GameServer
 		public readonly int Port;
 		public readonly GameData Data;
 		public readonly DictDatabase Dict;
+		/// <summary>Order ids a test marks paid; billing otherwise answers unpaid.</summary>
+		public readonly HashSet<string> PaidOrders = new HashSet<string>();
 		/// <summary>Where each answered request is told; null tells nothing.</summary>
 		public Action<string> Log;
 
