@@ -88,6 +88,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 66:
 					Write((CSChangePlayerName)value, dest);
 					return;
+				case 67:
+					Write((CSChangeUserGuide)value, dest);
+					return;
 				case 68:
 					Write((CSCheckOrder)value, dest);
 					return;
@@ -274,6 +277,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 375:
 					Write((SCChangePlayerName)value, dest);
 					return;
+				case 376:
+					Write((SCChangeUserGuide)value, dest);
+					return;
 				case 377:
 					Write((SCCheckOrder)value, dest);
 					return;
@@ -404,6 +410,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSChanageHeadPoto)value, source);
 				case 66:
 					return Read((CSChangePlayerName)value, source);
+				case 67:
+					return Read((CSChangeUserGuide)value, source);
 				case 68:
 					return Read((CSCheckOrder)value, source);
 				case 70:
@@ -528,6 +536,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCChanageHeadPoto)value, source);
 				case 375:
 					return Read((SCChangePlayerName)value, source);
+				case 376:
+					return Read((SCChangeUserGuide)value, source);
 				case 377:
 					return Read((SCCheckOrder)value, source);
 				case 379:

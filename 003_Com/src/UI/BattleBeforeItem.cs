@@ -16,18 +16,18 @@ namespace UI
         public virtual void InitItem(int _pos)
         {
             // _pos has to be a valid team-bar index; that entry is kept for the tooltip.
-            mEquipment = StaticData.TeamBar[_pos];
+            mEquipment = StaticData.equipList_Handle[_pos];
 
             //灵魂石会有边框所以需要移除
             if (mEquipment.equipType == EquipmentType.SOUL_STONE)
             {
-                this.uiIcon.spriteName = mEquipment.sprIconName;
-                this.SoulSprite.spriteName = mEquipment.sprQualityName;
+                this.uiIcon.spriteName = mEquipment.icon;
+                this.SoulSprite.spriteName = mEquipment.iconAtlas;
                 this.uiTexture.gameObject.SetActive(false);
             }
             else
             {
-                Init(mEquipment.sprIconName, mEquipment.sprQualityName);
+                Init(mEquipment.icon, mEquipment.iconAtlas);
                 this.SoulSprite.gameObject.SetActive(false);
             }
 
