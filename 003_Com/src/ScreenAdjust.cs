@@ -10,8 +10,9 @@ public enum RatioType
 
 /// <summary>
 /// Sorts the screen into the nearest ratio band; each band has the UI height the backgrounds use.
+/// On the scene's UI root it scales the root to the height of the scene shown.
 /// </summary>
-public class ScreenAdjust
+public class ScreenAdjust : MonoBehaviour
 {
 	static readonly float[] ratios = { 9f / 16f, 3f / 5f, 10f / 16f, 2f / 3f, 3f / 4f };
 
@@ -44,5 +45,15 @@ public class ScreenAdjust
 					return 720;
 			}
 		}
+	}
+
+	/// <summary>
+	/// Scales the root as NGUI's root does (2 / design height): the UI at its band's height, the
+	/// battle at the 720 it is laid out for.
+	/// </summary>
+	public void ResetSceneRatio(SceneType type)
+	{
+		float height = type == SceneType.UI ? HEIGHT : 720f;
+		transform.localScale = Vector3.one * (2f / height);
 	}
 }

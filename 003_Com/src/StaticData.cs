@@ -114,6 +114,10 @@ public static class StaticData
     public static List<float> playerFuryList = new List<float>();
     public static List<float> enemyFuryList = new List<float>();
     public static bool isExitBattle = false;
+    /// <summary>
+    /// Whether the last battle went back to the first page (ManagerController.BattleToUI).
+    /// </summary>
+    public static bool backToForce = false;
     public static int enemyMoveSpeed;
     public static bool WhetherAuto = false;
     public static bool isArenaRedPointShow = false;

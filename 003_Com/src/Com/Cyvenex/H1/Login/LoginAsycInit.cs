@@ -27,6 +27,7 @@ namespace Com.Cyvenex.H1.Login
 			StaticData.ResetSdyncInit();
 
 			m_Logic.Main.ShowSliderUI();
+			m_Logic.Main.SetSliderState(2820);
 			m_Logic.ENSetSliderValue(0f);
 			m_Logic.Main.StartCoroutine(StaticData.AsycInitBaseData(m_Logic.sc));
 
