@@ -3,7 +3,9 @@ using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Com.Cyvenex.H1.Communication;
+using Com.Cyvenex.H1.Blo;
 using NetWork.Layer;
+using UI;
 using UnityEngine;
 using Xunit;
 
@@ -16,6 +18,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly GameServer.Player player;
+        readonly System.Collections.Generic.List<string> answers = new System.Collections.Generic.List<string>();
 
         public PagesTests()
         {
@@ -26,6 +29,7 @@ namespace H1.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             server = GameServer.Server.Start(port);
+            server.Log = line => { lock (answers) answers.Add(line); };
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
             SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "pat", password = "pw", deviceKey = "d" });
             Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
@@ -43,6 +47,36 @@ namespace H1.Tests
         {
             return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
         }
+
+        /// <summary>The game state the pages read, as begin game leaves it, from the player the
+        /// server made; the dictionary from dict.sql.</summary>
+        void LoadPlayer()
+        {
+            Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            StaticData.userData = new UserData { playerId = player.pid, name = player.nickName, level = player.level, exp = player.exp, vipLevel = player.vipLevel, gold = player.money, ruby = player.ruby, headPhotoId = player.headPhotoId };
+            StaticData.userData.spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.headPhotoId);
+            StaticData.InitHeros();
+            foreach (GameServer.Hero hero in player.heroes)
+                StaticData.heroList_Handle[hero.heroId].isGain = true;
+            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), false);
+            StaticData.InitEquips();
+            foreach (GameServer.Goods goods in player.goods)
+                StaticData.equipList_Handle[goods.goodsId].haveCount = goods.num;
+            StaticData.unionData = new UnionData();
+            GameObject audio = new GameObject("AudioManager");
+            audio.tag = "AudioManager";
+            audio.AddComponent<Battle.AudioManager>().bg = audio.AddComponent<AudioSource>();
+        }
+
+        /// <summary>Runs frames until the server has answered n requests in all, and the client heard the last.</summary>
+        void Answered(int n)
+        {
+            Assert.True(Until(() => { lock (answers) return answers.Count >= n; }));
+            for (int i = 0; i < 10; i++) { Thread.Sleep(5); Engine.Frame(); }
+        }
+
+        static GameObject Child(Component page, string path) { return page.transform.Find(path).gameObject; }
 
         /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
         static object Ask(int code, object message)
@@ -71,6 +105,108 @@ namespace H1.Tests
             Assert.True(Until(() => player.money != money));
             Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
             Assert.True(player.money == money - 100 || player.money == money - 50);
+        }
+
+        [Fact]
+        public void UserSetting_ShowsThePlayer_RenamesTheTeam_EmptyNameNotSent_ChoosesAHeadPicture()
+        {
+            LoadPlayer();
+            UserSetting page = (UserSetting)Host.Scene.MakeUI().OpenPage("UserSetting", string.Empty);
+            Engine.Frames(1);
+            Assert.Equal(player.pid.ToString(), page.ActorIDLabel.text);
+            Assert.Equal("0/100", page.ExpLabel.text);
+            Assert.Equal("3", page.HeroListLabel.text);
+            Assert.Equal("50", page.AccountLabel.text);
+            Assert.Equal("head_default", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
+            Assert.False(page.UnionInfoPanel.activeSelf);
+
+            UICamera.Click(Child(page, "changeName"));
+            UIInput input = page.ChangeNameWindow.GetComponentInChildren<UIInput>();
+            Assert.NotEqual("", input.label.text);
+            input.value = "Red Team";
+            UICamera.Click(Child(page, "ChangeNameWindow/confirmButton"));
+            Assert.True(Until(() => !page.ChangeNameWindow.activeSelf));
+            Assert.Equal("Red Team", player.nickName);
+            Assert.Equal("Red Team", page.ActorNameLabel.text);
+
+            UICamera.Click(Child(page, "changeName"));
+            input.value = string.Empty;
+            input.defaultText = string.Empty;
+            UICamera.Click(Child(page, "ChangeNameWindow/confirmButton"));
+            Engine.Frames(30);
+            Assert.True(page.ChangeNameWindow.activeSelf);
+            Assert.Equal("Red Team", player.nickName);
+
+            UICamera.Click(Child(page, "changeHeadPic"));
+            HeadPicChoseWindow pictures = page.HeadPicChoseWindow.GetComponent<HeadPicChoseWindow>();
+            Assert.Equal(new[] { "1", "2" }, pictures.listGrid[0].dataList.ConvertAll(g => g.name).ToArray());
+            Assert.Equal(new[] { "3", "4" }, pictures.listGrid[1].dataList.ConvertAll(g => g.name).ToArray());
+            UICamera.Click(pictures.listGrid[1].dataList[0]);
+            Assert.True(Until(() => !page.HeadPicChoseWindow.activeSelf));
+            Assert.Equal(3, player.headPhotoId);
+            Assert.Equal("head_moon", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
+        }
+
+        [Fact]
+        public void ExchangeCode_AWrongCodeGivesNothing_TheCodeGivesItsRewardsOnBothSides_Once()
+        {
+            LoadPlayer();
+            UserSetting page = (UserSetting)Host.Scene.MakeUI().OpenPage("UserSetting", string.Empty);
+            Engine.Frames(1);
+            int begun;
+            lock (answers) begun = answers.Count;
+            UICamera.Click(Child(page, "exchange"));
+            UIInput code = page.ExchangeWindow.GetComponentInChildren<UIInput>();
+            Assert.Equal("Enter redeem code", code.label.text);
+            GameObject results = Child(page, "ExchangeWindow/ResultWindow");
+
+            code.value = "NOPE";
+            UICamera.Click(Child(page, "ExchangeWindow/confirm"));
+            Answered(begun + 1);
+            Assert.False(results.activeSelf);
+
+            int money = player.money, gold = StaticData.userData.gold, stones = StaticData.equipList_Handle[2001].haveCount;
+            code.value = "WELCOME2024";
+            UICamera.Click(Child(page, "ExchangeWindow/confirm"));
+            Assert.True(Until(() => results.activeSelf));
+            Engine.Frames(1);
+            RewardListItem[] rows = results.GetComponentsInChildren<RewardListItem>();
+            Assert.Equal(new[] { "Gold x500", "Rubies x20", "Swordsman Stone x2", StaticData.heroList_Handle[1].heroName + " x1" },
+                System.Array.ConvertAll(rows, r => r.nameLabel.text + " " + r.countLabel.text));
+            Assert.Equal(money + 500, player.money);
+            Assert.Equal(gold + 500, StaticData.userData.gold);
+            Assert.Equal(stones + 2, StaticData.equipList_Handle[2001].haveCount);
+
+            UICamera.Click(Child(page, "ExchangeWindow/ResultWindow/confirm"));
+            UICamera.Click(Child(page, "ExchangeWindow/confirm"));
+            Answered(begun + 3);
+            Assert.False(results.activeSelf);
+            Assert.Equal(money + 500, player.money);
+        }
+
+        [Fact]
+        public void SignIn_TheDaysRewardShowsDoubledForVip_SigningGivesItOnceADay_TheStateFollows()
+        {
+            LoadPlayer();
+            SignAskGet day = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/SignAskGet"))).GetComponent<SignAskGet>();
+            day.gameObject.SetActive(true);
+            // Day 2 of dict.sql's month: 2 exp potions, twice for VIP level 1.
+            day.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
+            Assert.Equal("Exp Potionx4", day.m_labelActionContentVip.text);
+            Assert.Equal("VIP 1 bonus", day.m_labelDayNum.text);
+
+            StaticData.ResetSign();
+            StaticData.AskTodaySignInfo();
+            Assert.True(Until(() => StaticData.signState == 0));
+            Assert.NotNull(Ask(10114, new CSSignIn()));
+            player.signIn.signedToday = false;
+            int potions = player.goods.Find(g => g.goodsId == 3001).num;
+            Assert.NotNull(Ask(10114, new CSSignIn()));
+            Assert.Equal(potions + 4, player.goods.Find(g => g.goodsId == 3001).num);
+            Assert.Null(Ask(10114, new CSSignIn()));
+            StaticData.AskTodaySignInfo();
+            Assert.True(Until(() => StaticData.signState == 2));
+            Assert.Equal(2, StaticData.signTimes);
         }
 
         [Fact]
@@ -103,7 +239,7 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void ServerRules_BoxFreeThenPaid_ShortRefused_SignInDoubledForVipOnce()
+        public void ServerRules_BoxFreeThenPaid_ShortRefused()
         {
             SCAskBoxList boxes = (SCAskBoxList)Ask(10110, new CSAskBoxList());
             Assert.Equal(new[] { 1, 0 }, boxes.boxes.ConvertAll(b => b.FreeCount).ToArray());
@@ -117,13 +253,6 @@ namespace H1.Tests
             Assert.Null(Ask(10112, new CSGamble { BTId = 2, times = 1 }));
             Assert.Equal(19, player.ruby);
 
-            // Day 1 (hero 1001's row, no VIP level) once; day 2 goods 3001 x2, doubled from VIP 1.
-            Assert.NotNull(Ask(10114, new CSSignIn()));
-            Assert.Null(Ask(10114, new CSSignIn()));
-            player.signIn.signedToday = false;
-            int stones = player.goods.Find(g => g.goodsId == 3001).num;
-            Assert.NotNull(Ask(10114, new CSSignIn()));
-            Assert.Equal(stones + 4, player.goods.Find(g => g.goodsId == 3001).num);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace UI
     /// and star, its skills and the equipment of its quality, and the stats RefreshHeroAttribute
     /// works out from them.
     /// </summary>
-    public class UIHero
+    public partial class UIHero
     {
         /// <summary>
         /// Equipment slots of a hero (Dict_Hero_Quality_Equip.EquipPosition 0 to 5).
@@ -342,14 +342,6 @@ namespace UI
         }
 
         /// <summary>
-        /// Exp given to this hero (EXP pills, a GM grant).
-        /// </summary>
-        public void AddHeroExp(int exp)
-        {
-            experience += exp;
-        }
-
-        /// <summary>
         /// The heroes of the team just fought share the level's exp.
         /// </summary>
         public static void OnBattleOverHandler(object message)
@@ -381,10 +373,16 @@ namespace UI
         /// </summary>
         public Dictionary<int, float> effectDic = new Dictionary<int, float>();
 
+        /// <summary>The hero's animation for the skill, and the skill's place among the hero's skills.</summary>
+        public string heroAnimation;
+        public int skillSeq;
+
         public UIHeroSkill(DictHeroSkill dictHeroSkill)
         {
             skillId = dictHeroSkill.HSId;
             heroId = dictHeroSkill.HeroId;
+            heroAnimation = dictHeroSkill.HeroAnimation ?? string.Empty;
+            skillSeq = dictHeroSkill.SkillSeq;
         }
 
         public Battle.SkillClassId skillClass
