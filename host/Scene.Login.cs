@@ -1,0 +1,98 @@
+// The login's part of the first scene, and the scene put together (Build): ManagerController with
+// what it references, "UI Root" (which the phone SDK answers), the splash
+// (LoadingKit, then WelcomeLogo) and behind it LoginMain with its screens, made from their layout,
+// and the debug panel (GM).
+// SetServer points the address settings the login reads at the server.
+using System;
+using System.IO;
+using Battle;
+using Com.Cyvenex.H1.Login;
+using UI;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+namespace Host
+{
+    public static partial class Scene
+    {
+        /// <summary>The scene's ManagerController.</summary>
+        public static ManagerController Manager { get; private set; }
+
+        /// <summary>The login object's LoginMain while the login is shown; null after it.</summary>
+        public static LoginMain Login
+        {
+            get { return Manager == null || Manager.loginObject == null ? null : Manager.loginObject.GetComponent<LoginMain>(); }
+        }
+
+        /// <summary>
+        /// Points every address the login may take at url: the address the net starts with
+        /// (StaticData.server_ip), the domain and its address format, and the fall-back addresses.
+        /// </summary>
+        public static void SetServer(string url)
+        {
+            Uri uri = new Uri(url);
+            StaticData.server_ip = url;
+            StaticData.DefaultServerIP = url;
+            StaticData.PingTaiServerIp = url;
+            StaticData.ZeroDomain = uri.Host;
+            StaticData.BackupServerDomain = uri.Host;
+            StaticData.serial_server = uri.Scheme + "://{0}:" + uri.Port + uri.PathAndQuery;
+        }
+
+        /// <summary>
+        /// Makes the first scene's objects and wires them as the scene would: the UI's and the
+        /// battle's parts (MakeUI, MakeBattle), then ManagerController pointed at them, Transit, the
+        /// login behind the splash, and on "UI Root" the screen's scaling and the SDK's answers.
+        /// </summary>
+        public static void Build()
+        {
+            // The game's data folder is there, as on a device.
+            Directory.CreateDirectory(Application.persistentDataPath);
+
+            PageManager pages = MakeUI();
+            BattleManager battle = MakeBattle();
+            GameObject uiRoot = pages.gameObject;
+            ScreenAdjust screenAdjust = uiRoot.AddComponent<ScreenAdjust>();
+            uiRoot.AddComponent<LoginSDKCallBack>();
+
+            GameObject managerObject = new GameObject("ManagerController");
+            managerObject.tag = "ManagerController";
+            ManagerController manager = managerObject.AddComponent<ManagerController>();
+            Manager = manager;
+            manager.mScreenAdjust = screenAdjust;
+            manager.pageManager = pages;
+            manager.battleManager = battle;
+            manager.resourceManager = GameObject.FindWithTag("ResourceManager").GetComponent<ResourceManager>();
+            manager.audioManager = GameObject.FindWithTag("AudioManager").GetComponent<AudioManager>();
+            manager.guideObject = uiRoot.transform.Find("Guide").gameObject;
+            manager.guideObject.SetActive(false);
+            manager.cgLoadingObject = Child(uiRoot, "CGLoading", false);
+
+            GameObject login = (GameObject)Object.Instantiate(Resources.Load("UI/Login/LoginMain"));
+            login.name = "LoginMain";
+            login.transform.SetParent(uiRoot.transform, false);
+            login.SetActive(false);
+            manager.loginObject = login;
+
+            // The debug panel (GM): the ids of a grant to send to the server.
+            GameObject gm = (GameObject)Object.Instantiate(Resources.Load("UI/GM"));
+            gm.name = "GM";
+            gm.transform.SetParent(uiRoot.transform, false);
+
+            // The splash: the maker's logo (LoadingKit), then the game's logo (WelcomeLogo), then the login.
+            GameObject welcome = Child(uiRoot, "WelcomeLogo", false);
+            welcome.AddComponent<WelcomeLogo>().uiWorldSwitchObject = login;
+            GameObject loading = Child(uiRoot, "Loading", true);
+            loading.AddComponent<UITexture>();
+            loading.AddComponent<LoadingKit>().LoadingPhoto = welcome;
+        }
+
+        static GameObject Child(GameObject parent, string name, bool active)
+        {
+            GameObject go = new GameObject(name);
+            go.transform.SetParent(parent.transform, false);
+            go.SetActive(active);
+            return go;
+        }
+    }
+}

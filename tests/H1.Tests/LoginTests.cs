@@ -1,0 +1,310 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using Com.Cyvenex.H1.Login;
+using Host;
+using ICSharpCode.SharpZipLib.Zip;
+using NetWork.Layer;
+using UnityEngine;
+using Xunit;
+
+namespace H1.Tests
+{
+    /// <summary>
+    /// The login as the host's scene joins it, on the frame loop, against the stand-in server on a
+    /// loopback port: what the screens show and what the server holds.
+    /// </summary>
+    [Collection("engine")]
+    public class LoginTests : IDisposable
+    {
+        readonly GameServer.Server server;
+        readonly string data;
+
+        public LoginTests()
+        {
+            data = Path.Combine(Path.GetTempPath(), "h1-login-" + Guid.NewGuid().ToString("N"));
+            Application.persistentDataPath = data;
+            PlayerPrefs.Reload();
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = GameServer.Server.Start(port);
+        }
+
+        public void Dispose()
+        {
+            server.Stop();
+            Engine.Clear();
+            AndroidJavaObject.SignInUser = null;
+            SDKTools.ResetSdk();
+            SDKTools.platformId = 0;
+            try { Directory.Delete(data, true); } catch (IOException) { }
+        }
+
+        /// <summary>A start of the program: what a new process holds, then the scene.</summary>
+        void Start()
+        {
+            Engine.Clear();
+            NetManager.ResetNet();
+            LoginManager.Reset();
+            SDKTools.ResetSdk();
+            PlayerPrefs.Reload();
+            Application.isQuitting = false;
+            Scene.SetServer("http://127.0.0.1:" + server.Port + "/");
+            Scene.Build();
+        }
+
+        /// <summary>Runs frames (a little real time each, for the server's answers) until cond holds.</summary>
+        static bool Until(Func<bool> cond)
+        {
+            return Engine.FramesUntil(() => { if (cond()) return true; Thread.Sleep(2); return false; }, 3000);
+        }
+
+        static bool Shown(string name) { return GameObject.Find(name) != null; }
+        static void Click(string name) { Assert.Equal("clicked " + name, Program.Run("click " + name)); }
+        static void Type(string name, string text) { Assert.Equal("typed into " + name, Program.Run("type " + name + " " + text)); }
+        static string Box() { GameObject box = GameObject.Find("content"); return box == null ? null : box.GetComponent<UILabel>().text; }
+
+        void Account(string name, string password, string button)
+        {
+            if (!Shown("m_AccountInput")) Click("BtnAccount");
+            Type("m_AccountInput", name);
+            Type("m_PasswordInput", password);
+            Click(button);
+        }
+
+        void ToZoneScreen() { Assert.True(Until(() => Shown("BtnBegin") && Scene.Login.m_ZoneName.text != "")); }
+
+        void Register(string name)
+        {
+            Start();
+            Assert.True(Until(() => Shown("BtnAccount")));
+            Account(name, "pw", "BtnRegister");
+            ToZoneScreen();
+        }
+
+        void Begin()
+        {
+            Click("BtnBegin");
+            Assert.True(Until(() => Scene.Login == null));
+        }
+
+        [Fact]
+        public void FirstStartChecksTheVersionDownloadsAndUnzipsTheDatabaseThenAsksHowToLogIn()
+        {
+            Start();
+            Assert.True(Until(() => Shown("BtnAccount")));
+            Assert.Equal(server.Data.version, File.ReadAllText(Path.Combine(data, "version.txt")));
+            Assert.True(File.Exists(Path.Combine(data, "H1")));
+            Assert.False(File.Exists(Path.Combine(data, "H1.xx")));
+            Assert.NotEmpty(Com.Cyvenex.H1.Blo.DictModuleBlo.GetModuleLimitedBlo());
+        }
+
+        [Fact]
+        public void RegisterShowsTheZoneScreenAndTheServerHoldsTheAccount()
+        {
+            Register("ann");
+            Assert.True(server.Data.Accounts.ContainsKey("ann"));
+            Assert.Equal("River Town", Scene.Login.m_ZoneName.text);
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheBoxAndStaysOnTheLogin()
+        {
+            Register("bob");
+            Click("BtnLogout");
+            Assert.True(Until(() => Shown("BtnAccount")));
+            Account("bob", "nope", "BtnLogin");
+            Assert.True(Until(() => Box() != null));
+            Assert.Equal(LanguageTools.GetText(2850), Box());
+            Click("confirm");
+            Assert.True(Until(() => Box() == null && Shown("BtnLogin")));
+
+            Account("bob", "pw", "BtnLogin");
+            ToZoneScreen();
+        }
+
+        [Fact]
+        public void ZoneListShowsEveryZoneAndTheChosenOneIsBegun()
+        {
+            Register("cid");
+            Click("BtnChangeServer");
+            Assert.True(Until(() => Shown("zone1") && Shown("zone2")));
+            Click("zone1");
+            Assert.True(Until(() => Shown("BtnBegin")));
+            Assert.Equal("Green Valley", Scene.Login.m_ZoneName.text);
+
+            Begin();
+            GameServer.Player player = server.Data.Players.Find(p => p.accountId == server.Data.Accounts["cid"].id);
+            Assert.Equal(1, player.zoneId);
+            Assert.Equal(player.pid, NetManager.instance.userId);
+        }
+
+        [Fact]
+        public void BeginGameRunsTheAsyncInitAndReachesTheTownOrTheGuardBattle()
+        {
+            Register("dee");
+            Begin();
+            Assert.Equal(0, StaticData.sdyncInitStep);
+            Assert.True(Scene.Manager.guideObject.activeSelf);
+            Assert.True(StaticData.loadScene == SceneType.UI || StaticData.loadScene == SceneType.BATTLE);
+        }
+
+        [Fact]
+        public void NextStartLogsInQuicklyFromTheStoredAccount()
+        {
+            Register("eve");
+            Begin();
+            Start();
+            ToZoneScreen();
+            Assert.Equal(LoginManager.LoginType.LOGIN_TYPE_ACCOUNT, LoginManager.getInstance().m_LoginType);
+            Begin();
+        }
+
+        [Fact]
+        public void LogOutReturnsToTheChoiceOfLoginAndForgetsTheStoredAccount()
+        {
+            Register("fay");
+            Click("BtnLogout");
+            Assert.True(Until(() => Shown("BtnAccount")));
+            Assert.Equal(LoginManager.LoginType.LOGIN_TYPE_NO, LoginManager.GetLoginType());
+        }
+
+        [Fact]
+        public void GmAddObjectChangesThePlayersGoods()
+        {
+            Register("hal");
+            Begin();
+            Type("classInput", "2");
+            Type("objectInput", "3001");
+            Type("propInput", "0");
+            Type("numInput", "4");
+            GameServer.Player player = server.Data.Players.Find(p => p.accountId == server.Data.Accounts["hal"].id);
+            int before = player.goods.Find(g => g.goodsId == 3001).num;
+            Click("BtnGMCommit");
+            Assert.True(Until(() => player.goods.Find(g => g.goodsId == 3001).num == before + 4));
+        }
+
+        [Fact]
+        public void CleanGameDataAndRestartBeginANewLogin()
+        {
+            Register("gus");
+            Begin();
+            Scene.Manager.AppAuditToLogin();
+            Assert.NotNull(Scene.Login);
+            ToZoneScreen();
+            Begin();
+        }
+
+        [Fact]
+        public void SdkSignInWithAPlatformIdRunsThroughTheSdkStandIn()
+        {
+            Start();
+            SDKTools.platformId = 7;
+            AndroidJavaObject.SignInUser = "phone-user-1";
+            ToZoneScreen();
+            Assert.True(SDKTools.sdkLoginChecked);
+            Assert.True(server.Data.Accounts.ContainsKey("7:phone-user-1"));
+            Assert.Equal(server.Data.Accounts["7:phone-user-1"].id, LoginManager.getInstance().m_LoginAccountId);
+            Begin();
+        }
+
+        [Theory]
+        [InlineData("1.9.2", "1.10.0", -1)]
+        [InlineData("1.9.2.0.0", "1.9.2", 0)]
+        [InlineData("2.0", "1.99.99", 1)]
+        [InlineData("", "0.0.1", -1)]
+        [InlineData("1.x", "1.0", -1)]
+        public void VersionsCompareByNumberPartByPart(string a, string b, int expected)
+        {
+            Assert.Equal(expected, Math.Sign(UnzipEnter.CompareVersion(a, b)));
+        }
+
+        [Fact]
+        public void ForcedUpdateOffersOnlyTheUpdateWhichOpensTheAppPage()
+        {
+            server.Data.update = "force";
+            Start();
+            Assert.True(Until(() => Box() != null));
+            Assert.Equal(LanguageTools.GetText(2806), Box());
+            Assert.False(Shown("cancel"));
+            Click("confirm");
+            Assert.True(Application.isQuitting);
+        }
+
+        [Fact]
+        public void OptionalUpdateDeclinedGoesOnToTheLogin()
+        {
+            server.Data.update = "optional";
+            Start();
+            Assert.True(Until(() => Box() != null));
+            Assert.Equal(LanguageTools.GetText(2807), Box());
+            Click("cancel");
+            Assert.True(Until(() => Shown("BtnAccount")));
+        }
+
+        [Fact]
+        public void AuditModeTalksToTheAppAddressFromThenOn()
+        {
+            server.Data.audit = true;
+            server.Data.appUrl = "http://127.0.0.1:" + server.Port + "/audit/";
+            Start();
+            Assert.True(Until(() => Shown("BtnAccount")));
+            Assert.True(AppStoreCtrl.IsAppStoreAudit);
+            Assert.Equal(server.Data.appUrl, StaticData.server_ip);
+        }
+
+        [Fact]
+        public void StatesFollowEachOtherAsTheLoginGoes()
+        {
+            LoginLogic logic = new LoginLogic(null, null);
+            LoginSelectType select = new LoginSelectType(StateID.LOGIN_SELECT_TYPE, logic);
+            Assert.Equal(StateID.LOGIN_SELECT_TYPE, select.CheckTransitions());
+            select.m_SelectType = LoginManager.LoginType.LOGIN_TYPE_QUICK;
+            Assert.Equal(StateID.LOGIN_QUICK, select.CheckTransitions());
+            select.m_SelectType = LoginManager.LoginType.LOGIN_TYPE_ACCOUNT;
+            Assert.Equal(StateID.LOGIN_ACCOUNT_REGISTER_LOGIN, select.CheckTransitions());
+
+            LoginAccountRL account = new LoginAccountRL(StateID.LOGIN_ACCOUNT_REGISTER_LOGIN, logic);
+            account.atype = LoginLogic.AccountType.ACCOUNT_TYPE_REGISTER;
+            Assert.Equal(StateID.LOGIN_CHECK, account.CheckTransitions());
+            account.ToLoginType();
+            Assert.Equal(StateID.LOGIN_SELECT_TYPE, account.CheckTransitions());
+
+            LoginZoneUI zones = new LoginZoneUI(StateID.LOGIN_ZONE_UI, logic);
+            Assert.Equal(StateID.LOGIN_ZONE_UI, zones.CheckTransitions());
+            zones.m_bChangeServer = true;
+            Assert.Equal(StateID.LOGIN_GET_ZONE, zones.CheckTransitions());
+
+            LoginGetZone getZone = new LoginGetZone(StateID.LOGIN_GET_ZONE, logic);
+            getZone.m_SeverType = LoginLogic.ServerType.SERVER_TYPE_BEGIN_GAME;
+            Assert.Equal(StateID.LOGIN_GET_ZONE, getZone.CheckTransitions());
+            LoginManager.getInstance().m_IsGetServerList = true;
+            Assert.Equal(StateID.LOGIN_TO_BEGIN, getZone.CheckTransitions());
+            SDKTools.platformId = 7;
+            Assert.Equal(StateID.LOGIN_GET_ZONE, getZone.CheckTransitions());
+            LoginManager.Reset();
+        }
+
+        [Fact]
+        public void DatabaseZipUnzipsIntoTheDataFolderAndABrokenOneThrows()
+        {
+            Directory.CreateDirectory(data);
+            string zip = Path.Combine(data, "H1.xx");
+            using (ZipOutputStream output = new ZipOutputStream(File.Create(zip)))
+            {
+                output.PutNextEntry(new ZipEntry("H1"));
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes("SQLite format 3");
+                output.Write(bytes, 0, bytes.Length);
+            }
+            UnzipGetSql.UnzipFile(zip, data, string.Empty);
+            Assert.Equal("SQLite format 3", File.ReadAllText(Path.Combine(data, "H1")));
+
+            File.WriteAllText(zip, "not a zip");
+            Assert.ThrowsAny<Exception>(() => UnzipGetSql.UnzipFile(zip, data, string.Empty));
+        }
+    }
+}
