@@ -144,13 +144,27 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void BeginGameRunsTheAsyncInitAndReachesTheTownOrTheGuardBattle()
+        public void BeginGameRunsTheAsyncInitThenANewPlayerFightsTheGuardBattle()
         {
             Register("dee");
             Begin();
             Assert.Equal(0, StaticData.sdyncInitStep);
+            Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
+            Assert.Equal(Battle.CopyType.GUARD, StaticData.battleLevelData.副本类型);
+            Assert.Equal(5, StaticData.userTeam.Count);
             Assert.True(Scene.Manager.guideObject.activeSelf);
-            Assert.True(StaticData.loadScene == SceneType.UI || StaticData.loadScene == SceneType.BATTLE);
+        }
+
+        [Fact]
+        public void APlayerPastTheFirstGuideStepGoesToTheTown()
+        {
+            Register("ike");
+            Click("BtnBegin");
+            Assert.True(Until(() => Shown("m_SliderUI")));
+            Assert.True(Until(() => StaticData.sdyncInitStep == 0));
+            StaticData.userData.userguide.steps[0] = 1;
+            Assert.True(Until(() => Scene.Login == null));
+            Assert.Equal(SceneType.UI, StaticData.loadScene);
         }
 
         [Fact]
