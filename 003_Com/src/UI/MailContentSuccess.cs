@@ -169,9 +169,9 @@ public class MailContentSuccess : Page
                 }
             }
             StaticData.AddEquipment(getData);
-            // Needs a live GameObject named "MailBox" with a MailBox component, or this line
-            // throws after the rewards are already added.
-            GameObject.Find("MailBox").GetComponent<MailBox>().DeleteMail(mailInfo.id);
+            // Needs the MailBox page on the stack (hidden under this letter), or this line throws
+            // after the rewards are already added.
+            PageManager.GetInstance().MailBox.GetComponent<MailBox>().DeleteMail(mailInfo.id);
             Close();
         }
     }

@@ -52,6 +52,16 @@ namespace UI
 			}
 		}
 
+		/// <summary>The mailbox page when it is on the stack (hidden under the letter it opened), else null.</summary>
+		public Page MailBox
+		{
+			get
+			{
+				foreach (Entry e in stack) if (e.name == "MailBox") return e.page;
+				return null;
+			}
+		}
+
 		/// <summary>The names of the pages on the stack, bottom first.</summary>
 		public List<string> PageNames
 		{
