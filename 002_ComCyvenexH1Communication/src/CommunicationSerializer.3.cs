@@ -61,6 +61,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 43:
 					Write((CSAskLevGiftReward)value, dest);
 					return;
+				case 45:
+					Write((CSAskReChargeList)value, dest);
+					return;
 				case 49:
 					Write((CSAskSignInPlayerInfo)value, dest);
 					return;
@@ -241,6 +244,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 352:
 					Write((SCAskLevGiftReward)value, dest);
 					return;
+				case 354:
+					Write((SCAskReChargeList)value, dest);
+					return;
 				case 357:
 					Write((SCAskSignInInfo)value, dest);
 					return;
@@ -267,6 +273,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 375:
 					Write((SCChangePlayerName)value, dest);
+					return;
+				case 377:
+					Write((SCCheckOrder)value, dest);
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
@@ -377,6 +386,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskBoxList)value, source);
 				case 43:
 					return Read((CSAskLevGiftReward)value, source);
+				case 45:
+					return Read((CSAskReChargeList)value, source);
 				case 49:
 					return Read((CSAskSignInPlayerInfo)value, source);
 				case 50:
@@ -497,6 +508,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskBoxList)value, source);
 				case 352:
 					return Read((SCAskLevGiftReward)value, source);
+				case 354:
+					return Read((SCAskReChargeList)value, source);
 				case 357:
 					return Read((SCAskSignInInfo)value, source);
 				case 358:
@@ -515,6 +528,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCChanageHeadPoto)value, source);
 				case 375:
 					return Read((SCChangePlayerName)value, source);
+				case 377:
+					return Read((SCCheckOrder)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
 				case 388:

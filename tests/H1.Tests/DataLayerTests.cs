@@ -10,7 +10,9 @@ using Xunit;
 
 namespace H1.Tests
 {
-    [Collection("data")]
+    /// <summary>The cache, the database folder and StaticData are shared with the game-state and
+    /// engine tests, so these run in their collection, one at a time.</summary>
+    [Collection("engine")]
     public class DataLayerTests
     {
         internal static readonly string Folder = BuildDatabase();
@@ -54,7 +56,7 @@ namespace H1.Tests
         {
             Assert.Equal(new[] { 3, 2 }, DictCopyEnemyBlo.GetCopyEnemysByCopyLev(1011).Select(e => e.HeroId));
             Assert.Equal(new[] { 101, 102 }, DictHeroSkillBlo.GetAll("1").Select(s => s.HSId));
-            Assert.Equal(new[] { 1011 }, DictHeroSkillSelectTargetBlo.GetAll("1011,1021").Select(t => t.HSRId));
+            Assert.Equal(new[] { 1011, 1021 }, DictHeroSkillSelectTargetBlo.GetAll("1011,1021").Select(t => t.HSRId));
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using NetWork.Layer;
 using UI;
 using UnityEngine;
 using Xunit;
+using DbHero = Com.Cyvenex.H1.DbModel.InstPlayerHero;
 
 namespace H1.Tests
 {
@@ -170,6 +171,135 @@ namespace H1.Tests
                 Assert.False(Ask(10024, pills).Item2);
             }
             finally { server.Stop(); NetManager.ResetNet(); }
+        }
+    
+        /// <summary>The player's heroes as begin game leaves them in StaticData: id, quality, star.</summary>
+        static void Heroes(params int[][] owned) { Heroes(new List<Com.Cyvenex.H1.DbModel.InstHeroEquip>(), owned); }
+
+        static void Heroes(List<Com.Cyvenex.H1.DbModel.InstHeroEquip> worn, params int[][] owned)
+        {
+            Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            StaticData.userData = new UserData { gold = 5000, userguide = new UIUserGuide(0, 0, 0, 0) };
+            List<DbHero> heroes = new List<DbHero>();
+            foreach (int[] h in owned) heroes.Add(new DbHero { HeroId = h[0], QuailtyId = h[1], StarId = h[2], SoulStone = 12 });
+            StaticData.InitInstHeroData(heroes, worn, new List<Com.Cyvenex.H1.DbModel.InstHeroSkill>());
+        }
+
+        static string[] Cells(string grid)
+        {
+            List<string> names = new List<string>();
+            foreach (Transform t in GameObject.Find("HeroList/GridScrollView/" + grid).transform) names.Add(t.name);
+            return names.ToArray();
+        }
+
+        [Fact]
+        public void HeroListShowsOwnedHeroesByRankThenTheOthers_TabsFilterByRow()
+        {
+            Heroes(new[] { 1, 1, 1 }, new[] { 3, 1, 2 });
+            pages.OpenPage("HeroList", "subPage=0&offset=0");
+            Engine.Frames(2);
+            Assert.Equal(new[] { "3", "1" }, Cells("lockObj"));
+            Assert.Equal(new[] { "2" }, Cells("lockObjTest"));
+            Assert.Equal(new List<int> { 3, 1 }, StaticData.Board_Hero_ListSort);
+            Assert.Equal("0/10", GameObject.Find("HeroList/GridScrollView/lockObjTest/2/stoneLabel").GetComponent<UILabel>().text);
+
+            UICamera.Click(GameObject.Find("HeroList/tabs/1"));
+            Assert.Equal(new[] { "1" }, Cells("lockObj"));
+            Assert.Empty(Cells("lockObjTest"));
+            UICamera.Click(GameObject.Find("HeroList/tabs/2"));
+            Assert.Empty(Cells("lockObj"));
+            Assert.Equal(new[] { "2" }, Cells("lockObjTest"));
+        }
+    
+        static bool Until(System.Func<bool> condition)
+        {
+            return Engine.FramesUntil(() => { if (condition()) return true; System.Threading.Thread.Sleep(5); return false; }, 3000);
+        }
+
+        [Fact]
+        public void HeroDetailsAdvanceAndEvolveThroughTheServer_AnAdvanceWithoutItsGoodsIsRefused()
+        {
+            int port = GameStateTests.FreePort();
+            GameServer.Server server = GameServer.Server.Start(port);
+            try
+            {
+                GameServer.Player player = server.Data.NewPlayer(new GameServer.Account { id = 1 }, 1);
+                player.money = 5000;
+                player.heroes[0].soulStone = 12;
+                player.heroes[1].equips.Clear();
+                NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+                NetManager.instance.userId = player.pid;
+                var worn = new List<Com.Cyvenex.H1.DbModel.InstHeroEquip> {
+                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 1, GoodsId = 1001, EquipPosition = 1 },
+                    new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 2, GoodsId = 1002, EquipPosition = 1 } };
+                Heroes(worn, new[] { 1, 1, 1 }, new[] { 2, 1, 1 });
+                UIHero h1 = UIHero.GetHeroById(1), h2 = UIHero.GetHeroById(2);
+                h1.stone = 12;
+
+                pages.OpenPage("HeroInfoWindow", "heroid=1");
+                Engine.Frames(3);
+                Assert.Equal("hero_swordsman", GameObject.Find("HeroInfoWindow/panel/m_scHeroFrame/nameLabel").GetComponent<UILabel>().text);
+                Assert.True(UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goTrainButton")));
+                Assert.True(Until(() => h1.quality == 2 && player.heroes[0].qualityId == 2));
+                Assert.True(Until(() => GameObject.Find("HeroInfoWindow/panel/m_scHeroFrame/advanceLabel").GetComponent<UILabel>().text == "+2"));
+
+                UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goSoulStone"));
+                MsgBox box = Live<MsgBox>()[0];
+                UICamera.Click(box.confirm);
+                Assert.True(Until(() => h1.star == 2));
+                Assert.Equal(new[] { 2, 2, 4000 }, new[] { player.heroes[0].starId, h1.stone, StaticData.userData.gold });
+                Engine.Frames(2);
+                Assert.True(GameObject.Find("HeroInfoWindow/panel/m_scHeroStarLevel/stars1").activeSelf);
+
+                pages.CurrentPage.Close();
+                pages.OpenPage("HeroInfoWindow", "heroid=2");
+                Engine.Frames(3);
+                GameObject soul = GameObject.Find("HeroInfoWindow/panel/m_goSoulStone");
+                Assert.True(UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goTrainButton")));
+                Assert.False(soul.GetComponent<BoxCollider>().enabled);
+                Assert.True(Until(() => soul.GetComponent<BoxCollider>().enabled));
+                Assert.Equal(1, h2.quality);
+                Assert.Equal(1, player.heroes[1].qualityId);
+            }
+            finally { server.Stop(); NetManager.ResetNet(); }
+        }
+    
+        [Fact]
+        public void SideBarMenuOpensThePagesAndShowsTheRedPointTheServerReports()
+        {
+            int port = GameStateTests.FreePort();
+            GameServer.Server server = GameServer.Server.Start(port);
+            try
+            {
+                GameServer.Player player = server.Data.NewPlayer(new GameServer.Account { id = 1 }, 1);
+                NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
+                NetManager.instance.userId = player.pid;
+                Heroes(new[] { 1, 1, 1 });
+                DataMessageTool.CleanAllHandler();
+                DataMessageTool.AddHandler(DataMessage.TAG_CHANGE, PopupMenu.OnTagChangeHandler);
+                PopupMenu.changedTags.Clear();
+                SiderBar bar = pages.siderBar.GetComponent<SiderBar>();
+                bar.Show();
+                Engine.Frames(1);
+                GameObject tip = bar.transform.Find("missionBtn/_listNum").gameObject;
+                Assert.False(tip.activeSelf);
+
+                RedPointDisplay.InquiryDisplayRedPoint();
+                Assert.True(Until(() => StaticData.isMainMailShow));
+                Engine.Frames(1);
+                Assert.True(tip.activeSelf);
+
+                UICamera.Click(GameObject.Find("SiderBar/missionBtn"));
+                Assert.True(bar.IsOpen());
+                Engine.Frames(1);
+                Assert.False(tip.activeSelf);
+                Assert.True(UICamera.Click(GameObject.Find("SiderBar/_menuChilds2")));
+                Assert.Equal("HeroList", pages.CurrentPage.pageName);
+                Assert.False(bar.IsOpen());
+                Assert.False(GameObject.Find("UI Root/SiderBar").transform.Find("_menuChilds2").gameObject.activeSelf);
+            }
+            finally { server.Stop(); NetManager.ResetNet(); DataMessageTool.CleanAllHandler(); }
         }
     }
 }

@@ -342,6 +342,22 @@ namespace UI
         }
 
         /// <summary>
+        /// Exp given to this hero (EXP pills, a GM grant); the level follows the Dict_Level rows the
+        /// total reaches.
+        /// </summary>
+        public void AddHeroExp(int exp)
+        {
+            experience += exp;
+            foreach (DictLevel row in DictHeroLevelDataBlo.GetAllHeroLevel())
+            {
+                if (row.LevelExp > experience) break;
+                level = row.LevelId;
+                maxExperience = row.NextLevelExp;
+            }
+            RefreshHeroAttribute();
+        }
+
+        /// <summary>
         /// The heroes of the team just fought share the level's exp.
         /// </summary>
         public static void OnBattleOverHandler(object message)
@@ -373,10 +389,16 @@ namespace UI
         /// </summary>
         public Dictionary<int, float> effectDic = new Dictionary<int, float>();
 
+        /// <summary>The hero's animation for the skill, and the skill's place among the hero's skills.</summary>
+        public string heroAnimation;
+        public int skillSeq;
+
         public UIHeroSkill(DictHeroSkill dictHeroSkill)
         {
             skillId = dictHeroSkill.HSId;
             heroId = dictHeroSkill.HeroId;
+            heroAnimation = dictHeroSkill.HeroAnimation ?? string.Empty;
+            skillSeq = dictHeroSkill.SkillSeq;
         }
 
         public Battle.SkillClassId skillClass
