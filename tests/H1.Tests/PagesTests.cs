@@ -210,6 +210,38 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void LevelGifts_TheReachedOneIsClaimedOnce_AHigherOneStaysLocked_ClaimedFromTheBits()
+        {
+            LoadPlayer();
+            PageManager pages = Host.Scene.MakeUI();
+            LevelPresentPage page = (LevelPresentPage)pages.OpenPage("LevelPresentPage", string.Empty);
+            Assert.True(Until(() => page.m_Grid.dataList.Count == 2));
+            LevelPresentItem[] rows = page.m_Grid.dataList.ConvertAll(g => g.GetComponent<LevelPresentItem>()).ToArray();
+            Assert.Equal(new[] { 1, 5 }, System.Array.ConvertAll(rows, r => r.getData.item.levId));
+            Assert.True(rows[0].btnReceive.activeSelf);
+            Assert.Equal(2, rows[0].prefabList.transform.childCount);
+            Assert.Equal("1/5", rows[1].LvIcon1.GetComponent<UILabel>().text);
+
+            UICamera.Click(rows[1].gameObject);
+            Assert.Equal("Not available to claim.", GameObject.Find("UI Root").GetComponentInChildren<PopupLabel>().GetComponentInChildren<UILabel>().text);
+            int gold = StaticData.userData.gold, money = player.money, stones = StaticData.equipList_Handle[2001].haveCount;
+            UICamera.Click(rows[0].gameObject);
+            Assert.True(Until(() => page.m_Grid.dataList.Count == 2 && page.m_Grid.dataList[1].GetComponent<LevelPresentItem>().getData.state == 2));
+            Assert.Equal(1, player.levelGiftBits);
+            Assert.Equal(money + 200, player.money);
+            Assert.Equal(gold + 200, StaticData.userData.gold);
+            Assert.Equal(stones + 1, StaticData.equipList_Handle[2001].haveCount);
+            Assert.Equal("Received: Goldx200,Swordsman Stonex1", GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>().content.text);
+
+            page.Close();
+            Assert.False(StaticData.haveCanPickUpLevelReward);
+            Assert.False(StaticData.isAllLevelGiftPickUp);
+            page = (LevelPresentPage)pages.OpenPage("LevelPresentPage", string.Empty);
+            Assert.True(Until(() => page.m_Grid.dataList.Count == 2));
+            Assert.Equal(new[] { 0, 2 }, page.m_Grid.dataList.ConvertAll(g => g.GetComponent<LevelPresentItem>().getData.state).ToArray());
+        }
+
+        [Fact]
         public void ServerRules_AnnexOnce_GiftBitsAndLevel_CodeOnce_NameAndPictureChecked()
         {
             GameServer.Mail mail = player.mails[0];
