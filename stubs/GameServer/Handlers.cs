@@ -22,6 +22,7 @@ namespace GameServer
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
 			On<CSBeginGame>(10010, BeginGame);
+			On<CSAskSignInPlayerInfo>(10118, AskSignInPlayerInfo);
 			// Town
 			On<CSGameState>(10014, GameState);
 			// Heroes
@@ -38,7 +39,6 @@ namespace GameServer
 			// No call site in the client sends the sign-in; 10114 is the free code between the box's
 			// and the sign-in info's.
 			On<CSSignIn>(10114, SignIn);
-			On<CSAskSignInPlayerInfo>(10118, AskSignInPlayerInfo);
 			On<CSUseActiveCode>(10156, UseActiveCode);
 			On<CSAskLevGiftReward>(10198, AskLevGiftReward);
 			On<CSGetLevReward>(10200, GetLevReward);
@@ -47,6 +47,7 @@ namespace GameServer
 			On<CSJumpBattle>(10032, JumpBattle);
 			On<CSResetCopyTimes>(10086, ResetCopyTimes);
 			On<CSArenaAttack>(10090, ArenaAttack);
+			On<CSChangeUserGuide>(10050, ChangeUserGuide);
 		}
 	}
 }

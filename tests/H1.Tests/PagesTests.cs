@@ -59,7 +59,7 @@ namespace H1.Tests
             StaticData.InitHeros();
             foreach (GameServer.Hero hero in player.heroes)
                 StaticData.heroList_Handle[hero.heroId].isGain = true;
-            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), false);
             StaticData.InitEquips();
             foreach (GameServer.Goods goods in player.goods)
                 StaticData.equipList_Handle[goods.goodsId].haveCount = goods.num;

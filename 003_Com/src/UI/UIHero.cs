@@ -109,6 +109,14 @@ namespace UI
         /// <summary>
         /// Gained heroes first, then by star, quality and level, highest first; then by id.
         /// </summary>
+        /// <summary>
+        /// The frame sprite of the hero's quality (as the hero widgets name it).
+        /// </summary>
+        public string HeroFrame
+        {
+            get { return "UI_hero_kuang_" + quality; }
+        }
+
         public static int Comparetor(UIHero a, UIHero b)
         {
             if (a.isGain != b.isGain)
@@ -339,22 +347,6 @@ namespace UI
             UIHero hero = GetHeroById((int)message);
             if (hero != null)
                 hero.RefreshHeroAttribute();
-        }
-
-        /// <summary>
-        /// Exp given to this hero (EXP pills, a GM grant); the level follows the Dict_Level rows the
-        /// total reaches.
-        /// </summary>
-        public void AddHeroExp(int exp)
-        {
-            experience += exp;
-            foreach (DictLevel row in DictHeroLevelDataBlo.GetAllHeroLevel())
-            {
-                if (row.LevelExp > experience) break;
-                level = row.LevelId;
-                maxExperience = row.NextLevelExp;
-            }
-            RefreshHeroAttribute();
         }
 
         /// <summary>
