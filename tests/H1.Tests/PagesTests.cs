@@ -18,6 +18,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly GameServer.Player player;
+        readonly SCBeginGame begin;
         readonly System.Collections.Generic.List<string> answers = new System.Collections.Generic.List<string>();
 
         public PagesTests()
@@ -32,7 +33,7 @@ namespace H1.Tests
             server.Log = line => { lock (answers) answers.Add(line); };
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
             SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "pat", password = "pw", deviceKey = "d" });
-            Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
+            begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
             player = server.Data.Players[0];
             NetManager.instance.userId = player.pid;
         }
@@ -40,6 +41,7 @@ namespace H1.Tests
         public void Dispose()
         {
             NetManager.ResetNet();
+            DataMessageTool.CleanAllHandler();
             server.Stop();
         }
 
@@ -48,22 +50,17 @@ namespace H1.Tests
             return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
         }
 
-        /// <summary>The game state the pages read, as begin game leaves it, from the player the
-        /// server made; the dictionary from dict.sql.</summary>
+        class Runner : MonoBehaviour { }
+
+        /// <summary>The game state the pages read, as the async init leaves it from begin game's reply
+        /// (the dictionary from dict.sql), and the scene's tagged AudioManager.</summary>
         void LoadPlayer()
         {
             Application.persistentDataPath = DataLayerTests.Folder;
             CacheManager.Clear();
-            StaticData.userData = new UserData { playerId = player.pid, name = player.nickName, level = player.level, exp = player.exp, vipLevel = player.vipLevel, gold = player.money, ruby = player.ruby, headPhotoId = player.headPhotoId };
-            StaticData.userData.spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.headPhotoId);
-            StaticData.InitHeros();
-            foreach (GameServer.Hero hero in player.heroes)
-                StaticData.heroList_Handle[hero.heroId].isGain = true;
-            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), false);
-            StaticData.InitEquips();
-            foreach (GameServer.Goods goods in player.goods)
-                StaticData.equipList_Handle[goods.goodsId].haveCount = goods.num;
-            StaticData.unionData = new UnionData();
+            StaticData.ResetSdyncInit();
+            new GameObject("Init").AddComponent<Runner>().StartCoroutine(StaticData.AsycInitBaseData(begin));
+            Assert.True(Until(() => StaticData.sdyncInitStep == 0));
             GameObject audio = new GameObject("AudioManager");
             audio.tag = "AudioManager";
             audio.AddComponent<Battle.AudioManager>().bg = audio.AddComponent<AudioSource>();
