@@ -116,7 +116,7 @@ namespace UI
                     if(picInfo.ModelId.HasValue && UIHero.GetHeroById(picInfo.ModelId.Value) != null)
                     {
                         // A VIP level of 0 means no limit. Otherwise an avatar is hidden while the
-                        // owned hero's lvlVip is below the type's level. Avatars without an owned
+                        // owned hero's level is below the type's level. Avatars without an owned
                         // hero are not checked.
                         if (vip != 0)
                         {
