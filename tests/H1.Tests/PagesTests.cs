@@ -97,11 +97,20 @@ namespace H1.Tests
             GUI.Type(150, 340, "1");
             GUI.Click(150, 250);
             Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
+            Assert.Equal(1, Results());
+
+            // Ten opens of box 1 at 100 money each (the free one is spent).
             int money = player.money;
+            GUI.Type(150, 340, "10");
             GUI.Click(150, 250);
-            Assert.True(Until(() => player.money != money));
-            Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
-            Assert.True(player.money == money - 100 || player.money == money - 50);
+            Assert.True(Until(() => Results() == 10));
+            Assert.True(player.money <= money - 1000 + 10 * 50 && player.money >= money - 1000);
+        }
+
+        static int Results()
+        {
+            string shown = GUI.Drawn.Find(t => t.Contains("RESULT CLASS ID"));
+            return shown == null ? 0 : shown.Split(new[] { "RESULT CLASS ID" }, StringSplitOptions.None).Length - 1;
         }
 
         [Fact]
