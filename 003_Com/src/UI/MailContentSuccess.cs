@@ -71,9 +71,9 @@ public class MailContentSuccess : Page
 			PortraitIcon uiItem = UnityEngine.Object.Instantiate (content) as PortraitIcon;
 				SimpleHeroInfo simpleHeroInfo=new SimpleHeroInfo();
 				
-				simpleHeroInfo.m_Albumid=uihero.albumId;
-				simpleHeroInfo.m_WuJiang=uihero.heroId;
-				simpleHeroInfo.m_HeroGrage=uihero.star;
+				simpleHeroInfo.heroName=uihero.heroPic;
+				simpleHeroInfo.heroId=uihero.heroId;
+				simpleHeroInfo.quality=uihero.star;
 				simpleHeroInfo.issimple=true;
 				uiItem.Init(simpleHeroInfo);
 			head.AddChild (uiItem.gameObject.transform);

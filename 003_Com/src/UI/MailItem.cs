@@ -105,11 +105,11 @@ namespace UI
 	                    this.iconInfo.gameObject.SetActive (true);
 						UIHero uiHero = UIHero.GetHeroById(annex.itemId);
 	                    SimpleHeroInfo simpleHeroInfo=new SimpleHeroInfo();
-	                    simpleHeroInfo.m_Albumid=uiHero.albumId;
-	                    // m_WuJiang is set to 1 rather than to the hero id, unlike the other
+	                    simpleHeroInfo.heroName=uiHero.heroPic;
+	                    // heroId is set to 1 rather than to the hero id, unlike the other
 	                    // portrait paths.
-	                    simpleHeroInfo.m_WuJiang=1;
-	                    simpleHeroInfo.m_HeroGrage=uiHero.quality;
+	                    simpleHeroInfo.heroId=1;
+	                    simpleHeroInfo.quality=uiHero.quality;
 	                    simpleHeroInfo.issimple=true;
 	                    this.iconInfo.Init(simpleHeroInfo);
 						// A rotating glow is added behind the hero. Its tint comes from quality: 3
@@ -121,7 +121,7 @@ namespace UI
 						lightRotation.to=new Vector3(0,0,90);
 						lightRotation.style=UITweener.Style.Loop;
 	                    tem.SetDimensions(150, 150);
-	                    tem.color=simpleHeroInfo.m_HeroGrage==3?Color.blue:simpleHeroInfo.m_HeroGrage==2?Color.green:Color.yellow;
+	                    tem.color=simpleHeroInfo.quality==3?Color.blue:simpleHeroInfo.quality==2?Color.green:Color.yellow;
 	                    tem.depth=6;
 	                    smallIcons.Add(tem);
 						this.iconInfo.transform.localScale=Vector3.one;
@@ -185,10 +185,10 @@ namespace UI
 				{
 					this.iconInfo.gameObject.SetActive (true);
 					SimpleHeroInfo simpleHeroInfo=new SimpleHeroInfo();
-					simpleHeroInfo.m_Star=uihero.star;
-					simpleHeroInfo.m_Albumid=uihero.albumId;
-					simpleHeroInfo.m_HeroGrage=uihero.grade;
-					simpleHeroInfo.m_WuJiang=uihero.heroId;
+					simpleHeroInfo.star=uihero.star;
+					simpleHeroInfo.heroName=uihero.heroPic;
+					simpleHeroInfo.quality=uihero.quality;
+					simpleHeroInfo.heroId=uihero.heroId;
 					simpleHeroInfo.issimple=true;
 					this.iconInfo.Init(simpleHeroInfo);
 				}
@@ -199,10 +199,10 @@ namespace UI
 				{
 					this.iconInfo.gameObject.SetActive (true);
 					SimpleHeroInfo simpleHeroInfo=new SimpleHeroInfo();
-					simpleHeroInfo.m_Star=uihero.star;
-					simpleHeroInfo.m_Albumid=uihero.albumId;
-					simpleHeroInfo.m_HeroGrage=uihero.grade;
-					simpleHeroInfo.m_WuJiang=uihero.heroId;
+					simpleHeroInfo.star=uihero.star;
+					simpleHeroInfo.heroName=uihero.heroPic;
+					simpleHeroInfo.quality=uihero.quality;
+					simpleHeroInfo.heroId=uihero.heroId;
 					simpleHeroInfo.issimple=true;
 					this.iconInfo.Init(simpleHeroInfo);
 				}
