@@ -18,6 +18,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly GameServer.Player player;
+        readonly SCBeginGame begin;
         readonly System.Collections.Generic.List<string> answers = new System.Collections.Generic.List<string>();
 
         public PagesTests()
@@ -32,7 +33,7 @@ namespace H1.Tests
             server.Log = line => { lock (answers) answers.Add(line); };
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
             SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "pat", password = "pw", deviceKey = "d" });
-            Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
+            begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
             player = server.Data.Players[0];
             NetManager.instance.userId = player.pid;
         }
@@ -40,6 +41,7 @@ namespace H1.Tests
         public void Dispose()
         {
             NetManager.ResetNet();
+            DataMessageTool.CleanAllHandler();
             server.Stop();
         }
 
@@ -48,22 +50,17 @@ namespace H1.Tests
             return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
         }
 
-        /// <summary>The game state the pages read, as begin game leaves it, from the player the
-        /// server made; the dictionary from dict.sql.</summary>
+        class Runner : MonoBehaviour { }
+
+        /// <summary>The game state the pages read, as the async init leaves it from begin game's reply
+        /// (the dictionary from dict.sql), and the scene's tagged AudioManager.</summary>
         void LoadPlayer()
         {
             Application.persistentDataPath = DataLayerTests.Folder;
             CacheManager.Clear();
-            StaticData.userData = new UserData { playerId = player.pid, name = player.nickName, level = player.level, exp = player.exp, vipLevel = player.vipLevel, gold = player.money, ruby = player.ruby, headPhotoId = player.headPhotoId };
-            StaticData.userData.spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(player.headPhotoId);
-            StaticData.InitHeros();
-            foreach (GameServer.Hero hero in player.heroes)
-                StaticData.heroList_Handle[hero.heroId].isGain = true;
-            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), false);
-            StaticData.InitEquips();
-            foreach (GameServer.Goods goods in player.goods)
-                StaticData.equipList_Handle[goods.goodsId].haveCount = goods.num;
-            StaticData.unionData = new UnionData();
+            StaticData.ResetSdyncInit();
+            new GameObject("Init").AddComponent<Runner>().StartCoroutine(StaticData.AsycInitBaseData(begin));
+            Assert.True(Until(() => StaticData.sdyncInitStep == 0));
             GameObject audio = new GameObject("AudioManager");
             audio.tag = "AudioManager";
             audio.AddComponent<Battle.AudioManager>().bg = audio.AddComponent<AudioSource>();
@@ -100,11 +97,20 @@ namespace H1.Tests
             GUI.Type(150, 340, "1");
             GUI.Click(150, 250);
             Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
+            Assert.Equal(1, Results());
+
+            // Ten opens of box 1 at 100 money each (the free one is spent).
             int money = player.money;
+            GUI.Type(150, 340, "10");
             GUI.Click(150, 250);
-            Assert.True(Until(() => player.money != money));
-            Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("RESULT CLASS ID"))));
-            Assert.True(player.money == money - 100 || player.money == money - 50);
+            Assert.True(Until(() => Results() == 10));
+            Assert.True(player.money <= money - 1000 + 10 * 50 && player.money >= money - 1000);
+        }
+
+        static int Results()
+        {
+            string shown = GUI.Drawn.Find(t => t.Contains("RESULT CLASS ID"));
+            return shown == null ? 0 : shown.Split(new[] { "RESULT CLASS ID" }, StringSplitOptions.None).Length - 1;
         }
 
         [Fact]
@@ -207,6 +213,38 @@ namespace H1.Tests
             StaticData.AskTodaySignInfo();
             Assert.True(Until(() => StaticData.signState == 2));
             Assert.Equal(2, StaticData.signTimes);
+        }
+
+        [Fact]
+        public void LevelGifts_TheReachedOneIsClaimedOnce_AHigherOneStaysLocked_ClaimedFromTheBits()
+        {
+            LoadPlayer();
+            PageManager pages = Host.Scene.MakeUI();
+            LevelPresentPage page = (LevelPresentPage)pages.OpenPage("LevelPresentPage", string.Empty);
+            Assert.True(Until(() => page.m_Grid.dataList.Count == 2));
+            LevelPresentItem[] rows = page.m_Grid.dataList.ConvertAll(g => g.GetComponent<LevelPresentItem>()).ToArray();
+            Assert.Equal(new[] { 1, 5 }, System.Array.ConvertAll(rows, r => r.getData.item.levId));
+            Assert.True(rows[0].btnReceive.activeSelf);
+            Assert.Equal(2, rows[0].prefabList.transform.childCount);
+            Assert.Equal("1/5", rows[1].LvIcon1.GetComponent<UILabel>().text);
+
+            UICamera.Click(rows[1].gameObject);
+            Assert.Equal("Not available to claim.", GameObject.Find("UI Root").GetComponentInChildren<PopupLabel>().GetComponentInChildren<UILabel>().text);
+            int gold = StaticData.userData.gold, money = player.money, stones = StaticData.equipList_Handle[2001].haveCount;
+            UICamera.Click(rows[0].gameObject);
+            Assert.True(Until(() => page.m_Grid.dataList.Count == 2 && page.m_Grid.dataList[1].GetComponent<LevelPresentItem>().getData.state == 2));
+            Assert.Equal(1, player.levelGiftBits);
+            Assert.Equal(money + 200, player.money);
+            Assert.Equal(gold + 200, StaticData.userData.gold);
+            Assert.Equal(stones + 1, StaticData.equipList_Handle[2001].haveCount);
+            Assert.Equal("Received: Goldx200,Swordsman Stonex1", GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>().content.text);
+
+            page.Close();
+            Assert.False(StaticData.haveCanPickUpLevelReward);
+            Assert.False(StaticData.isAllLevelGiftPickUp);
+            page = (LevelPresentPage)pages.OpenPage("LevelPresentPage", string.Empty);
+            Assert.True(Until(() => page.m_Grid.dataList.Count == 2));
+            Assert.Equal(new[] { 0, 2 }, page.m_Grid.dataList.ConvertAll(g => g.GetComponent<LevelPresentItem>().getData.state).ToArray());
         }
 
         [Fact]

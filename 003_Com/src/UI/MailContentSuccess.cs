@@ -71,9 +71,9 @@ public class MailContentSuccess : Page
 			PortraitIcon uiItem = UnityEngine.Object.Instantiate (content) as PortraitIcon;
 				SimpleHeroInfo simpleHeroInfo=new SimpleHeroInfo();
 				
-				simpleHeroInfo.m_Albumid=uihero.albumId;
-				simpleHeroInfo.m_WuJiang=uihero.heroId;
-				simpleHeroInfo.m_HeroGrage=uihero.star;
+				simpleHeroInfo.heroName=uihero.heroPic;
+				simpleHeroInfo.heroId=uihero.heroId;
+				simpleHeroInfo.quality=uihero.star;
 				simpleHeroInfo.issimple=true;
 				uiItem.Init(simpleHeroInfo);
 			head.AddChild (uiItem.gameObject.transform);
@@ -169,9 +169,9 @@ public class MailContentSuccess : Page
                 }
             }
             StaticData.AddEquipment(getData);
-            // Needs a live GameObject named "MailBox" with a MailBox component, or this line
-            // throws after the rewards are already added.
-            GameObject.Find("MailBox").GetComponent<MailBox>().DeleteMail(mailInfo.id);
+            // Needs the MailBox page on the stack (hidden under this letter), or this line throws
+            // after the rewards are already added.
+            PageManager.GetInstance().MailBox.GetComponent<MailBox>().DeleteMail(mailInfo.id);
             Close();
         }
     }
