@@ -61,6 +61,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 43:
 					Write((CSAskLevGiftReward)value, dest);
 					return;
+				case 45:
+					Write((CSAskReChargeList)value, dest);
+					return;
 				case 49:
 					Write((CSAskSignInPlayerInfo)value, dest);
 					return;
@@ -244,6 +247,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 352:
 					Write((SCAskLevGiftReward)value, dest);
 					return;
+				case 354:
+					Write((SCAskReChargeList)value, dest);
+					return;
 				case 357:
 					Write((SCAskSignInInfo)value, dest);
 					return;
@@ -273,6 +279,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 376:
 					Write((SCChangeUserGuide)value, dest);
+					return;
+				case 377:
+					Write((SCCheckOrder)value, dest);
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
@@ -383,6 +392,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskBoxList)value, source);
 				case 43:
 					return Read((CSAskLevGiftReward)value, source);
+				case 45:
+					return Read((CSAskReChargeList)value, source);
 				case 49:
 					return Read((CSAskSignInPlayerInfo)value, source);
 				case 50:
@@ -505,6 +516,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskBoxList)value, source);
 				case 352:
 					return Read((SCAskLevGiftReward)value, source);
+				case 354:
+					return Read((SCAskReChargeList)value, source);
 				case 357:
 					return Read((SCAskSignInInfo)value, source);
 				case 358:
@@ -525,6 +538,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCChangePlayerName)value, source);
 				case 376:
 					return Read((SCChangeUserGuide)value, source);
+				case 377:
+					return Read((SCCheckOrder)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
 				case 388:

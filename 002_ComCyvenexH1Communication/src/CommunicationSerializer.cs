@@ -5258,72 +5258,6 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes a CSCheckOrder as fields 1: 1 orderStr (string). A value equal to its default (0,
-    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
-    /// appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder), ((object) value).GetType());
-      string orderStr = value.orderStr;
-      switch (orderStr)
-      {
-        case null:
-        case "":
-        break;
-        default:
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(orderStr, writer);
-        break;
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a CSCheckOrder, mirroring Write: the object is created lazily, the last occurrence of
-    /// a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CSCheckOrder Read (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new CSCheckOrder();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          string orderStr = reader.ReadString();
-          if (orderStr != null)
-          {
-            value.orderStr = orderStr;
-            continue;
-          }
-          else
-            continue;
-          default:
-          if (value == null)
-          {
-            value = new CSCheckOrder();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new CSCheckOrder();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
     /// Writes an AddExpToHeroItem as fields 1 to 2: 1 heroId (int), 2 goodsNum (int). A value equal
     /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
     /// unknown fields appended last.
@@ -8504,6 +8438,475 @@ namespace Com.Cyvenex.H1.Communication
       if (value == null)
       {
         value = new SCResetCopyTimes();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCCheckOrder as fields 1 to 4: 1 successOrder (string), 2 player (a nested
+    /// InstPlayer), 3 playerEconomy (a nested InstPlayerEconomy), 4 ykExtProp (a nested
+    /// InstPlayerExtendsProp). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCCheckOrder value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCCheckOrder))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCCheckOrder), ((object) value).GetType());
+      string successOrder = value.successOrder;
+      switch (successOrder)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(successOrder, writer);
+        break;
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayer player = value.player;
+      if (player != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) player, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(player, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerToken, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayerEconomy playerEconomy = value.playerEconomy;
+      if (playerEconomy != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken playerEconomyToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerEconomy, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerEconomy, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(playerEconomyToken, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp ykExtProp = value.ykExtProp;
+      if (ykExtProp != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken ykExtPropToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) ykExtProp, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(ykExtProp, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(ykExtPropToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCCheckOrder, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCCheckOrder Read (global::Com.Cyvenex.H1.Communication.SCCheckOrder value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string successOrder = reader.ReadString();
+          if (successOrder != null)
+          {
+            value.successOrder = successOrder;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayer player = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.player, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerToken, reader);
+          if (player != null)
+          {
+            value.player = player;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken playerEconomyToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerEconomy playerEconomy = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.playerEconomy, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(playerEconomyToken, reader);
+          if (playerEconomy != null)
+          {
+            value.playerEconomy = playerEconomy;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken ykExtPropToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstPlayerExtendsProp ykExtProp = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.ykExtProp, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(ykExtPropToken, reader);
+          if (ykExtProp != null)
+          {
+            value.ykExtProp = ykExtProp;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCCheckOrder();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSCheckOrder as fields 1: 1 orderStr (string). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSCheckOrder), ((object) value).GetType());
+      string orderStr = value.orderStr;
+      switch (orderStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(orderStr, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSCheckOrder, mirroring Write: the object is created lazily, the last occurrence of
+    /// a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSCheckOrder Read (global::Com.Cyvenex.H1.Communication.CSCheckOrder value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string orderStr = reader.ReadString();
+          if (orderStr != null)
+          {
+            value.orderStr = orderStr;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSCheckOrder();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSCheckOrder();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskReChargeList, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskReChargeList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskReChargeList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskReChargeList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskReChargeList, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskReChargeList Read (global::Com.Cyvenex.H1.Communication.CSAskReChargeList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskReChargeList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskReChargeList as fields 1: 1 chargeList (repeated ReChargeList). Each list
+    /// entry is its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskReChargeList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskReChargeList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskReChargeList), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList> chargeList = value.chargeList;
+      if (chargeList != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.ReChargeList chargeListItem in chargeList)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken chargeListToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) chargeListItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(chargeListItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(chargeListToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskReChargeList, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskReChargeList Read (global::Com.Cyvenex.H1.Communication.SCAskReChargeList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList> chargeList = value.chargeList;
+          if (chargeList == null)
+          {
+            chargeList = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ReChargeList>();
+          }
+          int chargeListField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken chargeListToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            chargeList.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.ReChargeList) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(chargeListToken, reader);
+          }
+          while (reader.TryReadFieldHeader(chargeListField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskReChargeList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskReChargeList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstPlayerMailbox as fields 1 to 6: 1 PMId (long), 2 Title (string), 3 Content
+    /// (string), 4 ReadState (int), 5 SendTime (long), 6 MailType (int). A value equal to its
+    /// default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      string title = value.Title;
+      switch (title)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(title, writer);
+        break;
+      }
+      string content = value.Content;
+      switch (content)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(content, writer);
+        break;
+      }
+      int readState = value.ReadState;
+      if (readState != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(readState, writer);
+      }
+      long sendTime = value.SendTime;
+      if (sendTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(sendTime, writer);
+      }
+      int mailType = value.MailType;
+      if (mailType != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mailType, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstPlayerMailbox, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstPlayerMailbox Read (global::Com.Cyvenex.H1.Communication.InstPlayerMailbox value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string title = reader.ReadString();
+          if (title != null)
+          {
+            value.Title = title;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string content = reader.ReadString();
+          if (content != null)
+          {
+            value.Content = content;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int readState = reader.ReadInt32();
+          value.ReadState = readState;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long sendTime = reader.ReadInt64();
+          value.SendTime = sendTime;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int mailType = reader.ReadInt32();
+          value.MailType = mailType;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstPlayerMailbox();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstPlayerMailbox();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;

@@ -164,6 +164,7 @@ namespace GameServer
 		public int num;
 	}
 
+	/// <summary>A copy the player has passed, with its best score (stars).</summary>
 	public class Copy
 	{
 		public int copyId;

@@ -1,5 +1,6 @@
 // Stands in for the game's server: begin game, from the player it holds for the account and zone
-// (made from the data file's new player on the first begin).
+// (made from the data file's new player on the first begin), and the player's sign-in state asked
+// for after it.
 using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
@@ -23,6 +24,8 @@ namespace GameServer
 			reply.serverTime = GameData.Now();
 			reply.playerBaseInfo = PlayerInfo(player, account);
 			reply.playerEconomy = new InstPlayerEconomy();
+			reply.playerEconomy.Gold = player.money;
+			reply.playerEconomy.Ruby = player.ruby;
 			foreach (Copy copy in player.copies)
 			{
 				InstPlayerCopy inst = new InstPlayerCopy();
@@ -36,6 +39,7 @@ namespace GameServer
 			{
 				InstPlayerGoods inst = new InstPlayerGoods();
 				inst.GoodsId = goods.goodsId;
+				inst.GoodsNum = goods.num;
 				reply.playerGoods.Add(inst);
 			}
 			foreach (Hero hero in player.heroes)
@@ -68,6 +72,10 @@ namespace GameServer
 			{
 				InstPlayerMailbox inst = new InstPlayerMailbox();
 				inst.PMId = mail.id;
+				inst.Title = mail.title;
+				inst.Content = mail.text;
+				inst.ReadState = mail.read ? 1 : 0;
+				inst.SendTime = mail.time;
 				reply.playerMailboxs.Add(inst);
 				foreach (Annex annex in mail.annex)
 				{
@@ -91,6 +99,17 @@ namespace GameServer
 			return reply;
 		}
 
+		/// <summary>Today's sign-in: State 0 may sign, 2 has signed; Times signed this month.</summary>
+		SCAskSignInPlayerInfo AskSignInPlayerInfo(Request request, CSAskSignInPlayerInfo ask)
+		{
+			Player player = PlayerOf(request);
+			SCAskSignInPlayerInfo reply = new SCAskSignInPlayerInfo();
+			reply.info = new SCAskSignInInfo();
+			reply.info.State = player.signIn.signedToday ? "2" : "0";
+			reply.info.Times = player.signIn.times;
+			return reply;
+		}
+
 		static InstPlayer PlayerInfo(Player player, Account account)
 		{
 			InstPlayer info = new InstPlayer();
@@ -107,6 +126,7 @@ namespace GameServer
 			info.CurrentPower = player.power;
 			info.SkillPointNum = player.skillPoints;
 			info.VLId = player.vipLevel;
+			info.HPId = player.headPhotoId;
 			return info;
 		}
 

@@ -17,10 +17,12 @@ namespace GameServer
 			On<CSCheckSDK>(10012, CheckSDK);
 			// The order check's code is the client's NetUrl.CheckOrder (10014 is the game state's).
 			On<CSCheckOrder>(10016, CheckOrder);
+			On<CSAskReChargeList>(10018, AskReChargeList);
 			On<CSAddObject>(10060, AddObject);
 			On<CSGameVersion>(10162, GameVersion);
 			// Game
 			On<CSBeginGame>(10010, BeginGame);
+			On<CSAskSignInPlayerInfo>(10118, AskSignInPlayerInfo);
 			// Town
 			On<CSGameState>(10014, GameState);
 			// Heroes

@@ -11,7 +11,7 @@ namespace UI
     /// and star, its skills and the equipment of its quality, and the stats RefreshHeroAttribute
     /// works out from them.
     /// </summary>
-    public class UIHero
+    public partial class UIHero
     {
         /// <summary>
         /// Equipment slots of a hero (Dict_Hero_Quality_Equip.EquipPosition 0 to 5).
@@ -107,9 +107,6 @@ namespace UI
         }
 
         /// <summary>
-        /// Gained heroes first, then by star, quality and level, highest first; then by id.
-        /// </summary>
-        /// <summary>
         /// The frame sprite of the hero's quality (as the hero widgets name it).
         /// </summary>
         public string HeroFrame
@@ -117,6 +114,9 @@ namespace UI
             get { return "UI_hero_kuang_" + quality; }
         }
 
+        /// <summary>
+        /// Gained heroes first, then by star, quality and level, highest first; then by id.
+        /// </summary>
         public static int Comparetor(UIHero a, UIHero b)
         {
             if (a.isGain != b.isGain)
@@ -381,10 +381,16 @@ namespace UI
         /// </summary>
         public Dictionary<int, float> effectDic = new Dictionary<int, float>();
 
+        /// <summary>The hero's animation for the skill, and the skill's place among the hero's skills.</summary>
+        public string heroAnimation;
+        public int skillSeq;
+
         public UIHeroSkill(DictHeroSkill dictHeroSkill)
         {
             skillId = dictHeroSkill.HSId;
             heroId = dictHeroSkill.HeroId;
+            heroAnimation = dictHeroSkill.HeroAnimation ?? string.Empty;
+            skillSeq = dictHeroSkill.SkillSeq;
         }
 
         public Battle.SkillClassId skillClass
