@@ -1100,6 +1100,8 @@ public static class StaticData
         // Heroes come after equipment, because InitInstHeroData looks items up with
         // UIEquipment.GetEquipById.
         InitInstHeroData(heros, heroEquips, heroSkills);
+        // The teams the player last fought with, kept on the device.
+        LoadCamp();
 
         Debug.Log("InitInstHeroData: " + (System.DateTime.Now - timerBegin).TotalMilliseconds);
         SqliteGate.GetDao().DebugCount();
