@@ -37,7 +37,7 @@ namespace UI
 			refreshTime = 0;
 
 			//新手引导
-			if (!StaticData.userData.userguide.m_vActives [0]) 
+			if (!StaticData.userData.userguide.IsDone [0]) 
 			{
 				GuideManager.Instance.ShowGuide (new Vector3 (410, -240, 0), string.Empty, new Vector3 (-160f, -320f), false, true);
 			}

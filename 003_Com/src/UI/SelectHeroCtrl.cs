@@ -312,7 +312,7 @@ namespace UI
             ShowAll();
             selectHeroUI.ComScore();
 
-            if (!StaticData.userData.userguide.m_vActives[0])
+            if (!StaticData.userData.userguide.IsDone[0])
             {
                 // A hint about adding a hero shows only while fewer than five are picked and
                 // unpicked heroes remain. Otherwise the guide points to the battle button area.
@@ -351,7 +351,7 @@ namespace UI
                 }
 
             }
-            else if(!StaticData.userData.userguide.m_vActives[4]&&StaticData.userData.userguide.m_vActives[0])
+            else if(!StaticData.userData.userguide.IsDone[4]&&StaticData.userData.userguide.IsDone[0])
             {
                 if (selectHeroUI.heroList.Count < 5 && selectHeroUI.heroList.Count < selectHeroUI.itemList.Count)
                 {

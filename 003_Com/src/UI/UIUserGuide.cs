@@ -6,10 +6,10 @@ namespace UI
     public class UIUserGuide
     {
         public int[] steps;
-        /// <summary>Which guides (by guide number) the player has finished; none until one is.</summary>
-        public bool[] m_vActives = new bool[8];
-        /// <summary>The step the main guide has reached.</summary>
-        public int m_nGuideIndex;
+        /// <summary>
+        /// The guides the player is through (a guide whose step has moved past 0), by number.
+        /// </summary>
+        public bool[] IsDone = new bool[16];
         /// <summary>
         /// The tips already shown once, by number.
         /// </summary>
@@ -18,17 +18,19 @@ namespace UI
         /// A tip was shown since the guide was last sent to the server.
         /// </summary>
         public bool needUpdate;
-
-        /// <summary>A bit for each of the three base guides finished: 7 once all are.</summary>
+        /// <summary>A bit for each of the three base guides done: 7 once all are.</summary>
         public int OpenFlag
         {
-            get { return (m_vActives[0] ? 1 : 0) | (m_vActives[1] ? 2 : 0) | (m_vActives[2] ? 4 : 0); }
+            get { return (IsDone[0] ? 1 : 0) | (IsDone[1] ? 2 : 0) | (IsDone[2] ? 4 : 0); }
         }
 
         public UIUserGuide(int step0, int step1, int step2, int step3)
         {
             steps = new int[] { step0, step1, step2, step3 };
-            m_nGuideIndex = step0;
+            for (int i = 0; i < steps.Length; i++)
+            {
+                IsDone[i] = steps[i] > 0;
+            }
         }
 
         public void SetIsShowed(int index)
