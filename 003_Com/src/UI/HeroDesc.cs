@@ -25,7 +25,7 @@ namespace UI
                         
             Init(_simpleHeroInfo.bg,_simpleHeroInfo.iconSpr);
             // The star marks the lead hero.
-            Star.SetActive(_simpleHeroInfo.mainHero);
+            Star.SetActive(_simpleHeroInfo.isBoss);
             LBLocation.text = _simpleHeroInfo.pos.ToString();
             LBRank.text = _simpleHeroInfo.level;
             LBProfess.text = _simpleHeroInfo.professName;

@@ -24,20 +24,20 @@ namespace UI
             // the other kind before.
             if (_eq.equipType == EquipmentType.SOUL_STONE)
             {
-                this.uiIcon.spriteName = _eq.sprIconName;
-                this.SoulSpr.spriteName = _eq.sprQualityName;
+                this.uiIcon.spriteName = _eq.icon;
+                this.SoulSpr.spriteName = _eq.iconAtlas;
                 this.SoulSpr.gameObject.SetActive(true);
                 this.uiTexture.gameObject.SetActive(false);
             }
             else
             {
-                Init(_eq.sprIconName, _eq.sprQualityName);
+                Init(_eq.icon, _eq.iconAtlas);
                 this.uiTexture.gameObject.SetActive(true);
                 this.SoulSpr.gameObject.SetActive(false);
             }
             LBTitle.text = _eq.name;
             LB_numberTest.text = _eq.quality.ToString();
-            LBRankStar.text = _eq.rankStar.ToString();
+            LBRankStar.text = _eq.quality.ToString();
             LBDescribe.text = _eq.equipCaption;
             // Repositioning comes last so the measured sizes include the new text.
             RePosition();

@@ -16,17 +16,24 @@ namespace UI
         public int star;
         /// <summary>A skill shown in a hero's place (its icon is in the skill atlas).</summary>
         public bool skillHero;
+        /// <summary>Where the hero stands, its level and its kind, as its tooltip shows them.</summary>
+        public Battle.PositionType pos;
+        public string level;
+        public string professName;
 
         public SimpleHeroInfo(DictCopyEnemy enemy)
         {
             heroId = enemy.HeroId;
             isBoss = enemy.IsBoss != 0;
+            level = enemy.Level.ToString();
             UIHero hero = UIHero.GetHeroById(heroId);
             if (hero != null)
             {
                 bg = hero.HeroFrame;
                 iconSpr = hero.heroPic;
                 star = hero.star;
+                pos = hero.position;
+                professName = hero.att.ToString();
             }
         }
     }
