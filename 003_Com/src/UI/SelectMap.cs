@@ -40,7 +40,7 @@ namespace UI
 
         /// <summary>
         /// The chapter of the page's class with the given id; for -1, the last one holding a copy
-        /// that can be fought (the first chapter when none does).
+        /// that is open (the first chapter when none is).
         /// </summary>
         private ChapterData GetChapter(int _id)
         {
@@ -58,7 +58,7 @@ namespace UI
                 }
                 foreach (CopyData copy in chapter.originCopyList)
                 {
-                    if (copy.CopyCouldBattle())
+                    if (copy.isOpen)
                     {
                         newest = chapter;
                         break;
