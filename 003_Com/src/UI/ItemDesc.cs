@@ -37,7 +37,7 @@ namespace UI
             }
             LBTitle.text = _eq.name;
             LB_numberTest.text = _eq.quality.ToString();
-            LBRankStar.text = _eq.rankStar.ToString();
+            LBRankStar.text = _eq.quality.ToString();
             LBDescribe.text = _eq.equipCaption;
             // Repositioning comes last so the measured sizes include the new text.
             RePosition();

@@ -36,6 +36,7 @@ namespace UI
         {
             heroId = enemy.HeroId;
             isBoss = enemy.IsBoss != 0;
+            level = enemy.Level.ToString();
             UIHero hero = UIHero.GetHeroById(heroId);
             if (hero != null)
             {
