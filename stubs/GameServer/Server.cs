@@ -111,10 +111,11 @@ namespace GameServer
 		void Answer(HttpListenerContext context)
 		{
 			HttpListenerResponse response = context.Response;
+			Request request = new Request();
 			string said;
 			try
 			{
-				byte[] body = context.Request.HttpMethod == "GET" ? Get(context.Request) : Post(context.Request);
+				byte[] body = context.Request.HttpMethod == "GET" ? Get(context.Request) : Post(context.Request, request);
 				response.StatusCode = 200;
 				response.ContentLength64 = body.Length;
 				response.OutputStream.Write(body, 0, body.Length);
@@ -132,7 +133,7 @@ namespace GameServer
 			}
 			response.Close();
 			if (Log != null)
-				Log(context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + " -> " + said);
+				Log(context.Request.HttpMethod + " " + context.Request.Url.AbsolutePath + (request.OpCode != 0 ? " " + request.OpCode + " user " + request.UserId : "") + " -> " + said);
 		}
 
 		byte[] Get(HttpListenerRequest request)
@@ -142,14 +143,13 @@ namespace GameServer
 			return Dict.Zip;
 		}
 
-		byte[] Post(HttpListenerRequest http)
+		byte[] Post(HttpListenerRequest http, Request request)
 		{
 			MemoryStream body = new MemoryStream();
 			http.InputStream.CopyTo(body);
 			byte[] bytes = body.ToArray();
 			if (bytes.Length < 12)
 				throw new Refusal("a request starts with the op code and the user id (12 bytes)");
-			Request request = new Request();
 			request.OpCode = (bytes[0] << 24) | (bytes[1] << 16) | (bytes[2] << 8) | bytes[3];
 			for (int i = 4; i < 12; i++)
 				request.UserId = (request.UserId << 8) | bytes[i];
