@@ -33,6 +33,15 @@ namespace Com.Cyvenex.H1.Communication
       set { _zoneId = value; }
     }
 
+		private string _deviceKey = "";
+    [global::ProtoBuf.ProtoMember(4, IsRequired=false, Name="deviceKey", DataFormat=global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+    public string deviceKey
+    {
+			get { return _deviceKey; }
+      set { _deviceKey = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -1906,102 +1906,6 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes a CSBeginGame as fields 1 to 3: 1 accountId (long), 2 accountKey (string), 3 zoneId
-    /// (int). Zero numbers, false, null and default values are omitted; exact type only, unknown
-    /// fields appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame), ((object) value).GetType());
-      long accountId = value.accountId;
-      if (accountId != 0L)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(accountId, writer);
-      }
-      string accountKey = value.accountKey;
-      switch (accountKey)
-      {
-        case null:
-        case "":
-        break;
-        default:
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.ProtoWriter.WriteString(accountKey, writer);
-        break;
-      }
-      int zoneId = value.zoneId;
-      if (zoneId != 0)
-      {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
-      }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads a CSBeginGame, mirroring Write: the object is created lazily, the last occurrence of a
-    /// field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.CSBeginGame Read (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          case 1:
-          if (value == null)
-          {
-            value = new CSBeginGame();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          long accountId = reader.ReadInt64();
-          value.accountId = accountId;
-          continue;
-          case 2:
-          if (value == null)
-          {
-            value = new CSBeginGame();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          string accountKey = reader.ReadString();
-          if (accountKey != null)
-          {
-            value.accountKey = accountKey;
-            continue;
-          }
-          else
-            continue;
-          case 3:
-          if (value == null)
-          {
-            value = new CSBeginGame();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          int zoneId = reader.ReadInt32();
-          value.zoneId = zoneId;
-          continue;
-          default:
-          if (value == null)
-          {
-            value = new CSBeginGame();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new CSBeginGame();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
     /// Writes a ConfigZone as fields 1 to 10: 1 ZoneId (int), 2 ZoneName (string), 3 ZoneKey
     /// (string), 4 IsNew (bool), 5 IsHot (bool), 6 OpenTime (long), 7 IsRunning (bool), 8 ChannelId
     /// (int), 9 Version (string), 10 path (string). Zero numbers, false, null and default values
@@ -9012,6 +8916,127 @@ namespace Com.Cyvenex.H1.Communication
       if (value == null)
       {
         value = new SCChangeUserGuide();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSBeginGame as fields 1 to 4: 1 accountId (long), 2 accountKey (string), 3 zoneId
+    /// (int), 4 deviceKey (string). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginGame), ((object) value).GetType());
+      long accountId = value.accountId;
+      if (accountId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(accountId, writer);
+      }
+      string accountKey = value.accountKey;
+      switch (accountKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(accountKey, writer);
+        break;
+      }
+      int zoneId = value.zoneId;
+      if (zoneId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(zoneId, writer);
+      }
+      string deviceKey = value.deviceKey;
+      switch (deviceKey)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(deviceKey, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSBeginGame, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSBeginGame Read (global::Com.Cyvenex.H1.Communication.CSBeginGame value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long accountId = reader.ReadInt64();
+          value.accountId = accountId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string accountKey = reader.ReadString();
+          if (accountKey != null)
+          {
+            value.accountKey = accountKey;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int zoneId = reader.ReadInt32();
+          value.zoneId = zoneId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string deviceKey = reader.ReadString();
+          if (deviceKey != null)
+          {
+            value.deviceKey = deviceKey;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new CSBeginGame();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSBeginGame();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;

@@ -11,8 +11,9 @@ namespace GameServer
 	{
 		SCBeginGame BeginGame(Request request, CSBeginGame ask)
 		{
-			Account account = Data.AccountById(ask.accountId);
-			if (account == null || account.key != ask.accountKey)
+			// A quick (guest) login has no account yet (-1): the device's guest account is taken.
+			Account account = ask.accountId == -1 ? GuestAccount(ask.deviceKey) : Data.AccountById(ask.accountId);
+			if (account == null || (ask.accountId != -1 && account.key != ask.accountKey))
 				throw new Refusal("not logged in");
 			if (Data.zones.Find(z => z.id == ask.zoneId) == null)
 				throw new Refusal("no zone " + ask.zoneId);

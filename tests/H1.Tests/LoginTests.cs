@@ -179,6 +179,22 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void QuickLoginBeginsAsTheDevicesGuestAndTheNextStartDoesSoAgain()
+        {
+            Start();
+            Assert.True(Until(() => Shown("BtnQuick")));
+            Click("BtnQuick");
+            ToZoneScreen();
+            Begin();
+            string guest = "guest:" + SystemInfo.deviceUniqueIdentifier;
+            Assert.True(server.Data.Accounts.ContainsKey(guest));
+            Start();
+            ToZoneScreen();
+            Begin();
+            Assert.Single(server.Data.Players.FindAll(p => p.accountId == server.Data.Accounts[guest].id));
+        }
+
+        [Fact]
         public void LogOutReturnsToTheChoiceOfLoginAndForgetsTheStoredAccount()
         {
             Register("fay");

@@ -60,6 +60,7 @@ namespace Com.Cyvenex.H1.Login
 			// 平台登陆时, 以服务器验证SDK登陆后给的令牌开始
 			msg.accountKey = SDKTools.platformId != 0 ? SDKTools.ServerToken : mgr.m_LoginAccountKey;
 			msg.zoneId = mgr.selectedZone == null ? 0 : mgr.selectedZone.ZoneId;
+			msg.deviceKey = LoginManager.DeviceKey();
 
 			NetManager.instance.SendHttp((int)NetUrl.BeginGame, msg, BeginGameDone, true);
 		}

@@ -39,6 +39,8 @@ namespace Com.Cyvenex.H1.Login
 
 				AppStoreCtrl.m_bQuickLogin = true;
 
+				LoginManager.getInstance().m_LoginType = LoginManager.LoginType.LOGIN_TYPE_QUICK;
+
 				return StateID.LOGIN_QUICK;
 
 			}
