@@ -21,6 +21,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly string data;
+        readonly string dataBefore = Application.persistentDataPath;
 
         public LoginTests()
         {
@@ -41,6 +42,8 @@ namespace H1.Tests
             AndroidJavaObject.SignInUser = null;
             SDKTools.ResetSdk();
             SDKTools.platformId = 0;
+            Application.persistentDataPath = dataBefore;
+            PlayerPrefs.Reload();
             try { Directory.Delete(data, true); } catch (IOException) { }
         }
 
