@@ -301,5 +301,76 @@ namespace H1.Tests
             }
             finally { server.Stop(); NetManager.ResetNet(); DataMessageTool.CleanAllHandler(); }
         }
+    
+        static string[] Labels(string path)
+        {
+            List<string> texts = new List<string>();
+            foreach (UILabel l in GameObject.Find(path).GetComponentsInChildren<UILabel>()) if (l.name == "nameLabel") texts.Add(l.text);
+            return texts.ToArray();
+        }
+
+        [Fact]
+        public void ItemSourcesListTheHeroesThatNeedItTheCopiesThatDropItAndWhatItMakes()
+        {
+            Heroes(new[] { 1, 1, 1 });
+            StaticData.InitCopys(new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            StaticData.InitEquips();
+            pages.OpenPage("Details", "id=1001&quality=1&icon=equip_1001");
+            Engine.Frames(2);
+            Assert.Equal(new[] { "[000000]hero_swordsman", "[000000]hero_mage" }, Labels("Details/_HerolistContainer"));
+            Assert.Equal(new[] { "[000000]Forest Road[-]" }, Labels("Details/_CopyContainer"));
+            Assert.Empty(Labels("Details/_EquipmentContainer"));
+
+            pages.OpenPage("Details", "id=4001&quality=1&icon=equip_4001");
+            Engine.Frames(2);
+            Assert.Single(Labels("Details/_EquipmentContainer"));
+            Assert.Empty(Labels("Details/_HerolistContainer"));
+            GameObject icon = GameObject.Find("Details/_EquipmentContainer").GetComponentInChildren<Com.Cyvenex.H1.Layer.ItemIcon>().gameObject;
+            DescManager.Instance.CallItemDesc(icon.transform, Vector3.zero, UIEquipment.GetEquipById(1001));
+            Assert.Equal(UIEquipment.GetEquipById(1001).name, GameObject.Find("Desc/itemDesc/LBTitle").GetComponent<UILabel>().text);
+            DescManager.Instance.HideDesc();
+            UICamera.Click(GameObject.Find("Details/close"));
+            Engine.Frames(40);
+            Assert.Equal(new[] { "Details" }, pages.PageNames.ToArray());
+            Assert.Equal("id=1001&quality=1&icon=equip_1001", pages.CurrentPage.creatParam);
+        }
+    
+        [Fact]
+        public void FieldGuideListsEquipmentByLevel_ATabListsWhatAddsToItsAttribute()
+        {
+            Heroes(new[] { 1, 1, 1 });
+            StaticData.InitCopys(new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            StaticData.InitEquips();
+            StaticData.userData.level = 1;
+            pages.OpenPage("FieldGuide", "");
+            Engine.Frames(3);
+            UILabel name0 = GameObject.Find("FieldGuide/cells/Goods View 1-1/playActionObject0/itemName0").GetComponent<UILabel>();
+            UILabel name1 = GameObject.Find("FieldGuide/cells/Goods View 1-2/playActionObject1/itemName1").GetComponent<UILabel>();
+            Assert.Equal("Iron Sword", name0.text);
+            Assert.StartsWith("Lv.5 ", name1.text);
+            Assert.Equal("1/1", GameObject.Find("FieldGuide/currentPageNumber").GetComponent<UILabel>().text);
+
+            UICamera.Click(GameObject.Find("FieldGuide/tabs/R-2-Armor"));
+            Engine.Frames(3);
+            Assert.Equal("Lv.5 ", name0.text.Substring(0, 5));
+            Assert.False(name1.gameObject.activeSelf);
+        }
+    
+        [Fact]
+        public void ItemPopupShowsTheItemAndItsButtonOpensItsSources()
+        {
+            Heroes(new[] { 1, 1, 1 });
+            StaticData.InitCopys(new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            StaticData.InitEquips();
+            GameObject popup = Object.Instantiate(Resources.Load("UI/Introduce")) as GameObject;
+            popup.transform.SetParent(GameObject.Find("UI Root").transform, false);
+            popup.GetComponent<Introduce>().Init(UIEquipment.GetEquipById(3001));
+            Assert.Equal(new[] { "Exp Potion", "50" }, new[] { popup.transform.Find("name").GetComponent<UILabel>().text, popup.transform.Find("price").GetComponent<UILabel>().text });
+            Assert.False(popup.transform.Find("drinkEXPWaterButton").gameObject.activeSelf);
+
+            Assert.True(UICamera.Click(popup.transform.Find("detailsButton").gameObject));
+            Assert.Equal("Details", pages.CurrentPage.pageName);
+            Assert.Equal(new[] { "[000000]Forest Road[-]" }, Labels("Details/_CopyContainer"));
+        }
     }
 }
