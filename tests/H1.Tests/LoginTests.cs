@@ -222,14 +222,19 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void CleanGameDataAndRestartBeginANewLogin()
+        public void RestartThroughTheSdkCleansTheGameDataAndBeginsANewLogin()
         {
-            Register("gus");
-            Begin();
-            Scene.Manager.AppAuditToLogin();
-            Assert.NotNull(Scene.Login);
+            Start();
+            SDKTools.platformId = 7;
+            AndroidJavaObject.SignInUser = "phone-user-2";
             ToZoneScreen();
             Begin();
+            Click("BtnReset");
+            Assert.NotNull(Scene.Login);
+            Assert.False(LoginManager.getInstance().m_IsGetServerList);
+            Assert.Equal(0, NetManager.instance.userId);
+            Assert.Equal(0, SDKTools.platformId);
+            Assert.True(Until(() => Shown("BtnAccount")));
         }
 
         [Fact]
