@@ -104,7 +104,19 @@ namespace GameServer
 				{
 					return;
 				}
-				Answer(context);
+				try
+				{
+					Answer(context);
+				}
+				catch (ObjectDisposedException)
+				{
+					// Stopped while answering: the answer is not sent.
+					return;
+				}
+				catch (HttpListenerException)
+				{
+					return;
+				}
 			}
 		}
 
