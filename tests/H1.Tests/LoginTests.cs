@@ -40,6 +40,7 @@ namespace H1.Tests
             server.Stop();
             Engine.Clear();
             AndroidJavaObject.SignInUser = null;
+            AndroidJavaObject.Paid = false;
             SDKTools.ResetSdk();
             SDKTools.platformId = 0;
             Application.persistentDataPath = dataBefore;
@@ -248,6 +249,15 @@ namespace H1.Tests
             Assert.True(server.Data.Accounts.ContainsKey("7:phone-user-1"));
             Assert.Equal(server.Data.Accounts["7:phone-user-1"].id, LoginManager.getInstance().m_LoginAccountId);
             Begin();
+
+            // Billing answers unpaid: no order waits for the server's check.
+            SDKTools.Call("pay", "order-1");
+            Assert.Empty(SDKTools.waitForCheckOrderStrList);
+            // A paid order waits until the server confirms it; the stand-in server confirms none.
+            AndroidJavaObject.Paid = true;
+            SDKTools.Call("pay", "order-2");
+            Engine.Frames(30);
+            Assert.Equal(new[] { "order-2" }, SDKTools.waitForCheckOrderStrList);
         }
 
         [Theory]
