@@ -1,8 +1,7 @@
 // The login's part of the first scene, and the scene put together (Build): ManagerController with
-// what it references, "UI Root" (which the phone SDK answers), the splash
-// (LoadingKit, then WelcomeLogo) and behind it LoginMain with its screens, made from their layout,
-// and the debug panel (GM).
-// SetServer points the address settings the login reads at the server.
+// what it references, "UI Root" (which the phone SDK answers), the splash (LoadingKit, then
+// WelcomeLogo) and behind it LoginMain with its screens, made from their layout, and the debug
+// panel (GM, restart). SetServer points the address settings the login reads at the server.
 using System;
 using System.IO;
 using Battle;
@@ -41,8 +40,9 @@ namespace Host
 
         /// <summary>
         /// Makes the first scene's objects and wires them as the scene would: the UI's and the
-        /// battle's parts (MakeUI, MakeBattle), then ManagerController pointed at them, Transit, the
-        /// login behind the splash, and on "UI Root" the screen's scaling and the SDK's answers.
+        /// battle's parts (MakeUI, MakeBattle), then ManagerController pointed at them, the login
+        /// behind the splash, the debug panel, and on "UI Root" the screen's scaling and the SDK's
+        /// answers.
         /// </summary>
         public static void Build()
         {
@@ -74,7 +74,7 @@ namespace Host
             login.SetActive(false);
             manager.loginObject = login;
 
-            // The debug panel (GM): the ids of a grant to send to the server.
+            // The debug panel: the ids of a grant to send to the server (GM), the restart (ResetTest).
             GameObject gm = (GameObject)Object.Instantiate(Resources.Load("UI/GM"));
             gm.name = "GM";
             gm.transform.SetParent(uiRoot.transform, false);
