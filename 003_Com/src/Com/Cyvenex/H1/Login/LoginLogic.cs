@@ -207,8 +207,8 @@ namespace Com.Cyvenex.H1.Login
 		//选择开始游戏
 		public void GZBtnBeginGame()
 		{
-			// With an SDK active and hasLogOut false, the click calls the SDK login and returns
-			// without flagging the begin-game transition.
+			// On an SDK platform whose sign-in the server has not yet checked, the click calls the
+			// SDK login and returns without flagging the begin-game transition.
 			if(SDKTools.platformId != 0 && !SDKTools.sdkLoginChecked)
 			{
 				//未登录
