@@ -107,9 +107,6 @@ namespace UI
         }
 
         /// <summary>
-        /// Gained heroes first, then by star, quality and level, highest first; then by id.
-        /// </summary>
-        /// <summary>
         /// The frame sprite of the hero's quality (as the hero widgets name it).
         /// </summary>
         public string HeroFrame
@@ -117,6 +114,9 @@ namespace UI
             get { return "UI_hero_kuang_" + quality; }
         }
 
+        /// <summary>
+        /// Gained heroes first, then by star, quality and level, highest first; then by id.
+        /// </summary>
         public static int Comparetor(UIHero a, UIHero b)
         {
             if (a.isGain != b.isGain)
