@@ -73,6 +73,9 @@ namespace UnityEngine
         public static Color red { get { return new Color(1, 0, 0); } }
         public static Color green { get { return new Color(0, 1, 0); } }
         public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f); } }
+        public static Color blue { get { return new Color(0, 0, 1); } }
+        public static Color yellow { get { return new Color(1f, 0.92f, 0.016f); } }
+        public static Color operator *(Color a, float b) { return new Color(a.r * b, a.g * b, a.b * b, a.a * b); }
         public static Color Lerp(Color a, Color b, float t)
         {
             t = Mathf.Clamp01(t);

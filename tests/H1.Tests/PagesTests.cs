@@ -248,6 +248,42 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void Mail_OpenALetterFromTheMailbox_ClaimItsAnnex_GoodsGrowOnBothSides_NotTwice()
+        {
+            LoadPlayer();
+            PageManager pages = Host.Scene.MakeUI();
+            MailBox box = (MailBox)pages.OpenPage("MailBox", string.Empty);
+            MailItem row = box.GetComponentInChildren<MailItem>();
+            Assert.Equal("From: [b23230]Welcome[-]", row.titleLable.text);
+            Assert.Equal("A gift for your first steps.", row.introduce.text);
+            Assert.Equal("x100", row.number.text);
+
+            UICamera.Click(row.gameObject);
+            MailContentSuccess letter = (MailContentSuccess)pages.CurrentPage;
+            Assert.Equal("100", letter.itemIcon.countLabel.text);
+            Assert.True(letter.itemIcon.gameMoneyIcon.activeSelf);
+            int gold = StaticData.userData.gold, money = player.money;
+            int potions = StaticData.equipList_Handle[3001].haveCount, held = player.goods.Find(g => g.goodsId == 3001).num;
+            UICamera.Click(Child(letter, "getAnnex"));
+            Assert.True(Until(() => pages.CurrentPage == box));
+            Assert.Null(box.GetComponentInChildren<MailItem>());
+            Assert.Equal(gold + 100, StaticData.userData.gold);
+            Assert.Equal(potions + 2, StaticData.equipList_Handle[3001].haveCount);
+            Assert.Equal(money + 100, player.money);
+            Assert.Equal(held + 2, player.goods.Find(g => g.goodsId == 3001).num);
+            Assert.True(Until(() => !StaticData.mailbox[(int)player.mails[0].id].unread));
+            Assert.True(player.mails[0].read);
+
+            int begun;
+            lock (answers) begun = answers.Count;
+            letter = (MailContentSuccess)pages.OpenPage("MailContentSuccess", "id=" + player.mails[0].id);
+            UICamera.Click(Child(letter, "getAnnex"));
+            Answered(begun + 1);
+            Assert.Equal(gold + 100, StaticData.userData.gold);
+            Assert.Equal(money + 100, player.money);
+        }
+
+        [Fact]
         public void ServerRules_AnnexOnce_GiftBitsAndLevel_CodeOnce_NameAndPictureChecked()
         {
             GameServer.Mail mail = player.mails[0];

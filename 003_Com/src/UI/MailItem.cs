@@ -155,7 +155,7 @@ namespace UI
 	                        {
 	                            // The frame sprite name carries the grade number, e.g. grade 4
 	                            // gives "UI_suipian_kuang_4".
-	                            spriteName = "UI_suipian_kuang_" + (int)ueqip.levelGrade;
+	                            spriteName = "UI_suipian_kuang_" + (int)ueqip.quality;
 	                        }
 	                        else if (ueqip.equipType == EquipmentType.SOUL_STONE)
 	                        {
@@ -166,7 +166,7 @@ namespace UI
 	                        }
 	                        else
 	                        {
-	                            spriteName = "UI_weapon_kuang_" + (int)ueqip.levelGrade;
+	                            spriteName = "UI_weapon_kuang_" + (int)ueqip.quality;
 	                        }
 
 	                        UISprite aaa = NGUITools.AddSprite(this.equipmentIcon.gameObject, EquipmentAtlas, spriteName);

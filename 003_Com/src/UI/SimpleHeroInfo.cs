@@ -23,6 +23,8 @@ namespace UI
         public int quality;
         public string frame;
         public bool isCanClick;
+        /// <summary>Shown as a bare icon: picture and frame only.</summary>
+        public bool issimple;
         /// <summary>As a tooltip tells it: the row it stands in, its level and its kind.</summary>
         public Battle.PositionType pos;
         public string level;

@@ -42,9 +42,11 @@ public class EventDelegate
 }
 
 /// <summary>Runs from 0 to 1 (PlayForward) or back to 0 (PlayReverse) over duration seconds, after delay,
-/// once enabled; then calls onFinished and disables itself.</summary>
+/// once enabled; then calls onFinished and disables itself, or with style Loop starts over.</summary>
 public abstract class UITweener : MonoBehaviour
 {
+    public enum Style { Once, Loop }
+    public Style style = Style.Once;
     public float delay;
     public float duration = 1f;
     public List<EventDelegate> onFinished = new List<EventDelegate>();
@@ -81,6 +83,7 @@ public abstract class UITweener : MonoBehaviour
         Sample(tweenFactor);
         if (run >= 1f)
         {
+            if (style == Style.Loop) { startTime += duration; return; }
             enabled = false;
             EventDelegate.Execute(onFinished);
         }
