@@ -54,6 +54,7 @@ namespace Host
             GameObject uiRoot = pages.gameObject;
             ScreenAdjust screenAdjust = uiRoot.AddComponent<ScreenAdjust>();
             uiRoot.AddComponent<LoginSDKCallBack>();
+            MakeTips();
 
             GameObject managerObject = new GameObject("ManagerController");
             managerObject.tag = "ManagerController";

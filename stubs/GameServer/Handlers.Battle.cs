@@ -21,7 +21,8 @@ namespace GameServer
 		/// <summary>Dict_Goods.Type of the sweep scroll.</summary>
 		const int SweepScrollType = 6;
 
-		readonly Random seeds = new Random();
+		/// <summary>Where the battles' seeds come from (a test may fix them).</summary>
+		public Random Seeds = new Random();
 
 		SCBeginBattle BeginBattle(Request request, CSBeginBattle ask)
 		{
@@ -41,9 +42,9 @@ namespace GameServer
 			player.power -= (cost + 5) / 6;
 			copy.exitNum++;
 			SCBeginBattle reply = new SCBeginBattle();
-			reply.battleRandomSeed = seeds.Next();
-			reply.displayRandomSeed = seeds.Next();
-			reply.seed = seeds.Next();
+			reply.battleRandomSeed = Seeds.Next();
+			reply.displayRandomSeed = Seeds.Next();
+			reply.seed = Seeds.Next();
 			foreach (Dictionary<string, object> row in Dict.Rows("SELECT GoodsId, HeroId, Source, CopyDropTypeId FROM Dict_Copy_Drop WHERE CId = $1 ORDER BY CDId", ask.copyId))
 			{
 				DictCopyDrop drop = new DictCopyDrop();
@@ -140,8 +141,8 @@ namespace GameServer
 			if (rival == null)
 				throw new Refusal("no rival at rank " + ask.rankNum);
 			SCArenaAttack reply = new SCArenaAttack();
-			reply.seed = seeds.Next();
-			reply.randomSeed = seeds.Next();
+			reply.seed = Seeds.Next();
+			reply.randomSeed = Seeds.Next();
 			reply.playerArenReport = new PlayerFightingObj();
 			foreach (Hero hero in rival.heroes)
 				reply.playerArenReport.heroInfos.Add(FightingHero(hero));

@@ -102,7 +102,10 @@ namespace GameServer
 				{
 					return;
 				}
-				Answer(context);
+				// A client that went away, or the server stopped while answering: nothing more to say.
+				try { Answer(context); }
+				catch (HttpListenerException) { }
+				catch (ObjectDisposedException) { return; }
 			}
 		}
 

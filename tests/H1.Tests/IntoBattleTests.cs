@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using Com.Cyvenex.H1.Communication;
+using Battle;
+using UI;
 using NetWork.Layer;
 using UnityEngine;
 using Xunit;
@@ -16,6 +19,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly GameServer.Player player;
+        readonly SCBeginGame begun;
 
         public IntoBattleTests()
         {
@@ -28,7 +32,7 @@ namespace H1.Tests
             server = GameServer.Server.Start(port);
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
             SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "kim", password = "pw", deviceKey = "d" });
-            Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
+            begun = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
             player = server.Data.Players[0];
             NetManager.instance.userId = player.pid;
         }
@@ -37,6 +41,7 @@ namespace H1.Tests
         {
             NetManager.ResetNet();
             server.Stop();
+            DataMessageTool.CleanAllHandler();
         }
 
         static bool Until(Func<bool> condition)
@@ -52,6 +57,92 @@ namespace H1.Tests
             NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
             Assert.True(Until(() => answered));
             return body;
+        }
+
+        class Runner : MonoBehaviour { }
+
+        /// <summary>
+        /// The first scene as the start makes it, and the player's game begun and loaded (as the
+        /// login leaves it); the page manager the town would open pages with.
+        /// </summary>
+        PageManager Play()
+        {
+            Application.persistentDataPath = DataLayerTests.Folder;
+            CacheManager.Clear();
+            DataMessageTool.CleanAllHandler();
+            Host.Scene.Build();
+            NetManager.instance.InitHttp("http://127.0.0.1:" + server.Port + "/");
+            NetManager.instance.userId = player.pid;
+            StaticData.ResetSdyncInit();
+            new GameObject("Init").AddComponent<Runner>().StartCoroutine(StaticData.AsycInitBaseData(begun));
+            Assert.True(Engine.FramesUntil(() => StaticData.sdyncInitStep == 0, 100));
+            return Host.Scene.Manager.pageManager;
+        }
+
+        static GameObject Find(string path) { return GameObject.Find(path); }
+
+        static void Click(string path)
+        {
+            GameObject go = GameObject.Find(path);
+            Assert.True(go != null, path);
+            Assert.True(UICamera.Click(go), path);
+        }
+
+        [Fact]
+        public void CopyFight_MapBeforeBattleTeamBeginBattleFightAndBack_StarsAndDropsShown()
+        {
+            // Copy 101 not yet passed; the server's seeds fixed, so the battle is the same each run.
+            begun.playerCopys.Find(c => c.BcId == 101).MaxScore = 0;
+            Copy(101).maxScore = 0;
+            server.Seeds = new System.Random(3);
+            PageManager pages = Play();
+            pages.OpenPage("SelectMap2", SelectMap.GetOptionDefault());
+            Engine.Frames(2);
+            Assert.NotNull(Find("SelectMap2/m_MapControl/CopyIndicate(Clone)"));
+            Click("SelectMap2/m_MapControl/101");
+            Engine.Frames(3);
+            // Chapter 1, copy 1: the last wave's enemy (the boss) and the copy's rewards.
+            Assert.Equal("1-1", Find("BattleBefore/UI/LBTitle").GetComponent<UILabel>().text);
+            Assert.Equal(1, Find("BattleBefore/UI/Hero").transform.childCount);
+            Assert.Equal(2, Find("BattleBefore/UI/Item").transform.childCount);
+            Click("BattleBefore/UI/fight");
+            Engine.Frames(2);
+            foreach (string hero in new[] { "1", "2", "3" })
+                Click("SelectHero/selectHeroUI/grid/" + hero);
+            Assert.Equal(3, Find("SelectHero/selectHeroUI/teamRoot").transform.childCount);
+            int power = player.power, scrolls = UIEquipment.GetEquipById(3001).haveCount;
+            Click("SelectHero/fight");
+            // The pages go (UIToBattle) once the server has begun the battle.
+            Assert.True(Until(() => Find("SelectHero") == null));
+            Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
+            Assert.Equal(power - 1, player.power);
+            Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
+
+            // Below level 2 the auto button only shows its tip; the player sends the team on after each wave.
+            Click("UI Root/BattleUI/mHUD/mAutoBtn");
+            BattleManager bm = Host.Scene.Manager.battleManager;
+            Assert.Equal(AutoState.NONE, bm.mUIMgr.mAutoBtn.mState);
+            Assert.True(Engine.FramesUntil(() =>
+            {
+                GameObject forward = Find("UI Root/BattleUI/mBackgroundForwardBtn");
+                if (forward != null) UICamera.Click(forward);
+                return bm.mActiveStateMask == BattleStateType.NONE && !bm.enabled;
+            }, 20000));
+            Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
+            int stars = int.Parse(bm.mUIMgr.mResultLabel.text.Substring(4));
+            Assert.Equal(stars, StaticData.dictCopyDataDic[101].maxScore);
+            Assert.Equal(scrolls + 1, UIEquipment.GetEquipById(3001).haveCount);
+
+            Host.Scene.Manager.BattleToUI(false);
+            Engine.Frames(2);
+            Assert.Equal(SceneType.UI, StaticData.loadScene);
+            Click("SelectHero/back");
+            Engine.Frames(3);
+            for (int i = 0; i < 3; i++)
+                Assert.Equal(i < stars, Find("BattleBefore/UI/UIStars" + i).GetComponent<UIToggle>().value);
+            Click("BattleBefore/back");
+            Engine.Frames(2);
+            Assert.True(Find("SelectMap2/m_MapControl/101/Signboard").activeSelf);
         }
 
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }

@@ -187,6 +187,7 @@ namespace UI
                 // Stage battles get them as separate fields.
                 StaticData.displayRandomSeed= data.randomSeed;
                 StaticData.seed= data.seed;
+                Battle.BattleRandom.Seed(StaticData.battleRandomSeed, StaticData.displayRandomSeed);
 
                 //对手英雄数据
                 PlayerFightingObj opponent= data.playerArenReport;
@@ -250,6 +251,7 @@ namespace UI
 				StaticData.battleRandomSeed= data.battleRandomSeed;
 				StaticData.displayRandomSeed= data.displayRandomSeed;
 				StaticData.seed= data.seed;
+				Battle.BattleRandom.Seed(StaticData.battleRandomSeed, StaticData.displayRandomSeed);
 				Debug.Log(string.Format("drop number: {0}", list.Count));
                 // The chosen hero ids are read again here, after the reply, so they must still
                 // match what was sent.
