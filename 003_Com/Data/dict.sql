@@ -97,13 +97,13 @@ INSERT INTO Dict_Goods VALUES (1001,1,0,999,'Iron Sword','icon_sword'),(1002,1,0
 INSERT INTO Dict_Goods_Quality VALUES (1001,1),(1002,2),(2001,1),(2002,1),(3001,1);
 INSERT INTO Dict_Goods_Prop VALUES (1,1001,1,-1,5,0,12,0),(2,1002,1,-1,6,0,15,0),(3,3001,1,-1,30,0,100,0);
 INSERT INTO Dict_Goods_Compound_Rule VALUES (1,1,2001,10),(2,1001,4001,5);
-INSERT INTO Dict_Big_Copy VALUES (1,1),(2,2),(3,3),(4,4);
+INSERT INTO Dict_Big_Copy VALUES (1,1),(2,2),(3,3),(4,4),(5,1);
 INSERT INTO Dict_Big_Copy_Limit VALUES (1,1,0,1,1);
-INSERT INTO Dict_Copy VALUES (101,1,'Forest Road',0,1,0,10,'copy_101',1,120,80,'The road out of town.',0,3,6),(102,1,'Old Bridge',0,2,0,10,'copy_102',2,260,140,'A bridge held by bandits.',0,3,6),(201,2,'Hill Fort',0,1,0,10,'copy_201',1,120,80,'A fort on the hill.',0,3,6),(301,3,'Dwarf Hall',42,1,0,3,'copy_301',1,0,0,'The dwarfs guard their hall.',0,3,6),(401,4,'Temple Gate',41,1,0,3,'copy_401',1,0,0,'The temple keeps its gate.',0,3,6);
+INSERT INTO Dict_Copy VALUES (101,1,'Forest Road',0,1,0,10,'copy_101',1,120,80,'The road out of town.',0,3,6),(102,1,'Old Bridge',0,2,0,10,'copy_102',2,260,140,'A bridge held by bandits.',0,3,6),(201,2,'Hill Fort',0,1,0,10,'copy_201',1,120,80,'A fort on the hill.',0,3,6),(301,3,'Dwarf Hall',42,1,0,3,'copy_301',1,0,0,'The dwarfs guard their hall.',0,3,6),(401,4,'Temple Gate',41,1,0,3,'copy_401',1,0,0,'The temple keeps its gate.',0,3,6),(501,5,'Forest Road (elite)',2,1,0,3,'copy_501',1,120,80,'The road out of town, held harder.',0,3,6);
 INSERT INTO Dict_Copy_Limit VALUES (1,101,0,1,0,1),(2,102,0,1,0,2),(3,102,3,0,101,1),(4,201,3,0,102,1);
-INSERT INTO Dict_Copy_Lev VALUES (1011,101,1,90,'shamo'),(1012,101,2,90,'shamo'),(1021,102,1,90,'shamo'),(3011,301,1,90,'shamo'),(4011,401,1,90,'shamo');
+INSERT INTO Dict_Copy_Lev VALUES (1011,101,1,90,'shamo'),(1012,101,2,90,'shamo'),(1021,102,1,90,'shamo'),(3011,301,1,90,'shamo'),(4011,401,1,90,'shamo'),(5011,501,1,90,'shamo');
 INSERT INTO Dict_Copy_Lev VALUES (100000,0,1,90,'wuding');
-INSERT INTO Dict_Copy_Enemy VALUES (1,1011,2,2,0,10,1),(2,1011,3,1,0,10,1),(3,1012,1,1,1,25,2),(4,1021,3,1,0,10,1),(5,3011,2,1,0,0,1),(6,4011,3,1,0,0,1);
+INSERT INTO Dict_Copy_Enemy VALUES (1,1011,2,2,0,10,1),(2,1011,3,1,0,10,1),(3,1012,1,1,1,25,2),(4,1021,3,1,0,10,1),(5,3011,2,1,0,0,1),(6,4011,3,1,0,0,1),(7,5011,2,1,0,10,1);
 INSERT INTO Dict_Copy_Enemy VALUES (100001,100000,1,1,0,0,1),(100002,100000,2,2,0,0,1),(100003,100000,3,3,0,0,1),(100004,100000,1,4,0,0,1),(100005,100000,2,5,0,0,1),(100006,100000,3,6,0,0,1),(100007,100000,1,7,1,0,1),(100008,100000,2,8,0,0,1),(100009,100000,3,9,0,0,1),(100010,100000,1,10,0,0,1);
 INSERT INTO Dict_Copy_Enemy_Skill_Level VALUES (1,1,201,1),(2,2,301,2),(3,1,202,1),(4,2,302,1),(5,3,101,1),(6,3,102,1),(7,4,301,1),(8,4,302,1);
 INSERT INTO Dict_Copy_Drop VALUES (1,101,1,1001,2,1,1,1),(2,101,2,3001,3,1,1,2),(3,102,4,1002,3,1,1,1);

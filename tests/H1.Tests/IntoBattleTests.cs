@@ -118,10 +118,20 @@ namespace H1.Tests
             Assert.Equal(power - 1, player.power);
             Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
 
-            // Below level 2 the auto button only shows its tip; the player sends the team on after each wave.
-            Click("UI Root/BattleUI/mHUD/mAutoBtn");
+            // Auto battle: below level 2 the button only shows its tip; from level 2 it goes auto, fast,
+            // off, auto. Whatever is left to the player: sending the team on after each wave.
             BattleManager bm = Host.Scene.Manager.battleManager;
+            Click("UI Root/BattleUI/mHUD/mAutoBtn");
             Assert.Equal(AutoState.NONE, bm.mUIMgr.mAutoBtn.mState);
+            Assert.True(bm.mUIMgr.mAutoBtn.connectTip.gameObject.activeSelf);
+            StaticData.userData.level = 2;
+            List<AutoState> states = new List<AutoState>();
+            for (int i = 0; i < 4; i++)
+            {
+                Click("UI Root/BattleUI/mHUD/mAutoBtn");
+                states.Add(bm.mUIMgr.mAutoBtn.mState);
+            }
+            Assert.Equal(new[] { AutoState.AUTO1, AutoState.AUTO2, AutoState.NONE, AutoState.AUTO1 }, states);
             Assert.True(Engine.FramesUntil(() =>
             {
                 GameObject forward = Find("UI Root/BattleUI/mBackgroundForwardBtn");
@@ -143,6 +153,100 @@ namespace H1.Tests
             Click("BattleBefore/back");
             Engine.Frames(2);
             Assert.True(Find("SelectMap2/m_MapControl/101/Signboard").activeSelf);
+        }
+
+        static string Text(string path) { return Find(path).GetComponent<UILabel>().text; }
+
+        [Fact]
+        public void BuyAttempts_WhenNoneAreLeftAtAnEliteCopy_ForTheReCostRulesRubies_NoMorePastTheVipLimit()
+        {
+            begun.playerCopys.Add(new InstPlayerCopy { BcId = 501, ExitNum = 3 });
+            player.copies.Add(new GameServer.Copy { copyId = 501, exitNum = 3 });
+            player.ruby = 100;
+            PageManager pages = Play();
+            int rubies = StaticData.userData.ruby;
+            pages.OpenPage("BattleBefore", BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.elite, 5, 501, true));
+            Engine.Frames(2);
+            Assert.Equal("0/3", Text("BattleBefore/UI/goCountLimit/LBLimitTime"));
+            Assert.NotNull(Find("BattleBefore/UI/goCountLimit/goOverLimitFlag"));
+            Click("BattleBefore/UI/fight");
+            Assert.Null(Find("SelectHero"));
+
+            Click("BattleBefore/UI/goCountLimit/reset");
+            Assert.StartsWith("Reset attempts for 20 rubies?", Text("content"));
+            Click("confirm");
+            Assert.True(Until(() => Text("BattleBefore/UI/goCountLimit/LBLimitTime") == "3/3"));
+            Assert.Equal(new[] { 80, 0 }, new[] { player.ruby, Copy(501).exitNum });
+            Assert.Equal(rubies - 20, StaticData.userData.ruby);
+
+            // Three more fights later: VIP 1 grants one reset a day.
+            StaticData.dictCopyDataDic[501].surplusExitNum = 3;
+            Click("BattleBefore/UI/goCountLimit/reset");
+            Assert.Equal("No resets left today.", Text("content"));
+        }
+
+        [Fact]
+        public void Sweep_AThreeStarCopyOnceForARubyWithoutScrolls_EachRunsGoodsListed()
+        {
+            PageManager pages = Play();
+            int rubies = player.ruby, stones = UIEquipment.GetEquipById(3001).haveCount;
+            pages.OpenPage("BattleBefore", BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.normal, 1, 101, true));
+            Engine.Frames(2);
+            Click("BattleBefore/UI/goSweep/sweepOnce");
+            Assert.Equal("Not enough sweep tickets.\nUse 1 ruby per sweep?", Text("content"));
+            Click("confirm");
+            Assert.True(Until(() => Find("SweepResult/results/0") != null));
+            Assert.Equal("Sweep 1: 1001 x1, 3001 x1", Text("SweepResult/results/0"));
+            Assert.Equal(rubies - 1, player.ruby);
+            Assert.Equal(stones + 1, UIEquipment.GetEquipById(3001).haveCount);
+            Assert.Equal(1, StaticData.dictCopyDataDic[101].surplusExitNum);
+        }
+
+        [Fact]
+        public void SpecialBattle_ThroughItsMachine_TheDwarfsHallsStagesThenItsTeamAndBattle()
+        {
+            PageManager pages = Play();
+            pages.OpenPage("SelectTaohua", SelectSpeBase.GetDefault());
+            Engine.Frames(2);
+            Assert.Null(Find("SelectTaohua/mBeforeUI"));
+            Click("SelectTaohua/FlashParent1");
+            Engine.Frames(2);
+            Assert.Equal("Attempts left: 3", Text("SelectTaohua/mBeforeUI/LBRemainning"));
+            Click("SelectTaohua/mBeforeUI/close");
+            Engine.Frames(2);
+            Assert.Null(Find("SelectTaohua/mBeforeUI"));
+            Click("SelectTaohua/FlashParent1");
+            Engine.Frames(2);
+            Click("SelectTaohua/mBeforeUI/301");
+            Engine.Frames(3);
+            Assert.Equal("The dwarfs guard their hall.", Text("BattleBefore/UI/LBStarDesc"));
+            Click("BattleBefore/UI/fight");
+            Engine.Frames(2);
+            Click("SelectHero/selectHeroUI/grid/1");
+            Click("SelectHero/fight");
+            Click("confirm");
+            Assert.True(Until(() => Find("SelectHero") == null));
+            Assert.Equal(CopyType.CAVERN, StaticData.battleLevelData.副本类型);
+            Assert.Equal(1, Copy(301).exitNum);
+        }
+
+        [Fact]
+        public void Arena_ThePvpEntryOfTheTeamChoice_FightsTheRivalsTeam()
+        {
+            PageManager pages = Play();
+            StaticData.arenaRank = 2;
+            pages.OpenPage("SelectHero", SelectHeroCtrl.GetOption((int)Com.Cyvenex.H1.DictEnum.DictClassEnum.PVP, 0));
+            Engine.Frames(2);
+            Click("SelectHero/selectHeroUI/grid/3");
+            Click("SelectHero/selectHeroUI/grid/1");
+            // The team stands front to rear whatever the order chosen in.
+            Assert.Equal(new List<int> { 1, 3 }, StaticData.pvpCamp);
+            Click("SelectHero/fight");
+            Assert.StartsWith("Team not full.", Text("content"));
+            Click("confirm");
+            Assert.True(Until(() => Find("SelectHero") == null));
+            Assert.Equal(CopyType.PVP, StaticData.battleLevelData.副本类型);
+            Assert.Equal(new List<int> { 1, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
         }
 
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
