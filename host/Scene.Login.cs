@@ -54,7 +54,6 @@ namespace Host
             GameObject uiRoot = pages.gameObject;
             ScreenAdjust screenAdjust = uiRoot.AddComponent<ScreenAdjust>();
             uiRoot.AddComponent<LoginSDKCallBack>();
-            MakeTips();
 
             GameObject managerObject = new GameObject("ManagerController");
             managerObject.tag = "ManagerController";

@@ -24,7 +24,7 @@ namespace UI
                 this.uiTexture.atlas = Atlas;
                         
             Init(_simpleHeroInfo.bg,_simpleHeroInfo.iconSpr);
-            // The star marks the lead hero.
+            // The star marks the lead hero (the boss).
             Star.SetActive(_simpleHeroInfo.isBoss);
             LBLocation.text = _simpleHeroInfo.pos.ToString();
             LBRank.text = _simpleHeroInfo.level;

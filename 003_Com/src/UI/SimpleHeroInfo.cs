@@ -16,10 +16,21 @@ namespace UI
         public int star;
         /// <summary>A skill shown in a hero's place (its icon is in the skill atlas).</summary>
         public bool skillHero;
-        /// <summary>Where the hero stands, its level and its kind, as its tooltip shows them.</summary>
+        /// <summary>As an icon shows it: its name, picture, quality and the frame of that quality;
+        /// isCanClick: a press on the icon shows the hero.</summary>
+        public string heroName;
+        public string icon;
+        public int quality;
+        public string frame;
+        public bool isCanClick;
+        /// <summary>As a tooltip tells it: the row it stands in, its level and its kind.</summary>
         public Battle.PositionType pos;
         public string level;
         public string professName;
+
+        public SimpleHeroInfo()
+        {
+        }
 
         public SimpleHeroInfo(DictCopyEnemy enemy)
         {
@@ -35,6 +46,7 @@ namespace UI
                 pos = hero.position;
                 professName = hero.att.ToString();
             }
+            level = enemy.Level.ToString();
         }
     }
 }

@@ -17,6 +17,9 @@ namespace UI
 
         public int m_nAdvanceLevel { get { return quality; } }
 
+        /// <summary>The frame of the hero's quality.</summary>
+        public string qualityFrame { get { return "UI_hero_kuang_" + quality; } }
+
         public int m_nMaxAdvanceLevel { get { return DictHeroQualityBlo.GetHeorQualityMax(); } }
 
         /// <summary>Every slot the hero's quality asks for is dressed.</summary>
@@ -85,7 +88,8 @@ namespace UI
             return uiSkill.ContainsKey(skillId) ? uiSkill[skillId] : null;
         }
 
-        /// <summary>Experience gained: the level follows the Dict_Level rows the total reaches.</summary>
+        /// <summary>Exp given to this hero (EXP pills, a GM grant): the level follows the Dict_Level rows
+        /// the total reaches.</summary>
         public void AddHeroExp(int exp)
         {
             experience += exp;

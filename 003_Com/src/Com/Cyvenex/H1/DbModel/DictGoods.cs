@@ -11,6 +11,8 @@ public class DictGoods
     private int maxStorage__;
     private string name__;
     private string icon__;
+    private int levelLimit__;
+    private int price__;
 
     public int GoodsId
     {
@@ -41,6 +43,18 @@ public class DictGoods
     {
         set { icon__ = value; }
         get { return icon__; }
+    }
+    /// <summary>The player level an equipment asks for; -1 for goods the field guide leaves out.</summary>
+    public int LevelLimit
+    {
+        set { levelLimit__ = value; }
+        get { return levelLimit__; }
+    }
+    /// <summary>What the goods sells for.</summary>
+    public int Price
+    {
+        set { price__ = value; }
+        get { return price__; }
     }
 }
 }
