@@ -20,7 +20,7 @@ public class CopyData
     public int copyRegion;     // 区域
     public int copyStatus;     // 状态 0-可用 1-不可用
     public int maxCount;         // 最大挑战次数
-	public int surplusExitNum;//剩余可挑战次数
+	public int surplusExitNum;//attempts used since the last reset (InstPlayerCopy.ExitNum)
 	public int booksConsume;//词条消耗数量
     public int maxScore;
     public int multiple;//打过的次数
