@@ -206,6 +206,12 @@ namespace H1.Tests
         public void SpecialBattle_ThroughItsMachine_TheDwarfsHallsStagesThenItsTeamAndBattle()
         {
             PageManager pages = Play();
+            // Main, stages, main again, exit (the page closes); then main, stages, a stage's team and battle.
+            pages.OpenPage("SelectTaohua", SelectSpeBase.GetDefault());
+            Engine.Frames(2);
+            Click("SelectTaohua/back");
+            Engine.Frames(2);
+            Assert.Null(Find("SelectTaohua"));
             pages.OpenPage("SelectTaohua", SelectSpeBase.GetDefault());
             Engine.Frames(2);
             Assert.Null(Find("SelectTaohua/mBeforeUI"));
