@@ -68,6 +68,11 @@ namespace Host
             manager.guideObject.SetActive(false);
             manager.cgLoadingObject = Child(uiRoot, "CGLoading", false);
 
+            // Transit, tagged: it holds the hero list and bag pages when they are open (none at the start).
+            GameObject transit = new GameObject("Transit");
+            transit.tag = "Transit";
+            transit.AddComponent<Transit>();
+
             GameObject login = (GameObject)Object.Instantiate(Resources.Load("UI/Login/LoginMain"));
             login.name = "LoginMain";
             login.transform.SetParent(uiRoot.transform, false);

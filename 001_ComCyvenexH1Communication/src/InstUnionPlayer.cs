@@ -69,6 +69,16 @@ namespace Com.Cyvenex.H1.Communication
       set { _Version = value; }
     }
 
+		private long _iam = default(long);
+    /// <summary>When the member last got worship (Java milliseconds).</summary>
+    [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name="iam", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(long))]
+    public long iam
+    {
+			get { return _iam; }
+      set { _iam = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

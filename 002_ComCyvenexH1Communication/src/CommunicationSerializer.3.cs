@@ -58,6 +58,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 41:
 					Write((CSAskBoxList)value, dest);
 					return;
+				case 42:
+					Write((CSAskExpeditionInfo)value, dest);
+					return;
 				case 43:
 					Write((CSAskLevGiftReward)value, dest);
 					return;
@@ -193,6 +196,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 311:
 					Write((InstPlayerUserGuide)value, dest);
 					return;
+				case 316:
+					Write((InstUnionPlayer)value, dest);
+					return;
 				case 319:
 					Write((JumpCopyResult)value, dest);
 					return;
@@ -201,6 +207,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 321:
 					Write((LevGiftReward)value, dest);
+					return;
+				case 332:
+					Write((NoUnionShow)value, dest);
 					return;
 				case 333:
 					Write((PlatformAccount)value, dest);
@@ -243,6 +252,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 350:
 					Write((SCAskBoxList)value, dest);
+					return;
+				case 351:
+					Write((SCAskExpeditionInfo)value, dest);
 					return;
 				case 352:
 					Write((SCAskLevGiftReward)value, dest);
@@ -361,6 +373,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 449:
 					Write((UnionReward)value, dest);
 					return;
+				case 450:
+					Write((UnionShow)value, dest);
+					return;
 			}
 		}
 
@@ -390,6 +405,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSArenaAttack)value, source);
 				case 41:
 					return Read((CSAskBoxList)value, source);
+				case 42:
+					return Read((CSAskExpeditionInfo)value, source);
 				case 43:
 					return Read((CSAskLevGiftReward)value, source);
 				case 45:
@@ -480,12 +497,16 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((InstPlayerTask)value, source);
 				case 311:
 					return Read((InstPlayerUserGuide)value, source);
+				case 316:
+					return Read((InstUnionPlayer)value, source);
 				case 319:
 					return Read((JumpCopyResult)value, source);
 				case 320:
 					return Read((LevGiftItem)value, source);
 				case 321:
 					return Read((LevGiftReward)value, source);
+				case 332:
+					return Read((NoUnionShow)value, source);
 				case 333:
 					return Read((PlatformAccount)value, source);
 				case 334:
@@ -514,6 +535,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCArenaAttack)value, source);
 				case 350:
 					return Read((SCAskBoxList)value, source);
+				case 351:
+					return Read((SCAskExpeditionInfo)value, source);
 				case 352:
 					return Read((SCAskLevGiftReward)value, source);
 				case 354:
@@ -592,6 +615,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((UnionInfo)value, source);
 				case 449:
 					return Read((UnionReward)value, source);
+				case 450:
+					return Read((UnionShow)value, source);
 			}
 			return null;
 		}

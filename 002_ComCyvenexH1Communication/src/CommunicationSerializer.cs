@@ -3329,46 +3329,6 @@ namespace Com.Cyvenex.H1.Communication
     }
 
     /// <summary>
-    /// Writes an SCAskUnionInfo, which has no fields of its own; exact type only, unknown fields
-    /// appended last.
-    /// </summary>
-    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo value, global::ProtoBuf.ProtoWriter writer)
-    {
-      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo), ((object) value).GetType());
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
-    }
-
-    /// <summary>
-    /// Reads an SCAskUnionInfo, mirroring Write: the object is created lazily, the last occurrence
-    /// of a field wins, unknown fields are kept, and the result is never null.
-    /// </summary>
-    private static global::Com.Cyvenex.H1.Communication.SCAskUnionInfo Read (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo value, global::ProtoBuf.ProtoReader reader)
-    {
-      int field;
-      while ((field = reader.ReadFieldHeader()) > 0)
-      {
-        switch (field)
-        {
-          default:
-          if (value == null)
-          {
-            value = new SCAskUnionInfo();
-            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-          }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
-          continue;
-        }
-      }
-      if (value == null)
-      {
-        value = new SCAskUnionInfo();
-        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
-      }
-      return value;
-    }
-
-    /// <summary>
     /// Writes a CSLeaveUnion, which has no fields of its own; exact type only, unknown fields
     /// appended last.
     /// </summary>
@@ -9012,6 +8972,492 @@ namespace Com.Cyvenex.H1.Communication
       if (value == null)
       {
         value = new SCChangeUserGuide();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskUnionInfo as fields 1 to 5: 1 myUnionPlayer (a nested InstUnionPlayer), 2
+    /// isHaveUion (int), 3 unionShow (a nested UnionShow), 4 noUnionShow (a nested NoUnionShow), 5
+    /// worshipStr (string). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo), ((object) value).GetType());
+      global::Com.Cyvenex.H1.Communication.InstUnionPlayer myUnionPlayer = value.myUnionPlayer;
+      if (myUnionPlayer != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken myUnionPlayerToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) myUnionPlayer, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(myUnionPlayer, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(myUnionPlayerToken, writer);
+      }
+      int isHaveUion = value.isHaveUion;
+      if (isHaveUion != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(isHaveUion, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.UnionShow unionShow = value.unionShow;
+      if (unionShow != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken unionShowToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) unionShow, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(unionShow, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(unionShowToken, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.NoUnionShow noUnionShow = value.noUnionShow;
+      if (noUnionShow != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken noUnionShowToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) noUnionShow, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(noUnionShow, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(noUnionShowToken, writer);
+      }
+      string worshipStr = value.worshipStr;
+      switch (worshipStr)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(worshipStr, writer);
+        break;
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskUnionInfo, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskUnionInfo Read (global::Com.Cyvenex.H1.Communication.SCAskUnionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken myUnionPlayerToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstUnionPlayer myUnionPlayer = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.myUnionPlayer, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(myUnionPlayerToken, reader);
+          if (myUnionPlayer != null)
+          {
+            value.myUnionPlayer = myUnionPlayer;
+            continue;
+          }
+          else
+            continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int isHaveUion = reader.ReadInt32();
+          value.isHaveUion = isHaveUion;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken unionShowToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.UnionShow unionShow = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.unionShow, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(unionShowToken, reader);
+          if (unionShow != null)
+          {
+            value.unionShow = unionShow;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken noUnionShowToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.NoUnionShow noUnionShow = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.noUnionShow, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(noUnionShowToken, reader);
+          if (noUnionShow != null)
+          {
+            value.noUnionShow = noUnionShow;
+            continue;
+          }
+          else
+            continue;
+          case 5:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string worshipStr = reader.ReadString();
+          if (worshipStr != null)
+          {
+            value.worshipStr = worshipStr;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskUnionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskUnionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstUnionPlayer as fields 1 to 8: 1 UPId (long), 2 PId (long), 3 UId (long), 4
+    /// URId (int), 5 JoinTime (long), 6 LeaveTime (long), 7 Version (string), 8 iam (long). A value
+    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstUnionPlayer value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstUnionPlayer))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstUnionPlayer), ((object) value).GetType());
+      long upId = value.UPId;
+      if (upId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(upId, writer);
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      long uId = value.UId;
+      if (uId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(uId, writer);
+      }
+      int urId = value.URId;
+      if (urId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(urId, writer);
+      }
+      long joinTime = value.JoinTime;
+      if (joinTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(joinTime, writer);
+      }
+      long leaveTime = value.LeaveTime;
+      if (leaveTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(leaveTime, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      long iam = value.iam;
+      if (iam != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(iam, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstUnionPlayer, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstUnionPlayer Read (global::Com.Cyvenex.H1.Communication.InstUnionPlayer value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long upId = reader.ReadInt64();
+          value.UPId = upId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long uId = reader.ReadInt64();
+          value.UId = uId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int urId = reader.ReadInt32();
+          value.URId = urId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long joinTime = reader.ReadInt64();
+          value.JoinTime = joinTime;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long leaveTime = reader.ReadInt64();
+          value.LeaveTime = leaveTime;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          case 8:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long iam = reader.ReadInt64();
+          value.iam = iam;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstUnionPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstUnionPlayer();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an UnionShow, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.UnionShow value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.UnionShow))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.UnionShow), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an UnionShow, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.UnionShow Read (global::Com.Cyvenex.H1.Communication.UnionShow value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new UnionShow();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new UnionShow();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a NoUnionShow, which has no fields of its own; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.NoUnionShow value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.NoUnionShow))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.NoUnionShow), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a NoUnionShow, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.NoUnionShow Read (global::Com.Cyvenex.H1.Communication.NoUnionShow value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new NoUnionShow();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new NoUnionShow();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSAskExpeditionInfo, which has no fields of its own; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskExpeditionInfo, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo Read (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskExpeditionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskExpeditionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskExpeditionInfo, which has no fields of its own; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskExpeditionInfo, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo Read (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new SCAskExpeditionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskExpeditionInfo();
         global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
       }
       return value;

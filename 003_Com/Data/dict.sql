@@ -121,7 +121,7 @@ INSERT INTO Dict_Task_Type VALUES (1,'Daily','DAILY');
 INSERT INTO Dict_Task VALUES (7,1,'Check in','0',1,0,1,'Check the rewards today.'),(8,1,'Win a battle','0',2,0,2,'Win one copy battle.');
 INSERT INTO Dict_Task_Target VALUES (1,7,0,0,1,1,'num'),(2,8,0,0,2,1,'num');
 INSERT INTO Dict_Task_Reward VALUES (1,7,1,0,0,1,100,'num'),(2,8,2,1,3001,0,1,'num');
-INSERT INTO Dict_Module VALUES (1,'Arena',10,0,10,0),(2,'Mine',15,0,15,0);
+INSERT INTO Dict_Module VALUES (1,'Arena',10,0,10,0),(2,'Mine',15,0,15,0),(3,'Campaign',1,0,1,0),(4,'Enchant',1,0,12,0),(5,'Guild',18,0,20,0),(6,'Hero Trial',15,0,18,0),(7,'Expedition',20,0,25,0),(8,'Tavern',1,0,1,0),(9,'Mail',1,0,1,0),(10,'Recharge',1,0,1,0),(11,'Shop',1,0,1,0),(12,'Goblin Shop',25,0,30,0),(13,'Black Market',35,0,40,0),(14,'Sign In',1,0,1,0),(15,'Time Campaign',5,0,8,0);
 INSERT INTO Dict_Prop VALUES (1,'STR'),(2,'AGI'),(3,'INT'),(4,'HP'),(5,'Attack'),(6,'Defense'),(7,'MagATK'),(8,'MagDEF'),(9,'PhyCrit'),(10,'MagCrit'),(11,'HPResotre'),(12,'EnergyResotre'),(13,'TreatUp');
 INSERT INTO Dict_Family_Name VALUES (1,'Iron'),(2,'Silver');
 INSERT INTO Dict_Frist_Name VALUES (1,'Wolves'),(2,'Hawks');

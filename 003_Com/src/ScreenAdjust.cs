@@ -48,6 +48,23 @@ public class ScreenAdjust : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The width the pages' 720-unit layouts are scaled to: the band's UI height.
+	/// </summary>
+	public static float STANDARD_WIDTH
+	{
+		get { return HEIGHT; }
+	}
+
+	/// <summary>
+	/// The town's operating area: the whole screen in UI units (the band's height, and the width
+	/// at the screen's shape).
+	/// </summary>
+	public static Vector2 TownBottomBar
+	{
+		get { return new Vector2(HEIGHT * (float)Screen.width / (float)Screen.height, HEIGHT); }
+	}
+
+	/// <summary>
 	/// Scales the root as NGUI's root does (2 / design height): the UI at its band's height, the
 	/// battle at the 720 it is laid out for.
 	/// </summary>

@@ -9,7 +9,7 @@ using Com.Cyvenex.H1.DictEnum;
 /// <summary>
 /// 贯穿游戏的静态数据
 /// </summary>
-public static class StaticData
+public static partial class StaticData
 {
     public static string server_img_url;
     public static UserData userData;

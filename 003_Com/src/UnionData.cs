@@ -17,6 +17,18 @@ public class UnionData
     /// VIP level from which worship with rubies opens.
     /// </summary>
     public int rubyWorShipNeedVIPLevel;
+    /// <summary>
+    /// When the player last got worship (the union answer's time).
+    /// </summary>
+    public System.DateTime WorshipGetTime;
+    /// <summary>
+    /// The money the worships of the day brought.
+    /// </summary>
+    public int totalWorship;
+    /// <summary>
+    /// The player has worshipped today.
+    /// </summary>
+    public bool isWorship;
 
     public static void AskMyUnionInfo(HttpHandler handler)
     {
@@ -26,6 +38,22 @@ public class UnionData
     public static void AskExitUnion(HttpHandler handler)
     {
         NetManager.instance.SendHttp((int)NetUrl.LeaveUnion, new CSLeaveUnion(), handler, true);
+    }
+
+    /// <summary>
+    /// The union answer for a player in a union.
+    /// </summary>
+    public void SetUnionData(UnionShow show)
+    {
+        hasUnion = true;
+    }
+
+    /// <summary>
+    /// The union answer for a player in none.
+    /// </summary>
+    public void SetUnionData(NoUnionShow show)
+    {
+        exitUnion();
     }
 
     public void exitUnion()

@@ -25,6 +25,9 @@ namespace GameServer
 			On<CSAskSignInPlayerInfo>(10118, AskSignInPlayerInfo);
 			// Town
 			On<CSGameState>(10014, GameState);
+			On<CSAskTaskList>(10116, AskTaskList);
+			On<CSAskUnionInfo>(10120, AskUnionInfo);
+			On<CSAskExpeditionInfo>(10130, AskExpeditionInfo);
 			// Heroes
 			On<CSAdvanceHero>(10020, AdvanceHero);
 			On<CSEvolvementHero>(10022, EvolvementHero);

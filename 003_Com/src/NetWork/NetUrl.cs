@@ -34,6 +34,7 @@ namespace NetWork.Layer
         AskTaskList = 10116,       // CSAskTaskList
         AskUnionInfo = 10120,      // CSAskUnionInfo
         LeaveUnion = 10122,        // CSLeaveUnion
+        AskExpeditionInfo = 10130, // CSAskExpeditionInfo
         UseActiveCode = 10156,     // CSUseActiveCode
         GameVersion = 10162,       // CSGameVersion
         AskLevGiftReward = 10198,  // CSAskLevGiftReward

@@ -178,9 +178,9 @@ namespace UI
 		public override void Init(int index, UIHero hero)
 		{
             HeroData = hero;
-            heroLevel = hero.VirtueLevel;
+            heroLevel = hero.level;
             heroinfo.Init(hero, true, true, false);
-            UIFrame.Init(hero.heroName, hero.frame, 0);
+            UIFrame.Init(hero.heroName, hero.quality, 0);
             InitExp();
 		}
 
@@ -235,7 +235,7 @@ namespace UI
 			AddHeroLevel=0;
             // NeedExp is read as the experience already held toward the next level.
             heroExec = HeroData.NeedExp;
-            levelUpExp = UIHero.GetLevelUpExp(HeroData.VirtueLevel);
+            levelUpExp = UIHero.GetLevelUpExp(HeroData.level);
             float percent = 1.0f;
             if (HeroData.NeedExpMax != 0)
                 percent = (float)heroExec / (float)levelUpExp;

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using NetWork.Layer;
-using Com.Cyvenex.H1.Bag;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.MessageBox;
 using Com.Cyvenex.H1.Blo;
@@ -303,8 +302,8 @@ namespace UI
                 // Deducts pills used, never letting the stored count drop below 0. mUsedExpPill is
                 // not reset here, only on open.
                 mEquipment.haveCount -= mUsedExpPill;
-                StaticData.equipList_Handle[mEquipment.mGoodsId].haveCount = Mathf.Max(mEquipment.haveCount, 0);
-				GameObject.Find("BagList").GetComponent<BagList>().RefreshCurrentItem();
+                StaticData.equipList_Handle[mEquipment.equipId].haveCount = Mathf.Max(mEquipment.haveCount, 0);
+				BagList.RefreshCurrentItem();
 				mSendData = null;
 				if(mIsClickClose)
                 {

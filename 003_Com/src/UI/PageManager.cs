@@ -52,6 +52,16 @@ namespace UI
 			}
 		}
 
+		/// <summary>The bag page when it is on the stack (hidden under the pages it opened), else null.</summary>
+		public Page BagList
+		{
+			get
+			{
+				foreach (Entry e in stack) if (e.name == "BagList") return e.page;
+				return null;
+			}
+		}
+
 		/// <summary>The mailbox page when it is on the stack (hidden under the letter it opened), else null.</summary>
 		public Page MailBox
 		{

@@ -54,7 +54,7 @@ namespace UI
             GuideManager.Instance.ActionGuide();
 
             RedPointDisplay.InquiryDisplayRedPoint();
-            UI.UITask.RefreshCurrentTask();
+            UI.UITask.AskTaskList(null);
 
             //主城最小操作区域
             UIPanel mtownbtnpanel = mPlayerUI.GetComponent<UIPanel>();
@@ -202,7 +202,7 @@ namespace UI
             }
 
             //屏蔽特定功能AppStore审核评价对象
-            if (AppStoreCtrl._isAuditingVersion == true)
+            if (AppStoreCtrl.IsAppStoreAudit == true)
             {
                 // Runs after the rules above, so in the audit build the lottery and mail buttons
                 // stay hidden whatever the flags say.
@@ -228,7 +228,7 @@ namespace UI
                 // With state 1, the player needs a non-zero VIP level that is at least the level
                 // looked up for the current day's entry, and that looked-up level must itself be
                 // above 0. A VIP 0 player therefore never qualifies in this state.
-                if (StaticData.userData.vipLevel != 0 && StaticData.userData.vipLevel >= Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.g_vipLevelList[StaticData.vipTotalList].DayVipTotal) && Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.g_vipLevelList[StaticData.vipTotalList].DayVipTotal) > 0)
+                if (StaticData.userData.vipLevel != 0 && StaticData.userData.vipLevel >= Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.sign[StaticData.signTimes].vipLevelId) && Com.Cyvenex.H1.Blo.DictVIPDataBlo.GetVIPLevelById(StaticData.sign[StaticData.signTimes].vipLevelId) > 0)
                 {
                     return true;
                 }
@@ -374,10 +374,10 @@ namespace UI
             // GuideType 3 and its linked copy is new or passed. A null entry, or any other type,
             // shows message 1256.
             Com.Cyvenex.H1.DbModel.DictUserGuideLimit limitData = Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetUserGuideLimit(2, 8);
-            if (limitData != null && limitData.GuideType == 3)
+            if (limitData != null && limitData.ClassId == 3)
             {
                 //获取第一关的数据
-                if (StaticData.dictCopyDataDic[limitData.mInvolveId].CopyType == SubCopyType.NORMAL_COPY_NEW || StaticData.dictCopyDataDic[limitData.mInvolveId].CopyType == SubCopyType.NORMAL_COPY_PASS)
+                if (StaticData.dictCopyDataDic[limitData.ObjId].subType == SubCopyType.NORMAL_COPY_NEW || StaticData.dictCopyDataDic[limitData.ObjId].subType == SubCopyType.NORMAL_COPY_PASS)
                 {
                     canOpenShop = true;
                 }
@@ -522,7 +522,7 @@ namespace UI
 
                 // The server sends a Java-style time, which is converted before it is stored as
                 // the worship time.
-                StaticData.unionData.WorshipGetTime = ServerTimerTool.Java2CSTime(myUnion.iam.Value);
+                StaticData.unionData.WorshipGetTime = ServerTimerTool.Java2CSTime(myUnion.iam);
 
                 // isHaveUion is compared with Convert.ToInt32(true), which is 1. Any other value
                 // takes the no-union data.
@@ -557,9 +557,9 @@ namespace UI
             Com.Cyvenex.H1.DbModel.DictModule myModule = StaticData.allSystemModule[12];
             //功能开启
             if (StaticData.isModuleOpen(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL3)
-                || (StaticData._mShopEachInfos.ContainsKey(15)
-                && StaticData._mShopEachInfos[15].remainedTime != null
-                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[15].remainedTime))
+                || (StaticData.shops.ContainsKey(15)
+                && StaticData.shops[15].下次刷新时间 != null
+                && ServerTimerTool.mgTimeNow < StaticData.shops[15].下次刷新时间))
             {
                 mPageManager.OpenPage("Shop_BlackMarket", ShopBase.GetOption(15));
             }
@@ -582,9 +582,9 @@ namespace UI
             Com.Cyvenex.H1.DbModel.DictModule myModule = StaticData.allSystemModule[11];
             //功能开启
             if (StaticData.isModuleOpen(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL2)
-                || (StaticData._mShopEachInfos.ContainsKey(14)
-                && StaticData._mShopEachInfos[14].remainedTime != null
-                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[14].remainedTime))
+                || (StaticData.shops.ContainsKey(14)
+                && StaticData.shops[14].下次刷新时间 != null
+                && ServerTimerTool.mgTimeNow < StaticData.shops[14].下次刷新时间))
             {
                 mPageManager.OpenPage("Shop_Goblin", ShopBase.GetOption(14));
             }
@@ -640,18 +640,18 @@ namespace UI
                         break;
                     case "qizhenge":
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL3) ||
-                                (StaticData._mShopEachInfos.ContainsKey(15)
-                                && StaticData._mShopEachInfos[15].remainedTime != null
-                                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[15].remainedTime));
+                                (StaticData.shops.ContainsKey(15)
+                                && StaticData.shops[15].下次刷新时间 != null
+                                && ServerTimerTool.mgTimeNow < StaticData.shops[15].下次刷新时间));
                         break;
                     case "shangdian":
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL1));
                         break;
                     case "shenmishangdian":
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.SHOP_LEVEL2) ||
-                                (StaticData._mShopEachInfos.ContainsKey(14)
-                                && StaticData._mShopEachInfos[14].remainedTime != null
-                                && ServerTimerTool.mgTimeNow < StaticData._mShopEachInfos[14].remainedTime));
+                                (StaticData.shops.ContainsKey(14)
+                                && StaticData.shops[14].下次刷新时间 != null
+                                && ServerTimerTool.mgTimeNow < StaticData.shops[14].下次刷新时间));
                         break;
                     case "taohuadao":
                         btn.SetActive(StaticData.isModuleShow(Com.Cyvenex.H1.DictEnum.DictModuleEnum.TIME_COPY));
@@ -686,7 +686,7 @@ namespace UI
         void SingaporeDoOpen()
         {
             // The mDugTime object shows only on the Singapore SDK, and never in the audit build.
-            if (SDKTools.SDKId == (int)SDKType.Singapore && AppStoreCtrl._isAuditingVersion == false)
+            if (SDKTools.platformId == (int)SDKType.Singapore && AppStoreCtrl.IsAppStoreAudit == false)
             {
                 mDugTime.SetActive(true);
             }
@@ -707,7 +707,7 @@ namespace UI
         //屏蔽当前界面特定功能模块
         void AppstoreAudit()
         {
-            if (AppStoreCtrl._isAuditingVersion == true)
+            if (AppStoreCtrl.IsAppStoreAudit == true)
             {
                 // Index 6 of mAllbtn is hidden in the audit build, so this depends on the
                 // inspector order.

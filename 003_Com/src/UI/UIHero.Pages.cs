@@ -88,6 +88,56 @@ namespace UI
             return uiSkill.ContainsKey(skillId) ? uiSkill[skillId] : null;
         }
 
+        /// <summary>The heroes the player has, by id.</summary>
+        public static Dictionary<int, UIHero> mUIHeroIdDic
+        {
+            get
+            {
+                Dictionary<int, UIHero> heroes = new Dictionary<int, UIHero>();
+                foreach (UIHero hero in StaticData.heroList_Handle)
+                    if (hero.isGain)
+                        heroes[hero.heroId] = hero;
+                return heroes;
+            }
+        }
+
+        /// <summary>The level heroes may reach at the player's level (Dict_Level's HeroLevelLimited).</summary>
+        public int VirtueLimitLevel { get { return DictHeroLevelDataBlo.GetHeroLevelLimitedByTeamLevel(StaticData.userData.level); } }
+
+        /// <summary>The highest level of Dict_Level.</summary>
+        public int MaxLevel
+        {
+            get
+            {
+                List<DictLevel> rows = DictHeroLevelDataBlo.GetAllHeroLevel();
+                return rows.Count == 0 ? 0 : rows[rows.Count - 1].LevelId;
+            }
+        }
+
+        /// <summary>The exp that takes a hero from level to the next; 0 at a level with no row.</summary>
+        public static int GetLevelUpExp(int level)
+        {
+            foreach (DictLevel row in DictHeroLevelDataBlo.GetAllHeroLevel())
+                if (row.LevelId == level)
+                    return row.NextLevelExp - row.LevelExp;
+            return 0;
+        }
+
+        /// <summary>The exp the hero has gained within its level.</summary>
+        public int NeedExp
+        {
+            get
+            {
+                foreach (DictLevel row in DictHeroLevelDataBlo.GetAllHeroLevel())
+                    if (row.LevelId == level)
+                        return experience - row.LevelExp;
+                return 0;
+            }
+        }
+
+        /// <summary>The exp of the hero's whole level.</summary>
+        public int NeedExpMax { get { return GetLevelUpExp(level); } }
+
         /// <summary>Exp given to this hero (EXP pills, a GM grant): the level follows the Dict_Level rows
         /// the total reaches.</summary>
         public void AddHeroExp(int exp)

@@ -42,5 +42,17 @@ public class DictModule
         set { openVipLevel__ = value; }
         get { return openVipLevel__; }
     }
+    /// <summary>
+    /// How the module opens: the VIP level it needs, else the player level.
+    /// </summary>
+    public string OpenMsg
+    {
+        get
+        {
+            if (OpenVipLevel.HasValue && OpenVipLevel.Value > 0)
+                return string.Format(LanguageTools.GetText(4121), OpenVipLevel.Value);
+            return string.Format(LanguageTools.GetText(4206), OpenLevel);
+        }
+    }
 }
 }

@@ -726,6 +726,7 @@ namespace Com.Cyvenex.H1.Communication.Model
                 JoinTime = a.JoinTime,
                 LeaveTime = a.LeaveTime,
                 Version = a.Version,
+                iam = a.iam,
             };
         }
 
