@@ -50,26 +50,26 @@ namespace UI
 
             // An awake hero compares the count with the soul-stone cost, other heroes with the
             // advance food cost; a count of 0 is shown in red.
-            if (UIHero.GetHeroById(m_nHeroId).m_bIsAwake)
+            if (UIHero.GetHeroById(m_nHeroId).isGain)
             {
                 if (kEquip.haveCount == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.Red) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
                 }
             }
             else
             {
                 if (kEquip.haveCount == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.RICH_TEXT_NORMAL_RED_20) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.Red) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nAdvanceFoodCost, RichTextColorData.RICH_TEXT_NORMAL_20);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
                 }
             }
 
@@ -107,21 +107,21 @@ namespace UI
             int i32CopyId = ob.GetComponent<CopyChooseItem>().GetCopyId();
 
             // Stages not yet unlocked show a hint instead of opening.
-            if (StaticData.dictCopyDataDic[i32CopyId].m_eDifficultType == SubCopyType.ELITE_COPY_UNOPEN || StaticData.dictCopyDataDic[i32CopyId].m_eDifficultType == SubCopyType.NORMAL_COPY_UNOPEN)
+            if (StaticData.dictCopyDataDic[i32CopyId].subType == SubCopyType.ELITE_COPY_UNOPEN || StaticData.dictCopyDataDic[i32CopyId].subType == SubCopyType.NORMAL_COPY_UNOPEN)
             {
                 BoxManager.CreatePopupTextBox(LanguageTools.GetText(4132));
                 return;
             }
 
             string PageName;
-            int i32ShowId = StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.m_nCapterId;
+            int i32ShowId = StaticData.dictCopyDataDic[i32CopyId].copyData.ChapterId;
 
             // Only elite and normal level stages can open the map; any other type is ignored.
-            if (StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.copyType == CopyType.ELITE)
+            if (StaticData.dictCopyDataDic[i32CopyId].copyData.type == Battle.CopyType.ELITE)
             {
                 PageName = SelectMap.GetOption(DictClassEnum.EliteCopy, i32ShowId, i32CopyId, false);
             }
-            else if (StaticData.dictCopyDataDic[i32CopyId].m_dictNormalCopy.copyType == CopyType.LEVEL)
+            else if (StaticData.dictCopyDataDic[i32CopyId].copyData.type == Battle.CopyType.LEVEL)
             {
                 PageName = SelectMap.GetOption(DictClassEnum.NormalCopy, i32ShowId, i32CopyId, false);
             }
