@@ -58,6 +58,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 41:
 					Write((CSAskBoxList)value, dest);
 					return;
+				case 42:
+					Write((CSAskExpeditionInfo)value, dest);
+					return;
 				case 43:
 					Write((CSAskLevGiftReward)value, dest);
 					return;
@@ -147,6 +150,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 232:
 					Write((DictSignInReward)value, dest);
+					return;
+				case 264:
+					Write((ExpeditionPlayerCopy)value, dest);
 					return;
 				case 267:
 					Write((GambleResult)value, dest);
@@ -243,6 +249,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 350:
 					Write((SCAskBoxList)value, dest);
+					return;
+				case 351:
+					Write((SCAskExpeditionInfo)value, dest);
 					return;
 				case 352:
 					Write((SCAskLevGiftReward)value, dest);
@@ -390,6 +399,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSArenaAttack)value, source);
 				case 41:
 					return Read((CSAskBoxList)value, source);
+				case 42:
+					return Read((CSAskExpeditionInfo)value, source);
 				case 43:
 					return Read((CSAskLevGiftReward)value, source);
 				case 45:
@@ -450,6 +461,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((DictCopyDrop)value, source);
 				case 232:
 					return Read((DictSignInReward)value, source);
+				case 264:
+					return Read((ExpeditionPlayerCopy)value, source);
 				case 267:
 					return Read((GambleResult)value, source);
 				case 269:
@@ -514,6 +527,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCArenaAttack)value, source);
 				case 350:
 					return Read((SCAskBoxList)value, source);
+				case 351:
+					return Read((SCAskExpeditionInfo)value, source);
 				case 352:
 					return Read((SCAskLevGiftReward)value, source);
 				case 354:

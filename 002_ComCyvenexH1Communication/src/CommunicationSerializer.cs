@@ -9016,5 +9016,291 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSAskExpeditionInfo, which has no fields of its own; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskExpeditionInfo, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo Read (global::Com.Cyvenex.H1.Communication.CSAskExpeditionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskExpeditionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskExpeditionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskExpeditionInfo as fields 1: 1 copys (repeated ExpeditionPlayerCopy). Each
+    /// list entry is its own field, in list order; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo), ((object) value).GetType());
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy> copys = value.copys;
+      if (copys != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy copysItem in copys)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken copysToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) copysItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(copysItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(copysToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskExpeditionInfo, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo Read (global::Com.Cyvenex.H1.Communication.SCAskExpeditionInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskExpeditionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy> copys = value.copys;
+          if (copys == null)
+          {
+            copys = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy>();
+          }
+          int copysField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken copysToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            copys.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(copysToken, reader);
+          }
+          while (reader.TryReadFieldHeader(copysField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskExpeditionInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskExpeditionInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an ExpeditionPlayerCopy as fields 1 to 7: 1 copyNum (int), 2 playerName (string), 3
+    /// headPhotoId (int), 4 strength (int), 5 isLock (bool), 6 winCount (int), 7 heroInfos
+    /// (repeated HeroInfo). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy), ((object) value).GetType());
+      int copyNum = value.copyNum;
+      if (copyNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(copyNum, writer);
+      }
+      string playerName = value.playerName;
+      switch (playerName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(playerName, writer);
+        break;
+      }
+      int headPhotoId = value.headPhotoId;
+      if (headPhotoId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(headPhotoId, writer);
+      }
+      int strength = value.strength;
+      if (strength != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(strength, writer);
+      }
+      bool isLock = value.isLock;
+      if (isLock)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isLock, writer);
+      }
+      int winCount = value.winCount;
+      if (winCount != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(winCount, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+      if (heroInfos != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.HeroInfo heroInfosItem in heroInfos)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) heroInfosItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(heroInfosItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(heroInfosToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an ExpeditionPlayerCopy, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy Read (global::Com.Cyvenex.H1.Communication.ExpeditionPlayerCopy value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int copyNum = reader.ReadInt32();
+          value.copyNum = copyNum;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string playerName = reader.ReadString();
+          if (playerName != null)
+          {
+            value.playerName = playerName;
+            continue;
+          }
+          else
+            continue;
+          case 3:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int headPhotoId = reader.ReadInt32();
+          value.headPhotoId = headPhotoId;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int strength = reader.ReadInt32();
+          value.strength = strength;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          bool isLock = reader.ReadBoolean();
+          value.isLock = isLock;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int winCount = reader.ReadInt32();
+          value.winCount = winCount;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo> heroInfos = value.heroInfos;
+          if (heroInfos == null)
+          {
+            heroInfos = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.HeroInfo>();
+          }
+          int heroInfosField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken heroInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            heroInfos.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.HeroInfo) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(heroInfosToken, reader);
+          }
+          while (reader.TryReadFieldHeader(heroInfosField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new ExpeditionPlayerCopy();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new ExpeditionPlayerCopy();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

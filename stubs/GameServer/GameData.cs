@@ -24,6 +24,8 @@ namespace GameServer
 		public PlayerState newPlayer = new PlayerState();
 		/// <summary>The arena's ladder: the rivals standing at its ranks.</summary>
 		public List<ArenaRival> arena = new List<ArenaRival>();
+		/// <summary>The expedition's stages, in order: the player holding each.</summary>
+		public List<ArenaRival> expedition = new List<ArenaRival>();
 
 		public readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account>();
 		public readonly List<Player> Players = new List<Player>();
@@ -118,6 +120,8 @@ namespace GameServer
 		public SignIn signIn = new SignIn();
 		/// <summary>How far the player is in each of the four guides.</summary>
 		public List<int> guideSteps = new List<int> { 0, 0, 0, 0 };
+		/// <summary>The expedition's stages won.</summary>
+		public int expeditionWins;
 	}
 
 	public class Player : PlayerState
@@ -132,6 +136,7 @@ namespace GameServer
 	{
 		public int rank;
 		public string nickName = "";
+		public int headPhotoId;
 		public List<Hero> heroes = new List<Hero>();
 	}
 

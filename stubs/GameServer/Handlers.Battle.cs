@@ -4,8 +4,9 @@
 // more than one run at a time as the VIP level grants), reset copy attempts (the
 // ruby cost of Dict_Copy_Re_Cost_Rule, as many resets a day as the VIP level grants), arena attack (a
 // team of the player's own heroes against the rival at a rank of the data file's ladder: the seeds and
-// the rival's team) and the guide's steps the before-battle pages send, computed from the player it
-// holds and the dictionary database.
+// the rival's team), the expedition's stages (the data file's, each open once the one before is won)
+// and the guide's steps the before-battle pages send, computed from the player it holds and the
+// dictionary database.
 using System;
 using System.Collections.Generic;
 using Com.Cyvenex.H1.Communication;
@@ -146,6 +147,30 @@ namespace GameServer
 			reply.playerArenReport = new PlayerFightingObj();
 			foreach (Hero hero in rival.heroes)
 				reply.playerArenReport.heroInfos.Add(FightingHero(hero));
+			return reply;
+		}
+
+		SCAskExpeditionInfo AskExpeditionInfo(Request request, CSAskExpeditionInfo ask)
+		{
+			Player player = PlayerOf(request);
+			SCAskExpeditionInfo reply = new SCAskExpeditionInfo();
+			for (int i = 0; i < Data.expedition.Count; i++)
+			{
+				ArenaRival holder = Data.expedition[i];
+				ExpeditionPlayerCopy copy = new ExpeditionPlayerCopy();
+				copy.copyNum = i + 1;
+				copy.playerName = holder.nickName;
+				copy.headPhotoId = holder.headPhotoId;
+				copy.isLock = i > player.expeditionWins;
+				copy.winCount = player.expeditionWins;
+				foreach (Hero hero in holder.heroes)
+				{
+					HeroInfo info = FightingHero(hero);
+					info.spareHP = 1f;
+					copy.heroInfos.Add(info);
+				}
+				reply.copys.Add(copy);
+			}
 			return reply;
 		}
 

@@ -48,6 +48,7 @@ namespace GameServer
 			On<CSResetCopyTimes>(10086, ResetCopyTimes);
 			On<CSArenaAttack>(10090, ArenaAttack);
 			On<CSChangeUserGuide>(10050, ChangeUserGuide);
+			On<CSAskExpeditionInfo>(10170, AskExpeditionInfo);
 		}
 	}
 }

@@ -255,6 +255,30 @@ namespace H1.Tests
             Assert.Equal(new List<int> { 1, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
         }
 
+        [Fact]
+        public void ExpeditionStage_TheServersStagesInTheStageWindow_ALockedOneCantBeFought()
+        {
+            Play();
+            StaticData.expeditionInfo = null;
+            ExpeditionInfo.AskExpeditionInfo();
+            Assert.True(Until(() => StaticData.expeditionInfo != null));
+            GameObject window = UnityEngine.Object.Instantiate(Resources.Load("UI/YuanZhengCopyInfoWindow")) as GameObject;
+            window.SetActive(false);
+            window.GetComponent<YuanZhengCopyInfoWindow>().Init(1);
+            window.SetActive(true);
+            Engine.Frames(1);
+            Assert.Equal(new[] { "Grey Wolf", "1/15", "head_default" }, new[] { Text("playerNameLabel"), Text("cityLabel"), Find("headIconSprite").GetComponent<UISprite>().spriteName });
+            Assert.Equal(1f, Find("listHeroHeadIcon0/hpProgressBar").GetComponent<UIProgressBar>().value);
+            Assert.NotNull(Find("combetButton"));
+
+            window.SetActive(false);
+            window.GetComponent<YuanZhengCopyInfoWindow>().Init(2);
+            window.SetActive(true);
+            Engine.Frames(1);
+            Assert.Equal("Red Fox", Text("playerNameLabel"));
+            Assert.Null(Find("combetButton"));
+        }
+
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
 
         [Fact]

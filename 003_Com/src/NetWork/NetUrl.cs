@@ -36,6 +36,7 @@ namespace NetWork.Layer
         LeaveUnion = 10122,        // CSLeaveUnion
         UseActiveCode = 10156,     // CSUseActiveCode
         GameVersion = 10162,       // CSGameVersion
+        AskExpeditionInfo = 10170, // CSAskExpeditionInfo
         AskLevGiftReward = 10198,  // CSAskLevGiftReward
         GetLevReward = 10200,      // CSGetLevReward
     }

@@ -13,5 +13,10 @@ namespace UI
         public ExpeditionEnemyHeroInfo(DictHero dictHero) : base(dictHero)
         {
         }
+
+        public bool isAlive
+        {
+            get { return currLife > 0; }
+        }
     }
 }

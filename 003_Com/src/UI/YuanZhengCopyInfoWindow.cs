@@ -50,7 +50,7 @@ namespace UI
         public void Refresh()
         {
             // The index must be a key in dictExpeditionCopyInfo, or the lookup throws.
-            ExpeditionCopyInfo expeditionCopyInfo = StaticData.ExpeditionInfo.dictExpeditionCopyInfo[dataIndex];
+            ExpeditionCopyInfo expeditionCopyInfo = StaticData.expeditionInfo.dictExpeditionCopyInfo[dataIndex];
             headIconSprite.spriteName = DictPlayerInfoBlo.GetHeadPhotoResourceNameByHPId(expeditionCopyInfo.headPhotoId);
             playerNameLabel.text = expeditionCopyInfo.playerName.ToString();
             strengthLabel.text = expeditionCopyInfo.strength;

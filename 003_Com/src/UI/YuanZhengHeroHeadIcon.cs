@@ -29,7 +29,7 @@ namespace UI
                 hpProgressBar.gameObject.SetActive(true);
                 beKilledObject.SetActive(false);
                 // curHp is read as a percent: 50 gives 0.5 on the bar.
-                hpProgressBar.value = uiHero.curHp / 100f;
+                hpProgressBar.value = uiHero.currLife / 100f;
             }
             else
             {
