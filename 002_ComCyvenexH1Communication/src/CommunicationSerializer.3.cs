@@ -151,6 +151,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 232:
 					Write((DictSignInReward)value, dest);
 					return;
+				case 264:
+					Write((ExpeditionPlayerCopy)value, dest);
+					return;
 				case 267:
 					Write((GambleResult)value, dest);
 					return;
@@ -467,6 +470,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((DictCopyDrop)value, source);
 				case 232:
 					return Read((DictSignInReward)value, source);
+				case 264:
+					return Read((ExpeditionPlayerCopy)value, source);
 				case 267:
 					return Read((GambleResult)value, source);
 				case 269:

@@ -35,11 +35,5 @@ namespace GameServer
 			return reply;
 		}
 
-		/// <summary>The expedition: the player's, with nothing of it kept here.</summary>
-		SCAskExpeditionInfo AskExpeditionInfo(Request request, CSAskExpeditionInfo ask)
-		{
-			PlayerOf(request);
-			return new SCAskExpeditionInfo();
-		}
 	}
 }

@@ -27,7 +27,6 @@ namespace GameServer
 			On<CSGameState>(10014, GameState);
 			On<CSAskTaskList>(10116, AskTaskList);
 			On<CSAskUnionInfo>(10120, AskUnionInfo);
-			On<CSAskExpeditionInfo>(10130, AskExpeditionInfo);
 			// Heroes
 			On<CSAdvanceHero>(10020, AdvanceHero);
 			On<CSEvolvementHero>(10022, EvolvementHero);
@@ -51,6 +50,7 @@ namespace GameServer
 			On<CSResetCopyTimes>(10086, ResetCopyTimes);
 			On<CSArenaAttack>(10090, ArenaAttack);
 			On<CSChangeUserGuide>(10050, ChangeUserGuide);
+			On<CSAskExpeditionInfo>(10170, AskExpeditionInfo);
 		}
 	}
 }

@@ -34,9 +34,9 @@ namespace NetWork.Layer
         AskTaskList = 10116,       // CSAskTaskList
         AskUnionInfo = 10120,      // CSAskUnionInfo
         LeaveUnion = 10122,        // CSLeaveUnion
-        AskExpeditionInfo = 10130, // CSAskExpeditionInfo
         UseActiveCode = 10156,     // CSUseActiveCode
         GameVersion = 10162,       // CSGameVersion
+        AskExpeditionInfo = 10170, // CSAskExpeditionInfo
         AskLevGiftReward = 10198,  // CSAskLevGiftReward
         GetLevReward = 10200,      // CSGetLevReward
     }
