@@ -104,19 +104,10 @@ namespace GameServer
 				{
 					return;
 				}
-				try
-				{
-					Answer(context);
-				}
-				catch (ObjectDisposedException)
-				{
-					// Stopped while answering: the answer is not sent.
-					return;
-				}
-				catch (HttpListenerException)
-				{
-					return;
-				}
+				// A client that went away, or the server stopped while answering: nothing more to say.
+				try { Answer(context); }
+				catch (HttpListenerException) { }
+				catch (ObjectDisposedException) { return; }
 			}
 		}
 

@@ -29,6 +29,8 @@ namespace H1.Tests
             SCBeginGame begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
             player = server.Data.Players[0];
             NetManager.instance.userId = player.pid;
+            Ask(10054, new CSChangePlayerName { randomName = "Ann" });
+            begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
 
             Application.persistentDataPath = DataLayerTests.Folder;
             CacheManager.Clear();
@@ -59,6 +61,59 @@ namespace H1.Tests
             NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
             Assert.True(Until(() => answered));
             return body;
+        }
+
+        [Fact]
+        public void TownShowsThePlayer_LockedModulesHiddenOrRefused_RedPointsFromTheServer()
+        {
+            Town town = (Town)pages.OpenPage("Town", string.Empty);
+            Engine.Frames(2);
+            Assert.Equal(new[] { "Ann", "1" }, new[] { town.mLabelPlayerName.text, town.mLabelPlayerLevel.text });
+            Assert.Equal(new[] { 1000, 50 }, new[] { StaticData.userData.gold, StaticData.userData.ruby });
+            Assert.Equal(new[] { player.money, player.ruby }, new[] { StaticData.userData.gold, StaticData.userData.ruby });
+            Assert.Equal(StaticData._playerInfo.Force, town.mFightValueSp.spriteName);
+            Assert.Null(town.JpPPbtn);
+
+            // Level 1: the arena (from 10) and the guild (from 18) are not shown; enchanting shows but opens at 12.
+            Assert.False(town.transform.Find("btns/huanshanlunjian").gameObject.activeSelf);
+            Assert.False(town.transform.Find("btns/menpai").gameObject.activeSelf);
+            UICamera.Click(town.transform.Find("btns/jinglian").gameObject);
+            Assert.Equal("Enchant is locked. Reach Lv 12", GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>().content.text);
+            BoxManager.CleanAllBox();
+
+            // The welcome mail: the server's red point, and the mail building's sprite follows the count.
+            Assert.True(Until(() => StaticData.isMainMailShow));
+            Assert.False(town.mMail.activeSelf);
+            Assert.True(Until(() => StaticData.signState == 0));
+            Engine.Frames(1);
+            Assert.True(town.mSignIn.activeSelf);
+
+            UICamera.Click(town.transform.Find("btns/jianghu").gameObject);
+            Assert.Equal("SelectMap2", pages.CurrentPage.pageName);
+        }
+
+        [Fact]
+        public void SoulStoneSources_TheStoneHeldOfTheCost_ACopyThatDropsItOpensOnTheMap()
+        {
+            Page page = pages.OpenPage("SoulStoneDetailWindow", string.Empty);
+            SoulStoneDetailWindow window = page.GetComponent<SoulStoneDetailWindow>();
+            window.Init(1);
+            Assert.Equal("hero_swordsman", window.HeroSkinLabel.GetComponent<UILabel>().text);
+            Assert.Equal("[000000]10 / 10[-]", window.m_goNumLabel.GetComponent<UILabel>().text);
+            Assert.Equal("Old Bridge", window.m_lstIcons[0].GetComponent<CopyChooseItem>().nameLabel.text);
+            Assert.False(window.m_lstIcons[1].activeSelf);
+
+            // Old Bridge is not open yet: a click says so; once open, it opens on the map.
+            UICamera.Click(window.m_lstIcons[0]);
+            Assert.Equal("SoulStoneDetailWindow", pages.CurrentPage.pageName);
+            Assert.Contains(GameObject.Find("UI Root").GetComponentsInChildren<UILabel>(), l => l.text == "This stage is not unlocked yet.");
+            StaticData.dictCopyDataDic[102].subType = SubCopyType.NORMAL_COPY_NEW;
+            UICamera.Click(window.m_lstIcons[0]);
+            Assert.Equal("SelectMap2", pages.CurrentPage.pageName);
+            Assert.Equal("Class=1&Chapter=1&Copy=102&Battle=0", pages.CurrentPage.creatParam);
+            pages.CurrentPage.Close();
+            UICamera.Click(page.transform.Find("confirm").gameObject);
+            Assert.Null(pages.CurrentPage);
         }
 
         [Fact]
