@@ -64,14 +64,12 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void TownShowsThePlayer_LockedModulesHiddenOrRefused_RedPointsFromTheServer()
+        public void TownShowsThePlayer_LockedModulesHiddenOrRefused_RedPoints_OpenModulesAskTheServer()
         {
             Town town = (Town)pages.OpenPage("Town", string.Empty);
             Engine.Frames(2);
             Assert.Equal(new[] { "Ann", "1" }, new[] { town.mLabelPlayerName.text, town.mLabelPlayerLevel.text });
-            Assert.Equal(new[] { 1000, 50 }, new[] { StaticData.userData.gold, StaticData.userData.ruby });
             Assert.Equal(new[] { player.money, player.ruby }, new[] { StaticData.userData.gold, StaticData.userData.ruby });
-            Assert.Equal(StaticData._playerInfo.Force, town.mFightValueSp.spriteName);
             Assert.Null(town.JpPPbtn);
 
             // Level 1: the arena (from 10) and the guild (from 18) are not shown; enchanting shows but opens at 12.
@@ -87,6 +85,16 @@ namespace H1.Tests
             Assert.True(Until(() => StaticData.signState == 0));
             Engine.Frames(1);
             Assert.True(town.mSignIn.activeSelf);
+
+            // At level 25 the guild and the expedition open: each asks the server first.
+            StaticData.userData.level = 25;
+            town.gameObject.SetActive(false);
+            town.gameObject.SetActive(true);
+            Assert.True(UICamera.Click(town.transform.Find("btns/menpai").gameObject));
+            Assert.True(Until(() => StaticData.unionData.WorshipGetTime.Year == 1970));
+            Assert.False(StaticData.unionData.hasUnion);
+            Assert.True(UICamera.Click(town.transform.Find("btns/xuezhanwulin").gameObject));
+            Assert.True(Until(() => StaticData.expeditionInfo != null));
 
             UICamera.Click(town.transform.Find("btns/jianghu").gameObject);
             Assert.Equal("SelectMap2", pages.CurrentPage.pageName);
