@@ -145,5 +145,19 @@ namespace H1.Tests
             Assert.Equal(new[] { 2, 3, 200, 3 }, new[] { hero.level, StaticData.equipList_Handle[3001].haveCount, player.heroes[0].levelExp, player.goods.Find(g => g.goodsId == 3001).num });
             Assert.True(Until(() => pages.CurrentPage == null));
         }
+
+        [Fact]
+        public void ExpPillsStopAtTheLevelHeroesMayReach_TheLastOfTheLevelTable()
+        {
+            StaticData.equipList_Handle[3001].haveCount = 10;
+            pages.OpenPage("DrinkExpWater", "id=3001");
+            ExpHeroListItem[] cells = null;
+            Assert.True(Until(() => (cells = pages.CurrentPage.GetComponentsInChildren<ExpHeroListItem>()).Length == 3));
+            ExpHeroListItem first = Array.Find(cells, c => c.HeroData.heroId == 1);
+            for (int i = 0; i < 8; i++) UICamera.Click(first.gameObject);
+            // 600 exp (six pills) reach level 3, the last of Dict_Level, below the player's limit of 10.
+            Assert.Equal(new[] { 6, 2, 300 }, new[] { first.CountNumber, first.AddHeroLevel, first.heroExec });
+            Assert.True(first.LevelFull.activeSelf);
+        }
     }
 }

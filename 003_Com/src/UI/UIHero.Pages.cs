@@ -101,8 +101,9 @@ namespace UI
             }
         }
 
-        /// <summary>The level heroes may reach at the player's level (Dict_Level's HeroLevelLimited).</summary>
-        public int VirtueLimitLevel { get { return DictHeroLevelDataBlo.GetHeroLevelLimitedByTeamLevel(StaticData.userData.level); } }
+        /// <summary>The level heroes may reach at the player's level (Dict_Level's HeroLevelLimited), at
+        /// most the highest level Dict_Level has.</summary>
+        public int VirtueLimitLevel { get { return System.Math.Min(DictHeroLevelDataBlo.GetHeroLevelLimitedByTeamLevel(StaticData.userData.level), MaxLevel); } }
 
         /// <summary>The highest level of Dict_Level.</summary>
         public int MaxLevel
