@@ -40,8 +40,8 @@ namespace Host
 
         /// <summary>
         /// Makes the first scene's objects and wires them as the scene would: the UI's and the
-        /// battle's parts (MakeUI, MakeBattle), then ManagerController pointed at them, the login
-        /// behind the splash, the debug panel, and on "UI Root" the screen's scaling and the SDK's
+        /// battle's parts (MakeUI, MakeBattle), then ManagerController pointed at them, Transit, the
+        /// login behind the splash, the debug panel, and on "UI Root" the screen's scaling and the SDK's
         /// answers.
         /// </summary>
         public static void Build()

@@ -169,6 +169,9 @@ namespace H1.Tests
             StaticData.userData.userguide.steps[0] = 1;
             Assert.True(Until(() => Scene.Login == null));
             Assert.Equal(SceneType.UI, StaticData.loadScene);
+            Assert.Equal("Town", UI.PageManager.GetInstance().CurrentPage.pageName);
+            Engine.Frames(2);
+            Assert.Contains("mLabelPlayerLevel  \"1\"", Program.Run("show"));
         }
 
         [Fact]

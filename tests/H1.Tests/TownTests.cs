@@ -29,6 +29,8 @@ namespace H1.Tests
             SCBeginGame begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
             player = server.Data.Players[0];
             NetManager.instance.userId = player.pid;
+            Ask(10054, new CSChangePlayerName { randomName = "Ann" });
+            begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.accountInfo.AccountId, accountKey = account.accountKey, zoneId = 1 });
 
             Application.persistentDataPath = DataLayerTests.Folder;
             CacheManager.Clear();
@@ -62,6 +64,67 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void TownShowsThePlayer_LockedModulesHiddenOrRefused_RedPoints_OpenModulesAskTheServer()
+        {
+            Town town = (Town)pages.OpenPage("Town", string.Empty);
+            Engine.Frames(2);
+            Assert.Equal(new[] { "Ann", "1" }, new[] { town.mLabelPlayerName.text, town.mLabelPlayerLevel.text });
+            Assert.Equal(new[] { player.money, player.ruby }, new[] { StaticData.userData.gold, StaticData.userData.ruby });
+            Assert.Null(town.JpPPbtn);
+
+            // Level 1: the arena (from 10) and the guild (from 18) are not shown; enchanting shows but opens at 12.
+            Assert.False(town.transform.Find("btns/huanshanlunjian").gameObject.activeSelf);
+            Assert.False(town.transform.Find("btns/menpai").gameObject.activeSelf);
+            UICamera.Click(town.transform.Find("btns/jinglian").gameObject);
+            Assert.Equal("Enchant is locked. Reach Lv 12", GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>().content.text);
+            BoxManager.CleanAllBox();
+
+            // The welcome mail: the server's red point, and the mail building's sprite follows the count.
+            Assert.True(Until(() => StaticData.isMainMailShow));
+            Assert.False(town.mMail.activeSelf);
+            Assert.True(Until(() => StaticData.signState == 0));
+            Engine.Frames(1);
+            Assert.True(town.mSignIn.activeSelf);
+
+            // At level 25 the guild and the expedition open: each asks the server first.
+            StaticData.userData.level = 25;
+            town.gameObject.SetActive(false);
+            town.gameObject.SetActive(true);
+            Assert.True(UICamera.Click(town.transform.Find("btns/menpai").gameObject));
+            Assert.True(Until(() => StaticData.unionData.WorshipGetTime.Year == 1970));
+            Assert.False(StaticData.unionData.hasUnion);
+            Assert.True(UICamera.Click(town.transform.Find("btns/xuezhanwulin").gameObject));
+            Assert.True(Until(() => StaticData.expeditionInfo != null));
+
+            UICamera.Click(town.transform.Find("btns/jianghu").gameObject);
+            Assert.Equal("SelectMap2", pages.CurrentPage.pageName);
+        }
+
+        [Fact]
+        public void SoulStoneSources_TheStoneHeldOfTheCost_ACopyThatDropsItOpensOnTheMap()
+        {
+            Page page = pages.OpenPage("SoulStoneDetailWindow", string.Empty);
+            SoulStoneDetailWindow window = page.GetComponent<SoulStoneDetailWindow>();
+            window.Init(1);
+            Assert.Equal("hero_swordsman", window.HeroSkinLabel.GetComponent<UILabel>().text);
+            Assert.Equal("[000000]10 / 10[-]", window.m_goNumLabel.GetComponent<UILabel>().text);
+            Assert.Equal("Old Bridge", window.m_lstIcons[0].GetComponent<CopyChooseItem>().nameLabel.text);
+            Assert.False(window.m_lstIcons[1].activeSelf);
+
+            // Old Bridge is not open yet: a click says so; once open, it opens on the map.
+            UICamera.Click(window.m_lstIcons[0]);
+            Assert.Equal("SoulStoneDetailWindow", pages.CurrentPage.pageName);
+            Assert.Contains(GameObject.Find("UI Root").GetComponentsInChildren<UILabel>(), l => l.text == "This stage is not unlocked yet.");
+            StaticData.dictCopyDataDic[102].subType = SubCopyType.NORMAL_COPY_NEW;
+            UICamera.Click(window.m_lstIcons[0]);
+            Assert.Equal("SelectMap2", pages.CurrentPage.pageName);
+            Assert.Equal("Class=1&Chapter=1&Copy=102&Battle=0", pages.CurrentPage.creatParam);
+            pages.CurrentPage.Close();
+            UICamera.Click(page.transform.Find("confirm").gameObject);
+            Assert.Null(pages.CurrentPage);
+        }
+
+        [Fact]
         public void ExpPills_ATapGivesTheHeroAPill_ClosingSendsThem_TheHeroGrowsOnBothSides()
         {
             pages.OpenPage("DrinkExpWater", "id=3001");
@@ -81,6 +144,20 @@ namespace H1.Tests
             Assert.True(Until(() => hero.experience == 200));
             Assert.Equal(new[] { 2, 3, 200, 3 }, new[] { hero.level, StaticData.equipList_Handle[3001].haveCount, player.heroes[0].levelExp, player.goods.Find(g => g.goodsId == 3001).num });
             Assert.True(Until(() => pages.CurrentPage == null));
+        }
+
+        [Fact]
+        public void ExpPillsStopAtTheLevelHeroesMayReach_TheLastOfTheLevelTable()
+        {
+            StaticData.equipList_Handle[3001].haveCount = 10;
+            pages.OpenPage("DrinkExpWater", "id=3001");
+            ExpHeroListItem[] cells = null;
+            Assert.True(Until(() => (cells = pages.CurrentPage.GetComponentsInChildren<ExpHeroListItem>()).Length == 3));
+            ExpHeroListItem first = Array.Find(cells, c => c.HeroData.heroId == 1);
+            for (int i = 0; i < 8; i++) UICamera.Click(first.gameObject);
+            // 600 exp (six pills) reach level 3, the last of Dict_Level, below the player's limit of 10.
+            Assert.Equal(new[] { 6, 2, 300 }, new[] { first.CountNumber, first.AddHeroLevel, first.heroExec });
+            Assert.True(first.LevelFull.activeSelf);
         }
     }
 }
