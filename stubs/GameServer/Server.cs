@@ -104,7 +104,19 @@ namespace GameServer
 				{
 					return;
 				}
-				Answer(context);
+				try
+				{
+					Answer(context);
+				}
+				catch (ObjectDisposedException)
+				{
+					// Stopped while answering: the response went with the listener.
+					return;
+				}
+				catch (HttpListenerException)
+				{
+					return;
+				}
 			}
 		}
 
