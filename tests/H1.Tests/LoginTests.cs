@@ -21,6 +21,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly string data;
+        readonly string dataBefore = Application.persistentDataPath;
 
         public LoginTests()
         {
@@ -39,8 +40,11 @@ namespace H1.Tests
             server.Stop();
             Engine.Clear();
             AndroidJavaObject.SignInUser = null;
+            AndroidJavaObject.Paid = false;
             SDKTools.ResetSdk();
             SDKTools.platformId = 0;
+            Application.persistentDataPath = dataBefore;
+            PlayerPrefs.Reload();
             try { Directory.Delete(data, true); } catch (IOException) { }
         }
 
@@ -179,6 +183,22 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void QuickLoginBeginsAsTheDevicesGuestAndTheNextStartDoesSoAgain()
+        {
+            Start();
+            Assert.True(Until(() => Shown("BtnQuick")));
+            Click("BtnQuick");
+            ToZoneScreen();
+            Begin();
+            string guest = "guest:" + SystemInfo.deviceUniqueIdentifier;
+            Assert.True(server.Data.Accounts.ContainsKey(guest));
+            Start();
+            ToZoneScreen();
+            Begin();
+            Assert.Single(server.Data.Players.FindAll(p => p.accountId == server.Data.Accounts[guest].id));
+        }
+
+        [Fact]
         public void LogOutReturnsToTheChoiceOfLoginAndForgetsTheStoredAccount()
         {
             Register("fay");
@@ -203,14 +223,19 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void CleanGameDataAndRestartBeginANewLogin()
+        public void RestartThroughTheSdkCleansTheGameDataAndBeginsANewLogin()
         {
-            Register("gus");
-            Begin();
-            Scene.Manager.AppAuditToLogin();
-            Assert.NotNull(Scene.Login);
+            Start();
+            SDKTools.platformId = 7;
+            AndroidJavaObject.SignInUser = "phone-user-2";
             ToZoneScreen();
             Begin();
+            Click("BtnReset");
+            Assert.NotNull(Scene.Login);
+            Assert.False(LoginManager.getInstance().m_IsGetServerList);
+            Assert.Equal(0, NetManager.instance.userId);
+            Assert.Equal(0, SDKTools.platformId);
+            Assert.True(Until(() => Shown("BtnAccount")));
         }
 
         [Fact]
@@ -224,6 +249,15 @@ namespace H1.Tests
             Assert.True(server.Data.Accounts.ContainsKey("7:phone-user-1"));
             Assert.Equal(server.Data.Accounts["7:phone-user-1"].id, LoginManager.getInstance().m_LoginAccountId);
             Begin();
+
+            // Billing answers unpaid: no order waits for the server's check.
+            SDKTools.Call("pay", "order-1");
+            Assert.Empty(SDKTools.waitForCheckOrderStrList);
+            // A paid order waits until the server confirms it; the stand-in server confirms none.
+            AndroidJavaObject.Paid = true;
+            SDKTools.Call("pay", "order-2");
+            Engine.Frames(30);
+            Assert.Equal(new[] { "order-2" }, SDKTools.waitForCheckOrderStrList);
         }
 
         [Theory]
