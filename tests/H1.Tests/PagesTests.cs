@@ -200,6 +200,11 @@ namespace H1.Tests
             day.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
             Assert.Equal("Exp Potionx4", day.m_labelActionContentVip.text);
             Assert.Equal("VIP 1 bonus", day.m_labelDayNum.text);
+            StaticData.userData.vipLevel = 0;
+            SignAskGet plain = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/SignAskGet"))).GetComponent<SignAskGet>();
+            plain.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
+            Assert.Equal("Exp Potionx2", plain.m_labelActionContentVip.text);
+            StaticData.userData.vipLevel = 1;
 
             StaticData.ResetSign();
             StaticData.AskTodaySignInfo();
