@@ -125,6 +125,10 @@ namespace H1.Tests
             Assert.Equal("50", page.AccountLabel.text);
             Assert.Equal("head_default", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
             Assert.False(page.UnionInfoPanel.activeSelf);
+            Assert.Equal("ui_sound_on", page.VolumeSprite.spriteName);
+            UICamera.Click(Child(page, "volume"));
+            Assert.Equal("ui_sound_off", page.VolumeSprite.spriteName);
+            Assert.False(Battle.AudioManager.Instance.bg_play);
 
             UICamera.Click(Child(page, "changeName"));
             UIInput input = page.ChangeNameWindow.GetComponentInChildren<UIInput>();
