@@ -125,6 +125,10 @@ namespace H1.Tests
             Assert.Equal("50", page.AccountLabel.text);
             Assert.Equal("head_default", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
             Assert.False(page.UnionInfoPanel.activeSelf);
+            Assert.Equal("ui_sound_on", page.VolumeSprite.spriteName);
+            UICamera.Click(Child(page, "volume"));
+            Assert.Equal("ui_sound_off", page.VolumeSprite.spriteName);
+            Assert.False(Battle.AudioManager.Instance.bg_play);
 
             UICamera.Click(Child(page, "changeName"));
             UIInput input = page.ChangeNameWindow.GetComponentInChildren<UIInput>();
@@ -200,6 +204,11 @@ namespace H1.Tests
             day.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
             Assert.Equal("Exp Potionx4", day.m_labelActionContentVip.text);
             Assert.Equal("VIP 1 bonus", day.m_labelDayNum.text);
+            StaticData.userData.vipLevel = 0;
+            SignAskGet plain = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/SignAskGet"))).GetComponent<SignAskGet>();
+            plain.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
+            Assert.Equal("Exp Potionx2", plain.m_labelActionContentVip.text);
+            StaticData.userData.vipLevel = 1;
 
             StaticData.ResetSign();
             StaticData.AskTodaySignInfo();
