@@ -330,7 +330,7 @@ namespace H1.Tests
 namespace H1.Tests
 {
     /// <summary>The rules the way into battle rests on, on the dictionary database built from dict.sql.</summary>
-    [Collection("data")]
+    [Collection("engine")]
     public class IntoBattleRuleTests
     {
         public IntoBattleRuleTests()
