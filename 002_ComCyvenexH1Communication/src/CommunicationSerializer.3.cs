@@ -64,6 +64,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 43:
 					Write((CSAskLevGiftReward)value, dest);
 					return;
+				case 44:
+					Write((CSAskPlayerMineralList)value, dest);
+					return;
 				case 45:
 					Write((CSAskReChargeList)value, dest);
 					return;
@@ -78,6 +81,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 53:
 					Write((CSAskZoneList)value, dest);
+					return;
+				case 55:
+					Write((CSBeginAttackMineral)value, dest);
 					return;
 				case 56:
 					Write((CSBeginBattle)value, dest);
@@ -99,6 +105,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 70:
 					Write((CSCheckSDK)value, dest);
+					return;
+				case 74:
+					Write((CSEndAttackMineral)value, dest);
 					return;
 				case 79:
 					Write((CSEvolvementHero)value, dest);
@@ -160,6 +169,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 269:
 					Write((HeroInfo)value, dest);
 					return;
+				case 275:
+					Write((InstAttackDeadHeroRecord)value, dest);
+					return;
 				case 283:
 					Write((InstGameConfig)value, dest);
 					return;
@@ -168,6 +180,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 285:
 					Write((InstHeroSkill)value, dest);
+					return;
+				case 287:
+					Write((InstMineralDefenderPlayer)value, dest);
 					return;
 				case 288:
 					Write((InstPlayer)value, dest);
@@ -210,6 +225,12 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 321:
 					Write((LevGiftReward)value, dest);
+					return;
+				case 328:
+					Write((MineralDefender)value, dest);
+					return;
+				case 331:
+					Write((MineralInfo)value, dest);
 					return;
 				case 332:
 					Write((NoUnionShow)value, dest);
@@ -262,6 +283,9 @@ namespace Com.Cyvenex.H1.Communication
 				case 352:
 					Write((SCAskLevGiftReward)value, dest);
 					return;
+				case 353:
+					Write((SCAskPlayerMineralList)value, dest);
+					return;
 				case 354:
 					Write((SCAskReChargeList)value, dest);
 					return;
@@ -279,6 +303,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 362:
 					Write((SCAskZoneList)value, dest);
+					return;
+				case 364:
+					Write((SCBeginAttackMineral)value, dest);
 					return;
 				case 365:
 					Write((SCBeginBattle)value, dest);
@@ -300,6 +327,9 @@ namespace Com.Cyvenex.H1.Communication
 					return;
 				case 379:
 					Write((SCCheckSDK)value, dest);
+					return;
+				case 383:
+					Write((SCEndAttackMineral)value, dest);
 					return;
 				case 388:
 					Write((SCEvolvementHero)value, dest);
@@ -412,6 +442,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskExpeditionInfo)value, source);
 				case 43:
 					return Read((CSAskLevGiftReward)value, source);
+				case 44:
+					return Read((CSAskPlayerMineralList)value, source);
 				case 45:
 					return Read((CSAskReChargeList)value, source);
 				case 49:
@@ -422,6 +454,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSAskUnionInfo)value, source);
 				case 53:
 					return Read((CSAskZoneList)value, source);
+				case 55:
+					return Read((CSBeginAttackMineral)value, source);
 				case 56:
 					return Read((CSBeginBattle)value, source);
 				case 57:
@@ -436,6 +470,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((CSCheckOrder)value, source);
 				case 70:
 					return Read((CSCheckSDK)value, source);
+				case 74:
+					return Read((CSEndAttackMineral)value, source);
 				case 79:
 					return Read((CSEvolvementHero)value, source);
 				case 83:
@@ -476,12 +512,16 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((GambleResult)value, source);
 				case 269:
 					return Read((HeroInfo)value, source);
+				case 275:
+					return Read((InstAttackDeadHeroRecord)value, source);
 				case 283:
 					return Read((InstGameConfig)value, source);
 				case 284:
 					return Read((InstHeroEquip)value, source);
 				case 285:
 					return Read((InstHeroSkill)value, source);
+				case 287:
+					return Read((InstMineralDefenderPlayer)value, source);
 				case 288:
 					return Read((InstPlayer)value, source);
 				case 295:
@@ -510,6 +550,10 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((LevGiftItem)value, source);
 				case 321:
 					return Read((LevGiftReward)value, source);
+				case 328:
+					return Read((MineralDefender)value, source);
+				case 331:
+					return Read((MineralInfo)value, source);
 				case 332:
 					return Read((NoUnionShow)value, source);
 				case 333:
@@ -544,6 +588,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskExpeditionInfo)value, source);
 				case 352:
 					return Read((SCAskLevGiftReward)value, source);
+				case 353:
+					return Read((SCAskPlayerMineralList)value, source);
 				case 354:
 					return Read((SCAskReChargeList)value, source);
 				case 357:
@@ -556,6 +602,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCAskUnionInfo)value, source);
 				case 362:
 					return Read((SCAskZoneList)value, source);
+				case 364:
+					return Read((SCBeginAttackMineral)value, source);
 				case 365:
 					return Read((SCBeginBattle)value, source);
 				case 366:
@@ -570,6 +618,8 @@ namespace Com.Cyvenex.H1.Communication
 					return Read((SCCheckOrder)value, source);
 				case 379:
 					return Read((SCCheckSDK)value, source);
+				case 383:
+					return Read((SCEndAttackMineral)value, source);
 				case 388:
 					return Read((SCEvolvementHero)value, source);
 				case 392:

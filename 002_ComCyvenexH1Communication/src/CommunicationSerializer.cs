@@ -9693,5 +9693,1093 @@ namespace Com.Cyvenex.H1.Communication
       }
       return value;
     }
+
+    /// <summary>
+    /// Writes a CSAskPlayerMineralList, which has no fields of its own; exact type only, unknown
+    /// fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSAskPlayerMineralList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSAskPlayerMineralList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSAskPlayerMineralList), ((object) value).GetType());
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSAskPlayerMineralList, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSAskPlayerMineralList Read (global::Com.Cyvenex.H1.Communication.CSAskPlayerMineralList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          default:
+          if (value == null)
+          {
+            value = new CSAskPlayerMineralList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSAskPlayerMineralList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCAskPlayerMineralList as fields 1 to 3: 1 hasDefendPower (int), 2 mineralInfos
+    /// (repeated MineralInfo), 3 playerDeadInfo (repeated InstAttackDeadHeroRecord). A value equal
+    /// to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCAskPlayerMineralList value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCAskPlayerMineralList))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCAskPlayerMineralList), ((object) value).GetType());
+      int hasDefendPower = value.hasDefendPower;
+      if (hasDefendPower != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(hasDefendPower, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.MineralInfo> mineralInfos = value.mineralInfos;
+      if (mineralInfos != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.MineralInfo mineralInfosItem in mineralInfos)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken mineralInfosToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) mineralInfosItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(mineralInfosItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(mineralInfosToken, writer);
+        }
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord> playerDeadInfo = value.playerDeadInfo;
+      if (playerDeadInfo != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord playerDeadInfoItem in playerDeadInfo)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken playerDeadInfoToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) playerDeadInfoItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(playerDeadInfoItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(playerDeadInfoToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCAskPlayerMineralList, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCAskPlayerMineralList Read (global::Com.Cyvenex.H1.Communication.SCAskPlayerMineralList value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCAskPlayerMineralList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int hasDefendPower = reader.ReadInt32();
+          value.hasDefendPower = hasDefendPower;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCAskPlayerMineralList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.MineralInfo> mineralInfos = value.mineralInfos;
+          if (mineralInfos == null)
+          {
+            mineralInfos = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.MineralInfo>();
+          }
+          int mineralInfosField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken mineralInfosToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            mineralInfos.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.MineralInfo) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(mineralInfosToken, reader);
+          }
+          while (reader.TryReadFieldHeader(mineralInfosField));
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new SCAskPlayerMineralList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord> playerDeadInfo = value.playerDeadInfo;
+          if (playerDeadInfo == null)
+          {
+            playerDeadInfo = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord>();
+          }
+          int playerDeadInfoField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken playerDeadInfoToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            playerDeadInfo.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(playerDeadInfoToken, reader);
+          }
+          while (reader.TryReadFieldHeader(playerDeadInfoField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCAskPlayerMineralList();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCAskPlayerMineralList();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSBeginAttackMineral as fields 1 to 3: 1 PMId (long), 2 MNum (int), 3 heroIds
+    /// (repeated int). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSBeginAttackMineral value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSBeginAttackMineral))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSBeginAttackMineral), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      int mNum = value.MNum;
+      if (mNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mNum, writer);
+      }
+      global::System.Collections.Generic.List<int> heroIds = value.heroIds;
+      if (heroIds != null)
+      {
+        foreach (int heroIdsItem in heroIds)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteInt32(heroIdsItem, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSBeginAttackMineral, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, list entries are appended, unknown fields are kept, and the
+    /// result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSBeginAttackMineral Read (global::Com.Cyvenex.H1.Communication.CSBeginAttackMineral value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int mNum = reader.ReadInt32();
+          value.MNum = mNum;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<int> heroIds = value.heroIds;
+          if (heroIds == null)
+          {
+            heroIds = new global::System.Collections.Generic.List<int>();
+          }
+          if (reader.WireType == global::ProtoBuf.WireType.String)
+          {
+            global::ProtoBuf.SubItemToken heroIdsToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
+              heroIds.Add(reader.ReadInt32());
+            global::ProtoBuf.ProtoReader.EndSubItem(heroIdsToken, reader);
+            continue;
+          }
+          int heroIdsField = reader.FieldNumber;
+          do
+          {
+            heroIds.Add(reader.ReadInt32());
+          }
+          while (reader.TryReadFieldHeader(heroIdsField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSBeginAttackMineral();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCBeginAttackMineral as fields 1 to 2: 1 seed (int), 2 randomSeed (int). A value
+    /// equal to its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type
+    /// only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCBeginAttackMineral value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCBeginAttackMineral))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCBeginAttackMineral), ((object) value).GetType());
+      int seed = value.seed;
+      if (seed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+      }
+      int randomSeed = value.randomSeed;
+      if (randomSeed != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCBeginAttackMineral, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCBeginAttackMineral Read (global::Com.Cyvenex.H1.Communication.SCBeginAttackMineral value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int seed = reader.ReadInt32();
+          value.seed = seed;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new SCBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int randomSeed = reader.ReadInt32();
+          value.randomSeed = randomSeed;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCBeginAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCBeginAttackMineral();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a CSEndAttackMineral as fields 1 to 3: 1 PMId (long), 2 MNum (int), 3 isWin (bool). A
+    /// value equal to its default (0, false, null, or the declared [DefaultValue]) is omitted;
+    /// exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.CSEndAttackMineral value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.CSEndAttackMineral))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.CSEndAttackMineral), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      int mNum = value.MNum;
+      if (mNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mNum, writer);
+      }
+      bool isWin = value.isWin;
+      if (isWin)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(isWin, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a CSEndAttackMineral, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.CSEndAttackMineral Read (global::Com.Cyvenex.H1.Communication.CSEndAttackMineral value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new CSEndAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new CSEndAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int mNum = reader.ReadInt32();
+          value.MNum = mNum;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new CSEndAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          bool isWin = reader.ReadBoolean();
+          value.isWin = isWin;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new CSEndAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new CSEndAttackMineral();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an SCEndAttackMineral as fields 1: 1 PMId (long). A value equal to its default (0,
+    /// false, null, or the declared [DefaultValue]) is omitted; exact type only, unknown fields
+    /// appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.SCEndAttackMineral value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.SCEndAttackMineral))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.SCEndAttackMineral), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an SCEndAttackMineral, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.SCEndAttackMineral Read (global::Com.Cyvenex.H1.Communication.SCEndAttackMineral value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new SCEndAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new SCEndAttackMineral();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new SCEndAttackMineral();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a MineralInfo as fields 1 to 6: 1 PMId (long), 2 MId (int), 3 Type (int), 4
+    /// alreadyProduct (int), 5 cd (int), 6 defenders (repeated MineralDefender). A value equal to
+    /// its default (0, false, null, or the declared [DefaultValue]) is omitted; exact type only,
+    /// unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.MineralInfo value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.MineralInfo))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.MineralInfo), ((object) value).GetType());
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      int mId = value.MId;
+      if (mId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mId, writer);
+      }
+      int type = value.Type;
+      if (type != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
+      }
+      int alreadyProduct = value.alreadyProduct;
+      if (alreadyProduct != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(alreadyProduct, writer);
+      }
+      int cd = value.cd;
+      if (cd != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cd, writer);
+      }
+      global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.MineralDefender> defenders = value.defenders;
+      if (defenders != null)
+      {
+        foreach (global::Com.Cyvenex.H1.Communication.MineralDefender defendersItem in defenders)
+        {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken defendersToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) defendersItem, writer);
+          global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(defendersItem, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(defendersToken, writer);
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a MineralInfo, mirroring Write: the object is created lazily, the last occurrence of a
+    /// field wins, list entries are appended, unknown fields are kept, and the result is never
+    /// null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.MineralInfo Read (global::Com.Cyvenex.H1.Communication.MineralInfo value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int mId = reader.ReadInt32();
+          value.MId = mId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int type = reader.ReadInt32();
+          value.Type = type;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int alreadyProduct = reader.ReadInt32();
+          value.alreadyProduct = alreadyProduct;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int cd = reader.ReadInt32();
+          value.cd = cd;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.MineralDefender> defenders = value.defenders;
+          if (defenders == null)
+          {
+            defenders = new global::System.Collections.Generic.List<global::Com.Cyvenex.H1.Communication.MineralDefender>();
+          }
+          int defendersField = reader.FieldNumber;
+          do
+          {
+            global::ProtoBuf.SubItemToken defendersToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+            defenders.Add(global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read((global::Com.Cyvenex.H1.Communication.MineralDefender) null, reader));
+            global::ProtoBuf.ProtoReader.EndSubItem(defendersToken, reader);
+          }
+          while (reader.TryReadFieldHeader(defendersField));
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new MineralInfo();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new MineralInfo();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstAttackDeadHeroRecord as fields 1 to 3: 1 HeroId (int), 2 CurrentHp (float), 3
+    /// CurrentMp (float). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord), ((object) value).GetType());
+      int heroId = value.HeroId;
+      if (heroId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroId, writer);
+      }
+      float currentHp = value.CurrentHp;
+      if ((double) currentHp != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(currentHp, writer);
+      }
+      float currentMp = value.CurrentMp;
+      if ((double) currentMp != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(currentMp, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstAttackDeadHeroRecord, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord Read (global::Com.Cyvenex.H1.Communication.InstAttackDeadHeroRecord value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstAttackDeadHeroRecord();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroId = reader.ReadInt32();
+          value.HeroId = heroId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstAttackDeadHeroRecord();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float currentHp = reader.ReadSingle();
+          value.CurrentHp = currentHp;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstAttackDeadHeroRecord();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float currentMp = reader.ReadSingle();
+          value.CurrentMp = currentMp;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstAttackDeadHeroRecord();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstAttackDeadHeroRecord();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes a MineralDefender as fields 1 to 8: 1 heroIcon (int), 2 playerLev (int), 3 playerName
+    /// (string), 4 fromGuild (string), 5 alreadyProductNum (float), 6 myProductSpeed (float), 7
+    /// defenderFightObj (a nested PlayerFightingObj), 8 defenders (a nested
+    /// InstMineralDefenderPlayer). A value equal to its default (0, false, null, or the declared
+    /// [DefaultValue]) is omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.MineralDefender value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.MineralDefender))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.MineralDefender), ((object) value).GetType());
+      int heroIcon = value.heroIcon;
+      if (heroIcon != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(heroIcon, writer);
+      }
+      int playerLev = value.playerLev;
+      if (playerLev != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(playerLev, writer);
+      }
+      string playerName = value.playerName;
+      switch (playerName)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(playerName, writer);
+        break;
+      }
+      string fromGuild = value.fromGuild;
+      switch (fromGuild)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(fromGuild, writer);
+        break;
+      }
+      float alreadyProductNum = value.alreadyProductNum;
+      if ((double) alreadyProductNum != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(alreadyProductNum, writer);
+      }
+      float myProductSpeed = value.myProductSpeed;
+      if ((double) myProductSpeed != 0.0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
+        global::ProtoBuf.ProtoWriter.WriteSingle(myProductSpeed, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.PlayerFightingObj defenderFightObj = value.defenderFightObj;
+      if (defenderFightObj != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken defenderFightObjToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) defenderFightObj, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(defenderFightObj, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(defenderFightObjToken, writer);
+      }
+      global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer defenders = value.defenders;
+      if (defenders != null)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken defendersToken = global::ProtoBuf.ProtoWriter.StartSubItem((object) defenders, writer);
+        global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Write(defenders, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(defendersToken, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads a MineralDefender, mirroring Write: the object is created lazily, the last occurrence
+    /// of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.MineralDefender Read (global::Com.Cyvenex.H1.Communication.MineralDefender value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int heroIcon = reader.ReadInt32();
+          value.heroIcon = heroIcon;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int playerLev = reader.ReadInt32();
+          value.playerLev = playerLev;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string playerName = reader.ReadString();
+          if (playerName != null)
+          {
+            value.playerName = playerName;
+            continue;
+          }
+          else
+            continue;
+          case 4:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string fromGuild = reader.ReadString();
+          if (fromGuild != null)
+          {
+            value.fromGuild = fromGuild;
+            continue;
+          }
+          else
+            continue;
+          case 5:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float alreadyProductNum = reader.ReadSingle();
+          value.alreadyProductNum = alreadyProductNum;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          float myProductSpeed = reader.ReadSingle();
+          value.myProductSpeed = myProductSpeed;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken defenderFightObjToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.PlayerFightingObj defenderFightObj = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.defenderFightObj, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(defenderFightObjToken, reader);
+          if (defenderFightObj != null)
+          {
+            value.defenderFightObj = defenderFightObj;
+            continue;
+          }
+          else
+            continue;
+          case 8:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          global::ProtoBuf.SubItemToken defendersToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+          global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer defenders = global::Com.Cyvenex.H1.Communication.CommunicationSerializer.Read(value.defenders, reader);
+          global::ProtoBuf.ProtoReader.EndSubItem(defendersToken, reader);
+          if (defenders != null)
+          {
+            value.defenders = defenders;
+            continue;
+          }
+          else
+            continue;
+          default:
+          if (value == null)
+          {
+            value = new MineralDefender();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new MineralDefender();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
+
+    /// <summary>
+    /// Writes an InstMineralDefenderPlayer as fields 1 to 8: 1 MDPId (long), 2 PMId (long), 3 MNum
+    /// (int), 4 PId (long), 5 AlreadyProduct (int), 6 DefendTime (long), 7 Version (string), 8 CId
+    /// (int). A value equal to its default (0, false, null, or the declared [DefaultValue]) is
+    /// omitted; exact type only, unknown fields appended last.
+    /// </summary>
+    private static void Write (global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer value, global::ProtoBuf.ProtoWriter writer)
+    {
+      if ((object) ((object) value).GetType() != (object) typeof (global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer), ((object) value).GetType());
+      long mdpId = value.MDPId;
+      if (mdpId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(mdpId, writer);
+      }
+      long pmId = value.PMId;
+      if (pmId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pmId, writer);
+      }
+      int mNum = value.MNum;
+      if (mNum != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mNum, writer);
+      }
+      long pId = value.PId;
+      if (pId != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(pId, writer);
+      }
+      int alreadyProduct = value.AlreadyProduct;
+      if (alreadyProduct != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(alreadyProduct, writer);
+      }
+      long defendTime = value.DefendTime;
+      if (defendTime != 0L)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(defendTime, writer);
+      }
+      string version = value.Version;
+      switch (version)
+      {
+        case null:
+        case "":
+        break;
+        default:
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(version, writer);
+        break;
+      }
+      int cId = value.CId;
+      if (cId != 0)
+      {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cId, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) value, writer);
+    }
+
+    /// <summary>
+    /// Reads an InstMineralDefenderPlayer, mirroring Write: the object is created lazily, the last
+    /// occurrence of a field wins, unknown fields are kept, and the result is never null.
+    /// </summary>
+    private static global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer Read (global::Com.Cyvenex.H1.Communication.InstMineralDefenderPlayer value, global::ProtoBuf.ProtoReader reader)
+    {
+      int field;
+      while ((field = reader.ReadFieldHeader()) > 0)
+      {
+        switch (field)
+        {
+          case 1:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long mdpId = reader.ReadInt64();
+          value.MDPId = mdpId;
+          continue;
+          case 2:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pmId = reader.ReadInt64();
+          value.PMId = pmId;
+          continue;
+          case 3:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int mNum = reader.ReadInt32();
+          value.MNum = mNum;
+          continue;
+          case 4:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long pId = reader.ReadInt64();
+          value.PId = pId;
+          continue;
+          case 5:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int alreadyProduct = reader.ReadInt32();
+          value.AlreadyProduct = alreadyProduct;
+          continue;
+          case 6:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          long defendTime = reader.ReadInt64();
+          value.DefendTime = defendTime;
+          continue;
+          case 7:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          string version = reader.ReadString();
+          if (version != null)
+          {
+            value.Version = version;
+            continue;
+          }
+          else
+            continue;
+          case 8:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          int cId = reader.ReadInt32();
+          value.CId = cId;
+          continue;
+          default:
+          if (value == null)
+          {
+            value = new InstMineralDefenderPlayer();
+            global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+          }
+          reader.AppendExtensionData((global::ProtoBuf.IExtensible) value);
+          continue;
+        }
+      }
+      if (value == null)
+      {
+        value = new InstMineralDefenderPlayer();
+        global::ProtoBuf.ProtoReader.NoteObject((object) value, reader);
+      }
+      return value;
+    }
   }
 }

@@ -7,6 +7,7 @@ using Com.Cyvenex.H1.Blo;
 using Com.Cyvenex.H1.Communication.Model;
 using UI;
 using UnityEngine;
+using NetWork.Layer;
 
 /// <summary>
 /// Holds the player's mine list, kept sorted by type and then pmId, along with hero state for this
@@ -134,6 +135,84 @@ public class GumuData
 			GumuPage.myDefender.myName = StaticData.userData.name;
 			GumuPage.myDefender.myPlayerLev = StaticData.userData.level;
 		}
+	}
+
+	/// <summary>
+	/// Asks the server for the player's mines: StaticData.playerMineral is made from the first
+	/// answer and refreshed from the ones after.
+	/// </summary>
+	public static void AskMineralList()
+	{
+		NetManager.instance.SendHttp((int)NetUrl.AskPlayerMineralList, new CSAskPlayerMineralList(), AskMineralListDone, true);
+	}
+
+	private static void AskMineralListDone(Packet packet, bool success)
+	{
+		if (success)
+		{
+			SCAskPlayerMineralList data = (SCAskPlayerMineralList)packet.Body;
+			if (StaticData.playerMineral == null)
+				StaticData.playerMineral = new GumuData(data);
+			else
+				StaticData.playerMineral.Refresh(data);
+			StaticData.playerMineral.AskDataReturn = true;
+		}
+	}
+
+	private List<int> attackHeroIds;
+
+	/// <summary>
+	/// Attacks a defender's slot of a mine with the heroes given: with the server's seeds, to the
+	/// battle against the defender's heroes (the mine's copy type).
+	/// </summary>
+	public void AttackMineral(MineralInfo mineral, MineralDefender defender, List<int> heroIds)
+	{
+		GumuPage.curMineral = mineral;
+		GumuPage.myDefender = defender;
+		attackHeroIds = heroIds;
+		CSBeginAttackMineral send = new CSBeginAttackMineral();
+		send.PMId = mineral.pmId;
+		send.MNum = defender.MNum;
+		send.heroIds.AddRange(heroIds);
+		NetManager.instance.SendHttp((int)NetUrl.BeginAttackMineral, send, AttackMineralDone, true);
+	}
+
+	private void AttackMineralDone(Packet packet, bool success)
+	{
+		if (success)
+		{
+			SCBeginAttackMineral data = (SCBeginAttackMineral)packet.Body;
+			StaticData.seed = data.seed;
+			StaticData.battleRandomSeed = data.randomSeed;
+			StaticData.displayRandomSeed = data.randomSeed;
+			Battle.BattleRandom.Seed(StaticData.battleRandomSeed, StaticData.displayRandomSeed);
+			List<MineralAttackHero> team = new List<MineralAttackHero>();
+			foreach (int heroId in attackHeroIds)
+				team.Add(new MineralAttackHero(heroId));
+			StaticData.PrepairPlayerHeros(team);
+			StaticData.battleLevelData.SetMineralData(GumuPage.myDefender.myDefHero, true);
+			ManagerController.instance.UIToBattle();
+		}
+	}
+
+	/// <summary>
+	/// The attack's battle is over: the server is told how it went and answers the mine's new pmId
+	/// (-1 for an attack lost), which BatttleOverRefresh applies.
+	/// </summary>
+	public void EndAttack(Battle.BattleResult result)
+	{
+		BattleOverReturn = false;
+		CSEndAttackMineral send = new CSEndAttackMineral();
+		send.PMId = GumuPage.curMineral.pmId;
+		send.MNum = GumuPage.myDefender.MNum;
+		send.isWin = result.isWin;
+		NetManager.instance.SendHttp((int)NetUrl.EndAttackMineral, send, EndAttackDone, true);
+	}
+
+	private void EndAttackDone(Packet packet, bool success)
+	{
+		if (success)
+			BatttleOverRefresh(((SCEndAttackMineral)packet.Body).PMId);
 	}
 
 	public int DefendCount()

@@ -393,6 +393,7 @@ public static partial class StaticData
             // Treasure battles charge five sixths of the level's gold and skip all stage
             // bookkeeping. For example, gold 600 takes 500 off the player.
             userData.gold -= (int)(battleLevelData.gold * 5.0f / 6.0f);
+            playerMineral.EndAttack((Battle.BattleResult)e);
             return;
         }
 

@@ -51,6 +51,10 @@ namespace GameServer
 			On<CSArenaAttack>(10090, ArenaAttack);
 			On<CSChangeUserGuide>(10050, ChangeUserGuide);
 			On<CSAskExpeditionInfo>(10170, AskExpeditionInfo);
+			// Mines (the codes are the client's NetUrl's: no call site names a number)
+			On<CSAskPlayerMineralList>(10092, AskPlayerMineralList);
+			On<CSBeginAttackMineral>(10094, BeginAttackMineral);
+			On<CSEndAttackMineral>(10096, EndAttackMineral);
 		}
 	}
 }

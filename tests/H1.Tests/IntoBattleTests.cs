@@ -279,6 +279,47 @@ namespace H1.Tests
             Assert.Null(Find("combetButton"));
         }
 
+        [Fact]
+        public void Mine_TheListThenAnAttackWon_TakesTheMineWhichTheListShowsAsThePlayers()
+        {
+            server.Seeds = new System.Random(3);
+            Transform root = Play().transform;
+            // The splash stopped: in the battle's frames it would start the login, which points the net elsewhere.
+            foreach (string splash in new[] { "Loading", "WelcomeLogo", "LoginMain" })
+                root.Find(splash).gameObject.SetActive(false);
+            StaticData.ResetMineral();
+            GumuData.AskMineralList();
+            Assert.True(Until(() => StaticData.playerMineral != null));
+            GumuData mines = StaticData.playerMineral;
+            Assert.Equal(new long[] { 1, 2 }, mines.mineralInfos.ConvertAll(m => m.pmId).ToArray());
+            MineralInfo iron = mines.GetMineralInfoByPMId(1);
+            // Dict_Mineral 1 has three slots; "Old Miner" stands in the second; mine 2 is empty.
+            Assert.Equal(new[] { false, true, false }, iron.Defenders.ConvertAll(d => d.hasInfo).ToArray());
+            Assert.True(mines.GetMineralInfoByPMId(2).NoDefender());
+            Assert.Equal(0, mines.DefendCount());
+
+            mines.AttackMineral(iron, iron.GetDefenderById(2), new List<int> { 1, 2, 3 });
+            Assert.True(Until(() => StaticData.battleLevelData.副本类型 == CopyType.TREASURE));
+            Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
+            Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
+            BattleManager bm = Host.Scene.Manager.battleManager;
+            Assert.True(Engine.FramesUntil(() => mines.BattleOverReturn, 20000));
+            Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
+            long taken = player.minesTaken[0].pmId;
+            Assert.Equal(MineralInfo.MineralType.Defend, iron.type);
+            Assert.Equal(taken, iron.pmId);
+
+            // The list again: the mine is the player's, listed first (defended before searched), him in the slot won.
+            mines.AskDataReturn = false;
+            GumuData.AskMineralList();
+            Assert.True(Until(() => mines.AskDataReturn));
+            Assert.Equal(new[] { taken, 2L }, mines.mineralInfos.ConvertAll(m => m.pmId).ToArray());
+            Assert.Equal(1, mines.DefendCount());
+            Assert.Equal(StaticData.userData.playerId, iron.GetDefenderById(2).instPlayerId);
+            Assert.True(mines.MyHeros[1].inMineral);
+            Assert.Null(Ask(10094, new CSBeginAttackMineral { PMId = 1, MNum = 2, heroIds = { 1 } }));
+        }
+
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
 
         [Fact]

@@ -29,6 +29,10 @@ namespace NetWork.Layer
         GetMailAccessory = 10074,  // CSGetMailAccessory
         ResetCopyTimes = 10086,    // CSResetCopyTimes
         GS_ARENA_ATTACK = 10090,   // CSArenaAttack
+        // The mines' requests: no caller names a number; free codes after the arena's.
+        AskPlayerMineralList = 10092, // CSAskPlayerMineralList
+        BeginAttackMineral = 10094,   // CSBeginAttackMineral
+        EndAttackMineral = 10096,     // CSEndAttackMineral
         TreasureBox = 10110,       // CSAskBoxList
         TreasureBoxResult = 10112, // CSGamble
         AskTaskList = 10116,       // CSAskTaskList
