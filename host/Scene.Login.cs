@@ -39,16 +39,43 @@ namespace Host
         }
 
         /// <summary>
-        /// Makes the first scene's objects and wires them as the scene would: the UI's and the
-        /// battle's parts (MakeUI, MakeBattle), then ManagerController pointed at them, Transit, the
-        /// login behind the splash, the debug panel, and on "UI Root" the screen's scaling and the SDK's
-        /// answers.
+        /// Makes the first scene's objects and wires them as the scene would: those of MakeManager,
+        /// then the login behind the splash and the debug panel.
         /// </summary>
         public static void Build()
         {
             // The game's data folder is there, as on a device.
             Directory.CreateDirectory(Application.persistentDataPath);
 
+            ManagerController manager = MakeManager();
+            GameObject uiRoot = manager.pageManager.gameObject;
+
+            GameObject login = (GameObject)Object.Instantiate(Resources.Load("UI/Login/LoginMain"));
+            login.name = "LoginMain";
+            login.transform.SetParent(uiRoot.transform, false);
+            login.SetActive(false);
+            manager.loginObject = login;
+
+            // The debug panel: the ids of a grant to send to the server (GM), the restart (ResetTest).
+            GameObject gm = (GameObject)Object.Instantiate(Resources.Load("UI/GM"));
+            gm.name = "GM";
+            gm.transform.SetParent(uiRoot.transform, false);
+
+            // The splash: the maker's logo (LoadingKit), then the game's logo (WelcomeLogo), then the login.
+            GameObject welcome = Child(uiRoot, "WelcomeLogo", false);
+            welcome.AddComponent<WelcomeLogo>().uiWorldSwitchObject = login;
+            GameObject loading = Child(uiRoot, "Loading", true);
+            loading.AddComponent<UITexture>();
+            loading.AddComponent<LoadingKit>().LoadingPhoto = welcome;
+        }
+
+        /// <summary>
+        /// The scene but the login: the UI's and the battle's parts (MakeUI, MakeBattle),
+        /// ManagerController pointed at them, Transit, and on "UI Root" the screen's scaling and the
+        /// SDK's answers. Returns the ManagerController.
+        /// </summary>
+        public static ManagerController MakeManager()
+        {
             PageManager pages = MakeUI();
             BattleManager battle = MakeBattle();
             GameObject uiRoot = pages.gameObject;
@@ -72,24 +99,7 @@ namespace Host
             GameObject transit = new GameObject("Transit");
             transit.tag = "Transit";
             transit.AddComponent<Transit>();
-
-            GameObject login = (GameObject)Object.Instantiate(Resources.Load("UI/Login/LoginMain"));
-            login.name = "LoginMain";
-            login.transform.SetParent(uiRoot.transform, false);
-            login.SetActive(false);
-            manager.loginObject = login;
-
-            // The debug panel: the ids of a grant to send to the server (GM), the restart (ResetTest).
-            GameObject gm = (GameObject)Object.Instantiate(Resources.Load("UI/GM"));
-            gm.name = "GM";
-            gm.transform.SetParent(uiRoot.transform, false);
-
-            // The splash: the maker's logo (LoadingKit), then the game's logo (WelcomeLogo), then the login.
-            GameObject welcome = Child(uiRoot, "WelcomeLogo", false);
-            welcome.AddComponent<WelcomeLogo>().uiWorldSwitchObject = login;
-            GameObject loading = Child(uiRoot, "Loading", true);
-            loading.AddComponent<UITexture>();
-            loading.AddComponent<LoadingKit>().LoadingPhoto = welcome;
+            return manager;
         }
 
         static GameObject Child(GameObject parent, string name, bool active)

@@ -24,7 +24,7 @@ namespace H1.Tests
             StaticData.userData = new UserData();
             StaticData.userTeam = new List<CharactorData>();
             StaticData.battleLevelData = new LevelData();
-            bm = Host.Scene.MakeBattle();
+            bm = Host.Scene.MakeManager().battleManager;
         }
 
         // Heroes 1, 2 and 3 of the dictionary with all their skills fight copy 101 (two waves) on auto.
@@ -90,7 +90,7 @@ namespace H1.Tests
             }
 
             Engine.Clear();
-            bm = Host.Scene.MakeBattle();
+            bm = Host.Scene.MakeManager().battleManager;
             List<string> again;
             BattleResult second = FightCopy101(11, out again, out hurt);
             Assert.Equal(states, again);

@@ -143,8 +143,7 @@ namespace H1.Tests
             Assert.Equal(stars, StaticData.dictCopyDataDic[101].maxScore);
             Assert.Equal(scrolls + 1, UIEquipment.GetEquipById(3001).haveCount);
 
-            Host.Scene.Manager.BattleToUI(false);
-            Engine.Frames(2);
+            // The battle's end went back to the pages (BattleToUI): the team page, the result on the ones below.
             Assert.Equal(SceneType.UI, StaticData.loadScene);
             Click("SelectHero/back");
             Engine.Frames(3);

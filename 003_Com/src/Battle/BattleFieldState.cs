@@ -416,7 +416,8 @@ namespace Battle
     }
 
     /// <summary>
-    /// Takes the battle down.
+    /// Takes the battle down and goes back to the pages (ManagerController.BattleToUI ends the
+    /// battle), where the result shows.
     /// </summary>
     public class BattleEndState : BattleFieldState
     {
@@ -428,7 +429,7 @@ namespace Battle
         public override void Enter()
         {
             mBattleManager.ClearCharactors(CampType.BOTH);
-            mBattleManager.EndBattle();
+            ManagerController.instance.BattleToUI(false);
         }
     }
 }

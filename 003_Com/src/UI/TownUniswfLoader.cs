@@ -20,7 +20,8 @@ namespace UI
         {
             // Runs on the ResourceManager singleton, so the coroutine keeps running even if this
             // object is disabled partway through.
-            ResourceManager.GetInstance().StartCoroutine(_WaitForLoadComplete());
+            mResourceManager = ResourceManager.GetInstance();
+            mResourceManager.StartCoroutine(_WaitForLoadComplete());
         }
 
         IEnumerator _WaitForLoadComplete()
