@@ -56,7 +56,7 @@ namespace Host
                     if (parts.Length < 2) return "click NAME";
                     GameObject target = GameObject.Find(parts[1]);
                     if (target == null) return "no active object " + parts[1];
-                    target.SendMessage("OnClick");
+                    if (!UICamera.Click(target)) return "not clickable (collider off): " + parts[1];
                     RunFrames(1);
                     return "clicked " + parts[1];
                 case "type":

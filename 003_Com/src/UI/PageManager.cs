@@ -171,10 +171,11 @@ namespace UI
 			BoxManager.CleanAllBox();
 		}
 
-		/// <summary>Before a battle: each page saves its options and its object goes; the stack stays.</summary>
+		/// <summary>Before a battle: each page saves its options and its object goes, the side bar hides; the stack stays.</summary>
 		public void ChangeToBattle()
 		{
 			BoxManager.CleanAllBox();
+			if (siderBar != null) siderBar.Hide();
 			for (int i = stack.Count - 1; i >= 0; i--)
 			{
 				Entry e = stack[i];
@@ -184,13 +185,12 @@ namespace UI
 			}
 		}
 
-		/// <summary>After a battle: the top page opens again from its saved options; backToForce
-		/// goes back to the first page (the town) instead.</summary>
+		/// <summary>After a battle: the UI shows again (ShowUI), the top page from its saved options;
+		/// backToForce goes back to the first page (the town) instead.</summary>
 		public void ChangeUIBack(bool backToForce)
 		{
 			if (backToForce) while (stack.Count > 1) Pop();
-			if (stack.Count == 0) OpenPage("Town", string.Empty);
-			else Remake(stack[stack.Count - 1]);
+			ShowUI();
 		}
 
 		void Make(Entry entry, GameObject template, string optString)

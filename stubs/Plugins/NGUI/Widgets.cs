@@ -27,7 +27,12 @@ public class UILabel : UIWidget
 public class UIButton : MonoBehaviour
 {
     public static UIButton current;
-    public bool isEnabled = true;
+    /// <summary>As NGUI's: set off, its collider goes off, so no click reaches the object.</summary>
+    public bool isEnabled
+    {
+        get { Collider c = GetComponent<Collider>(); return enabled && (c == null || c.enabled); }
+        set { Collider c = GetComponent<Collider>(); if (c != null) c.enabled = value; else enabled = value; }
+    }
     public string normalSprite;
     public string hoverSprite;
     public List<EventDelegate> onClick = new List<EventDelegate>();
