@@ -32,6 +32,7 @@ namespace Host
             GameObject ui = Object.Instantiate(Resources.Load("UI/BattleUI")) as GameObject;
             ui.name = "BattleUI";
             ui.transform.SetParent(uiRoot.transform, false);
+            ui.SetActive(false);    // shown while a battle runs (BattleUIObj.EnterBattle to ExitBattle)
 
             GameObject go = new GameObject("BattleManager");
             go.tag = "BattleManager";

@@ -93,7 +93,7 @@ namespace GameServer
 			foreach (int id in player.signIn.rewardIds)
 				reply.rewardItem.Add(SignInReward(Dict.Rows("SELECT * FROM Dict_Sign_In_Reward WHERE SRId = $1", id)[0]));
 			reply.union = new UnionInfo();
-			reply.guide = new InstPlayerUserGuide();
+			reply.guide = new InstPlayerUserGuide { Step0 = player.guideSteps[0], Step1 = player.guideSteps[1], Step2 = player.guideSteps[2], Step3 = player.guideSteps[3] };
 			reply.urlPath = request.BaseUrl + "/";
 			return reply;
 		}

@@ -148,7 +148,7 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void BeginGameRunsTheAsyncInitThenANewPlayerFightsTheGuardBattle()
+        public void BeginGameRunsTheAsyncInitThenANewPlayerFightsTheGuardBattle_ItsEndGoesToTheTown()
         {
             Register("dee");
             Begin();
@@ -156,7 +156,15 @@ namespace H1.Tests
             Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
             Assert.Equal(Battle.CopyType.GUARD, StaticData.battleLevelData.副本类型);
             Assert.Equal(5, StaticData.userTeam.Count);
+            Assert.True(StaticData.userTeam.TrueForAll(c => c.skills.Length == 2));
             Assert.True(Scene.Manager.guideObject.activeSelf);
+
+            // The result shows, then the battle's end goes back to the pages (BattleToUI): the town and the side bar.
+            Assert.True(Until(() => Scene.Manager.battleManager.mUIMgr.mResultLabel.text != ""));
+            Assert.True(Until(() => UI.PageManager.GetInstance().CurrentPage != null));
+            Assert.Equal("Town", UI.PageManager.GetInstance().CurrentPage.pageName);
+            Assert.Equal(SceneType.UI, StaticData.loadScene);
+            Assert.True(Shown("SiderBar") && !Shown("BattleUI"));
         }
 
         [Fact]
