@@ -359,9 +359,10 @@ namespace Battle
     }
 
     /// <summary>
-    /// Works out the result, records its stars in the level data (StaticData.battleLevelData) and
-    /// sends it with BATTLE_OVER, whose handlers read the level data; after the result has been
-    /// shown the battle ends.
+    /// Works out the result, records its stars in the level data (StaticData.battleLevelData) and,
+    /// for a won battle, sends it with BATTLE_OVER, whose handlers take the level as passed (the
+    /// copy's stars, its cost, the drops and experience); after the result has been shown the
+    /// battle ends.
     /// </summary>
     public class ResultState : BattleFieldState
     {
@@ -397,7 +398,8 @@ namespace Battle
             mResult = result;
             StaticData.battleLevelData.i_StarLevel = result.star;
             mBattleManager.mUIMgr.ShowResult(result);
-            DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, result);
+            if (result.isWin)
+                DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, result);
         }
 
         public override void OrderedUpdate(float delta)
