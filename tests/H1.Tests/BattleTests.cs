@@ -100,6 +100,26 @@ namespace H1.Tests
         }
 
         [Fact]
+        public void ALostBattleSendsNoBattleOver_TheCopyStaysUnpassed()
+        {
+            StaticData.userData.level = 5;
+            StaticData.InitCopys(new List<InstPlayerCopy>(), false);
+            BattleDataTool.InitBattleSkillData();
+            UIHero hero = new UIHero(DictHeroDataBlo.GetDictHeroByHeroId(3), DictStarDataBlo.GetDictStarAll(), DictHeroQualityBlo.GetAll());
+            hero.RefreshHeroAttribute();
+            StaticData.userTeam.Add(new CharactorData(hero));
+            StaticData.battleLevelData.SetData(StaticData.dictCopyDataDic[101]);
+            bool over = false;
+            DataMessageTool.AddHandler(DataMessage.BATTLE_OVER, e => over = true);
+            bm.StartBattle();
+            Assert.True(Engine.FramesUntil(() => bm.mUIMgr.mResultLabel.text != "", 20000));
+            Assert.Equal("lose", bm.mUIMgr.mResultLabel.text);
+            Engine.Frames(90);
+            Assert.False(over);
+            Assert.Equal(0, StaticData.dictCopyDataDic[101].maxScore);
+        }
+
+        [Fact]
         public void DelayedEventsRunInDueOrderAndAPausedOneWaitsForItsResume()
         {
             EventDelayManger events = new EventDelayManger();
