@@ -98,10 +98,7 @@ namespace GameServer
 					item.goodsId = Convert.ToInt32(row["GoodsId"]);
 					item.goodsNum = 1;
 					result.items.Add(item);
-					Goods goods = player.goods.Find(g => g.goodsId == item.goodsId);
-					if (goods == null)
-						player.goods.Add(goods = new Goods { goodsId = item.goodsId });
-					goods.num += item.goodsNum;
+					Give(player, 2, item.goodsId, 0, item.goodsNum);
 				}
 				reply.results.Add(result);
 			}

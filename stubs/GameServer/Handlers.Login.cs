@@ -119,34 +119,15 @@ namespace GameServer
 		SCAddObject AddObject(Request request, CSAddObject ask)
 		{
 			Player player = PlayerOf(request);
-			if (ask.classId == 0)
-			{
-				if (ask.propId == 0)
-					player.exp += ask.valNum;
-				else if (ask.propId == 1)
-					player.money += ask.valNum;
-				else if (ask.propId == 2)
-					player.ruby += ask.valNum;
-				else if (ask.propId == 24)
-					player.power += ask.valNum;
-			}
-			else if (ask.classId == 1)
+			if (ask.classId == 1)
 			{
 				Hero hero = player.heroes.Find(h => h.heroId == ask.objecId);
 				if (hero == null)
 					throw new Refusal("no hero " + ask.objecId);
 				hero.levelExp += ask.valNum;
 			}
-			else if (ask.classId == 2)
-			{
-				Goods goods = player.goods.Find(g => g.goodsId == ask.objecId);
-				if (goods == null)
-				{
-					goods = new Goods { goodsId = ask.objecId };
-					player.goods.Add(goods);
-				}
-				goods.num += ask.valNum;
-			}
+			else
+				Give(player, ask.classId, ask.objecId, ask.propId, ask.valNum);
 			return new SCAddObject();
 		}
 
