@@ -37,6 +37,16 @@ namespace H1.Tests
             return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
         }
 
+        /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
+        internal static object Ask(int code, object message)
+        {
+            bool answered = false;
+            object body = null;
+            NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
+            Assert.True(Until(() => answered));
+            return body;
+        }
+
         [Fact]
         public void SendHttpReachesTheServerAndItsHandlerGetsTheDecodedReply_AnErrorAnswerGivesFailure()
         {

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using Com.Cyvenex.H1.Communication;
 using Battle;
 using UI;
 using NetWork.Layer;
 using UnityEngine;
 using Xunit;
+using static H1.Tests.GameStateTests;
 
 namespace H1.Tests
 {
@@ -25,10 +23,7 @@ namespace H1.Tests
         {
             Engine.Clear();
             NetManager.ResetNet();
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = GameStateTests.FreePort();
             server = GameServer.Server.Start(port);
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
             SCRegister account = (SCRegister)Ask(10006, new CSRegister { username = "kim", password = "pw", deviceKey = "d" });
@@ -42,21 +37,6 @@ namespace H1.Tests
             NetManager.ResetNet();
             server.Stop();
             DataMessageTool.CleanAllHandler();
-        }
-
-        static bool Until(Func<bool> condition)
-        {
-            return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
-        }
-
-        /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
-        static object Ask(int code, object message)
-        {
-            bool answered = false;
-            object body = null;
-            NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
-            Assert.True(Until(() => answered));
-            return body;
         }
 
         class Runner : MonoBehaviour { }

@@ -1,6 +1,4 @@
 using System;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using Com.Cyvenex.H1.Communication;
 using Com.Cyvenex.H1.Blo;
@@ -8,6 +6,7 @@ using NetWork.Layer;
 using UI;
 using UnityEngine;
 using Xunit;
+using static H1.Tests.GameStateTests;
 
 namespace H1.Tests
 {
@@ -25,10 +24,7 @@ namespace H1.Tests
         {
             Engine.Clear();
             NetManager.ResetNet();
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = GameStateTests.FreePort();
             server = GameServer.Server.Start(port);
             server.Log = line => { lock (answers) answers.Add(line); };
             NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
@@ -43,11 +39,6 @@ namespace H1.Tests
             NetManager.ResetNet();
             DataMessageTool.CleanAllHandler();
             server.Stop();
-        }
-
-        static bool Until(Func<bool> condition)
-        {
-            return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 2000);
         }
 
         class Runner : MonoBehaviour { }
@@ -74,16 +65,6 @@ namespace H1.Tests
         }
 
         static GameObject Child(Component page, string path) { return page.transform.Find(path).gameObject; }
-
-        /// <summary>Sends through the client's net layer and runs frames until the answer: its body, or null when refused.</summary>
-        static object Ask(int code, object message)
-        {
-            bool answered = false;
-            object body = null;
-            NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
-            Assert.True(Until(() => answered));
-            return body;
-        }
 
         [Fact]
         public void TreasureBox_ListTheBoxes_OpenOneFreeThenPaid_SeeTheResults()

@@ -5,6 +5,7 @@ using NetWork.Layer;
 using UI;
 using UnityEngine;
 using Xunit;
+using static H1.Tests.GameStateTests;
 
 namespace H1.Tests
 {
@@ -52,15 +53,6 @@ namespace H1.Tests
         static bool Until(Func<bool> condition)
         {
             return Engine.FramesUntil(() => { if (condition()) return true; Thread.Sleep(5); return false; }, 3000);
-        }
-
-        static object Ask(int code, object message)
-        {
-            bool answered = false;
-            object body = null;
-            NetManager.instance.SendHttp(code, message, (p, ok) => { answered = true; body = ok ? p.Body : null; }, false);
-            Assert.True(Until(() => answered));
-            return body;
         }
 
         [Fact]
