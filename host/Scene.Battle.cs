@@ -21,17 +21,10 @@ namespace Host
                 audio.tag = "AudioManager";
                 audio.AddComponent<AudioManager>().bg = audio.AddComponent<AudioSource>();
             }
-            if (GameObject.FindWithTag("ResourceManager") == null)
-            {
-                GameObject resource = new GameObject("ResourceManager");
-                resource.tag = "ResourceManager";
-                resource.AddComponent<ResourceManager>();
-            }
+            MakeResourceManager();
 
             GameObject uiRoot = GameObject.Find("UI Root") ?? new GameObject("UI Root");
-            GameObject ui = Object.Instantiate(Resources.Load("UI/BattleUI")) as GameObject;
-            ui.name = "BattleUI";
-            ui.transform.SetParent(uiRoot.transform, false);
+            GameObject ui = Place("UI/BattleUI", "BattleUI", uiRoot);
             ui.SetActive(false);    // shown while a battle runs (BattleUIObj.EnterBattle to ExitBattle)
 
             GameObject go = new GameObject("BattleManager");

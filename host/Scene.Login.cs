@@ -50,16 +50,12 @@ namespace Host
             ManagerController manager = MakeManager();
             GameObject uiRoot = manager.pageManager.gameObject;
 
-            GameObject login = (GameObject)Object.Instantiate(Resources.Load("UI/Login/LoginMain"));
-            login.name = "LoginMain";
-            login.transform.SetParent(uiRoot.transform, false);
+            GameObject login = Place("UI/Login/LoginMain", "LoginMain", uiRoot);
             login.SetActive(false);
             manager.loginObject = login;
 
             // The debug panel: the ids of a grant to send to the server (GM), the restart (ResetTest).
-            GameObject gm = (GameObject)Object.Instantiate(Resources.Load("UI/GM"));
-            gm.name = "GM";
-            gm.transform.SetParent(uiRoot.transform, false);
+            Place("UI/GM", "GM", uiRoot);
 
             // The splash: the maker's logo (LoadingKit), then the game's logo (WelcomeLogo), then the login.
             GameObject welcome = Child(uiRoot, "WelcomeLogo", false);
