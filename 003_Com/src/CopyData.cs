@@ -23,7 +23,6 @@ public class CopyData
 	public int surplusExitNum;//attempts used since the last reset (InstPlayerCopy.ExitNum)
 	public int booksConsume;//词条消耗数量
     public int maxScore;
-    public int multiple;//打过的次数
     public int cost;//每次消耗
     public int mBuyTimes;//resets of the attempts bought
     public int WDId;//所属战役

@@ -409,7 +409,7 @@ public static partial class StaticData
 
         // A sweepMultiple of 0 means a single run, which counts as 1. A ten-sweep adds the full
         // multiple.
-        dictCopyDataDic[battleLevelData.copyId].multiple += (sweepMultiple == 0) ? 1 : sweepMultiple;
+        dictCopyDataDic[battleLevelData.copyId].surplusExitNum += (sweepMultiple == 0) ? 1 : sweepMultiple;
         // The star count only ever rises. A worse result keeps the earlier best.
         dictCopyDataDic[battleLevelData.copyId].maxScore = Mathf.Max(dictCopyDataDic[battleLevelData.copyId].maxScore, battleLevelData.i_StarLevel);
         if (dictCopyDataDic[battleLevelData.copyId].copyData.copyType == (int)DictCopyTypeEnum.NORMAL_COPY)
@@ -757,6 +757,14 @@ public static partial class StaticData
         foreach (KeyValuePair<int, int> kv in equipDic)
         {
             Debug.Log("ITEM ID:" + kv.Key + " ITEM NUM:" + kv.Value);
+            // A held hero's soul-stone goods are that hero's soul stones, as the server keeps them.
+            UIHero owner = UIHero.GetHeroById(Com.Cyvenex.H1.Blo.DictHeroDataBlo.GetHeroIdBySoulStone(kv.Key));
+            if (owner != null && owner.isGain)
+            {
+                owner.stone += kv.Value;
+                isAddStone = true;
+                continue;
+            }
             equipList_Handle[kv.Key].haveCount += kv.Value;
             // The count is clamped to 0..maxStorage. For example, 95 plus 10 with a maximum of 99
             // stores 99.
@@ -1384,17 +1392,17 @@ public static partial class StaticData
             {
                 UIHero tmp = heroList_Handle[item.HeroId];
                 int level = 0;
-                // The level is found by an exact match on total experience. If no row matches, the
-                // level stays 0.
+                // The level is the last row (by level) whose LevelExp the total experience reaches.
                 foreach (Com.Cyvenex.H1.DbModel.DictLevel item1 in heroLevelList)
                 {
-                    if (item1.LevelExp == item.LevelExp)
+                    if (item1.LevelExp > item.LevelExp)
                     {
-                        level = item1.LevelId;
                         break;
                     }
+                    level = item1.LevelId;
                 }
                 tmp.level = level;
+                tmp.experience = item.LevelExp;
                 int qualityNum = 0;
                 foreach (Com.Cyvenex.H1.DbModel.DictHeroQuality quality in allQualities)
                 {

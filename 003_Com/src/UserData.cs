@@ -112,9 +112,18 @@ public class UserData
         return true;
     }
 
+    /// <summary>
+    /// Each level's LevUpExp (Dict_Player_Level) of the exp raises the level by one, up to the
+    /// table's last level; exp keeps what is left over.
+    /// </summary>
     public void AddExp(int num)
     {
         exp += num;
+        while (level < DictPlayerLevelBlo.GetPlayerMaxLevel() && exp >= DictPlayerLevelBlo.GetPlayerLevelData(level).LevUpExp)
+        {
+            exp -= DictPlayerLevelBlo.GetPlayerLevelData(level).LevUpExp;
+            level++;
+        }
     }
 
     public void AddPower(int num)

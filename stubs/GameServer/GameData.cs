@@ -169,12 +169,12 @@ namespace GameServer
 		public int num;
 	}
 
-	/// <summary>A copy the player has passed, with its best score (stars).</summary>
+	/// <summary>A copy of the player's: its best score (stars) and attempts as the data file or the sweeps leave them.</summary>
 	public class Copy
 	{
 		public int copyId;
 		public int maxScore;
-		/// <summary>The attempts used since the last reset.</summary>
+		/// <summary>The attempts the sweeps used since the last reset (the server sees no battle's end).</summary>
 		public int exitNum;
 		/// <summary>The resets bought.</summary>
 		public int buyTimes;
@@ -205,6 +205,7 @@ namespace GameServer
 		/// <summary>The Dict_Sign_In_Reward rows of this month's rewards.</summary>
 		public List<int> rewardIds = new List<int>();
 		public int times;
-		public bool signedToday;
+		/// <summary>The day of the last sign-in.</summary>
+		public DateTime signedOn;
 	}
 }

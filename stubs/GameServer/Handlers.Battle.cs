@@ -1,6 +1,6 @@
-// Stands in for the game's server: the way into a battle. Begin battle (a copy open to the player,
-// with attempts and power left: the seeds, the drops, the cost taken), sweep (a copy passed with three
-// stars fought times over at once: each run's drops, paid with sweep scrolls or else a ruby a run;
+// Stands in for the game's server: the way into a battle. Begin battle (a copy open to the player's
+// level, with attempts and power left: the seeds, the drops, the cost taken), sweep (a copy fought
+// times over at once: each run's drops, paid with sweep scrolls or else a ruby a run;
 // more than one run at a time as the VIP level grants), reset copy attempts (the
 // ruby cost of Dict_Copy_Re_Cost_Rule, as many resets a day as the VIP level grants), arena attack (a
 // team of the player's own heroes against the rival at a rank of the data file's ladder: the seeds and
@@ -39,9 +39,8 @@ namespace GameServer
 			if (player.power < cost)
 				throw new Refusal("not enough power");
 			// A sixth of the copy's cost (rounded up) is taken as the battle begins, as the client
-			// takes it.
+			// takes it. No attempt is counted: the server sees no battle's end.
 			player.power -= (cost + 5) / 6;
-			copy.exitNum++;
 			SCBeginBattle reply = new SCBeginBattle();
 			reply.battleRandomSeed = Seeds.Next();
 			reply.displayRandomSeed = Seeds.Next();
@@ -67,8 +66,6 @@ namespace GameServer
 			Copy copy = CopyOf(player, ask.copyId);
 			if (ask.times <= 0)
 				throw new Refusal("no runs asked for");
-			if (copy.maxScore < 3)
-				throw new Refusal("copy " + ask.copyId + " is not passed with three stars");
 			if (ask.times > 1 && VipGrants(player, SweepTenProp) <= 0)
 				throw new Refusal("VIP level " + player.vipLevel + " sweeps once at a time");
 			int maxTimes = Convert.ToInt32(dict["ExitNum"]);
@@ -108,11 +105,8 @@ namespace GameServer
 		SCResetCopyTimes ResetCopyTimes(Request request, CSResetCopyTimes ask)
 		{
 			Player player = PlayerOf(request);
-			Dictionary<string, object> dict = DictCopy(ask.CId);
+			DictCopy(ask.CId);
 			Copy copy = CopyOf(player, ask.CId);
-			int maxTimes = Convert.ToInt32(dict["ExitNum"]);
-			if (copy.exitNum < maxTimes)
-				throw new Refusal("attempts are left at copy " + ask.CId);
 			int allowed = VipGrants(player, ResetCopyTimesProp);
 			if (copy.buyTimes >= allowed)
 				throw new Refusal("VIP level " + player.vipLevel + " allows " + allowed + " resets");
@@ -221,7 +215,8 @@ namespace GameServer
 
 		/// <summary>
 		/// A copy is open when the player's level reaches each level limit of Dict_Copy_Limit
-		/// (LimitType 0) and each copy named as coming before it (LimitType 3) has been passed.
+		/// (LimitType 0). The copy before it (LimitType 3) is the client's to check: the server sees
+		/// no battle's end.
 		/// </summary>
 		bool CopyOpen(Player player, int copyId)
 		{
@@ -230,12 +225,6 @@ namespace GameServer
 				int type = Convert.ToInt32(row["LimitType"]);
 				if (type == 0 && player.level < Convert.ToInt32(row["C2"]))
 					return false;
-				if (type == 3)
-				{
-					Copy before = player.copies.Find(c => c.copyId == Convert.ToInt32(row["NextCId"]));
-					if (before == null || before.maxScore <= 0)
-						return false;
-				}
 			}
 			return true;
 		}

@@ -18,7 +18,9 @@ namespace GameServer
 			if (Data.zones.Find(z => z.id == ask.zoneId) == null)
 				throw new Refusal("no zone " + ask.zoneId);
 			Player player = Data.Players.Find(p => p.accountId == account.id && p.zoneId == ask.zoneId);
-			if (player == null)
+			// A player is new (the guide's first step, 0: the guard battle) on the begin that makes him only.
+			bool isNew = player == null;
+			if (isNew)
 				player = Data.NewPlayer(account, ask.zoneId);
 
 			SCBeginGame reply = new SCBeginGame();
@@ -67,7 +69,8 @@ namespace GameServer
 					reply.heroEquip.Add(instEquip);
 				}
 			}
-			foreach (Mail mail in player.mails)
+			// A mail whose annex is taken is gone, as the client's mailbox drops it on the claim.
+			foreach (Mail mail in player.mails.FindAll(m => !m.annexTaken))
 			{
 				InstPlayerMailbox inst = new InstPlayerMailbox();
 				inst.PMId = mail.id;
@@ -93,7 +96,7 @@ namespace GameServer
 			foreach (int id in player.signIn.rewardIds)
 				reply.rewardItem.Add(SignInReward(Dict.Rows("SELECT * FROM Dict_Sign_In_Reward WHERE SRId = $1", id)[0]));
 			reply.union = new UnionInfo();
-			reply.guide = new InstPlayerUserGuide { Step0 = player.guideSteps[0], Step1 = player.guideSteps[1], Step2 = player.guideSteps[2], Step3 = player.guideSteps[3] };
+			reply.guide = new InstPlayerUserGuide { Step0 = isNew ? 0 : Math.Max(1, player.guideSteps[0]), Step1 = player.guideSteps[1], Step2 = player.guideSteps[2], Step3 = player.guideSteps[3] };
 			reply.urlPath = request.BaseUrl + "/";
 			return reply;
 		}
@@ -104,7 +107,7 @@ namespace GameServer
 			Player player = PlayerOf(request);
 			SCAskSignInPlayerInfo reply = new SCAskSignInPlayerInfo();
 			reply.info = new SCAskSignInInfo();
-			reply.info.State = player.signIn.signedToday ? "2" : "0";
+			reply.info.State = player.signIn.signedOn == Today() ? "2" : "0";
 			reply.info.Times = player.signIn.times;
 			return reply;
 		}

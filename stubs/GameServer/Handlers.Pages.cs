@@ -10,6 +10,8 @@ namespace GameServer
 	{
 		/// <summary>The server's random: what a treasure box gives.</summary>
 		public Random Random = new Random();
+		/// <summary>The server's day, the sign-in's (a test may move it on).</summary>
+		public Func<DateTime> Today = () => DateTime.Today;
 
 		SCMailReadState MailReadState(Request request, CSMailReadState ask)
 		{
@@ -47,7 +49,7 @@ namespace GameServer
 		SCSignIn SignIn(Request request, CSSignIn ask)
 		{
 			Player player = PlayerOf(request);
-			if (player.signIn.signedToday)
+			if (player.signIn.signedOn == Today())
 				throw new Refusal("already signed in today");
 			Dictionary<string, object> day = null;
 			foreach (int id in player.signIn.rewardIds)
@@ -63,7 +65,7 @@ namespace GameServer
 				count *= Convert.ToInt32(day["MultipleNum"]);
 			Give(player, Convert.ToInt32(day["ClassId"]), Convert.ToInt32(day["ObjId"]), Convert.ToInt32(day["PropId"]), count);
 			player.signIn.times++;
-			player.signIn.signedToday = true;
+			player.signIn.signedOn = Today();
 			return new SCSignIn();
 		}
 
@@ -214,13 +216,23 @@ namespace GameServer
 		}
 
 		/// <summary>Gives the player valNum of a thing (Reward's classes); a hero given is returned
-		/// when it is new to the player.</summary>
-		static Hero Give(Player player, int classId, int objId, int propId, int valNum)
+		/// when it is new to the player. Exp raises the level by Dict_Player_Level's LevUpExp, up to
+		/// its last level; a held hero's soul-stone goods (Dict_Hero.StarGoodsId) are his soul stones.</summary>
+		Hero Give(Player player, int classId, int objId, int propId, int valNum)
 		{
 			if (classId == 0)
 			{
 				if (propId == 0)
+				{
 					player.exp += valNum;
+					List<Dictionary<string, object>> need;
+					while ((need = Dict.Rows("SELECT LevUpExp FROM Dict_Player_Level WHERE LevNum = $1 AND LevNum < (SELECT COUNT(*) FROM Dict_Player_Level)", player.level)).Count > 0
+						&& player.exp >= Convert.ToInt32(need[0]["LevUpExp"]))
+					{
+						player.exp -= Convert.ToInt32(need[0]["LevUpExp"]);
+						player.level++;
+					}
+				}
 				else if (propId == 1)
 					player.money += valNum;
 				else if (propId == 2)
@@ -238,6 +250,15 @@ namespace GameServer
 			}
 			else if (classId == 2)
 			{
+				foreach (Dictionary<string, object> row in Dict.Rows("SELECT HeroId FROM Dict_Hero WHERE StarGoodsId = $1", objId))
+				{
+					Hero owner = player.heroes.Find(h => h.heroId == Convert.ToInt32(row["HeroId"]));
+					if (owner != null)
+					{
+						owner.soulStone += valNum;
+						return null;
+					}
+				}
 				Goods goods = player.goods.Find(g => g.goodsId == objId);
 				if (goods == null)
 				{

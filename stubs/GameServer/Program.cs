@@ -5,6 +5,9 @@
 //   --update force|optional   ask the client to update the app
 //   --audit            audit mode (the client then posts to the app address)
 //   --app-url URL      the app's address (default: this server)
+// `GameServer --dict-zip FILE` writes the zipped dictionary database into FILE and ends: the build
+// makes the app's own copy with it (003_Com/Resources/DB/H1.bytes, which the login unzips when no
+// download is asked for).
 using System;
 using System.IO;
 using System.Threading;
@@ -15,6 +18,13 @@ namespace GameServer
 	{
 		public static int Main(string[] args)
 		{
+			if (args.Length == 2 && args[0] == "--dict-zip")
+			{
+				DictDatabase db = DictDatabase.Build(Path.Combine(AppContext.BaseDirectory, "dict.sql"));
+				File.WriteAllBytes(args[1], db.Zip);
+				db.Delete();
+				return 0;
+			}
 			if (args.Length < 1)
 			{
 				Console.Error.WriteLine("usage: GameServer PORT [--data FILE] [--version V] [--update force|optional] [--audit] [--app-url URL]");

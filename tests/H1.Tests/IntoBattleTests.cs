@@ -129,6 +129,8 @@ namespace H1.Tests
             Engine.Frames(3);
             for (int i = 0; i < 3; i++)
                 Assert.Equal(i < stars, Find("BattleBefore/UI/UIStars" + i).GetComponent<UIToggle>().value);
+            // The won battle used an attempt (the client's count; the server saw a battle begun, no attempt).
+            Assert.Equal(new[] { 1, 0 }, new[] { StaticData.dictCopyDataDic[101].surplusExitNum, Copy(101).exitNum });
             Click("BattleBefore/back");
             Engine.Frames(2);
             Assert.True(Find("SelectMap2/m_MapControl/101/Signboard").activeSelf);
@@ -212,7 +214,6 @@ namespace H1.Tests
             Click("confirm");
             Assert.True(Until(() => Find("SelectHero") == null));
             Assert.Equal(CopyType.CAVERN, StaticData.battleLevelData.副本类型);
-            Assert.Equal(1, Copy(301).exitNum);
         }
 
         [Fact]
@@ -302,18 +303,20 @@ namespace H1.Tests
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
 
         [Fact]
-        public void ServerRules_BeginOnAnOpenCopyWithAttemptsLeft_ResetsByTheReCostRuleUpToTheVipLimit_SweepThreeStars_ArenaTeams()
+        public void ServerRules_BeginOnACopyOpenToTheLevelWithAttemptsLeft_ResetsByTheReCostRuleUpToTheVipLimit_Sweep_ArenaTeams()
         {
-            // 102 wants level 2 and 101 passed; 101 is open to a new player and costs a sixth of 6 power.
+            // 102 wants level 2 (and 101 passed, the client's to check); 101 is open to a new player and
+            // costs a sixth of 6 power; a begun battle is no attempt.
             Assert.Null(Ask(10030, new CSBeginBattle { copyId = 102 }));
+            player.level = 2;
+            Assert.NotNull(Ask(10030, new CSBeginBattle { copyId = 102 }));
             int power = player.power;
             SCBeginBattle begun = (SCBeginBattle)Ask(10030, new CSBeginBattle { copyId = 101 });
             Assert.Equal(power - 1, player.power);
             Assert.Equal(new[] { 1001, 3001 }, begun.drops.ConvertAll(d => d.GoodsId).ToArray());
-            Assert.Equal(1, Copy(101).exitNum);
+            Assert.Equal(0, Copy(101).exitNum);
 
-            // Ten attempts a day; a reset only once they are used: 20 rubies, then VIP 1 allows no more, VIP 2 a second at 40.
-            Assert.Null(Ask(10086, new CSResetCopyTimes { CId = 101 }));
+            // Ten attempts a day (the sweeps'); a reset: 20 rubies, then VIP 1 allows no more, VIP 2 a second at 40.
             Copy(101).exitNum = 10;
             Assert.Null(Ask(10030, new CSBeginBattle { copyId = 101 }));
             int ruby = player.ruby = 100;
@@ -326,8 +329,7 @@ namespace H1.Tests
             Assert.NotNull(Ask(10086, new CSResetCopyTimes { CId = 101 }));
             Assert.Equal(ruby - 60, player.ruby);
 
-            // Sweep: three stars needed; more than one run from VIP 2; no scrolls, so a ruby a run; each run's drops given.
-            Assert.Null(Ask(10032, new CSJumpBattle { copyId = 102, times = 1 }));
+            // Sweep: more than one run from VIP 2; no scrolls, so a ruby a run; each run's drops given.
             int stones = player.goods.Find(g => g.goodsId == 3001).num;
             SCJumpBattle swept = (SCJumpBattle)Ask(10032, new CSJumpBattle { copyId = 101, times = 3 });
             Assert.Equal(3, swept.results.Count);

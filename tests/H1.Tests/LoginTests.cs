@@ -96,6 +96,29 @@ namespace H1.Tests
             Assert.True(Until(() => Scene.Login == null));
         }
 
+        /// <summary>A new player's first begin (the guard battle), then a next start begun again: the town.</summary>
+        GameServer.Player ToTown(string name)
+        {
+            Register(name);
+            Begin();
+            Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
+            Start();
+            ToZoneScreen();
+            Begin();
+            Assert.Equal("Town", UI.PageManager.GetInstance().CurrentPage.pageName);
+            return server.Data.Players.Find(p => p.accountId == server.Data.Accounts[name].id);
+        }
+
+        /// <summary>A grant through the GM panel.</summary>
+        static void Gm(int classId, int objectId, int propId, int num)
+        {
+            Type("classInput", classId.ToString());
+            Type("objectInput", objectId.ToString());
+            Type("propInput", propId.ToString());
+            Type("numInput", num.ToString());
+            Click("BtnGMCommit");
+        }
+
         [Fact]
         public void FirstStartChecksTheVersionDownloadsAndUnzipsTheDatabaseThenAsksHowToLogIn()
         {
@@ -168,18 +191,63 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void APlayerPastTheFirstGuideStepGoesToTheTown()
+        public void BegunAgainThePlayerIsInTheTown_GmExpRaisesHisLevelByTheTableToItsLast_ALaterStartKeepsIt()
         {
-            Register("ike");
-            Click("BtnBegin");
-            Assert.True(Until(() => Shown("m_SliderUI")));
-            Assert.True(Until(() => StaticData.sdyncInitStep == 0));
-            StaticData.userData.userguide.steps[0] = 1;
-            Assert.True(Until(() => Scene.Login == null));
-            Assert.Equal(SceneType.UI, StaticData.loadScene);
-            Assert.Equal("Town", UI.PageManager.GetInstance().CurrentPage.pageName);
+            GameServer.Player player = ToTown("ike");
             Engine.Frames(2);
             Assert.Contains("mLabelPlayerLevel  \"1\"", Program.Run("show"));
+            // Level 1 needs 100 exp, level 2 another 200: 250 is level 2 with 150 over, on both sides.
+            Gm(0, 0, 0, 250);
+            Assert.True(Until(() => Program.Run("show").Contains("mLabelPlayerLevel  \"2\"")));
+            Assert.Equal(new[] { 2, 150, 2, 150 }, new[] { StaticData.userData.level, StaticData.userData.exp, player.level, player.exp });
+            Start();
+            ToZoneScreen();
+            Begin();
+            Engine.Frames(2);
+            Assert.Contains("mLabelPlayerLevel  \"2\"", Program.Run("show"));
+            Gm(0, 0, 0, 1000000);
+            Assert.True(Until(() => player.level == 40 && StaticData.userData.level == 40));
+        }
+
+        [Fact]
+        public void GmSoulStonesOfAHeldHeroAreHis_TheSoulStoneWindowShowsThemAsHisPage_HeEvolves()
+        {
+            GameServer.Player player = ToTown("kay");
+            GameServer.Hero archer = player.heroes.Find(h => h.heroId == 2);
+            Gm(2, 2002, 0, 5);
+            Assert.True(Until(() => archer.soulStone == 10 && UI.UIHero.GetHeroById(2).stone == 10));
+            UI.SoulStoneDetailWindow window = UI.PageManager.GetInstance().OpenPage("SoulStoneDetailWindow", string.Empty).GetComponent<UI.SoulStoneDetailWindow>();
+            window.Init(2);
+            Assert.Equal("[000000]10 / 10[-]", window.m_goNumLabel.GetComponent<UILabel>().text);
+            window.GetComponent<UI.Page>().Close();
+            UI.PageManager.GetInstance().OpenPage("HeroInfoWindow", "heroid=2");
+            Engine.Frames(3);
+            Click("m_goSoulStone");
+            Click("confirm");
+            Assert.True(Until(() => archer.starId == 2 && UI.UIHero.GetHeroById(2).star == 2));
+            Assert.Equal(new[] { 0, 0 }, new[] { archer.soulStone, UI.UIHero.GetHeroById(2).stone });
+        }
+
+        [Fact]
+        public void HeroesFedPillsKeepTheirLevelAndExpOnALaterStart()
+        {
+            GameServer.Player player = ToTown("lee");
+            UI.PageManager.GetInstance().OpenPage("DrinkExpWater", "id=3001");
+            // Each pill gives 100 exp: two make 200, level 2 (100 to 300).
+            UI.ExpHeroListItem cell = null;
+            Assert.True(Until(() => (cell = System.Array.Find(UI.PageManager.GetInstance().CurrentPage.GetComponentsInChildren<UI.ExpHeroListItem>(), c => c.HeroData.heroId == 1)) != null));
+            UICamera.Click(cell.gameObject);
+            UICamera.Click(cell.gameObject);
+            UICamera.Click(UI.PageManager.GetInstance().CurrentPage.transform.Find("close").gameObject);
+            Assert.True(Until(() => player.heroes[0].levelExp == 200));
+            Start();
+            ToZoneScreen();
+            Begin();
+            UI.PageManager.GetInstance().OpenPage("HeroInfoWindow", "heroid=1");
+            Engine.Frames(3);
+            string shown = Program.Run("show");
+            Assert.Contains("\"Lv.2\"", shown);
+            Assert.Contains("\"EXP 200/300\"", shown);
         }
 
         [Fact]
@@ -346,6 +414,17 @@ namespace H1.Tests
             SDKTools.platformId = 7;
             Assert.Equal(StateID.LOGIN_GET_ZONE, getZone.CheckTransitions());
             LoginManager.Reset();
+        }
+
+        [Fact]
+        public void AStartAtTheAppsOwnDatabaseVersionUnzipsTheAppsDatabase_AndAgain()
+        {
+            server.Data.version = StaticData.VersionCode;
+            Start();
+            Assert.True(Until(() => Shown("BtnAccount")));
+            Assert.NotEmpty(Com.Cyvenex.H1.Blo.DictModuleBlo.GetModuleLimitedBlo());
+            Start();
+            Assert.True(Until(() => Shown("BtnAccount")));
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace H1.Tests
     {
         readonly GameServer.Server server;
         readonly GameServer.Player player;
-        readonly SCBeginGame begin;
+        SCBeginGame begin;
         readonly System.Collections.Generic.List<string> answers = new System.Collections.Generic.List<string>();
 
         public PagesTests()
@@ -156,7 +156,7 @@ namespace H1.Tests
             Answered(begun + 1);
             Assert.False(results.activeSelf);
 
-            int money = player.money, gold = StaticData.userData.gold, stones = StaticData.equipList_Handle[2001].haveCount;
+            int money = player.money, gold = StaticData.userData.gold, stones = StaticData.heroList_Handle[1].stone;
             code.value = "WELCOME2024";
             UICamera.Click(Child(page, "ExchangeWindow/confirm"));
             Assert.True(Until(() => results.activeSelf));
@@ -166,7 +166,7 @@ namespace H1.Tests
                 System.Array.ConvertAll(rows, r => r.nameLabel.text + " " + r.countLabel.text));
             Assert.Equal(money + 500, player.money);
             Assert.Equal(gold + 500, StaticData.userData.gold);
-            Assert.Equal(stones + 2, StaticData.equipList_Handle[2001].haveCount);
+            Assert.Equal(stones + 2, StaticData.heroList_Handle[1].stone);
 
             UICamera.Click(Child(page, "ExchangeWindow/ResultWindow/confirm"));
             UICamera.Click(Child(page, "ExchangeWindow/confirm"));
@@ -195,7 +195,7 @@ namespace H1.Tests
             StaticData.AskTodaySignInfo();
             Assert.True(Until(() => StaticData.signState == 0));
             Assert.NotNull(Ask(10114, new CSSignIn()));
-            player.signIn.signedToday = false;
+            server.Today = () => DateTime.Today.AddDays(1);
             int potions = player.goods.Find(g => g.goodsId == 3001).num;
             Assert.NotNull(Ask(10114, new CSSignIn()));
             Assert.Equal(potions + 4, player.goods.Find(g => g.goodsId == 3001).num);
@@ -220,13 +220,13 @@ namespace H1.Tests
 
             UICamera.Click(rows[1].gameObject);
             Assert.Equal("Not available to claim.", GameObject.Find("UI Root").GetComponentInChildren<PopupLabel>().GetComponentInChildren<UILabel>().text);
-            int gold = StaticData.userData.gold, money = player.money, stones = StaticData.equipList_Handle[2001].haveCount;
+            int gold = StaticData.userData.gold, money = player.money, stones = StaticData.heroList_Handle[1].stone;
             UICamera.Click(rows[0].gameObject);
             Assert.True(Until(() => page.m_Grid.dataList.Count == 2 && page.m_Grid.dataList[1].GetComponent<LevelPresentItem>().getData.state == 2));
             Assert.Equal(1, player.levelGiftBits);
             Assert.Equal(money + 200, player.money);
             Assert.Equal(gold + 200, StaticData.userData.gold);
-            Assert.Equal(stones + 1, StaticData.equipList_Handle[2001].haveCount);
+            Assert.Equal(stones + 1, StaticData.heroList_Handle[1].stone);
             Assert.Equal("Received: Goldx200,Swordsman Stonex1", GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>().content.text);
 
             page.Close();
@@ -271,6 +271,12 @@ namespace H1.Tests
             Answered(begun + 1);
             Assert.Equal(gold + 100, StaticData.userData.gold);
             Assert.Equal(money + 100, player.money);
+
+            // A later start: the mail whose annex is taken is not offered again.
+            GameServer.Account account = server.Data.Accounts["pat"];
+            begin = (SCBeginGame)Ask(10010, new CSBeginGame { accountId = account.id, accountKey = account.key, zoneId = 1 });
+            LoadPlayer();
+            Assert.False(StaticData.mailbox.ContainsKey((int)player.mails[0].id));
         }
 
         [Fact]

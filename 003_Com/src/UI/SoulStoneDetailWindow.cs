@@ -48,17 +48,17 @@ namespace UI
 
             HeroSkinLabel.GetComponent<UILabel>().text = UIHero.GetHeroById(m_nHeroId).heroName;
 
-            // An awake hero compares the count with the soul-stone cost, other heroes with the
-            // advance food cost; a count of 0 is shown in red.
+            // A called hero counts his own soul stones, other heroes those in the bag, against the
+            // soul-stone cost; a count of 0 is shown in red.
             if (UIHero.GetHeroById(m_nHeroId).isGain)
             {
-                if (kEquip.haveCount == 0)
+                if (UIHero.GetHeroById(m_nHeroId).stone == 0)
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString(), RichTextColorData.Red) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(UIHero.GetHeroById(m_nHeroId).stone.ToString(), RichTextColorData.Red) + RichTextColorData.GetColoredRichText(" / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
                 }
                 else
                 {
-                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(kEquip.haveCount.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
+                    m_goNumLabel.GetComponent<UILabel>().text = RichTextColorData.GetColoredRichText(UIHero.GetHeroById(m_nHeroId).stone.ToString() + " / " + UIHero.GetHeroById(m_nHeroId).m_nSoulStoneCost, RichTextColorData.Black);
                 }
             }
             else
