@@ -89,11 +89,10 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void FpsLabelShowsFramesPerSecond()
+        public void TheScenesFpsLabelShowsFramesPerSecond()
         {
-            GameObject go = new GameObject("fps");
-            UILabel label = go.AddComponent<UILabel>();
-            go.AddComponent<FpsTool>();
+            Host.Scene.MakeUI();
+            UILabel label = GameObject.Find("UI Root").GetComponentInChildren<FpsTool>().GetComponent<UILabel>();
             Engine.Frames(40);
             Assert.Equal("fps: 30", label.text);
         }

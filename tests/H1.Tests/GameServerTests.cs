@@ -87,7 +87,7 @@ namespace H1.Tests
                 Assert.Equal((long)created, tables.ExecuteScalar());
                 var heroes = db.CreateCommand();
                 heroes.CommandText = "SELECT COUNT(*) FROM Dict_Hero";
-                Assert.Equal(3L, heroes.ExecuteScalar());
+                Assert.Equal(4L, heroes.ExecuteScalar());
             }
             Directory.Delete(folder, true);
         }

@@ -206,16 +206,20 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void LevelGifts_TheReachedOneIsClaimedOnce_AHigherOneStaysLocked_ClaimedFromTheBits()
+        public void LevelGifts_FromTheTown_TheReachedOneIsClaimedOnce_AHigherOneStaysLocked_ClaimedFromTheBits_BackToTheTown()
         {
+            // Gift 1 also names goods 4001 (a fragment, whose frame reads its Dict_Goods_Quality row).
+            server.Data.levelGifts[0].rewards.Add(new GameServer.Reward { classId = 2, objId = 4001, valNum = 5 });
             LoadPlayer();
             PageManager pages = Host.Scene.MakeUI();
-            LevelPresentPage page = (LevelPresentPage)pages.OpenPage("LevelPresentPage", string.Empty);
+            Town town = (Town)pages.OpenPage("Town", string.Empty);
+            UICamera.Click(Child(town, "mPlayerUI/levelPresent"));
+            LevelPresentPage page = (LevelPresentPage)pages.CurrentPage;
             Assert.True(Until(() => page.m_Grid.dataList.Count == 2));
             LevelPresentItem[] rows = page.m_Grid.dataList.ConvertAll(g => g.GetComponent<LevelPresentItem>()).ToArray();
             Assert.Equal(new[] { 1, 5 }, System.Array.ConvertAll(rows, r => r.getData.item.levId));
             Assert.True(rows[0].btnReceive.activeSelf);
-            Assert.Equal(2, rows[0].prefabList.transform.childCount);
+            Assert.Equal(3, rows[0].prefabList.transform.childCount);
             Assert.Equal("1/5", rows[1].LvIcon1.GetComponent<UILabel>().text);
 
             UICamera.Click(rows[1].gameObject);
@@ -227,22 +231,28 @@ namespace H1.Tests
             Assert.Equal(money + 200, player.money);
             Assert.Equal(gold + 200, StaticData.userData.gold);
             Assert.Equal(stones + 1, StaticData.equipList_Handle[2001].haveCount);
-            Assert.Equal("Received: Goldx200,Swordsman Stonex1", GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>().content.text);
+            Com.Cyvenex.H1.MessageBox.MsgBox received = GameObject.Find("UI Root").GetComponentInChildren<Com.Cyvenex.H1.MessageBox.MsgBox>();
+            Assert.Equal("Received: Goldx200,Swordsman Stonex1,Sword Shardx5", received.content.text);
 
-            page.Close();
+            UICamera.Click(received.confirm);
+            UICamera.Click(Child(page, "back"));
+            Assert.Equal(town, pages.CurrentPage);
             Assert.False(StaticData.haveCanPickUpLevelReward);
             Assert.False(StaticData.isAllLevelGiftPickUp);
-            page = (LevelPresentPage)pages.OpenPage("LevelPresentPage", string.Empty);
+            UICamera.Click(Child(town, "mPlayerUI/levelPresent"));
+            page = (LevelPresentPage)pages.CurrentPage;
             Assert.True(Until(() => page.m_Grid.dataList.Count == 2));
             Assert.Equal(new[] { 0, 2 }, page.m_Grid.dataList.ConvertAll(g => g.GetComponent<LevelPresentItem>().getData.state).ToArray());
         }
 
         [Fact]
-        public void Mail_OpenALetterFromTheMailbox_ClaimItsAnnex_GoodsGrowOnBothSides_NotTwice()
+        public void Mail_FromTheTown_OpenALetter_ClaimItsAnnex_GoodsGrowOnBothSides_NotTwice_BackToTheTown()
         {
             LoadPlayer();
             PageManager pages = Host.Scene.MakeUI();
-            MailBox box = (MailBox)pages.OpenPage("MailBox", string.Empty);
+            Town town = (Town)pages.OpenPage("Town", string.Empty);
+            UICamera.Click(Child(town, "btns/feige"));
+            MailBox box = (MailBox)pages.CurrentPage;
             MailItem row = box.GetComponentInChildren<MailItem>();
             Assert.Equal("From: [b23230]Welcome[-]", row.titleLable.text);
             Assert.Equal("A gift for your first steps.", row.introduce.text);
@@ -271,6 +281,9 @@ namespace H1.Tests
             Answered(begun + 1);
             Assert.Equal(gold + 100, StaticData.userData.gold);
             Assert.Equal(money + 100, player.money);
+            UICamera.Click(Child(letter, "sunmmit"));
+            UICamera.Click(Child(box, "back"));
+            Assert.Equal(town, pages.CurrentPage);
         }
 
         [Fact]

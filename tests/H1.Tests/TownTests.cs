@@ -116,6 +116,40 @@ namespace H1.Tests
             Assert.Null(pages.CurrentPage);
         }
 
+        /// <summary>The hero list as the side bar's menu opens it.</summary>
+        GameObject HeroList()
+        {
+            pages.ShowUI();
+            UICamera.Click(GameObject.Find("SiderBar/missionBtn"));
+            UICamera.Click(GameObject.Find("SiderBar/_menuChilds2"));
+            Engine.Frames(2);
+            return pages.CurrentPage.gameObject;
+        }
+
+        [Fact]
+        public void HeroList_TheHeroNotHeldShowsItsStones_ItsCellOpensItsSoulStoneWindow()
+        {
+            Transform cell = HeroList().transform.Find("GridScrollView/lockObjTest/4");
+            Assert.Equal("0/10", cell.Find("stoneLabel").GetComponent<UILabel>().text);
+            UICamera.Click(cell.gameObject);
+            SoulStoneDetailWindow window = pages.CurrentPage.GetComponent<SoulStoneDetailWindow>();
+            Assert.Equal("hero_priest", window.HeroSkinLabel.GetComponent<UILabel>().text);
+            Assert.Equal("[ff0000]0[-][000000] / 10[-]", window.m_goNumLabel.GetComponent<UILabel>().text);
+            Assert.Equal("Old Bridge", window.m_lstIcons[0].GetComponent<CopyChooseItem>().nameLabel.text);
+        }
+
+        [Fact]
+        public void HeroDetails_TheArcherAdvancedFromTheHeroList_HisStatsRise()
+        {
+            UICamera.Click(HeroList().transform.Find("GridScrollView/lockObj/2").gameObject);
+            Engine.Frames(3);
+            Transform popups = pages.CurrentPage.transform.Find("panel/m_PopupText");
+            Assert.True(UICamera.Click(GameObject.Find("HeroInfoWindow/panel/m_goTrainButton")));
+            Assert.True(Until(() => popups.GetComponentsInChildren<UILabel>().Length == 3));
+            Assert.Equal(2, player.heroes[1].qualityId);
+            Assert.Equal(new[] { "HP + 45", "Attack + 12", "Defense + 4" }, Array.ConvertAll(popups.GetComponentsInChildren<UILabel>(), l => l.text));
+        }
+
         [Fact]
         public void ExpPills_ATapGivesTheHeroAPill_ClosingSendsThem_TheHeroGrowsOnBothSides()
         {

@@ -200,7 +200,7 @@ namespace H1.Tests
             pages.OpenPage("HeroList", "subPage=0&offset=0");
             Engine.Frames(2);
             Assert.Equal(new[] { "3", "1" }, Cells("lockObj"));
-            Assert.Equal(new[] { "2" }, Cells("lockObjTest"));
+            Assert.Equal(new[] { "2", "4" }, Cells("lockObjTest"));
             Assert.Equal(new List<int> { 3, 1 }, StaticData.Board_Hero_ListSort);
             Assert.Equal("0/10", GameObject.Find("HeroList/GridScrollView/lockObjTest/2/stoneLabel").GetComponent<UILabel>().text);
 

@@ -87,7 +87,8 @@ namespace UI
 
 		protected override void OnClick()
 		{
-			PageManager.GetInstance().OpenPage("SoulStoneDetail", "heroid=" + mHero.heroId);
+			Page page = PageManager.GetInstance().OpenPage("SoulStoneDetailWindow", "heroid=" + mHero.heroId);
+			page.GetComponent<SoulStoneDetailWindow>().Init(mHero.heroId);
 		}
 	}
 
