@@ -270,7 +270,11 @@ namespace H1.Tests
             Assert.False(me.IsUltimateCasting());
             Assert.Equal(me.mMaxAnger, me.mAnger);
 
-            bm.mUIMgr.mHUD.mPortraitPanel.OnPortraitClick(0);
+            // A tap on the hero's portrait (the battle UI's, one per team slot) at full anger.
+            GameObject portrait = GameObject.Find("UI Root/BattleUI/mHUD/mAutoBtn/mPortraitPanel/mPortraits0");
+            Assert.Equal("anger " + me.mMaxAnger + "/" + me.mMaxAnger, portrait.GetComponent<UILabel>().text);
+            Assert.Null(GameObject.Find("UI Root/BattleUI/mHUD/mAutoBtn/mPortraitPanel/mPortraits1"));
+            Assert.True(UICamera.Click(portrait));
             Assert.True(Engine.FramesUntil(() => me.IsUltimateCasting(), 60));
             Assert.True(foe.mPaused);
             Assert.True(Engine.FramesUntil(() => me.mAnger == 0, 30));

@@ -51,6 +51,9 @@ namespace H1.Tests
             CacheManager.Clear();
             DataMessageTool.CleanAllHandler();
             Host.Scene.Build();
+            // The splash stopped: in a battle's frames it would start the login, which points the net elsewhere.
+            foreach (string splash in new[] { "Loading", "WelcomeLogo", "LoginMain" })
+                Host.Scene.Manager.pageManager.transform.Find(splash).gameObject.SetActive(false);
             NetManager.instance.InitHttp("http://127.0.0.1:" + server.Port + "/");
             NetManager.instance.userId = player.pid;
             StaticData.ResetSdyncInit();
@@ -69,7 +72,7 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void CopyFight_MapBeforeBattleTeamBeginBattleFightAndBack_StarsAndDropsShown()
+        public void CopyFight_MapBeforeBattleTeamBeginBattleFightAndBack_StarsAndDropsShown_ThenAnArenaWinLeavesTheCopyAsItWas()
         {
             // Copy 101 not yet passed; the server's seeds fixed, so the battle is the same each run.
             begun.playerCopys.Find(c => c.BcId == 101).MaxScore = 0;
@@ -132,6 +135,27 @@ namespace H1.Tests
             Click("BattleBefore/back");
             Engine.Frames(2);
             Assert.True(Find("SelectMap2/m_MapControl/101/Signboard").activeSelf);
+
+            // Then an arena win: it ends with PVP_END, and the copy fought, its cost and drops stay as they were.
+            int gold = StaticData.userData.gold, swords = UIEquipment.GetEquipById(1001).haveCount, used = StaticData.dictCopyDataDic[101].surplusExitNum;
+            scrolls = UIEquipment.GetEquipById(3001).haveCount;
+            StaticData.arenaRank = 2;
+            pages.OpenPage("SelectHero", SelectHeroCtrl.GetOption((int)Com.Cyvenex.H1.DictEnum.DictClassEnum.PVP, 0));
+            Engine.Frames(2);
+            Click("SelectHero/selectHeroUI/grid/3");
+            Click("SelectHero/selectHeroUI/grid/1");
+            // The team stands front to rear whatever the order chosen in.
+            Assert.Equal(new List<int> { 1, 3 }, StaticData.pvpCamp);
+            Click("SelectHero/fight");
+            Assert.StartsWith("Team not full.", Text("content"));
+            Click("confirm");
+            Assert.True(Until(() => Find("SelectHero") == null));
+            Assert.Equal(CopyType.PVP, StaticData.battleLevelData.副本类型);
+            Assert.Equal(new List<int> { 1, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
+            Assert.True(Engine.FramesUntil(() => bm.mActiveStateMask == BattleStateType.NONE && !bm.enabled, 20000));
+            Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
+            Assert.True(StaticData.isPVPWin);
+            Assert.Equal(new[] { stars, gold, swords, scrolls, used }, new[] { StaticData.dictCopyDataDic[101].maxScore, StaticData.userData.gold, UIEquipment.GetEquipById(1001).haveCount, UIEquipment.GetEquipById(3001).haveCount, StaticData.dictCopyDataDic[101].surplusExitNum });
         }
 
         static string Text(string path) { return Find(path).GetComponent<UILabel>().text; }
@@ -216,25 +240,6 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void Arena_ThePvpEntryOfTheTeamChoice_FightsTheRivalsTeam()
-        {
-            PageManager pages = Play();
-            StaticData.arenaRank = 2;
-            pages.OpenPage("SelectHero", SelectHeroCtrl.GetOption((int)Com.Cyvenex.H1.DictEnum.DictClassEnum.PVP, 0));
-            Engine.Frames(2);
-            Click("SelectHero/selectHeroUI/grid/3");
-            Click("SelectHero/selectHeroUI/grid/1");
-            // The team stands front to rear whatever the order chosen in.
-            Assert.Equal(new List<int> { 1, 3 }, StaticData.pvpCamp);
-            Click("SelectHero/fight");
-            Assert.StartsWith("Team not full.", Text("content"));
-            Click("confirm");
-            Assert.True(Until(() => Find("SelectHero") == null));
-            Assert.Equal(CopyType.PVP, StaticData.battleLevelData.副本类型);
-            Assert.Equal(new List<int> { 1, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
-        }
-
-        [Fact]
         public void ExpeditionStage_TheServersStagesInTheStageWindow_ALockedOneCantBeFought()
         {
             Play();
@@ -259,13 +264,10 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void Mine_TheListThenAnAttackWon_TakesTheMineWhichTheListShowsAsThePlayers()
+        public void Mine_TheListThenAnAttackLostIsReported_ThenOneWonTakesTheMineWhichTheListShowsAsThePlayers()
         {
             server.Seeds = new System.Random(3);
-            Transform root = Play().transform;
-            // The splash stopped: in the battle's frames it would start the login, which points the net elsewhere.
-            foreach (string splash in new[] { "Loading", "WelcomeLogo", "LoginMain" })
-                root.Find(splash).gameObject.SetActive(false);
+            Play();
             StaticData.ResetMineral();
             GumuData.AskMineralList();
             Assert.True(Until(() => StaticData.playerMineral != null));
@@ -277,12 +279,20 @@ namespace H1.Tests
             Assert.True(mines.GetMineralInfoByPMId(2).NoDefender());
             Assert.Equal(0, mines.DefendCount());
 
-            mines.AttackMineral(iron, iron.GetDefenderById(2), new List<int> { 1, 2, 3 });
-            Assert.True(Until(() => StaticData.battleLevelData.副本类型 == CopyType.TREASURE));
-            Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
-            Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
+            // The mage alone loses to the miner: the lost attack's end is reported all the same (10096), the mine cools down.
             BattleManager bm = Host.Scene.Manager.battleManager;
-            Assert.True(Engine.FramesUntil(() => mines.BattleOverReturn, 20000));
+            mines.AttackMineral(iron, iron.GetDefenderById(2), new List<int> { 3 });
+            Assert.True(Engine.FramesUntil(() => mines.BattleOverReturn && StaticData.loadScene == SceneType.UI, 20000));
+            Assert.Equal("lose", bm.mUIMgr.mResultLabel.text);
+            Assert.Null(player.mineAttack);
+            Assert.True(iron.inCD);
+            Assert.Empty(player.minesTaken);
+
+            mines.AttackMineral(iron, iron.GetDefenderById(2), new List<int> { 1, 2, 3 });
+            Assert.True(Until(() => StaticData.loadScene == SceneType.BATTLE));
+            Assert.Equal(CopyType.TREASURE, StaticData.battleLevelData.副本类型);
+            Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
+            Assert.True(Engine.FramesUntil(() => mines.BattleOverReturn && StaticData.loadScene == SceneType.UI, 20000));
             Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
             long taken = player.minesTaken[0].pmId;
             Assert.Equal(MineralInfo.MineralType.Defend, iron.type);
@@ -300,6 +310,61 @@ namespace H1.Tests
         }
 
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
+
+        /// <summary>The town as begin game and the level given leave it, and a tap on its building.</summary>
+        PageManager FromTheTown(int level, string building)
+        {
+            PageManager pages = Play();
+            StaticData.userData.level = level;
+            pages.OpenPage("Town", string.Empty);
+            Engine.Frames(2);
+            Click("Town/btns/" + building);
+            Engine.Frames(2);
+            return pages;
+        }
+
+        [Fact]
+        public void TimeCampaign_BackFromAStagesPageUnfought_TheChaptersStagesAgainWithTheFigures_ThenBackToTheTown()
+        {
+            PageManager pages = FromTheTown(8, "taohuadao");
+            Click("SelectTaohua/FlashParent1");
+            Engine.Frames(2);
+            Click("SelectTaohua/mBeforeUI/301");
+            Engine.Frames(3);
+            Click("BattleBefore/back");
+            Engine.Frames(3);
+            Assert.Equal("Attempts left: 3", Text("SelectTaohua/mBeforeUI/LBRemainning"));
+            Assert.NotNull(Find("SelectTaohua/FlashParent1/Flash(Clone)"));
+            Assert.NotNull(Find("SelectTaohua/FlashParent2/Flash(Clone)"));
+            Click("SelectTaohua/back");
+            Engine.Frames(2);
+            Assert.Equal("Town", pages.CurrentPage.pageName);
+        }
+
+        [Fact]
+        public void HeroTrial_FromTheTown_ASectsStageFoughtByItsOwnTeam()
+        {
+            server.Seeds = new System.Random(3);
+            FromTheTown(18, "zongmenjindi");
+            Assert.NotNull(Find("SelectZongmen/m_HalberdTitle/Flash(Clone)"));
+            Click("SelectZongmen/m_HalberdTitle");
+            Engine.Frames(2);
+            Click("SelectZongmen/mBeforeUI/601");
+            Engine.Frames(3);
+            Assert.Equal("Halberd Yard", Text("BattleBefore/UI/LBSpeTitle"));
+            Click("BattleBefore/UI/fight");
+            Engine.Frames(2);
+            foreach (string hero in new[] { "1", "2", "3" })
+                Click("SelectHero/selectHeroUI/grid/" + hero);
+            Click("SelectHero/fight");
+            Assert.True(Until(() => Find("SelectHero") == null));
+            Assert.Equal(CopyType.TRIAL, StaticData.battleLevelData.副本类型);
+            Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.physicsCamp);
+            BattleManager bm = Host.Scene.Manager.battleManager;
+            Assert.True(Engine.FramesUntil(() => bm.mActiveStateMask == BattleStateType.NONE && !bm.enabled, 20000));
+            Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
+            Assert.Equal(1, Copy(601).exitNum);
+        }
 
         [Fact]
         public void ServerRules_BeginOnAnOpenCopyWithAttemptsLeft_ResetsByTheReCostRuleUpToTheVipLimit_SweepThreeStars_ArenaTeams()
@@ -377,6 +442,20 @@ namespace H1.Tests
             Assert.Equal(3, dwarfs.limitTimes);
             Assert.Equal(2, dwarfs.unUsedTime);
             Assert.Equal(0, temple.unUsedTime);
+        }
+
+        [Fact]
+        public void EveryCopysEnemiesHaveTheSkillsTheyFightWith()
+        {
+            StaticData.InitCopys(new System.Collections.Generic.List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
+            BattleDataTool.InitBattleSkillData();
+            foreach (CopyData copy in StaticData.dictCopyDataDic)
+            {
+                StaticData.battleLevelData.SetData(copy);
+                foreach (System.Collections.Generic.List<Battle.CharactorData> wave in StaticData.battleLevelData.敌方英雄数据)
+                    foreach (Battle.CharactorData enemy in wave)
+                        Assert.True(enemy.skills.Length >= 2, copy.copyId + ": " + enemy.heroName + " has " + enemy.skills.Length + " skills");
+            }
         }
 
         [Fact]

@@ -359,8 +359,9 @@ namespace Battle
     }
 
     /// <summary>
-    /// Works out the result, records its stars in the level data (StaticData.battleLevelData) and,
-    /// for a won battle, sends it with BATTLE_OVER, whose handlers take the level as passed (the
+    /// Works out the result, records its stars in the level data (StaticData.battleLevelData) and
+    /// sends it: an arena battle's end with PVP_END (whether it was won), a mine attack's won or
+    /// lost and any other won battle with BATTLE_OVER, whose handlers take the level as passed (the
     /// copy's stars, its cost, the drops and experience); after the result has been shown the
     /// battle ends.
     /// </summary>
@@ -398,7 +399,10 @@ namespace Battle
             mResult = result;
             StaticData.battleLevelData.i_StarLevel = result.star;
             mBattleManager.mUIMgr.ShowResult(result);
-            if (result.isWin)
+            CopyType kind = StaticData.battleLevelData.副本类型;
+            if (kind == CopyType.PVP)
+                DataMessageTool.AddMessage(DataMessage.PVP_END, result.isWin);
+            else if (result.isWin || kind == CopyType.TREASURE)
                 DataMessageTool.AddMessage(DataMessage.BATTLE_OVER, result);
         }
 

@@ -114,6 +114,32 @@ namespace Battle
     public class PortraitPanel : MonoBehaviour
     {
         /// <summary>
+        /// One portrait per team slot, front to rear: it shows while the slot has a hero, with the
+        /// hero's anger, and a tap on it is OnPortraitClick of its slot.
+        /// </summary>
+        public GameObject[] mPortraits;
+
+        void Awake()
+        {
+            for (int i = 0; i < mPortraits.Length; i++)
+            {
+                int index = i;
+                UIEventListener.Get(mPortraits[i]).onClick = go => OnPortraitClick(index);
+            }
+        }
+
+        void Update()
+        {
+            List<BattleCharactor> team = BattleManager.GetInstance().mPlayerCharactors;
+            for (int i = 0; i < mPortraits.Length; i++)
+            {
+                mPortraits[i].SetActive(i < team.Count);
+                if (i < team.Count)
+                    mPortraits[i].GetComponent<UILabel>().text = "anger " + (int)team[i].mAnger + "/" + (int)team[i].mMaxAnger;
+            }
+        }
+
+        /// <summary>
         /// Auto-battle on or off and the time scale it runs at.
         /// </summary>
         public void SetAuto(bool isAuto, float timeScale)

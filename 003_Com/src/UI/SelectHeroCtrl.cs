@@ -223,6 +223,9 @@ namespace UI
                 StaticData.PrepairPlayerHeros(GetCurList());
 
                 StaticData.battleLevelData.SetPvpData(pvperlist);
+                // The arena's battle is no copy's: no copy id and no drops of one.
+                StaticData.battleLevelData.copyId = 0;
+                StaticData.dropGoodsKit.SetData(new List<DictCopyDrop>());
 
                 ManagerController.instance.UIToBattle();
             }else

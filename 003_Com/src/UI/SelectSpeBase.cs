@@ -40,6 +40,15 @@ namespace UI
             base.DoOpen();
         }
 
+        /// <summary>
+        /// Back from the page it opened (a stage's before-battle page, a description): the page
+        /// opens again from the options it saved, a chapter's sub view with its figures.
+        /// </summary>
+        public override void OnCoverPageRemove()
+        {
+            DoOpen();
+        }
+
         protected virtual void Update()
         {
             if (mSpeControl != null)

@@ -1,14 +1,15 @@
 namespace Com.Cyvenex.H1.Constant
 {
 	/// <summary>
-	/// Dict_Copy.Type of the hero copies (the hall of the war gods), each fought with its own team;
-	/// numbered after the types DictCopyEnumCopyRange names.
+	/// Dict_Copy.Type of the hero copies (the hall of the war gods), each fought with its own team:
+	/// the sects' trials, whose chapters' type is their DictPropEnum special (Curse, Halberd,
+	/// FemaleWarlord).
 	/// </summary>
 	public enum DictCopyType
 	{
-		Shinto = 9,
-		Budo = 10,
-		Budo1 = 11
+		Shinto = 44,
+		Budo = 43,
+		Budo1 = 45
 	}
 
 	/// <summary>
