@@ -115,7 +115,7 @@ namespace Battle
     {
         /// <summary>
         /// One portrait per team slot, front to rear: it shows while the slot has a hero, with the
-        /// hero's anger, and a tap on it is OnPortraitClick of its slot.
+        /// hero's anger (or that he is dead), and a tap on it is OnPortraitClick of its slot.
         /// </summary>
         public GameObject[] mPortraits;
 
@@ -135,7 +135,7 @@ namespace Battle
             {
                 mPortraits[i].SetActive(i < team.Count);
                 if (i < team.Count)
-                    mPortraits[i].GetComponent<UILabel>().text = "anger " + (int)team[i].mAnger + "/" + (int)team[i].mMaxAnger;
+                    mPortraits[i].GetComponent<UILabel>().text = team[i].mIsDead ? "dead" : "anger " + (int)team[i].mAnger + "/" + (int)team[i].mMaxAnger;
             }
         }
 
