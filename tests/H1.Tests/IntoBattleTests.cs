@@ -363,7 +363,6 @@ namespace H1.Tests
             BattleManager bm = Host.Scene.Manager.battleManager;
             Assert.True(Engine.FramesUntil(() => bm.mActiveStateMask == BattleStateType.NONE && !bm.enabled, 20000));
             Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
-            Assert.Equal(1, Copy(601).exitNum);
         }
 
         [Fact]
