@@ -372,7 +372,7 @@ namespace H1.Tests
             // 102 wants level 2 (and 101 passed, the client's to check); 101 is open to a new player and
             // costs a sixth of 6 power; a begun battle is no attempt.
             Assert.Null(Ask(10030, new CSBeginBattle { copyId = 102 }));
-            player.level = 2;
+            Assert.NotNull(Ask(10060, new CSAddObject { classId = 0, propId = 0, valNum = 100 }));
             Assert.NotNull(Ask(10030, new CSBeginBattle { copyId = 102 }));
             int power = player.power;
             SCBeginBattle begun = (SCBeginBattle)Ask(10030, new CSBeginBattle { copyId = 101 });

@@ -159,7 +159,7 @@ namespace H1.Tests
                 Assert.Equal(1, h2.qualityId);
 
                 Assert.False(Ask(10022, new CSEvolvementHero { heroId = 2 }).Item2);
-                h2.soulStone = 12;
+                Assert.True(Ask(10060, new CSAddObject { classId = 2, objecId = 2002, valNum = 7 }).Item2);
                 Assert.True(Ask(10022, new CSEvolvementHero { heroId = 2 }).Item2);
                 Assert.Equal(new[] { 2, 2, 0 }, new[] { h2.starId, h2.soulStone, player.money });
 
@@ -226,7 +226,6 @@ namespace H1.Tests
             {
                 GameServer.Player player = server.Data.NewPlayer(new GameServer.Account { id = 1 }, 1);
                 player.money = 5000;
-                player.heroes[0].soulStone = 12;
                 player.heroes[1].equips.Clear();
                 NetManager.instance.InitHttp("http://127.0.0.1:" + port + "/");
                 NetManager.instance.userId = player.pid;
@@ -235,7 +234,6 @@ namespace H1.Tests
                     new Com.Cyvenex.H1.DbModel.InstHeroEquip { HeroId = 2, GoodsId = 1002, EquipPosition = 1 } };
                 Heroes(worn, new[] { 1, 1, 1 }, new[] { 2, 1, 1 });
                 UIHero h1 = UIHero.GetHeroById(1), h2 = UIHero.GetHeroById(2);
-                h1.stone = 12;
 
                 pages.OpenPage("HeroInfoWindow", "heroid=1");
                 Engine.Frames(3);
