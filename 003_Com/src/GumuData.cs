@@ -191,8 +191,7 @@ public class GumuData
 				team.Add(new MineralAttackHero(heroId));
 			StaticData.PrepairPlayerHeros(team);
 			StaticData.battleLevelData.SetMineralData(GumuPage.myDefender.myDefHero, true);
-			// The mine's battle is no copy's: no copy id and no drops of one.
-			StaticData.battleLevelData.copyId = 0;
+			// The mine's battle is no copy's (SetMineralData clears the copy id): no drops of one.
 			StaticData.dropGoodsKit.SetData(new List<Com.Cyvenex.H1.DbModel.DictCopyDrop>());
 			ManagerController.instance.UIToBattle();
 		}

@@ -168,11 +168,10 @@ namespace GameServer
 		static HeroInfo FightingHero(Hero hero)
 		{
 			HeroInfo info = new HeroInfo();
-			info.instPlayerHeros = new InstPlayerHero { HeroId = hero.heroId, LevelExp = hero.levelExp, QuailtyId = hero.qualityId, StarId = hero.starId, SoulStone = hero.soulStone };
+			info.instPlayerHeros = HeroInfo(hero);
 			foreach (HeroEquip equip in hero.equips)
 				info.instHeroEquips.Add(new InstHeroEquip { HeroId = hero.heroId, GoodsId = equip.goodsId, EquipPosition = equip.position });
-			foreach (HeroSkill skill in hero.skills)
-				info.instHeroSkills.Add(new InstHeroSkill { HeroId = hero.heroId, SkillId = skill.skillId, SkillLevel = skill.level });
+			info.instHeroSkills.AddRange(HeroSkills(hero));
 			return info;
 		}
 

@@ -45,21 +45,8 @@ namespace GameServer
 			}
 			foreach (Hero hero in player.heroes)
 			{
-				InstPlayerHero inst = new InstPlayerHero();
-				inst.HeroId = hero.heroId;
-				inst.LevelExp = hero.levelExp;
-				inst.QuailtyId = hero.qualityId;
-				inst.StarId = hero.starId;
-				inst.SoulStone = hero.soulStone;
-				reply.playerHeros.Add(inst);
-				foreach (HeroSkill skill in hero.skills)
-				{
-					InstHeroSkill instSkill = new InstHeroSkill();
-					instSkill.HeroId = hero.heroId;
-					instSkill.SkillId = skill.skillId;
-					instSkill.SkillLevel = skill.level;
-					reply.heroSkills.Add(instSkill);
-				}
+				reply.playerHeros.Add(HeroInfo(hero));
+				reply.heroSkills.AddRange(HeroSkills(hero));
 				foreach (HeroEquip equip in hero.equips)
 				{
 					InstHeroEquip instEquip = new InstHeroEquip();

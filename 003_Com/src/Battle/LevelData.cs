@@ -455,6 +455,7 @@ namespace Battle
 		/// cleared lists. It also clears StaticData.selectedTeam.
 		/// </summary>
 		public void ClearData() {
+			copyId = 0;
 			目标总战力 = 0 ;
 			总战力 = 0 ;
 			目标回合数 = 0 ;				//本关最少回合数

@@ -223,8 +223,7 @@ namespace UI
                 StaticData.PrepairPlayerHeros(GetCurList());
 
                 StaticData.battleLevelData.SetPvpData(pvperlist);
-                // The arena's battle is no copy's: no copy id and no drops of one.
-                StaticData.battleLevelData.copyId = 0;
+                // The arena's battle is no copy's (SetPvpData clears the copy id): no drops of one.
                 StaticData.dropGoodsKit.SetData(new List<DictCopyDrop>());
 
                 ManagerController.instance.UIToBattle();
