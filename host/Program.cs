@@ -2,9 +2,10 @@
 // `--server URL`, builds the first scene (Scene.Build), runs frames and reads typed commands so a
 // person can play:
 //   click NAME        clicks the active object NAME (its button or listener)
-//   type NAME TEXT    types TEXT into the input field NAME
+//   click X,Y         clicks the immediate-mode GUI at the point (X, Y)
+//   type NAME TEXT    types TEXT into the input field NAME (or the GUI's text field at X,Y)
 //   frames N          runs N frames (30 a second, in real time)
-//   show              prints the active objects and their labels' text
+//   show              prints the active objects and their labels' text, then what the GUI drew
 //   quit              ends the program (so does the end of the input)
 using System;
 using System.IO;
@@ -33,7 +34,7 @@ namespace Host
             Scene.SetServer(server);
             Scene.Build();
             RunFrames(30);
-            Console.WriteLine("ready: click NAME | type NAME TEXT | frames N | show | quit");
+            Console.WriteLine("ready: click NAME|X,Y | type NAME|X,Y TEXT | frames N | show | quit");
 
             string line;
             while ((line = Console.ReadLine()) != null && !Application.isQuitting)
@@ -54,6 +55,13 @@ namespace Host
             {
                 case "click":
                     if (parts.Length < 2) return "click NAME";
+                    Vector2 at;
+                    if (Point(parts[1], out at))
+                    {
+                        GUI.Click(at.x, at.y);
+                        RunFrames(1);
+                        return "clicked at " + parts[1];
+                    }
                     GameObject target = GameObject.Find(parts[1]);
                     if (target == null) return "no active object " + parts[1];
                     if (!UICamera.Click(target)) return "not clickable (collider off): " + parts[1];
@@ -61,6 +69,12 @@ namespace Host
                     return "clicked " + parts[1];
                 case "type":
                     if (parts.Length < 2) return "type NAME TEXT";
+                    if (Point(parts[1], out at))
+                    {
+                        GUI.Type(at.x, at.y, parts.Length > 2 ? parts[2] : string.Empty);
+                        RunFrames(1);
+                        return "typed at " + parts[1];
+                    }
                     GameObject field = GameObject.Find(parts[1]);
                     UIInput input = field == null ? null : field.GetComponent<UIInput>();
                     if (input == null) return "no active input " + parts[1];
@@ -94,7 +108,20 @@ namespace Host
             StringBuilder sb = new StringBuilder();
             foreach (GameObject root in Engine.roots.ToArray())
                 Show(root.transform, 0, sb);
+            foreach (string drawn in GUI.Drawn)
+                sb.Append("GUI  \"").Append(drawn.Replace("\n", " | ")).AppendLine("\"");
             return sb.ToString().TrimEnd();
+        }
+
+        /// <summary>"X,Y": a point of the immediate-mode GUI.</summary>
+        static bool Point(string text, out Vector2 at)
+        {
+            string[] xy = text.Split(',');
+            float x = 0, y = 0;
+            at = Vector2.zero;
+            if (xy.Length != 2 || !float.TryParse(xy[0], out x) || !float.TryParse(xy[1], out y)) return false;
+            at = new Vector2(x, y);
+            return true;
         }
 
         static void Show(Transform t, int depth, StringBuilder sb)

@@ -241,25 +241,18 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void ExpeditionStage_TheServersStagesInTheStageWindow_ALockedOneCantBeFought()
+        public void ExpeditionStage_FromTheTown_TheServersStagesInTheStageWindow_ALockedOneCantBeFought()
         {
-            Play();
-            StaticData.expeditionInfo = null;
-            ExpeditionInfo.AskExpeditionInfo();
-            Assert.True(Until(() => StaticData.expeditionInfo != null));
-            GameObject window = UnityEngine.Object.Instantiate(Resources.Load("UI/YuanZhengCopyInfoWindow")) as GameObject;
-            window.SetActive(false);
-            window.GetComponent<YuanZhengCopyInfoWindow>().Init(1);
-            window.SetActive(true);
-            Engine.Frames(1);
+            FromTheTown(25, "xuezhanwulin");
+            Assert.True(Until(() => Find("YuanZheng/grid/2") != null));
+            Click("YuanZheng/grid/1");
             Assert.Equal(new[] { "Grey Wolf", "1/15", "head_default" }, new[] { Text("playerNameLabel"), Text("cityLabel"), Find("headIconSprite").GetComponent<UISprite>().spriteName });
             Assert.Equal(1f, Find("listHeroHeadIcon0/hpProgressBar").GetComponent<UIProgressBar>().value);
             Assert.NotNull(Find("combetButton"));
 
-            window.SetActive(false);
-            window.GetComponent<YuanZhengCopyInfoWindow>().Init(2);
-            window.SetActive(true);
-            Engine.Frames(1);
+            Click("closeButton");
+            Assert.Null(Find("copyInfoWindow"));
+            Click("YuanZheng/grid/2");
             Assert.Equal("Red Fox", Text("playerNameLabel"));
             Assert.Null(Find("combetButton"));
         }

@@ -67,9 +67,14 @@ namespace H1.Tests
         static GameObject Child(Component page, string path) { return page.transform.Find(path).gameObject; }
 
         [Fact]
-        public void TreasureBox_ListTheBoxes_OpenOneFreeThenPaid_SeeTheResults()
+        public void Lottery_FromTheTown_ListTheBoxes_OpenOneFreeThenPaid_OneThePlayerCantPayRefused()
         {
-            Host.Scene.MakeUI().OpenPage("TreasureBox", string.Empty);
+            LoadPlayer();
+            PageManager pages = Host.Scene.MakeUI();
+            Town town = (Town)pages.OpenPage("Town", string.Empty);
+            Engine.Frames(1);
+            Assert.True(UICamera.Click(Child(town, "btns/juxianzhuang")));
+            Assert.Equal("LotteryUI", pages.CurrentPage.pageName);
             GUI.Click(50, 250);
             Assert.True(Until(() => GUI.Drawn.Exists(t => t.Contains("Box ID1"))));
             Assert.Contains(" FREE COUNT 1", GUI.Drawn.Find(t => t.Contains("Box ID1")));
@@ -86,6 +91,15 @@ namespace H1.Tests
             GUI.Click(150, 250);
             Assert.True(Until(() => Results() == 10));
             Assert.True(player.money <= money - 1000 + 10 * 50 && player.money >= money - 1000);
+
+            // A hundred opens cost more than the player holds: refused, nothing taken, the last results stay.
+            money = player.money;
+            GUI.Type(150, 340, "100");
+            GUI.Click(150, 250);
+            Assert.True(Until(() => { lock (answers) return answers.Exists(a => a.Contains("10112") && a.Contains("-> 400")); }));
+            Engine.Frames(5);
+            Assert.Equal(money, player.money);
+            Assert.Equal(10, Results());
         }
 
         static int Results()
@@ -176,34 +190,49 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void SignIn_TheDaysRewardShowsDoubledForVip_SigningGivesItOnceADay_TheStateFollows()
+        public void SignIn_FromTheTown_TheRewardsDoubledForVip_SigningGivesTheDaysOnceADay_TheMarkGoes()
         {
             LoadPlayer();
-            SignAskGet day = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/SignAskGet"))).GetComponent<SignAskGet>();
-            day.gameObject.SetActive(true);
-            // Day 2 of dict.sql's month: 2 exp potions, twice for VIP level 1.
-            day.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
-            Assert.Equal("Exp Potionx4", day.m_labelActionContentVip.text);
-            Assert.Equal("VIP 1 bonus", day.m_labelDayNum.text);
+            PageManager pages = Host.Scene.MakeUI();
+            Town town = (Town)pages.OpenPage("Town", string.Empty);
+            Assert.True(Until(() => StaticData.signState == 0));
+            Engine.Frames(1);
+            Assert.True(town.mSignIn.activeSelf);
+            UICamera.Click(Child(town, "btns/qiandao"));
+            Page page = pages.CurrentPage;
+            Engine.Frames(2);
+            // Day 2 of dict.sql's month: 2 exp potions, twice for VIP level 1 (the new player's).
+            Assert.Equal(new[] { "Iron Swordx1", "Exp Potionx4", "VIP 1 bonus" }, new[] { Text(page, "grid/1/m_labelActionContentVip"), Text(page, "grid/2/m_labelActionContentVip"), Text(page, "grid/2/m_labelDayNum") });
+
+            // Day 1's sword, on both sides; back in the town the mark is gone.
+            int swords = StaticData.equipList_Handle[1001].haveCount;
+            UICamera.Click(Child(page, "sign"));
+            Assert.True(Until(() => StaticData.signState == 2));
+            Assert.Equal(new[] { swords + 1, swords + 1 }, new[] { StaticData.equipList_Handle[1001].haveCount, player.goods.Find(g => g.goodsId == 1001).num });
+            UICamera.Click(Child(page, "back"));
+            Engine.Frames(1);
+            Assert.False(town.mSignIn.activeSelf);
+
+            // The next day, day 2's potions doubled; signing again that day is refused and gives nothing.
+            server.Today = () => DateTime.Today.AddDays(1);
+            UICamera.Click(Child(town, "btns/qiandao"));
+            page = pages.CurrentPage;
+            int potions = StaticData.equipList_Handle[3001].haveCount;
+            UICamera.Click(Child(page, "sign"));
+            Assert.True(Until(() => StaticData.equipList_Handle[3001].haveCount == potions + 4));
+            UICamera.Click(Child(page, "sign"));
+            Assert.True(Until(() => { lock (answers) return answers.Exists(a => a.Contains("10114") && a.Contains("-> 400")); }));
+            Engine.Frames(5);
+            Assert.Equal(new[] { potions + 4, potions + 4 }, new[] { StaticData.equipList_Handle[3001].haveCount, player.goods.Find(g => g.goodsId == 3001).num });
+
+            // Without the VIP level a day shows its plain reward.
             StaticData.userData.vipLevel = 0;
             SignAskGet plain = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("UI/SignAskGet"))).GetComponent<SignAskGet>();
-            plain.Init(new UISign(new Com.Cyvenex.H1.DbModel.DictSignInReward { SRId = 2, DayNum = 2, ClassId = 2, ObjId = 3001, ValNum = 2, VLId = 1, MultipleNum = 2 }), 0);
+            plain.Init(StaticData.sign[2], 0);
             Assert.Equal("Exp Potionx2", plain.m_labelActionContentVip.text);
-            StaticData.userData.vipLevel = 1;
-
-            StaticData.ResetSign();
-            StaticData.AskTodaySignInfo();
-            Assert.True(Until(() => StaticData.signState == 0));
-            Assert.NotNull(Ask(10114, new CSSignIn()));
-            server.Today = () => DateTime.Today.AddDays(1);
-            int potions = player.goods.Find(g => g.goodsId == 3001).num;
-            Assert.NotNull(Ask(10114, new CSSignIn()));
-            Assert.Equal(potions + 4, player.goods.Find(g => g.goodsId == 3001).num);
-            Assert.Null(Ask(10114, new CSSignIn()));
-            StaticData.AskTodaySignInfo();
-            Assert.True(Until(() => StaticData.signState == 2));
-            Assert.Equal(2, StaticData.signTimes);
         }
+
+        static string Text(Component page, string path) { return Child(page, path).GetComponent<UILabel>().text; }
 
         [Fact]
         public void LevelGifts_FromTheTown_TheReachedOneIsClaimedOnce_AHigherOneStaysLocked_ClaimedFromTheBits_BackToTheTown()

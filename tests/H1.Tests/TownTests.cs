@@ -87,6 +87,7 @@ namespace H1.Tests
             Assert.False(StaticData.unionData.hasUnion);
             Assert.True(UICamera.Click(town.transform.Find("btns/xuezhanwulin").gameObject));
             Assert.True(Until(() => StaticData.expeditionInfo != null));
+            pages.Back();
 
             UICamera.Click(town.transform.Find("btns/jianghu").gameObject);
             Assert.Equal("SelectMap2", pages.CurrentPage.pageName);
@@ -150,10 +151,24 @@ namespace H1.Tests
             Assert.Equal(new[] { "HP + 45", "Attack + 12", "Defense + 4" }, Array.ConvertAll(popups.GetComponentsInChildren<UILabel>(), l => l.text));
         }
 
-        [Fact]
-        public void ExpPills_ATapGivesTheHeroAPill_ClosingSendsThem_TheHeroGrowsOnBothSides()
+        /// <summary>The bag of GoodType 0 (goods) or 1 (soul stones) as the side bar's menu opens it.</summary>
+        Page Bag(int goodType)
         {
-            pages.OpenPage("DrinkExpWater", "id=3001");
+            pages.ShowUI();
+            UICamera.Click(GameObject.Find("SiderBar/missionBtn"));
+            UICamera.Click(GameObject.Find("SiderBar/_menuChilds" + goodType));
+            return pages.CurrentPage;
+        }
+
+        [Fact]
+        public void ExpPills_FromTheBagsPopup_ATapGivesTheHeroAPill_ClosingSendsThem_TheHeroGrowsOnBothSides_ThePopupShowsTheCountLeft()
+        {
+            Page bag = Bag(0);
+            Assert.Equal(new[] { "1002", "3001" }, Array.ConvertAll(bag.GetComponentsInChildren<Com.Cyvenex.H1.Layer.ItemIcon>(), i => i.name));
+            UICamera.Click(bag.transform.Find("grid/3001").gameObject);
+            Assert.Equal("[413b3b]Owned:[851f08] 5 [-]pcs", bag.transform.Find("introduce/quality").GetComponent<UILabel>().text);
+            Assert.False(bag.transform.Find("introduce/detailsButton").gameObject.activeSelf);
+            UICamera.Click(bag.transform.Find("introduce/drinkEXPWaterButton").gameObject);
             ExpHeroListItem[] cells = null;
             Assert.True(Until(() => (cells = pages.CurrentPage.GetComponentsInChildren<ExpHeroListItem>()).Length == 3));
             ExpHeroListItem first = Array.Find(cells, c => c.HeroData.heroId == 1);
@@ -169,7 +184,22 @@ namespace H1.Tests
             UIHero hero = UIHero.GetHeroById(1);
             Assert.True(Until(() => hero.experience == 200));
             Assert.Equal(new[] { 2, 3, 200, 3 }, new[] { hero.level, StaticData.equipList_Handle[3001].haveCount, player.heroes[0].levelExp, player.goods.Find(g => g.goodsId == 3001).num });
-            Assert.True(Until(() => pages.CurrentPage == null));
+            Assert.True(Until(() => pages.CurrentPage == bag));
+            Assert.Equal("[413b3b]Owned:[851f08] 3 [-]pcs", bag.transform.Find("introduce/quality").GetComponent<UILabel>().text);
+        }
+
+        [Fact]
+        public void FragmentBag_ASoulStoneNotAHeldHerosOnly_ItsPopupOpensItsSources()
+        {
+            StaticData.AddEquipment(new System.Collections.Generic.Dictionary<int, int> { { 2004, 3 }, { 2001, 2 } });
+            Page bag = Bag(1);
+            Assert.Equal(new[] { "2004" }, Array.ConvertAll(bag.GetComponentsInChildren<Com.Cyvenex.H1.Layer.ItemIcon>(), i => i.name));
+            UICamera.Click(bag.transform.Find("grid/2004").gameObject);
+            Assert.False(bag.transform.Find("introduce/drinkEXPWaterButton").gameObject.activeSelf);
+            Assert.True(UICamera.Click(bag.transform.Find("introduce/detailsButton").gameObject));
+            Assert.Equal("Details", pages.CurrentPage.pageName);
+            Engine.Frames(2);
+            Assert.Equal("[000000]Old Bridge[-]", GameObject.Find("Details/_CopyContainer").GetComponentInChildren<CopyItem>().nameLabel.text);
         }
 
         [Fact]

@@ -82,6 +82,7 @@ namespace H1.Tests
             System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "UI", "List.prefab"), "List LogPage\n");
             string root = Resources.root;
             Resources.root = dir;
+            pages.siderBar = null;
             PageInfoTools.dicDict = null;
             LogPage.log.Clear();
             try
@@ -352,23 +353,6 @@ namespace H1.Tests
             Engine.Frames(3);
             Assert.Equal("Lv.5 ", name0.text.Substring(0, 5));
             Assert.False(name1.gameObject.activeSelf);
-        }
-    
-        [Fact]
-        public void ItemPopupShowsTheItemAndItsButtonOpensItsSources()
-        {
-            Heroes(new[] { 1, 1, 1 });
-            StaticData.InitCopys(new List<Com.Cyvenex.H1.DbModel.InstPlayerCopy>(), true);
-            StaticData.InitEquips();
-            GameObject popup = Object.Instantiate(Resources.Load("UI/Introduce")) as GameObject;
-            popup.transform.SetParent(GameObject.Find("UI Root").transform, false);
-            popup.GetComponent<Introduce>().Init(UIEquipment.GetEquipById(3001));
-            Assert.Equal(new[] { "Exp Potion", "50" }, new[] { popup.transform.Find("name").GetComponent<UILabel>().text, popup.transform.Find("price").GetComponent<UILabel>().text });
-            Assert.False(popup.transform.Find("drinkEXPWaterButton").gameObject.activeSelf);
-
-            Assert.True(UICamera.Click(popup.transform.Find("detailsButton").gameObject));
-            Assert.Equal("Details", pages.CurrentPage.pageName);
-            Assert.Equal(new[] { "[000000]Forest Road[-]" }, Labels("Details/_CopyContainer"));
         }
     }
 }

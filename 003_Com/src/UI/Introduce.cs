@@ -185,18 +185,18 @@ namespace UI
 				NoLauguage = false;
 			}
 
-			// An EXP water item shows details; every other item shows the use button. Fragments
+			// An EXP water item shows the use button; every other item shows details. Fragments
 			// override both and show only the craft button.
 			if (hasDrinkEXPWaterButton)
 			{
-				detailsButton.gameObject.SetActive(true);
-				drinkEXPWaterButton.gameObject.SetActive(false);
+				detailsButton.gameObject.SetActive(false);
+				drinkEXPWaterButton.gameObject.SetActive(true);
 				openCrafredItem.gameObject.SetActive(false);
 			}
 			else
 			{
-				detailsButton.gameObject.SetActive(false);
-				drinkEXPWaterButton.gameObject.SetActive(true);
+				detailsButton.gameObject.SetActive(true);
+				drinkEXPWaterButton.gameObject.SetActive(false);
 				openCrafredItem.gameObject.SetActive(false);
 			}
 
