@@ -195,6 +195,9 @@ public class GumuData
 			StaticData.dropGoodsKit.SetData(new List<Com.Cyvenex.H1.DbModel.DictCopyDrop>());
 			ManagerController.instance.UIToBattle();
 		}
+		// Refused: the reply holds no reason, so the player is told the one the attack had.
+		else if (attackHeroIds.Count == 0 || !GumuPage.myDefender.hasInfo)
+			BoxManager.CreatePopupTextBox(LanguageTools.GetText(attackHeroIds.Count == 0 ? 2021 : 2022));
 	}
 
 	/// <summary>

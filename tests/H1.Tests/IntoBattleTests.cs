@@ -265,49 +265,59 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void Mine_TheListThenAnAttackLostIsReported_ThenOneWonTakesTheMineWhichTheListShowsAsThePlayers()
+        public void Mine_FromTheTown_NoHeroOrAnEmptySlotRefused_AnAttackLostIsReported_ThenOneWonShowsTheSlotAsThePlayers()
         {
             server.Seeds = new System.Random(3);
-            Play();
             StaticData.ResetMineral();
-            GumuData.AskMineralList();
-            Assert.True(Until(() => StaticData.playerMineral != null));
-            GumuData mines = StaticData.playerMineral;
-            Assert.Equal(new long[] { 1, 2 }, mines.mineralInfos.ConvertAll(m => m.pmId).ToArray());
-            MineralInfo iron = mines.GetMineralInfoByPMId(1);
-            // Dict_Mineral 1 has three slots; "Old Miner" stands in the second; mine 2 is empty.
-            Assert.Equal(new[] { false, true, false }, iron.Defenders.ConvertAll(d => d.hasInfo).ToArray());
-            Assert.True(mines.GetMineralInfoByPMId(2).NoDefender());
-            Assert.Equal(0, mines.DefendCount());
+            FromTheTown(15, "gumu");
+            Assert.True(Until(() => Find("Gumu/mines/2/2") != null));
+            // Dict_Mineral 1 has three slots, "Old Miner" in the second; mine 2 (two slots) is empty.
+            Assert.Equal(new[] { "", "Old Miner", "" }, new[] { Text("Gumu/mines/1/1"), Text("Gumu/mines/1/2"), Text("Gumu/mines/1/3") });
+            Assert.Null(Find("Gumu/mines/1/2/own"));
+            Assert.Null(Find("Gumu/mines/1/4"));
 
-            // The mage alone loses to the miner: the lost attack's end is reported all the same (10096), the mine cools down.
-            BattleManager bm = Host.Scene.Manager.battleManager;
-            mines.AttackMineral(iron, iron.GetDefenderById(2), new List<int> { 3 });
-            Assert.True(Engine.FramesUntil(() => mines.BattleOverReturn && StaticData.loadScene == SceneType.UI, 20000));
-            Assert.Equal("lose", bm.mUIMgr.mResultLabel.text);
+            // No hero picked, then an empty slot: the stand-in refuses, the player is told why.
+            Click("Gumu/mines/1/2");
+            Click("Gumu/mines/1/2/fight");
+            Assert.True(Until(() => Popup() == "Select at least one hero."));
+            Engine.Frames(40);
+            Click("Gumu/heros/3");
+            Click("Gumu/mines/2/1");
+            Click("Gumu/mines/2/1/fight");
+            Assert.True(Until(() => Popup() == "No one defends this slot."));
             Assert.Null(player.mineAttack);
-            Assert.True(iron.inCD);
-            Assert.Empty(player.minesTaken);
 
-            mines.AttackMineral(iron, iron.GetDefenderById(2), new List<int> { 1, 2, 3 });
+            // The mage alone loses to the miner: the lost attack's end is reported all the same (10096).
+            BattleManager bm = Host.Scene.Manager.battleManager;
+            Click("Gumu/mines/1/2");
+            Click("Gumu/mines/1/2/fight");
             Assert.True(Until(() => StaticData.loadScene == SceneType.BATTLE));
             Assert.Equal(CopyType.TREASURE, StaticData.battleLevelData.副本类型);
-            Assert.Equal(new List<int> { 1, 2, 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
-            Assert.True(Engine.FramesUntil(() => mines.BattleOverReturn && StaticData.loadScene == SceneType.UI, 20000));
+            Assert.Equal(new List<int> { 3 }, StaticData.userTeam.ConvertAll(c => c.heroId));
+            Assert.True(Engine.FramesUntil(() => StaticData.playerMineral.BattleOverReturn && StaticData.loadScene == SceneType.UI, 20000));
+            Assert.Equal("lose", bm.mUIMgr.mResultLabel.text);
+            Assert.Null(player.mineAttack);
+            Assert.Empty(player.minesTaken);
+
+            // Back on the page, the list asked again: the whole team wins the slot, which is the player's.
+            Assert.True(Until(() => Find("Gumu/heros/3") != null));
+            foreach (string hero in new[] { "1", "2", "3" })
+                Click("Gumu/heros/" + hero);
+            Click("Gumu/mines/1/2");
+            Click("Gumu/mines/1/2/fight");
+            Assert.True(Until(() => StaticData.loadScene == SceneType.BATTLE));
+            Assert.True(Engine.FramesUntil(() => StaticData.playerMineral.BattleOverReturn && StaticData.loadScene == SceneType.UI, 20000));
             Assert.StartsWith("win ", bm.mUIMgr.mResultLabel.text);
             long taken = player.minesTaken[0].pmId;
-            Assert.Equal(MineralInfo.MineralType.Defend, iron.type);
-            Assert.Equal(taken, iron.pmId);
+            Assert.True(Until(() => Find("Gumu/mines/" + taken + "/2/own") != null));
+            Assert.Null(Find("Gumu/mines/1"));
+            Assert.Equal(0, Find("Gumu/heros").transform.childCount);
+        }
 
-            // The list again: the mine is the player's, listed first (defended before searched), him in the slot won.
-            mines.AskDataReturn = false;
-            GumuData.AskMineralList();
-            Assert.True(Until(() => mines.AskDataReturn));
-            Assert.Equal(new[] { taken, 2L }, mines.mineralInfos.ConvertAll(m => m.pmId).ToArray());
-            Assert.Equal(1, mines.DefendCount());
-            Assert.Equal(StaticData.userData.playerId, iron.GetDefenderById(2).instPlayerId);
-            Assert.True(mines.MyHeros[1].inMineral);
-            Assert.Null(Ask(10094, new CSBeginAttackMineral { PMId = 1, MNum = 2, heroIds = { 1 } }));
+        static string Popup()
+        {
+            PopupLabel popup = Find("UI Root").GetComponentInChildren<PopupLabel>();
+            return popup == null ? null : popup.GetComponentInChildren<UILabel>().text;
         }
 
         GameServer.Copy Copy(int id) { return player.copies.Find(c => c.copyId == id); }
