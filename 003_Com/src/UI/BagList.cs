@@ -21,10 +21,8 @@ namespace UI
 			{
 				if (equip.haveCount <= 0 || (equip.equipType == EquipmentType.SOUL_STONE) != stones)
 					continue;
-				GameObject go = Object.Instantiate(itemTemplate) as GameObject;
+				GameObject go = NGUITools.AddChild(grid.gameObject, itemTemplate);
 				go.name = equip.equipId.ToString();
-				go.transform.parent = grid.transform;
-				go.transform.localScale = Vector3.one;
 				go.SetActive(true);
 				ItemIcon icon = go.GetComponent<ItemIcon>();
 				icon.Init(equip.iconAtlas, equip.icon, false, true);

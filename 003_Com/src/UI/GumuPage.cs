@@ -58,9 +58,8 @@ namespace UI
 
         GameObject Add(GameObject template, GameObject parent, int id, string text)
         {
-            GameObject go = Object.Instantiate(template) as GameObject;
+            GameObject go = NGUITools.AddChild(parent, template);
             go.name = id.ToString();
-            go.transform.parent = parent.transform;
             go.SetActive(true);
             go.GetComponent<UILabel>().text = text ?? string.Empty;
             return go;

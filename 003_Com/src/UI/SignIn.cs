@@ -28,10 +28,8 @@ namespace UI
 			List<SignAskGet> cells = new List<SignAskGet>();
 			foreach (UISign sign in StaticData.sign)
 			{
-				GameObject go = Object.Instantiate(cellTemplate) as GameObject;
+				GameObject go = NGUITools.AddChild(grid.gameObject, cellTemplate);
 				go.name = sign.SignDay.ToString();
-				go.transform.parent = grid.transform;
-				go.transform.localScale = Vector3.one;
 				go.SetActive(true);
 				cells.Add(go.GetComponent<SignAskGet>());
 			}

@@ -17,10 +17,8 @@ namespace UI
 		{
 			foreach (int copyNum in StaticData.expeditionInfo.dictExpeditionCopyInfo.Keys)
 			{
-				GameObject go = Object.Instantiate(stageTemplate) as GameObject;
+				GameObject go = NGUITools.AddChild(grid.gameObject, stageTemplate);
 				go.name = copyNum.ToString();
-				go.transform.parent = grid.transform;
-				go.transform.localScale = Vector3.one;
 				go.SetActive(true);
 				UIEventListener.Get(go).onClick = OnStageClick;
 			}
