@@ -201,8 +201,8 @@ namespace H1.Tests
             UICamera.Click(Child(town, "btns/qiandao"));
             Page page = pages.CurrentPage;
             Engine.Frames(2);
-            // Day 2 of dict.sql's month: 2 exp potions, twice for VIP level 1 (the new player's).
-            Assert.Equal(new[] { "Iron Swordx1", "Exp Potionx4", "VIP 1 bonus" }, new[] { Text(page, "grid/1/m_labelActionContentVip"), Text(page, "grid/2/m_labelActionContentVip"), Text(page, "grid/2/m_labelDayNum") });
+            // Day 2 of dict.sql's month: 2 exp potions, twice for VIP level 1 (the new player's); day 3 rubies.
+            Assert.Equal(new[] { "Iron Swordx1", "Exp Potionx4", "VIP 1 bonus", " x 100" }, new[] { Text(page, "grid/1/m_labelActionContentVip"), Text(page, "grid/2/m_labelActionContentVip"), Text(page, "grid/2/m_labelDayNum"), Text(page, "grid/3/m_labelActionContentVip") });
 
             // Day 1's sword, on both sides; back in the town the mark is gone.
             int swords = StaticData.equipList_Handle[1001].haveCount;

@@ -186,6 +186,16 @@ namespace H1.Tests
             Assert.Equal(new[] { 2, 3, 200, 3 }, new[] { hero.level, StaticData.equipList_Handle[3001].haveCount, player.heroes[0].levelExp, player.goods.Find(g => g.goodsId == 3001).num });
             Assert.True(Until(() => pages.CurrentPage == bag));
             Assert.Equal("[413b3b]Owned:[851f08] 3 [-]pcs", bag.transform.Find("introduce/quality").GetComponent<UILabel>().text);
+
+            // At player level 5 (1300 exp) his Dict_Level row lets the hero grow on.
+            StaticData.userData.AddExp(1300);
+            UICamera.Click(bag.transform.Find("introduce/drinkEXPWaterButton").gameObject);
+            Assert.True(Until(() => (cells = pages.CurrentPage.GetComponentsInChildren<ExpHeroListItem>()).Length == 3));
+            first = Array.Find(cells, c => c.HeroData.heroId == 1);
+            UICamera.Click(first.gameObject);
+            Assert.Equal(1, first.CountNumber);
+            UICamera.Click(pages.CurrentPage.transform.Find("close").gameObject);
+            Assert.True(Until(() => hero.experience == 300 && player.goods.Find(g => g.goodsId == 3001).num == 2));
         }
 
         [Fact]
@@ -203,16 +213,16 @@ namespace H1.Tests
         }
 
         [Fact]
-        public void ExpPillsStopAtTheLevelHeroesMayReach_TheLastOfTheLevelTable()
+        public void ExpPillsStopAtTheLevelHeroesMayReachAtThePlayersLevel()
         {
-            StaticData.equipList_Handle[3001].haveCount = 10;
+            StaticData.equipList_Handle[3001].haveCount = 60;
             pages.OpenPage("DrinkExpWater", "id=3001");
             ExpHeroListItem[] cells = null;
             Assert.True(Until(() => (cells = pages.CurrentPage.GetComponentsInChildren<ExpHeroListItem>()).Length == 3));
             ExpHeroListItem first = Array.Find(cells, c => c.HeroData.heroId == 1);
-            for (int i = 0; i < 8; i++) UICamera.Click(first.gameObject);
-            // 600 exp (six pills) reach level 3, the last of Dict_Level, below the player's limit of 10.
-            Assert.Equal(new[] { 6, 2, 300 }, new[] { first.CountNumber, first.AddHeroLevel, first.heroExec });
+            for (int i = 0; i < 60; i++) UICamera.Click(first.gameObject);
+            // The player's level 1 lets heroes reach level 10 (Dict_Level's HeroLevelLimited): 5500 exp.
+            Assert.Equal(new[] { 55, 9, 1000 }, new[] { first.CountNumber, first.AddHeroLevel, first.heroExec });
             Assert.True(first.LevelFull.activeSelf);
         }
     }
