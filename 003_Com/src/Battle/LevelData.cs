@@ -249,8 +249,8 @@ namespace Battle
 			总回合数 = 1;
 			目标总战力 = -1;
 			
-			// This flag is set from IsWin, not from whether this is a replay.
-			是否是PVP回放 = IsWin;
+			// This flag marks the battle as a replay, whatever IsWin is.
+			是否是PVP回放 = true;
 			// 敌方英雄数据
 			敌方英雄数据 = new List<List<CharactorData> > (总回合数 );
 			音乐时间表 = new List<float>();
