@@ -52,12 +52,9 @@ namespace Battle
 			base.transform.right = vector;
 			Vector3 up = base.transform.up;
 			// Flips the y scale when the rotation would show the sprite upside down.
-			if (up.y < 0f)
-			{
-				Vector3 localScale = base.transform.localScale;
-				localScale.y = 0f - localScale.y;
-				base.transform.localScale = localScale;
-			}
+			Vector3 localScale = base.transform.localScale;
+			localScale.y = (up.y < 0f) ? (0f - Mathf.Abs(localScale.y)) : Mathf.Abs(localScale.y);
+			base.transform.localScale = localScale;
 		}
 	}
 }
