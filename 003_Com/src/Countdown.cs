@@ -37,6 +37,8 @@ public class Countdown
         this.maxCount = maxCount;
         //当前
         this._curCount = curCount;
+        //刷新时间
+        lastUpdateTime = ServerTimerTool.Java2CSTime((long)curTime);
     }
 
     // 刷新剩余时间
