@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using UnityEngine;
 
@@ -71,9 +72,9 @@ public class SDK_Object
 		String notifyUrl = para ["notifyUrl"];//服务器异步回调业务URL
 		String extra = para ["extra"];//透传字段
 
-		// Parsing is culture-sensitive and throws FormatException on empty or non-numeric text;
+		// Decimal text is parsed with the invariant culture and throws FormatException on empty or non-numeric text;
 		// every key read above must exist or the indexer throws KeyNotFoundException.
-		pePay (double.Parse (Time), order, double.Parse (productPrice), productID, productName,
+		pePay (double.Parse (Time, CultureInfo.InvariantCulture), order, double.Parse (productPrice, CultureInfo.InvariantCulture), productID, productName,
 		       int.Parse (productCount), playerID, playerName, zoneID, platformUID);
 	}
 
