@@ -144,18 +144,21 @@ namespace UI
             if (equipData.equipType == EquipmentType.SOUL_STONE)
             {
                 mHeroBorder.spriteName = "UI_hero_kuang_" + args1;
+                mEquipBorder.gameObject.SetActive(false);
                 mBgBorder.gameObject.SetActive(true);
                 mBgBorder.spriteName = equipData.icon;
             }
             else if (equipData.equipType == EquipmentType.ROULEAU_FRAGMEN || equipData.equipType == EquipmentType.EQUIP_FRAGMEN)
             {
                 mHeroBorder.spriteName = "UI_suipian_kuang_" + args1;
+                mBgBorder.gameObject.SetActive(false);
                 mEquipBorder.gameObject.SetActive(true);
                 mEquipBorder.spriteName = equipData.icon;
             }
             else
             {
                 mHeroBorder.spriteName = "UI_weapon_kuang_" + args1;
+                mBgBorder.gameObject.SetActive(false);
                 mEquipBorder.gameObject.SetActive(true);
                 mEquipBorder.spriteName = equipData.icon;
             }
@@ -459,6 +462,9 @@ namespace UI
         public override void DoReopen()
         {
             base.DoReopen();
+            if (mEquipmentGrid != null) { mEquipmentGrid.gameObject.SetActive(false); Destroy(mEquipmentGrid.gameObject); }
+            if (mHerolistGrid != null) { mHerolistGrid.gameObject.SetActive(false); Destroy(mHerolistGrid.gameObject); }
+            if (mCopyGrid != null) { mCopyGrid.gameObject.SetActive(false); Destroy(mCopyGrid.gameObject); }
             DoOpen();
         }
 
