@@ -58,8 +58,9 @@ namespace UI
 				Destroy(go);
 			}
 			mSimpleGrid.dataList.Clear();
+			mHeroDic.Clear();
 
-			// Walks every hero and reuses tiles by heroId so that reopening does not duplicate
+			// Walks every hero and keeps one tile per heroId so that reopening does not duplicate
 			// them.
 			IEnumerator<UIHero> _heroEnum = UIHero.mUIHeroIdDic.Values.GetEnumerator();
 
@@ -112,6 +113,7 @@ namespace UI
             }
 
             mSimpleGrid.dataList.Clear();
+            mHeroDic.Clear();
 			_show.PlayReverse();
 			_fade.PlayReverse();
 			Invoke("FinishClose", _show.duration);
