@@ -294,7 +294,8 @@ namespace UI
                     }
                     
                     // Clickable icons are also stored for lookup by PointToCopy.
-                    UIEventListener.Get(iconGo).onClick = ClickBtn;
+                    if (iconGo != m_CopyGo)
+                        UIEventListener.Get(iconGo).onClick = ClickBtn;
 
                     m_CopyGoList.Add(iconGo);
                 }
