@@ -111,7 +111,7 @@ namespace UI
         public void BattleBeginBtn()
         {
             // Guards against double presses. The flag is set before any request and cleared on an
-            // empty team, after ComfirmToBattle, or on a failed reply.
+            // empty team, after a cancelled ComfirmToBattle, or on a failed reply.
             if (isToSendNet)  return;
             isToSendNet = true;
             List<int> list = GetCurList();
@@ -138,8 +138,8 @@ namespace UI
         }
         /// <summary>
         /// Runs after the confirm box on both OK and Cancel, and after the direct path. Boxes are
-        /// cleared and the send flag is reset either way, so a cancelled or sent request leaves the
-        /// button usable again.
+        /// cleared either way. The send flag is reset here on Cancel, and by a failed reply once a
+        /// request is sent, so the button becomes usable again.
         /// </summary>
         private void ComfirmToBattle(bool isOk) 
         {
@@ -159,7 +159,7 @@ namespace UI
 				}
             }
             BoxManager.CleanAllBox();
-            isToSendNet = false;
+            if (!isOk) isToSendNet = false;
         }
 
         // 发送消息，开始pvp
