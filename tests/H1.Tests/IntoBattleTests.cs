@@ -95,6 +95,8 @@ namespace H1.Tests
             Assert.Equal(3, Find("SelectHero/selectHeroUI/teamRoot").transform.childCount);
             int power = player.power, scrolls = UIEquipment.GetEquipById(3001).haveCount;
             Click("SelectHero/fight");
+            // A second press while the server answers begins no second battle.
+            Click("SelectHero/fight");
             // The pages go (UIToBattle) once the server has begun the battle.
             Assert.True(Until(() => Find("SelectHero") == null));
             Assert.Equal(SceneType.BATTLE, StaticData.loadScene);
