@@ -84,7 +84,7 @@ namespace Battle
 			{
 				// Facing angle comes from the slope of the last step, converted from radians to
 				// degrees.
-				float z = Mathf.Atan2(y - _lastPosition.y, num - _lastPosition.x) * 57.29578f;
+				float z = Mathf.Atan2(y - _lastPosition.y, num - _lastPosition.x) * Mathf.Rad2Deg;
 				base.transform.eulerAngles = new Vector3(0f, 0f, z);
 				if (base.transform.right.x < 0f)
 				{
