@@ -158,7 +158,7 @@ namespace UI
 			mTime=0;
 			mUsedExpPill=0;
 			mUsingHeroId=0;
-            // mVarirtuelay is treated as the pill count still held. When it is positive, the
+            // haveCount is the pill count still held. When it is positive, the
             // out-of-pills notice starts hidden.
             if(mEquipment.haveCount > 0)
                 CountText.gameObject.SetActive(false);
