@@ -25,11 +25,11 @@ public class RedPointDisplay
     {
         if (TickKit.GetInstance() != null)
         {
-            TickKit.GetInstance()._AskGameState(InquiryDisplayRenPointCallback);
+            TickKit.GetInstance()._AskGameState(InquiryDisplayRedPointCallback);
         }
     }
 
-    private static void InquiryDisplayRenPointCallback(Packet packet, bool result)
+    private static void InquiryDisplayRedPointCallback(Packet packet, bool result)
     {
         if (result)
         {

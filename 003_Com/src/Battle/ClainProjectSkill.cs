@@ -112,13 +112,13 @@ namespace Battle
             
         }
 
-        public void SetData(int times, SkillProjector obj, BattleCharactor marked, ClainProjectSkill sk, BattleOnceCast cast, bool ir)
+        public void SetData(int times, SkillProjector obj, BattleCharactor marked, ClainProjectSkill sk, BattleOnceCast cast, bool isRight)
         {
             translateTimes = times;
             sourceCast = cast;
             preMarked = marked;
             sourceSkill = sk;
-            isRight = ir;
+            this.isRight = isRight;
             // Starts at 1 because the first hit has already been counted.
             curTimes = 1;
             noTrans = false;
@@ -328,8 +328,8 @@ namespace Battle
 
         public override void ExportHandle(BattleOnceCast skillOut, List<BattleCharactor> targets)
         {
-            AttackType typeRuning = skillOut.hitType;
-            if (typeRuning == AttackType.NONE)
+            AttackType attackType = skillOut.hitType;
+            if (attackType == AttackType.NONE)
             {
                 return;
             }
@@ -350,7 +350,7 @@ namespace Battle
                     ShowBehitEffect(ch, behitEffects[skillOut.behitEffectIndex], skillOut.posToType, skillOut.hitEff.timeDT);
                 }
 
-                switch (typeRuning)
+                switch (attackType)
                 {
                     case AttackType.PHYSICS:
                     case AttackType.MAGIC:

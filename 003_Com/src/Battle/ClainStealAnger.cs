@@ -14,8 +14,8 @@ namespace Battle
 
         public override void ExportHandle(BattleOnceCast skillOut, List<BattleCharactor> vics)
         {
-            AttackType typeRuning = skillOut.hitType;
-            if (typeRuning == AttackType.NONE)
+            AttackType attackType = skillOut.hitType;
+            if (attackType == AttackType.NONE)
             {
                 return;
             }
@@ -37,7 +37,7 @@ namespace Battle
                     ShowBehitEffect(ch, behitEffects[skillOut.behitEffectIndex], skillOut.posToType, skillOut.hitEff.timeDT);
                 }
 
-                switch (typeRuning)
+                switch (attackType)
                 {
                     case AttackType.ANGER_CHANGE:
                         ch.AddAnger((int)extraDamage, noMore:true);

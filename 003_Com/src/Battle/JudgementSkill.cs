@@ -54,8 +54,8 @@ namespace Battle
 
         public override void ExportHandle(BattleOnceCast skillOut,List<BattleCharactor> vics)
         {
-            AttackType typeRuning = skillOut.hitType;
-            if (typeRuning == AttackType.NONE)
+            AttackType attackType = skillOut.hitType;
+            if (attackType == AttackType.NONE)
             {
                 return;
             }
@@ -100,7 +100,7 @@ namespace Battle
                     ShowBehitEffect(ch, behitEffects[skillOut.behitEffectIndex], skillOut.posToType, skillOut.hitEff.timeDT);
                 }
 
-                switch (typeRuning)
+                switch (attackType)
                 {
                     case AttackType.PHYSICS:
                     case AttackType.MAGIC:

@@ -147,25 +147,25 @@ namespace Battle
 				
 				DictHero selecHero = DictHeroDataBlo.GetDictHeroByHeroId(instPlayerHero.HeroId);
 				
-				UI.UIHero Ishero= new UI.UIHero (selecHero);
-				Ishero.SetMineralEnemyData(instPlayerHero);
+				UI.UIHero uiHero= new UI.UIHero (selecHero);
+				uiHero.SetMineralEnemyData(instPlayerHero);
 				foreach (InstHeroSkill instHeroSkill in instHeroSkills){
-					Ishero.SetSkill(instHeroSkill);
+					uiHero.SetSkill(instHeroSkill);
 				}
 				// For a PVP enemy, skills at level 1 are switched on and equipment is not applied.
 				if(IsPvpEnemy){
-					foreach (UI.UIHeroSkill skill in Ishero.uiSkill){
+					foreach (UI.UIHeroSkill skill in uiHero.uiSkill){
 						if(skill.skillLevel==1)skill.hasGot=true;
 					}
 				}
-				Ishero.RefreshHeroAttribute();
+				uiHero.RefreshHeroAttribute();
 				if(!IsPvpEnemy){
 					foreach (InstHeroEquip equip in instHeroEquips){
-						Ishero.SetEquip(equip);
+						uiHero.SetEquip(equip);
 					}
-					Ishero.RefreshEqupmentsState();
+					uiHero.RefreshEqupmentsState();
 				}
-				CharactorData hero =new CharactorData (Ishero);
+				CharactorData hero =new CharactorData (uiHero);
 				// spareHP and sparePower are percentages, e.g. 生命值 3000 with spareHP 50 gives
 				// 1500.
 				hero.curHp =(int)(hero.hp*data[i].spareHP*0.01f);

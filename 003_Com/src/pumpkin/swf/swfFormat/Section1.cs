@@ -68,20 +68,20 @@ namespace pumpkin.swf.swfFormat
         /// </summary>
         public byte[] readByteArray()
         {
-            Section1 l_ereater = new Section1(mByteReader);
+            Section1 l_section = new Section1(mByteReader);
             int l_length = readInt();
             if (l_length < 0 || l_length > 665535)
                 return null;
 
             if (getDataRead() + l_length > sectionLength)
             {
-                l_ereater.end();
+                l_section.end();
                 return null;
             }
 
-            byte[] l_string = mByteReader.ReadBytes(l_length);
-            l_ereater.end();
-            return l_string;
+            byte[] l_bytes = mByteReader.ReadBytes(l_length);
+            l_section.end();
+            return l_bytes;
         }
 
         /// <summary>
@@ -106,17 +106,17 @@ namespace pumpkin.swf.swfFormat
 
         public string readString()
         {
-            Section1 l_ereater = new Section1(mByteReader);
+            Section1 l_section = new Section1(mByteReader);
             int l_length = readInt();
             if (l_length < 0 || l_length > 665535)
                 return null;
             if (getDataRead() + l_length > sectionLength)
             {
-                l_ereater.end();
+                l_section.end();
                 return null;
             }
             string l_string = new string(mByteReader.ReadChars(l_length));
-            l_ereater.end();
+            l_section.end();
             return l_string;
         }
 

@@ -137,11 +137,11 @@ namespace Com.Cyvenex.H1.Login
 
 		{
 
-			TextAsset ata = (TextAsset)Resources.Load ("DB/H1", typeof(TextAsset));
+			TextAsset dbAsset = (TextAsset)Resources.Load ("DB/H1", typeof(TextAsset));
 
-			System.IO.File.WriteAllBytes (m_UnzipControl.m_sDB_TempPath, ata.bytes);
+			System.IO.File.WriteAllBytes (m_UnzipControl.m_sDB_TempPath, dbAsset.bytes);
 
-			Resources.UnloadAsset (ata);
+			Resources.UnloadAsset (dbAsset);
 
 			m_bPasswordCreateFinish = true;
 
