@@ -26,8 +26,8 @@ namespace UI
 		private CopyData m_CopyData;
 		//刷新副本次数
 		private float refreshTime = 0;
-		private int resetTimes = -1;
-		private int tempSweepOneCount = -1;
+		private int sweepCount = -1;
+		private int sweepCopyId = -1;
 	
 		protected override void DoOpen ()
 		{
@@ -89,8 +89,8 @@ namespace UI
 			    && options.ContainsKey ("SubCopyID")
 			    && options.ContainsKey ("Slid")) {
 				int subId= int.Parse (options ["SubCopyID"]);
-				bool tempCount=int.Parse(options["Slid"])==1?true:false;
-				if(tempCount)
+				bool showSiderBar=int.Parse(options["Slid"])==1;
+				if(showSiderBar)
 				{
 					mPageManager.siderBar.Show();
 				}
@@ -238,10 +238,10 @@ namespace UI
 		/// <summary>
 		/// 跳转到VIP界面
 		/// </summary>
-		/// <param name="cstor">If set to <c>true</c> cstor.</param>
-		private void ToVIP(bool cstor)
+		/// <param name="isConfirm">If set to <c>true</c> isConfirm.</param>
+		private void ToVIP(bool isConfirm)
 		{
-			if (cstor) 
+			if (isConfirm) 
 			{
 				PageManager.GetInstance().OpenPage("ChargePage","type=1&istopbarshow=1&issildershow=1");
 			}
@@ -252,18 +252,18 @@ namespace UI
 		{
 			// Keeps the copy id and count for the ruby confirm callback, which receives only a
 			// bool.
-			tempSweepOneCount = copyId;
-			resetTimes = count;
-			int onceCount = 0;
-			// Uses the count of the first SWEEP_ROULEAU item found. Without one, onceCount stays 0
+			sweepCopyId = copyId;
+			sweepCount = count;
+			int scrollCount = 0;
+			// Uses the count of the first SWEEP_ROULEAU item found. Without one, scrollCount stays 0
 			// and any sweep asks for rubies.
 			foreach (UIEquipment one in StaticData.equipList_Handle) {
 				if (one.equipType == EquipmentType.SWEEP_ROULEAU) {
-					onceCount = one.haveCount;
+					scrollCount = one.haveCount;
 					break;
 				}
 			}
-			if (onceCount >= count) 
+			if (scrollCount >= count) 
 			{
 				if(StaticData.userData.vit>=StaticData.dictCopyDataDic[copyId].cost*count)
 				{
@@ -278,14 +278,14 @@ namespace UI
 			}
 		}
 		
-		private void OnConfirmCostRubySweep (bool cstor)
+		private void OnConfirmCostRubySweep (bool isConfirm)
 		{
-			if (cstor) {
+			if (isConfirm) {
 				// The ruby cost equals the sweep count, so it is one ruby per sweep.
-				int rubyCost = resetTimes;
+				int rubyCost = sweepCount;
 				if (StaticData.userData.ruby >= rubyCost) {
 					StaticData.gSweepCopyRubyCost = rubyCost;
-					mPageManager.OpenPage ("SweepResult", SweepControl.GetOptions(tempSweepOneCount, resetTimes));
+					mPageManager.OpenPage ("SweepResult", SweepControl.GetOptions(sweepCopyId, sweepCount));
 					
 					BoxManager.CleanAllBox ();
 				} else {
@@ -295,9 +295,9 @@ namespace UI
 				BoxManager.CleanAllBox ();
 			}
 		}
-		private void ToCharge(bool cstor)
+		private void ToCharge(bool isConfirm)
 		{
-			if (cstor) 
+			if (isConfirm) 
 			{
 				PageManager.GetInstance().OpenPage("ChargePage","type=0&istopbarshow=1&issildershow=1");
 			}
@@ -335,9 +335,9 @@ namespace UI
 			BoxManager.CreateMessageBoxWithCofirmAndCancelButton (str, BuyTimes);
 			
 		}
-		private void BuyTimes (bool cstor)
+		private void BuyTimes (bool isConfirm)
 		{
-			if (cstor) {
+			if (isConfirm) {
 				CSResetCopyTimes copy = new CSResetCopyTimes ();
 				copy.CId = m_CopyData.copyId;
 				NetManager.instance.SendHttp (10086, copy, ResetCopyTimesDone, true);

@@ -250,13 +250,12 @@ namespace UI
                 SimpleHeroInfo info = mHeroIconDic[i];
                 info.isCanClick = true;
                 // Temporarily puts the icon name into heroName for PortraitIcon.Init, then
-                // restores the real name so SetName below shows the hero name. Despite the local
-                // names, quality holds the icon and frame holds the name.
-                string quality = info.icon;
-                string frame = info.heroName;
-                info.heroName = quality;
+                // restores the real name so SetName below shows the hero name.
+                string iconName = info.icon;
+                string realName = info.heroName;
+                info.heroName = iconName;
                 temp.Init(info);
-                info.heroName = frame;
+                info.heroName = realName;
                 // Quality values 3, 5-6 and 8-10 map to a colour and a +N suffix in NGUI colour
                 // markup; any other quality shows the plain name.
                 if (mHeroIconDic[i].quality == 3)

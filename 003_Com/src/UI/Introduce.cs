@@ -69,10 +69,10 @@ namespace UI
 		public UIEquipment equipment;
 
 		/// <summary>
-		/// Despite its name, this is true while the close fade runs. It blocks repeated DoClose
+		/// True while the close fade runs. It blocks repeated DoClose
 		/// calls until OnFinishClose.
 		/// </summary>
-		private bool isOpen;
+		private bool isClosing;
 
 		private bool FirstOpen;
 
@@ -108,9 +108,9 @@ namespace UI
 
 		protected void DoClose()
 		{
-			if (isOpen) return;
+			if (isClosing) return;
 
-			isOpen = true;
+			isClosing = true;
 			anim_TweenAlpha.duration = 0.3f;
 			anim_TweenAlpha.PlayReverse();
 
@@ -122,7 +122,7 @@ namespace UI
 
 		public void OnFinishClose()
 		{
-			isOpen = false;
+			isClosing = false;
 		}
 
 		public void OpenSellGoods()

@@ -169,9 +169,9 @@ namespace UI
 	                            spriteName = "UI_weapon_kuang_" + (int)ueqip.quality;
 	                        }
 
-	                        UISprite aaa = NGUITools.AddSprite(this.equipmentIcon.gameObject, EquipmentAtlas, spriteName);
-	                        aaa.SetDimensions(108, 108);
-	                        smallIcons.Add(aaa);
+	                        UISprite frame = NGUITools.AddSprite(this.equipmentIcon.gameObject, EquipmentAtlas, spriteName);
+	                        frame.SetDimensions(108, 108);
+	                        smallIcons.Add(frame);
 	                    }
 						break;
 					}

@@ -765,10 +765,10 @@ namespace UI
 
                 // Target offsets by slot i: x = -(150 + (i%2)*95), y = 95*((i/2)-1). For example,
                 // slot 0 goes to (-150,-95) and slot 3 to (-245,0).
-                float fromTempX = -(TWEEN_MOVE_OFF_SET_X + (i % 2) * TWEEN_MOVE_OFF_SET_Y);
-                float fromTempY = TWEEN_MOVE_OFF_SET_Y * ((i / 2) - 1);
+                float toX = -(TWEEN_MOVE_OFF_SET_X + (i % 2) * TWEEN_MOVE_OFF_SET_Y);
+                float toY = TWEEN_MOVE_OFF_SET_Y * ((i / 2) - 1);
                 kIconObj.GetComponent<TweenPosition>().from = new Vector3(0, 0, 0);
-                kIconObj.GetComponent<TweenPosition>().to = new Vector3(fromTempX, fromTempY, 0);
+                kIconObj.GetComponent<TweenPosition>().to = new Vector3(toX, toY, 0);
                 kIconObj.GetComponent<TweenPosition>().delay = i * 0.25f;
                 kIconObj.GetComponent<TweenPosition>().duration = 0.3f;
                 kIconObj.GetComponent<TweenPosition>().ResetToBeginning();
