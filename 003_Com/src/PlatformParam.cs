@@ -19,7 +19,7 @@ public class PlatformParam
 				TextAsset text = Resources.Load ("PlatformParm") as TextAsset;
 				string strPlatform = text.text;
 				PLATFORM_XIAOMI = int.Parse(strPlatform);
-				Resources.UnloadAsset(text as UnityEngine.Object);
+				Resources.UnloadAsset(text);
 				return PLATFORM_XIAOMI;
 			}
 		}

@@ -27,7 +27,7 @@ public class ServerTimerTool {
 
         // Milliseconds × 10,000 gives ticks. A server 1 s ahead of local UTC gives diff =
         // 10,000,000.
-        diff = (long)(newTimer * 10000 + JAVATIMEDIFF_2_CSHARPTIMEDIFF) - DateTime.UtcNow.Ticks;
+        diff = newTimer * 10000 + JAVATIMEDIFF_2_CSHARPTIMEDIFF - DateTime.UtcNow.Ticks;
     }
     
     /// <summary>

@@ -97,8 +97,8 @@ namespace Battle
 			for (int i=0;i<data.Count;i++){
 				CharactorData hero =new CharactorData((UI.UIHero)data[i]);
 				// currLife is a percentage of max life, e.g. 生命值 5000 with currLife 40 gives 2000.
-				hero.curHp =(int)(hero.hp*((float)data[i].currLife/(float)100f));
-				hero.curAnger = (int)(hero.maxAnger*((float)data[i].currPower/(float)100f));
+				hero.curHp =(int)(hero.hp*((float)data[i].currLife/100f));
+				hero.curAnger = (int)(hero.maxAnger*((float)data[i].currPower/100f));
 				List<CharactorData> listTemp = new List<CharactorData>();
 				listTemp.Add(hero);
 				敌方英雄数据[0].Add(hero);
@@ -283,8 +283,8 @@ namespace Battle
 			copyId = copyData.copyId;
 			chapterType = copyData.copyData.copyType;
 
-			全局攻击加速 = (float)copyData.attackSpeedUp;
-			全局技能加速 = (float)copyData.skillSpeedUp;
+			全局攻击加速 = copyData.attackSpeedUp;
+			全局技能加速 = copyData.skillSpeedUp;
 			目标总战力 = copyData.targetPower;
 			总战力 = copyData.totalPower;
 			目标回合数 = copyData.targetRound;

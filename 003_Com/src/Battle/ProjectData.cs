@@ -27,15 +27,15 @@ namespace Battle
 
 		public ProjectData(DictHeroSkillProjectile prj)
 		{
-			this.speed = (float)prj.Speed;
+			this.speed = prj.Speed;
 			this.curveSpeed = (float)prj.进入曲线的速度;
-			this.born = (int)(prj.born);
+			this.born = prj.born;
 			// z is fixed at -20 for both vectors, whatever the table holds.
 			this.偏移 = new Vector3((float)prj.偏移1.Value, (float)prj.偏移2.Value, -20);
 			this.曲线系数 = new Vector3((float)prj.曲线系数1, (float)prj.曲线系数2, -20);
 			this.curveType = (ProjectCurveType)prj.曲线类型;
 			this.collideType = (ProjectCollideType)prj.projCollideType;
-			this.colliderScale = (float)prj.CollideRadius;
+			this.colliderScale = prj.CollideRadius;
 		}
 	}
 }

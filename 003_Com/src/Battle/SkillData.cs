@@ -54,28 +54,28 @@ namespace Battle
 		}
 
 		public void SetDictData(DictHeroSkill model) {
-			guide = (int)model.Guide;
+			guide = model.Guide;
 
-			actionTime = (float)model.AnimationTime;
-			attackTime = (float)model.ReleaseTime;
-			attributeState = (int)model.AttributeState;
-			cooldown = (float)model.CDTime;
+			actionTime = model.AnimationTime;
+			attackTime = model.ReleaseTime;
+			attributeState = model.AttributeState;
+			cooldown = model.CDTime;
 			effect_Stay = model.ResourceName;                //滞留特效
-			id = (int)model.HSId;
+			id = model.HSId;
 			animation = model.HeroAnimation;  //动画
 			this.key = (float)model.ReleaseWeight;
-			lockCondition = (int)model.HQId;
+			lockCondition = model.HQId;
 			// A missing table value counts as false.
 			lockState = model.LockState ?? false;
 			// The cast list starts empty here; SetOnceCast replaces the whole list later.
 			oneList = new List<OnceCast>();
-			power = (float)model.Power;
-			this.priorityCoefficient = (float)model.PriorityCoefficient;
-			classId = (SkillClassId)(int)model.SCId;
+			power = model.Power;
+			this.priorityCoefficient = model.PriorityCoefficient;
+			classId = (SkillClassId)model.SCId;
 			this.skillName = model.SkillName;
 			sound = model.SkillAudio;
-			delaySound = (float)model.DelaySound;
-			armor = (float)model.Armor;
+			delaySound = model.DelaySound;
+			armor = model.Armor;
 			是否会中断 = model.Interruption ?? false;
 		}
 
@@ -97,7 +97,7 @@ namespace Battle
 			if(model == null) {
 				trigger = ExtraTrigger.NONE;
 			} else {
-				trigger = (ExtraTrigger)(int)model.STId;
+				trigger = (ExtraTrigger)model.STId;
 			}
 		}
 	}

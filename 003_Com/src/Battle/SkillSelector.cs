@@ -20,8 +20,8 @@ namespace Battle
 
 		public SkillSelector(DictHeroSkillSelectTarget model)
 		{
-			this.targetType = (TargetType)(int)model.STId;
-			this.selectStrategy = (SelectTargetStrategy)(int)model.SSTId;
+			this.targetType = (TargetType)model.STId;
+			this.selectStrategy = (SelectTargetStrategy)model.SSTId;
 			this.落点范围 = (float)model.SelectNum;
 			// Only the exact value "p" marks the player's side; anything else, including null,
 			// means false.

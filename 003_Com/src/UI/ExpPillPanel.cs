@@ -73,7 +73,7 @@ namespace UI
 			{
 				temp = _heroEnum.Current;
 
-				if (mHeroDic.TryGetValue((int)temp.heroId, out tempItem))
+				if (mHeroDic.TryGetValue(temp.heroId, out tempItem))
 				{
 					tempItem.Init(i, temp);
 				}
@@ -82,7 +82,7 @@ namespace UI
 					GameObject gameObject = NGUITools.AddChild(mSimpleGrid.transform, mHeroListItem.gameObject);
 					tempItem = gameObject.GetComponent<ExpHeroListItem>();
 					tempItem.Init(i, temp);
-					mHeroDic.Add((int)temp.heroId, tempItem);
+					mHeroDic.Add(temp.heroId, tempItem);
 				}
 
 				tempItem.gameObject.SetActive(true);
@@ -188,9 +188,9 @@ namespace UI
 		{
             mDelta = 0;
 			IsDrink = true;
-            ExpHeroListItem item = gameObject.GetComponent<ExpHeroListItem>() as ExpHeroListItem;
+            ExpHeroListItem item = gameObject.GetComponent<ExpHeroListItem>();
 			mHero = item.HeroData;
-            mUsingHeroId = (int)mHero.heroId;
+            mUsingHeroId = mHero.heroId;
 		}
 
 		// 松开武将时停止喝药

@@ -137,7 +137,7 @@ namespace UI
                     headPicObject.GetComponent<TemplateIcon>().Init(backCellName, backCellId);
 
                     //go.name保存了实例化的头像的ID.
-                    (headPicObject as Object).name = picInfo.HPId.ToString();
+                    headPicObject.name = picInfo.HPId.ToString();
                     headPicObject.SetActive(true);
 
                     //复制的头像添加到对应的simpleGrid中。
