@@ -101,8 +101,7 @@ public class LotteryBoxData {
 	/// Seconds until the cooldown ends. It turns negative once that time has passed.
 	/// </summary>
 	public float GetCDTime() {
-		float totalSeconds = (float)((CD开始时间 - ServerTimerTool.mgTimeNow).TotalMilliseconds / 1000.0);
-		return totalSeconds;
+		return (float)((CD开始时间 - ServerTimerTool.mgTimeNow).TotalMilliseconds / 1000.0);
 	}
 
 	public string GetCDTimeString() {

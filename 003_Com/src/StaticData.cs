@@ -1230,8 +1230,7 @@ public static partial class StaticData
         rechargeData.Clear();
         foreach (Com.Cyvenex.H1.Communication.ReChargeList item in chargeList)
         {
-            RechargeItem reIchem = new RechargeItem(item);
-            rechargeData.Add(reIchem);
+            rechargeData.Add(new RechargeItem(item));
         }
     }
 

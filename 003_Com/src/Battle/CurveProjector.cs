@@ -15,14 +15,12 @@ namespace Battle
 			// Three keys: start height at t=0, a peak at t=0.5 and the target height at t=1; t is
 			// the horizontal fraction of the distance covered.
 			Keyframe[] keys = new Keyframe[3];
-			Keyframe[] array = keys;
 			Vector3 vector = _beginPoint;
-			array[0] = new Keyframe(0f, vector.y);
-			Keyframe[] array2 = keys;
+			keys[0] = new Keyframe(0f, vector.y);
 			// Peak rises 250 units above the start for every 1000 units of horizontal distance,
 			// e.g. a gap of 600 gives a peak 150 above the start.
 			float value = Mathf.Abs(_targetPoint.x - vector.x) / 1000f * 250f + vector.y;
-			array2[1] = new Keyframe(0.5f, value, 0f, 0f);
+			keys[1] = new Keyframe(0.5f, value, 0f, 0f);
 			keys[2] = new Keyframe(1f, _targetPoint.y);
 			curve = new AnimationCurve(keys);
 			curve.SmoothTangents(0, 0f);

@@ -387,8 +387,7 @@ namespace UI
 			string two = "CopyID=" + id;
 			string four = "SubCopyID=" + subId;
 			string three="Slid="+(sl?1:0);
-			string result = one + "&" + two + "&" + four+"&"+three;
-			return result;
+			return one + "&" + two + "&" + four+"&"+three;
 		}
 		
 	}

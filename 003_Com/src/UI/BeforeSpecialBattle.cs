@@ -94,8 +94,7 @@ namespace UI
             int ss = _space.Seconds; //差的秒钟
             int mm = _space.Minutes; //差的分钟            
             // Counts down from 09:59: 2 min 15 s after the reset gives 07:44.
-            string t = string.Format("{0:00}:{1:00}", 9 - mm, 59 - ss);
-            return t;
+            return string.Format("{0:00}:{1:00}", 9 - mm, 59 - ss);
         }
 
         //显示剩余次数

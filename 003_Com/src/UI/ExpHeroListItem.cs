@@ -140,8 +140,7 @@ namespace UI
 		{
             UILabel numberLabel = CountLabel.GetComponent<UILabel>();
             CountNumber += 1;
-            int s = CountNumber;
-            numberLabel.text = s.ToString();
+            numberLabel.text = CountNumber.ToString();
             ShowCount();
 		}
 		

@@ -326,8 +326,7 @@ namespace UI
                 int temp = item.Value.AddHeroExp;
                 if (temp != 0)
                 {
-                    UIHero temp2 = UIHero.GetHeroById(item.Key);
-                    temp2.AddHeroExp(temp);
+                    UIHero.GetHeroById(item.Key).AddHeroExp(temp);
                     item.Value.AddHeroExp = 0;
                 }
             }

@@ -128,8 +128,7 @@ namespace UI
                     }
 
                     //headPicObject为具体的头像物体
-                    GameObject itemTemplateOfCopy = itemTemplate; 
-                    GameObject headPicObject = Object.Instantiate(itemTemplateOfCopy) as
+                    GameObject headPicObject = Object.Instantiate(itemTemplate) as
                                                GameObject;
                     headPicObject.transform.parent = sliderPanel.transform;
                     headPicObject.transform.localScale = Vector3.one;

@@ -514,13 +514,10 @@ namespace UI
 
         // 配置入口参数
         public static string GetOption(int type, int index) {
-			string ret = null;
-			
 			string str1 = "Class=" + type;
 			string str2 = "&CopyId=" + index;
 				
-			ret = str1 + str2;
-			return ret;
+			return str1 + str2;
         }
 
         // 当前操纵的队列

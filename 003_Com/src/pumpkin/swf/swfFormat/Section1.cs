@@ -133,8 +133,7 @@ namespace pumpkin.swf.swfFormat
             if (getDataRead() + l_length > sectionLength)
                 return null;
 
-            string l_string = new string(mByteReader.ReadChars(l_length));
-            return l_string;
+            return new string(mByteReader.ReadChars(l_length));
         }
 
         public int sectionLength

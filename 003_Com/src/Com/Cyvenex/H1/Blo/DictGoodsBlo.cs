@@ -296,8 +296,7 @@ public class DictGoodsBlo
     public static List<DictGoodsProp> GetGoodsAllBasePropByid(int goodsId)
     {
         string where = "GoodsId=" + goodsId;
-        List<DictGoodsProp> prop = (List<DictGoodsProp>)DictGoodsPropDao.GetList(where, string.Empty);
-        return prop;
+        return (List<DictGoodsProp>)DictGoodsPropDao.GetList(where, string.Empty);
     }
 
     /// <summary>
@@ -322,8 +321,7 @@ public class DictGoodsBlo
     {
         string where = "GoodsId="+ id;
         string order = "EQLId";
-        List<DictGoodsDesc> desc = (List<DictGoodsDesc>)DictGoodsDescDao.GetList(where, order);
-        return desc;
+        return (List<DictGoodsDesc>)DictGoodsDescDao.GetList(where, order);
     }
 
   

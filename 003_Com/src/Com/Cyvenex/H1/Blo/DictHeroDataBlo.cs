@@ -43,8 +43,7 @@ public class DictHeroDataBlo
     public static List<DictHeroSkill> GetDictHeroSkillsById(int heroId)
     {
         string where = "HeroId=" + heroId;
-        List<DictHeroSkill> skills = (List<DictHeroSkill>)DictHeroSkillDao.GetList(where, string.Empty);
-        return skills;
+        return (List<DictHeroSkill>)DictHeroSkillDao.GetList(where, string.Empty);
     }
 
     /// <summary>
