@@ -27,7 +27,7 @@ public class ServerTimerTool {
 
         // Milliseconds × 10,000 gives ticks. A server 1 s ahead of local UTC gives diff =
         // 10,000,000.
-        diff = newTimer * 10000 + JAVATIMEDIFF_2_CSHARPTIMEDIFF - DateTime.UtcNow.Ticks;
+        diff = newTimer * TimeSpan.TicksPerMillisecond + JAVATIMEDIFF_2_CSHARPTIMEDIFF - DateTime.UtcNow.Ticks;
     }
     
     /// <summary>
@@ -56,7 +56,7 @@ public class ServerTimerTool {
     public static DateTime Java2CSTime(long _mstime)
     {
         // Always adds UTC+8, whatever the device time zone. diff is not applied.
-        return new DateTime(_mstime * 10000 + JAVATIMEDIFF_2_CSHARPTIMEDIFF + JAVATIMEDIFF_2_EASTCEN);
+        return new DateTime(_mstime * TimeSpan.TicksPerMillisecond + JAVATIMEDIFF_2_CSHARPTIMEDIFF + JAVATIMEDIFF_2_EASTCEN);
     }
 
 

@@ -511,7 +511,7 @@ namespace Battle
                     value = mIsMagicImmune ? 0 : value * (1f + attacker.mMagicImprove) * (1f - mMagicDecre) * DEFENSE_BASE / (DEFENSE_BASE + Mathf.Max(0, mMagicDef + mDefense));
                     break;
                 case AttackType.ADDITION:
-                    value = -value * (1f + attacker.mTreatmentImprove * 0.01f);
+                    value = -value * (1f + attacker.mTreatmentImprove * CharactorData.PERCENT);
                     break;
             }
             if ((pk.attadckType == AttackType.PHYSICS || pk.attadckType == AttackType.MAGIC) && value > 0 && BattleRandom.value < attacker.mCri)

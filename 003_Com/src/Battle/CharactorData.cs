@@ -108,7 +108,7 @@ namespace Battle
 
 
 			// The summed value is read as a percent: 25 becomes 0.25.
-			cureEffectResistance = 0.01f * (info.cureEffectResistance + info.cureEffectResistanceIncrement);
+			cureEffectResistance = PERCENT * (info.cureEffectResistance + info.cureEffectResistanceIncrement);
 
 
             physicalDEF =(int)( info.physicalDEF+ info.physicalDEFIncrement);
@@ -196,7 +196,7 @@ namespace Battle
             dodgeDef = info.dodgeDef + info.dodgeDefIncrement;
 			criT = (info.criT+info.criTIncrement)*CharactorData.CRI ;
 			criDef =  info.criDef+info.criDefIncrement;
-			cureEffectResistance = 0.01f * (info.cureEffectResistance + info.cureEffectResistanceIncrement);
+			cureEffectResistance = PERCENT * (info.cureEffectResistance + info.cureEffectResistanceIncrement);
             physicalDEF = (int)(info.physicalDEF + info.physicalDEFIncrement);
 			magicDEF = physicalDEF;
             magicDmgDecreRate = 0;

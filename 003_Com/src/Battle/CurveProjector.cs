@@ -19,7 +19,7 @@ namespace Battle
 			keys[0] = new Keyframe(0f, vector.y);
 			// Peak rises 250 units above the start for every 1000 units of horizontal distance,
 			// e.g. a gap of 600 gives a peak 150 above the start.
-			float value = Mathf.Abs(_targetPoint.x - vector.x) / 1000f * 250f + vector.y;
+			float value = Mathf.Abs(_targetPoint.x - vector.x) / DISTANCE * CORRECT + vector.y;
 			keys[1] = new Keyframe(0.5f, value, 0f, 0f);
 			keys[2] = new Keyframe(1f, _targetPoint.y);
 			curve = new AnimationCurve(keys);
@@ -105,7 +105,7 @@ namespace Battle
 			if (CorrectTargetPosition())
 			{
 				Keyframe[] keys = curve.keys;
-				float value = Mathf.Abs(_targetPoint.x - _beginPoint.x) / 1000f * 250f + _beginPoint.y;
+				float value = Mathf.Abs(_targetPoint.x - _beginPoint.x) / DISTANCE * CORRECT + _beginPoint.y;
 				keys[1] = new Keyframe(0.5f, value, 0f, 0f);
 				keys[2] = new Keyframe(1f, _targetPoint.y);
 				curve.keys = keys;

@@ -27,7 +27,7 @@ namespace Battle
 			float num = base.transform.localPosition.x - overWritePosition.x;
 			float num2 = base.transform.localPosition.y - overWritePosition.y;
 			float num3 = Mathf.Sqrt(num * num + num2 * num2);
-			base.transform.localScale = new Vector3(num3 / 230f, 1f, 1f);
+			base.transform.localScale = new Vector3(num3 / LINELENTH, 1f, 1f);
 		}
 
 		/// <summary>

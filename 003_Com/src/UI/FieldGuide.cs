@@ -50,9 +50,9 @@ namespace UI
         private void DoFillPageContent()
         {
             // First list index for the current page, for example page 3 starts at index 24.
-            int num = (this.currentPageCount - 1) * 12;
+            int num = (this.currentPageCount - 1) * CellsPerPage;
             // Stops at the end of the list, so with 25 items page 3 fills only one cell.
-            int num2 = Mathf.Min(num + 0xc, this.longItemEquipmentList.Count);
+            int num2 = Mathf.Min(num + CellsPerPage, this.longItemEquipmentList.Count);
             int index = 0;
             while (num < num2)
             {
@@ -79,7 +79,7 @@ namespace UI
             }
             // Hides the cells left over on a short last page, so items from the previous page are
             // not left visible.
-            for (int i = index; i < 12; i++)
+            for (int i = index; i < CellsPerPage; i++)
             {
                 this.displaySprite[i].gameObject.SetActive(false);
                 this.itemName[i].gameObject.SetActive(false);
@@ -144,7 +144,7 @@ namespace UI
             }
             // Ceiling division by the page size: 24 items give 2 pages and 25 give 3. An empty
             // list gives 0 pages, which DoPageChange shows as "0/0".
-            this.maxPageCount = ((this.longItemEquipmentList.Count % 12) != 0) ? ((this.longItemEquipmentList.Count / 12) + 1) : (this.longItemEquipmentList.Count / 12);
+            this.maxPageCount = ((this.longItemEquipmentList.Count % CellsPerPage) != 0) ? ((this.longItemEquipmentList.Count / CellsPerPage) + 1) : (this.longItemEquipmentList.Count / CellsPerPage);
             this.currentPageCount = 1;
             this.DoPageChange();
         }
@@ -195,7 +195,7 @@ namespace UI
 
         private IEnumerator _ToDisplayCell()
         {
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < CellsPerPage; i++)
             {
                 if (!this.playActionObject[i].activeSelf)
                 {
@@ -214,7 +214,7 @@ namespace UI
         /// </summary>
         private void ToHideCell()
         {
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < CellsPerPage; i++)
             {
                 if (!this.playActionObject[i].activeSelf)
                 {
@@ -306,7 +306,7 @@ namespace UI
                 }
                 // Converts the page and the one-based cell number into a list index, for example
                 // page 2, cell 3 gives index 14.
-                this.selectEquipment = this.longItemEquipmentList[((this.currentPageCount - 1) * 12) + (clickPosition - 1)];
+                this.selectEquipment = this.longItemEquipmentList[((this.currentPageCount - 1) * CellsPerPage) + (clickPosition - 1)];
                 if (this.selectEquipment == null)
                 {
                     Debug.LogError("click error !!!!!!");
