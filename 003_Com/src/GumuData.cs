@@ -277,7 +277,7 @@ public class GumuData
 		MyHeros.Clear();
 		foreach(UIHero hero in StaticData.heroList_Handle)
 		{
-			// MyHeros is cleared just above, so this branch only runs when AllHeroInfo holds the
+			// MyHeros is cleared just above, so this branch only runs when heroList_Handle holds the
 			// same heroId twice.
 			if(MyHeros.ContainsKey( hero.heroId ))
 			{

@@ -249,7 +249,7 @@ public static partial class StaticData
         for (int i = 0; i < dictBigCopyLimitList.Count; ++i)
         {
             var item = dictBigCopyLimitList[i];
-            // Only rows with EnemyType 0 and the boss-HP limit set a chapter's bossLimitValue.
+            // Only rows with ClassId 0 and the boss-HP limit set a chapter's bossLimitValue.
             // Chapters that are not in chapterKeyList are skipped.
             if (item.ClassId == 0 && item.PropId == (int)DictUnionFinalMapLimitEnum.BOSS_HP)
             {
@@ -1248,7 +1248,7 @@ public static partial class StaticData
     {
         useModuleList.Clear();
         List<Com.Cyvenex.H1.DbModel.DictModule> outUseModuleList = Com.Cyvenex.H1.Blo.DictModuleBlo.GetModuleLimitedBlo();
-        // Rows with the same ModuleId overwrite each other, so the last one wins.
+        // Rows with the same MId overwrite each other, so the last one wins.
         foreach (Com.Cyvenex.H1.DbModel.DictModule item in outUseModuleList)
             useModuleList[item.MId] = item;
     }

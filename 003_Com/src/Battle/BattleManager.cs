@@ -971,7 +971,7 @@ namespace Battle
         }
         /// <summary>
         /// Freezes everyone but the caster, and players still casting an ultimate, then resumes
-        /// them after the caster's CastTime.
+        /// them after the caster's castTime.
         /// </summary>
         public void Pause(BattleCharactor except)
         {

@@ -193,7 +193,7 @@ namespace Battle
         public override void ProjectEffect(BattleCharactor targetCh, SkillProjector proj)
         {
             List<BattleCharactor> tmp = new List<BattleCharactor>();
-            // A positive rangeParam turns each hit into an area hit around the projectile.
+            // A positive onceCast.range turns each hit into an area hit around the projectile.
             // Otherwise only the collided character is hit.
             if (proj.onceCast.range > 0)
             {
@@ -208,7 +208,7 @@ namespace Battle
             Effect(proj.onceCast, tmp);
 
             // The projectile jumps only while hits remain. For example, with 3 hits per execution,
-            // castedTimes 0 and 1 jump and castedTimes 2 stops.
+            // _clainCount 0 and 1 jump and _clainCount 2 stops.
             if (proj._jumpMax > proj._clainCount + 1)
             {
                 BattleCharactor nextOne = GetNext(proj);
@@ -363,8 +363,8 @@ namespace Battle
                         pk.damageNumber = extraDamage;
                         pk.inducer = this;
                         // Friendly or self casts, and repeated ticks of non-first area casts,
-                        // always land. Other hits land with chance forceInspire × (1 − target
-                        // counter).
+                        // always land. Other hits land with chance mAccuracy × (1 − target
+                        // mDodge).
                         if (skillOut.onceTargetCamp.targetType == TargetType.FRIEND || skillOut.onceTargetCamp.targetType == TargetType.SELF || (skillType != 1 && !dodgeable))
                         {
                             ch.DoHpChange(pk, true);

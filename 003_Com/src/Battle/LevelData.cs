@@ -276,7 +276,7 @@ namespace Battle
 		
 		
 		/// <summary>
-		/// Story battle: one wave per copyLevs entry, with that level's music and time.
+		/// Story battle: one wave per CopyLevels entry, with that level's music and time.
 		/// </summary>
 		public void SetData(CopyData copyData) {
 			ClearData();

@@ -7,7 +7,7 @@ namespace Battle
     public class ReviveSkill : BattleSkill
     {
         /// <summary>
-        /// Set once the revive has been used, so Load and ClearObj stop adjusting remainReviveTime.
+        /// Set once the revive has been used, so Load and ClearObj stop adjusting mRemainReviveTime.
         /// </summary>
         private bool isOuttimes = false;
 

@@ -174,7 +174,7 @@ namespace UI
 		
 		public void SelectHero ()
 		{
-			// A maxTimes of 0 or less means no daily limit. Otherwise ridLeftTimes counts attempts
+			// A maxCount of 0 or less means no daily limit. Otherwise surplusExitNum counts attempts
 			// already used, not attempts remaining.
 			if ((m_CopyData.maxCount <= 0 || m_CopyData.surplusExitNum < m_CopyData.maxCount)
 			    && m_CopyData.cost <= StaticData.userData.vit) {
@@ -197,7 +197,7 @@ namespace UI
 		
 		public void SweepOnce ()
 		{
-			// One more sweep must not go past maxTimes, e.g. 3 used of 3 is refused. A maxTimes of
+			// One more sweep must not go past maxCount, e.g. 3 used of 3 is refused. A maxCount of
 			// 0 means no limit.
 			if (m_CopyData.surplusExitNum + 1 > m_CopyData.maxCount && m_CopyData.maxCount != 0)
 			{

@@ -15,7 +15,7 @@ namespace UI
         };
 
         /// <summary>
-        /// Values of ChapterData.m_Type; any other value stops Refresh before drawing.
+        /// Values of ChapterData.dictClass; any other value stops Refresh before drawing.
         /// </summary>
         private const int ChapterTypeNormal = (int)DictClassEnum.NormalCopy;
         private const int ChapterTypeElite = (int)DictClassEnum.EliteCopy;

@@ -243,7 +243,7 @@ namespace UI
                 List<DictCopyDrop> list;
 
                 list =ProtoToModel.toDictCopyDrops(data.drops);
-                // Spends one sixth of the copy's cost, rounded up. For example, a costPower of 12
+                // Spends one sixth of the copy's cost, rounded up. For example, a cost of 12
                 // gives 2, and 13 gives 3.
                 StaticData.userData.vit -= Mathf.CeilToInt(copyData.cost / 6f);
                 StaticData.battleLevelData.copyId = copyData.copyId;
@@ -302,7 +302,7 @@ namespace UI
             // before GetCurList is called.
             InitMyHeroList(type,copyId);
 
-            // 相应类型存到localBattle中
+            // 相应类型存到副本类型中
             SetBattleType(type);
 
 			// 填充该Grid

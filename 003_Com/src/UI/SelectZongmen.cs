@@ -48,7 +48,7 @@ namespace UI
         #region method
 
         /// <summary>
-        /// Open challenge (m_State true) goes to the detail panel, a locked one to its description;
+        /// Open challenge (isOpened true) goes to the detail panel, a locked one to its description;
         /// the three Call methods differ only in the DictPropEnum value.
         /// </summary>
         public void CallWudang()

@@ -371,7 +371,7 @@ namespace UI
             Debug.Log("Open Shop !!");
             bool canOpenShop = false;
             // Shop access depends on the guide limit entry (2, 8). It only opens if that entry has
-            // GuideType 3 and its linked copy is new or passed. A null entry, or any other type,
+            // ClassId 3 and its linked copy is new or passed. A null entry, or any other type,
             // shows message 1256.
             Com.Cyvenex.H1.DbModel.DictUserGuideLimit limitData = Com.Cyvenex.H1.Blo.DictUserGuideBlo.GetUserGuideLimit(2, 8);
             if (limitData != null && limitData.ClassId == 3)
@@ -548,7 +548,7 @@ namespace UI
 
         /// <summary>
         /// Shop 15 can open without the module when its timer is still running, meaning
-        /// remainedTime is set and later than server now. The same test drives the "qizhenge"
+        /// 下次刷新时间 is set and later than server now. The same test drives the "qizhenge"
         /// button in OnEnable.
         /// </summary>
         public void OnOpenQiZhenGe()

@@ -1,7 +1,7 @@
 namespace Com.Cyvenex.H1.DbModel
 {
 /// <summary>
-/// One row of Dict_User_Guide.
+/// One row of Dict_UserGuide.
 /// </summary>
 public class DictUserGuide
 {

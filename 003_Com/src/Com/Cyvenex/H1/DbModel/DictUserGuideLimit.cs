@@ -1,7 +1,7 @@
 namespace Com.Cyvenex.H1.DbModel
 {
 /// <summary>
-/// One row of Dict_User_Guide_Limit.
+/// One row of Dict_UserGuide_Limit.
 /// </summary>
 public class DictUserGuideLimit
 {

@@ -1,7 +1,7 @@
 namespace Com.Cyvenex.H1.DbModel
 {
 /// <summary>
-/// One row of Dict_V_I_P_Auth.
+/// One row of Dict_VIP_Auth.
 /// </summary>
 public class DictVIPAuth
 {
