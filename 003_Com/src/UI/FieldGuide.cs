@@ -311,7 +311,7 @@ namespace UI
                 {
                     Debug.LogError("click error !!!!!!");
                 }
-                // Query string that tells EquipDetailPage which item to show, by its equipmentID.
+                // Query string that tells EquipDetailPage which item to show, by its equipId.
                 string str = "status=0&heroid=-1&equipindex=-1&equipid=" + this.selectEquipment.equipId + "&issildershow=0&istopbarshow=0";
                 Debug.Log(str);
                 PageManager.GetInstance().OpenPage("EquipDetailPage", str);
