@@ -247,6 +247,43 @@ namespace H1.Tests
             Assert.Equal(0, foe.mStunCount);
         }
 
+        [Fact]
+        public void AJudgementHitsEachTargetByItsOwnMissingHp_ClampedBetweenTheOtherCasts()
+        {
+            SkillData judgement = Skill(1, 100, TargetType.ENERMY, SelectTargetStrategy.NEAREST, AttackType.HOLY, 0.5f);
+            judgement.classId = SkillClassId.JUDGEMENT;
+            judgement.oneList[0].useTransForce = true;
+            foreach (float bound in new[] { 30f, 80f })
+                judgement.oneList.Add(new OnceCast { extraDamage = bound, onceTargetCamp = judgement.oneList[0].onceTargetCamp });
+            BattleSkill skill = Put(CampType.PLAYER, 0, 0, Hero(1, 100, judgement)).mSkills[0];
+            BattleCharactor hurt = Put(CampType.RIVAL, 100, 0, Hero(2, 1000)), scratched = Put(CampType.RIVAL, 100, 0, Hero(3, 1000));
+            hurt.mHp = 800;
+            scratched.mHp = 900;
+            skill.ExportHandle(skill.onceCasts[0], new List<BattleCharactor> { hurt, scratched });
+            Assert.Equal(800 - 80, hurt.mHp);        // 200 × 0.5 = 100, clamped to 80
+            Assert.Equal(900 - 50, scratched.mHp);   // 100 × 0.5 = 50
+        }
+
+        [Fact]
+        public void AProjectileFlyingOneWayHitsTheFirstLivingCharacterInItsPath_WithOrWithoutATarget()
+        {
+            SkillData arrow = Skill(1, 300, TargetType.ENERMY, SelectTargetStrategy.NEAREST, AttackType.HOLY, 10);
+            arrow.oneList[0].projectData = new ProjectData(new Com.Cyvenex.H1.DbModel.DictHeroSkillProjectile { 偏移1 = 0, 偏移2 = 0, projCollideType = (int)ProjectCollideType.DIRECTION_ONCE });
+            BattleCharactor me = Put(CampType.PLAYER, 0, 0, Hero(1, 100, arrow));
+            BattleCharactor fallen = Put(CampType.RIVAL, 0, 0, Hero(2, 100)), foe = Put(CampType.RIVAL, 0, 0, Hero(3, 100));
+            fallen.mIsDead = true;
+            me.mSkills[0].Load();
+            List<BattleCharactor> hit = new List<BattleCharactor>();
+            foreach (BattleCharactor target in new[] { fallen, null })
+            {
+                LineProjecter projector = new GameObject("arrow").AddComponent<LineProjecter>();
+                projector.OnCollider_OnceObjectEvent = (ch, p) => hit.Add(ch);
+                projector.Init(me, target, me.mSkills[0].onceCasts[0]);
+                Assert.True(projector.CollideDetect());
+            }
+            Assert.Equal(new[] { foe, foe }, hit);
+        }
+
         // Starts a battle of the team against the waves and runs frames until the state is reached.
         void StartUntil(BattleStateType state, List<CharactorData> team, params List<CharactorData>[] waves)
         {

@@ -111,12 +111,8 @@ namespace Battle
                         pk.defener = ch;
                         pk.inducer = this;
                         pk.attadckType = skillOut.hitType;
-                        // extraDamage is overwritten for each target, so a later target scales the
-                        // already clamped value of the one before.
-                        extraDamage = (ch.mOriginalMaxHp - ch.mHp) * extraDamage;
                         // For example, missing HP 200 × 0.5 = 100, clamped to [30, 80], gives 80.
-                        extraDamage = Mathf.Clamp(extraDamage, upperDamage, underDamage);
-                        pk.damageNumber = extraDamage;
+                        pk.damageNumber = Mathf.Clamp((ch.mOriginalMaxHp - ch.mHp) * extraDamage, upperDamage, underDamage);
                         if (skillOut.onceTargetCamp.targetType == TargetType.FRIEND || skillOut.onceTargetCamp.targetType == TargetType.SELF || (skillType != 1 && !dodgeable))
                         {
                             ch.DoHpChange(pk, true);

@@ -175,9 +175,8 @@ namespace Battle
 				List<BattleCharactor> collideChsByCamp2 = GetCollideChsByCamp();
 				if (collideChsByCamp2.Count > 0)
 				{
-					// The first new character in range gets the hit event, but the liveness checks
-					// look at targetCh rather than that character.
-					if (OnCollider_OnceObjectEvent != null && collideChsByCamp2[0] != null && !targetCh.mIsRebirtDeadShadow && !targetCh.mIsDead && !targetCh.mIsHide)
+					// The first new character in range gets the hit event, if it is alive and shown.
+					if (OnCollider_OnceObjectEvent != null && collideChsByCamp2[0] != null && !collideChsByCamp2[0].mIsRebirtDeadShadow && !collideChsByCamp2[0].mIsDead && !collideChsByCamp2[0].mIsHide)
 					{
 						OnCollider_OnceObjectEvent(collideChsByCamp2[0], this);
 					}
