@@ -199,6 +199,7 @@ namespace H1.Tests
             int rubies = player.ruby, stones = UIEquipment.GetEquipById(3001).haveCount;
             pages.OpenPage("BattleBefore", BattleBeforeCtrl.CreteOptions(BattleBeforeCtrl.BBCCopyType.normal, 1, 101, true));
             Engine.Frames(2);
+            Assert.Equal("Sweep x10", Text("BattleBefore/UI/goSweep/LBSweepHint"));
             Click("BattleBefore/UI/goSweep/sweepOnce");
             Assert.Equal("Not enough sweep tickets.\nUse 1 ruby per sweep?", Text("content"));
             Click("confirm");

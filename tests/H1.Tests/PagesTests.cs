@@ -120,6 +120,12 @@ namespace H1.Tests
             Assert.Equal("50", page.AccountLabel.text);
             Assert.Equal("head_default", page.HeadPicSprite.GetComponent<UISprite>().spriteName);
             Assert.False(page.UnionInfoPanel.activeSelf);
+            // Joined a guild while a page covered this one: the guild shows when it closes.
+            StaticData.unionData.hasUnion = true;
+            StaticData.unionData.unionInfo.unionName = "Wolves";
+            page.OnCoverPageRemove();
+            Assert.True(page.UnionInfoPanel.activeSelf);
+            Assert.Equal("Wolves", page.UnionNameLabel.text);
             Assert.Equal("ui_sound_on", page.VolumeSprite.spriteName);
             UICamera.Click(Child(page, "volume"));
             Assert.Equal("ui_sound_off", page.VolumeSprite.spriteName);

@@ -130,13 +130,21 @@ namespace H1.Tests
         [Fact]
         public void HeroList_TheHeroNotHeldShowsItsStones_ItsCellOpensItsSoulStoneWindow()
         {
-            Transform cell = HeroList().transform.Find("GridScrollView/lockObjTest/4");
+            HeroList list = HeroList().GetComponent<HeroList>();
+            Transform cell = list.transform.Find("GridScrollView/lockObjTest/4");
             Assert.Equal("0/10", cell.Find("stoneLabel").GetComponent<UILabel>().text);
+            Vector3 owned = list.transform.Find("GridScrollView/lockObj/3").localPosition, locked = cell.localPosition;
             UICamera.Click(cell.gameObject);
             SoulStoneDetailWindow window = pages.CurrentPage.GetComponent<SoulStoneDetailWindow>();
             Assert.Equal("hero_priest", window.HeroSkinLabel.GetComponent<UILabel>().text);
             Assert.Equal("[ff0000]0[-][000000] / 10[-]", window.m_goNumLabel.GetComponent<UILabel>().text);
             Assert.Equal("Old Bridge", window.m_lstIcons[0].GetComponent<CopyChooseItem>().nameLabel.text);
+
+            // Back on the list: the cells where they stood, the lock marker above the locked one.
+            UICamera.Click(window.transform.Find("confirm").gameObject);
+            Engine.Frames(2);
+            Assert.Equal(new[] { owned, locked }, new[] { list.transform.Find("GridScrollView/lockObj/3").localPosition, cell.localPosition });
+            Assert.Same(list.GridScrollView.transform, list.lockObjClone.transform.parent);
         }
 
         [Fact]

@@ -144,11 +144,12 @@ namespace UI
         /// </summary>
         private void StarLimit(int _star)
         {
-            // A negative star value hides every star; 0 keeps them visible but unlit.
+            // A negative star value hides every star; 0 shows them unlit.
             if (_star >= 0)
             {
                 for (int i = 0; i < UIStars.Length; i++)
                 {
+                    UIStars[i].gameObject.SetActive(true);
                     // Stars before index _star are lit: 2 stars on a 3-star array lights the first
                     // two.
                     if (i < _star)
@@ -238,7 +239,7 @@ namespace UI
             LBSweepSoul.text = _rouleau.ToString();
             goSweep.SetActive(true);
             //判断扫荡生命之泉
-            if (_copyData.copyData.dictClass == (int)DictClassEnum.LongCopy)
+            if (_copyData.copyData.dictClass == (int)DictClassEnum.NormalCopy)
             {
                 LBSweepHint.text = string.Format(LanguageTools.GetText(2009), 10);
                 sweepCount = 10;

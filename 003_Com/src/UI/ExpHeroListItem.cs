@@ -232,6 +232,7 @@ namespace UI
 		public void InitExp()
 		{
 			AddHeroLevel=0;
+			AddCountNumber=0;
             // NeedExp is read as the experience already held toward the next level.
             heroExec = HeroData.NeedExp;
             levelUpExp = UIHero.GetLevelUpExp(HeroData.level);

@@ -445,12 +445,14 @@ namespace UI
 
 		/// <summary>
 		/// Layout run after a covering page is removed. It waits for the end of the frame before
-		/// reading cell state. Unlike Refresh, it does not sort, does not clear the grids' child
-		/// lists, and assumes four cells per row.
+		/// reading cell state. Unlike Refresh, it does not sort, and assumes four cells per row.
 		/// </summary>
 		IEnumerator _Refresh()
 		{
 			yield return new WaitForEndOfFrame();
+
+			lockObj.GetComponent<SimpleGrid>().dataList.Clear();
+			lockObjTest.GetComponent<SimpleGrid>().dataList.Clear();
 
 			float tLockObjLocalY;
 			// 先确定英雄数量
@@ -469,6 +471,8 @@ namespace UI
 			float MaxHeight = (count / 4 + 1) * lockObj.GetComponent<SimpleGrid>().Height;
 			tLockObjLocalY = lockObj.transform.localPosition.y - MaxHeight;
 
+			// Counted again below, cell by cell, for the comparison with the total.
+			count = 0;
 			foreach (GameObject currentObj in heroItems)
 			{
 				if (currentObj.GetComponent<HeroListCell>().GetSortWeight() >= 1)
@@ -498,8 +502,6 @@ namespace UI
 						currentObj.GetComponent<HeroListItem_2>().Refresh();
 					}
 
-					// count was already seeded with the visible owned heroes above, so it grows
-					// again here before the comparison with totalCount.
 					count++;
 				}
 				else

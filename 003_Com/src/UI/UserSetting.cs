@@ -137,6 +137,7 @@ namespace UI
             // labels keep their old text.
             if (StaticData.unionData.hasUnion)
             {
+                UnionInfoPanel.SetActive(true);
                 UnionNameLabel.text = StaticData.unionData.unionInfo.unionName;
                 UnionIdLabel.text = StaticData.unionData.unionInfo.unionId.ToString();
             }
