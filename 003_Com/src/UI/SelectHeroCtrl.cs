@@ -290,7 +290,7 @@ namespace UI
 				copyData = StaticData.dictCopyDataDic[copyId];
 				copyType = StaticData.dictCopyDataDic[copyId].copyType;
 			}
-			else if(type != (int)DictClassEnum.PVP && type != (int)DictClassEnum.Race)
+			else if(type != (int)DictClassEnum.PVP)
 			{
 				// An unknown copy id for a stage closes the page before any list or grid is built.
 				BoxManager.CreateMsgBox("error!");
