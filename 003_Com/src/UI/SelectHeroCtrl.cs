@@ -283,8 +283,8 @@ namespace UI
             // which GetCurList depends on.
             int type = int.Parse(options["Class"]);
  			int copyId = int.Parse(options["CopyId"]);
-			// Only non-PvP, non-Race entries read copy data. Race goes on with copyData and
-			// copyType left as before.
+			// Only non-PvP, non-Race entries read copy data. Race, which has no team list in
+			// GetCurList, ends in the error branch.
 			if(type != (int)DictClassEnum.PVP && type != (int)DictClassEnum.Race && StaticData.dictCopyDataDic.ContainsKey(copyId))
 			{
 				copyData = StaticData.dictCopyDataDic[copyId];
