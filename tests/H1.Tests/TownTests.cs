@@ -140,7 +140,7 @@ namespace H1.Tests
             Assert.Equal("[ff0000]0[-][000000] / 10[-]", window.m_goNumLabel.GetComponent<UILabel>().text);
             Assert.Equal("Old Bridge", window.m_lstIcons[0].GetComponent<CopyChooseItem>().nameLabel.text);
 
-            // Back on the list: the cells where they stood, the lock marker above the locked one.
+            // Back on the list: the cells where they stood, and the lock marker back in the list.
             UICamera.Click(window.transform.Find("confirm").gameObject);
             Engine.Frames(2);
             Assert.Equal(new[] { owned, locked }, new[] { list.transform.Find("GridScrollView/lockObj/3").localPosition, cell.localPosition });
